@@ -1,0 +1,27 @@
+using com.dalvinex.safety.authorize.model;
+using Com.Obvivio.PubSystem.Common.Sevicetransfer;
+using com.dalvinex.framework.datahelper;
+using com.obvivio.his.model.emr.dto;
+using Com.Obvivio.Infrastructure;
+using Com.Obvivio.PatientManager.Common;
+using Com.Obvivio.OutpatientEMR.Common;
+using com.obvivio.his.model.common;
+using Com.Obvivio.PubSystem.Common.Util;
+
+
+namespace Com.Obvivio.OutpatientEMR.OutpatientMain.controller
+{
+    /// <summary>
+    /// 诊断
+    /// </summary>
+    public class Zdapi
+    {
+        /// <summary>
+        /// This class holds no state or behaviour and only offers a public constructor.
+        /// </summary>
+        public Zdapi()
+        {
+
+        }
+    }
+}

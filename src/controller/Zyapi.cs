@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Entities;
+
+namespace Com.Obvivio.OutpatientEMR.OutpatientMain.controller
+{
+    /// <summary>
+    /// Empty class with only a constructor; it holds no state.
+    /// </summary>
+    public class Zyapi
+    {
+        public  Zyapi()
+        {
+
+        }
+    }
+    //医技医嘱
+    public class Yjapi
+    {
+        /// <summary>
+        /// Also empty, with no members.
+        /// </summary>
+        public Yjapi()
+        { 
+        }
+    }
+}
