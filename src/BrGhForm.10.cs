@@ -1,15 +1,4 @@
-using Common;
-using Com.Obvivio.EntityNew;
-using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.Common.BLL;
-using Com.Obvivio.OutpatientEMR.Common.DAL;
-using Com.Obvivio.OutpatientEMR.Common.Dict;
-using Com.Obvivio.OutpatientEMR.Common.Entity;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DictionarySelector;
-using MedicalRecordCommon;
-using OutpatientEMRCommon;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

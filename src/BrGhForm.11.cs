@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Foresee.CommonLibrary.Service;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 using Medical.Control.DictionarySelector;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -8,23 +8,11 @@ using System.Text;
 using System.Windows.Forms;
 
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.Dialogs;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Logs;
-using Com.Obvivio.PubSystem.Common.Sound;
-using Com.Obvivio.PubSystem.Common.Util.Pager;
-using Com.Obvivio.PubSystem.Common.Util.TimeCharac;
-using Com.Obvivio.OutpatientEMR.Common.Components.Entity.Dialog;
 
-using localhost;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Entity;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.PubSystem.Common.Synchronization;
-using Com.Obvivio.PubSystem.Common.Util.RFID;
-using Com.Obvivio.PubSystem.Common.Util.RestServices.Client;
-using Com.Obvivio.PubSystem.Common.Util.Print;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;

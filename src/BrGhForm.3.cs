@@ -6,19 +6,10 @@ using DevComponents.DotNetBar;
 
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.emr.pk;
-using Com.Obvivio.Common.Security;
-using Com.Obvivio.OutpatientEMR.Common.Util;
-using Com.Obvivio.HISControl;
-using Com.Obvivio.DictionarySelector;
-using Com.Obvivio.OutpatientEMR.Entity;
-using Com.Obvivio.HISControl.Common;
-using Com.Obvivio.Common.Handler;
 using com.obvivio.his.model.emr.ext;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.PubSystem.Common.DockGo;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.dto;

@@ -8,16 +8,11 @@ using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
 using com.obvivio.his.mzbl.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
-using Com.Obvivio.etlead.Common.Entity.Inter;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.ext;
 using DevComponents.DotNetBar;
-using Com.Obvivio.PubSystem.Common.Service;
-using com.obvivio.his.service.vo.Common;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.OutpatientEMR.Common.Entity;
-using Com.Obvivio.InterfaceConsumer.FarmHeal_Consumer;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class BrGhForm : Form

@@ -11,8 +11,6 @@ using Com.Obvivio.PubSystem.Common.Data;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Medical.Model;
-using Medical.Control;
 using DevComponents.DotNetBar.Controls;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;

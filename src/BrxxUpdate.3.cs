@@ -4,15 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Util;
-using Medical.Control.Logic;
-using Medical.Control.Service;
 using Medical.Control.DictionarySelector;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.OutpatientEMR.EMREntity;
-using Com.Obvivio.PubSystem.PatientConst.Service;
-using Com.Obvivio.PubSystem.Common.Service;
-using Com.His.EMREntity.Entity;
-using Com.Obvivio.PubSystem.PatientConst.Entity;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

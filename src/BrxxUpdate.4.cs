@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Medical.Control;
 using Medical.Control.DictionarySelector;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {

@@ -3,21 +3,12 @@ using System.Windows.Forms;
 
 using DevComponents.DotNetBar;
 
-using Common.Workstation;
-using Common.CommonDAO;
-
-using Common.ValueCheck;
-using Com.Landenor.Public.UI;
-
-using Common.Public.UI;
-
-using Com.Landenor.Public.DataExchange;
 
 
 
-using Com.Landenor.Public.MedicalRecordBiz.SFZHTI;
-using MZJZ.Common;
-using Common.Public.Hardware;
+
+
+
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,7 +1,4 @@
-using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.DataEntry;
-using Com.Obvivio.OutpatientEMR.RemoteService;
 using System;
 using System.Collections;
 using System.Data;
@@ -9,7 +6,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Web.Services;
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.sqlite;

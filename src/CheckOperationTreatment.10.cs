@@ -5,20 +5,11 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.Common.PubContainer;
-using Com.Obvivio.OutpatientEMR.Common.PubHandler;
-using Com.Obvivio.OutpatientEMR.Common.PubService;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.PubSystem.Common.Component;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.PubSystem.Common.Container;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Enums;
-using Com.Obvivio.PubSystem.Common.PubResource;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -27,7 +18,6 @@ using Medical.Control.DictionarySelector;
 
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.emr.valueobject;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

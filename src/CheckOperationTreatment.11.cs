@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Apply;
-using Com.Obvivio.OutpatientEMR.OutpatientCommon;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
@@ -17,11 +16,7 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Medical.Control.DictionarySelector;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.emr.query;
-using com.obvivio.his.model.extdto;
-using Com.Obvivio.PubSystem.Common.Files;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMR.Tool;
 using com.obvivio.his.model.emr.dto;
 
 #endregion

@@ -8,17 +8,11 @@ using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using com.obvivio.his.model.dto;
-using Com.Obvivio.OutpatientEMR.Entity.Table;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.jks;
-using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.his.dto;
-using com.obvivio.his.model.fi.dto;
-using Emr.extend.Tool;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

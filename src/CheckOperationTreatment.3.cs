@@ -2,16 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Common.Controls;
 using Com.Obvivio.PubSystem.Common.Util;
-using MedicalRecordCommon.Exceptions;
-using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.dto;
-using com.obvivio.his.model.constant;
 using com.obvivio.clientcache.model.pubdto;
-using Com.Obvivio.PubSystem.DranoliaMainFrame.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {

@@ -8,24 +8,15 @@ using System.Text;
 using System.Windows.Forms;
 using System.Collections;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using ReadCardControl;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.Server1_0_0_1;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using OutpatientEMRCommon;
-using Com.Obvivio.intfce.Proxy;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.PubSystem.Common.Settings;
-using OutpatientEMRCommon.Handler;
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.Entity.MedicalRecord;
-using Com.Obvivio.InterFace.InterfaceComp;
-using com.obvivio.his.model.extdto;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -16,9 +16,7 @@ using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.dto ;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.extdto;
 
-using com.dist.obvivio.tuberculosis.global;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -3,26 +3,14 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using Medical.Control.TextBoxes;
-using Medical.Control.Pickers;
-using Medical.Control;
 using Medical.Control.DictionarySelector;
-using Medical.Control.Spinners;
-using Medical.Control.Labels;
-using Medical.Control.PushButtons;
-using Medical.Control.SubPanel;
-using Medical.Control.LinkLabels;
 using Com.Obvivio.PubSystem.ObservationInput;
-using com.obvivio.model.social;
 using Com.Obvivio.PubSystem.Common.Handler;
-using com.obvivio.his.client;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Act;
-using Com.Obvivio.PubSystem.Common.Model;
-using Com.Obvivio.PubSystem.Medicalrecord.DrugInput;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

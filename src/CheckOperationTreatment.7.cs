@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Util;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;

@@ -7,33 +7,18 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using Com.Obvivio.OutpatientEMR.Entity.Doctor;
-using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Diagnoses;
-using DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.InterFaces.Entity;
-using Com.Obvivio.OutpatientEMR.Entity.Enum;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Util;
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
-using MedicalRecordCommon;
 using com.obvivio.his.model.emr.ext;
 using System.Security.Policy;
-using com.obvivio.his.service.emr;
 using System.Drawing;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMR.BingliyeMianmubanWh;
 using FastReport;
 using System.Windows.Forms.VisualStyles;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.service.emr.translate;
-using Brzysq;
-using com.obvivio.his.frame.utils.common;
-using Com.Obvivio.PubSystem.Common.Config;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -3,16 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Service.CommonDoHandler;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.PubSystem.Common.BusinessBase;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Common.AbstractClass;
 using Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.Settle;
-using Com.Obvivio.PubSystem.Common.Command;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
@@ -13,9 +11,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.sf.ext;
-using com.obvivio.his.model.account.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -6,37 +6,16 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Handler;
-using Diagnoses;
-using NsOfficeEditorOutpatient;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.extdto;
 using com.obvivio.his.model.common;
-using com.obvivio.his.model.dto.pres;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.jks;
-using Com.Obvivio.OutpatientEMR.Common.Util;
-using Com.Obvivio.OutpatientEMR.Common;
-using InterfaceLayer.InterfaceArchive;
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
-using Com.Obvivio.OutpatientEMR.Common.AppointmentCallComputer;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Medicine;
-using Com.Obvivio.PubSystem.Common.Medicine;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.HandlerInterface;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Handler.MedicineHandler;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Forbid;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.tugele;
-using Com.obvivio.his.model.emr.dto.jk.model;
-using Com.Obvivio.LisContrast.emrForm;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.manager.jk;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.manager.jk.yibao;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -10,20 +10,12 @@ using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using DevComponents.DotNetBar;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Report.outpatient;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using DictionarySelector;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.outpatient.service;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using TimeConvertNongLi;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using com.obvivio.his.outpatient.util;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.ControlTable.ControlTableManager.control;
-using Com.Obvivio.ControlTable.ControlTableManager;
-using com.obvivio.outpatientEMR.common;
 
 
 

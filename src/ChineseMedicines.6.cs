@@ -2,27 +2,18 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Medical.Control;
 using System.Data;
 
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Common;
-using Com.Obvivio.OutpatientEMR.Entity.Emr;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Data;
-using Com.Obvivio.PubSystem.Common.org.jeecgframework.core.util;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.jks;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.common;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.model;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.VisitCoding;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.yidianyi;
-using fastJSON;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,27 +4,12 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.OutpatientEMR.EMRCommon;
-using Com.Obvivio.OutpatientEMR.EMREntity;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.msgcontrol;
-using Com.Obvivio.PubSystem.CommonEntity.Diag;
-using Com.Obvivio.PubSystem.DataAccess.Util;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
-using Com.Obvivio.PubSystem.Common.Exception;
-using Com.Obvivio.PubSystem.Common.Util.HisMessage;
 using Com.Obvivio.PubSystem.Common.Controls.DrugInput;
 using Com.Obvivio.PubSystem.Common;
 using com.obvivio.his.model.emr.ext;
-using Ns.Model.outpatient.emr.request;
-using Ns.Model.outpatient.emr.response;
-using RefundRequest.ProcessPS;
-using Com.Obvivio.PubSystem.Common.Controls;
-using com.obvivio.his.model.response;
-using Ns.Model.useraction;
-using com.obvivio.his.model;
-using com.obvivio.his.model.charge;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
 	/// <summary>

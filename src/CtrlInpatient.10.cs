@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using Com.Obvivio.PubSystem.Common.Util;

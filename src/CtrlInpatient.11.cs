@@ -8,36 +8,17 @@ using System.Windows.Forms;
 using System.Linq;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.CommonTableId.CLinProject;
-using Com.Obvivio.OutpatientEMR.CommonTableId.ModulesName;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.BH.HzBrxxb0;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.BM.BrxxCsb0;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.FS.BhCswb0;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.YS.Yxghzj;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.IdGeneratorHandler;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Yzd;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.file;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.jks;
-using Com.Obvivio.PubSystem.Common.ModuleCommonMethod;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.PubSystem.Common.user;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.OutpatientEMR.CommonTableId.YsWorkStation.MzysxtSet;
 using Com.Obvivio.PubSystem.Common.MedicalSystemCode;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.JC.Jcfyxm0;
-using Com.Obvivio.PubSystem.FileOperate;
 using System.Xml.Serialization;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.YS.Ysbazl;
-using com.obvivio.MedicalRecordCommon;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity.YS.DoctorWorkstation;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.ZhuanGuaHao;
 using Com.obvivio.his.entities.emr.dto;
-using Com.obvivio.his.entities.emr.param;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
 	public partial class CtrlInpatient : ResidentControl {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using com.obvivio.std.systemcode;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.IO.Ports;

@@ -1,25 +1,16 @@
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.extdto;
 using Com.Obvivio.OutpatientEMR.BingliyemianmubanWh;
-using Com.Obvivio.OutpatientEMR.changyongzhenduanWh;
-using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.EMREditor.EMREditor.Constants;
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.util;
 using Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager;
 using Com.Obvivio.OutpatientEMR.SXZhuanZhen;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Common.Enum;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.FrameWork.Log;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using ILL_ICCARD;
 using System;
 using System.Windows.Forms;
 

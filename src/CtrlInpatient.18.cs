@@ -6,11 +6,9 @@ using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.OutpatientClinicalPathway;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.SMSControl;
 using Com.Obvivio.OutpatientEMR.MedicalhisSearch;
 using Com.Obvivio.OutpatientEMR.QualityControl;
 using Vw_ys_yjcfhistory_mzdzblDTO = com.obvivio.his.model.emr.ext.Vw_ys_yjcfhistory_mzdzblDTO;
@@ -18,14 +16,9 @@ using Ys_xmsqd0ExtDTO = com.obvivio.his.model.emr.ext.Ys_xmsqd0ExtDTO;
 using Ys_sqdgs0ExtDTO = com.obvivio.his.model.emr.ext.Ys_sqdgs0ExtDTO;
 using Vw_ys_yxgh00DTO = com.obvivio.his.model.emr.dto.Vw_ys_yxgh00DTO;
 using com.obvivio.his.mzbl.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.ChronicDiseasesManagement;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon;
 using Com.Obvivio.OutpatientEMR.Tuberculosis;
-using Com.Obvivio.BHMedicalStock;
 using com.obvivio.his.mzbl.model.emr.dto;
-using Com.Obvivio.DotControl;
 using System.Web.Services;
-using Com.Obvivio.OutpatientEMR.NsOfficeEditor.DialogForm;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,29 +4,19 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Collections;
-using Com.Obvivio.PubSystem.Common.BaseDao;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.UIComponent;
-using Com.Obvivio.PubSystem.Common.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 
-using Com.Obvivio.PubSystem.Common.Common.Attribute;
 
 
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using System.Collections.Generic;
-using Com.Obvivio.PubSystem.Common.Common.Util;
-using Com.Obvivio.PubSystem.Common.Common.BaseDao;
-using Com.Obvivio.PubSystem.Common.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.UIComponent;
-using Com.Obvivio.PubSystem.Common.Common.Handler;
-using Com.Obvivio.PubSystem.Common.Common.Util;
 using DevComponents.DotNetBar;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

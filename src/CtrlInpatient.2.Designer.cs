@@ -1,25 +1,10 @@
-using Com.Obvivio.OutpatientEMR.Basic;
-using Com.Obvivio.OutpatientEMR.CommonData;
-using Com.Obvivio.OutpatientEMR.CommonEntity;
-using Com.Obvivio.OutpatientEMR.Function.WestMading;
-using Com.Obvivio.PubSystem.ServiceClass;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using System;
-using Com.Obvivio.OutpatientEMR.Service.WestMading;
-using Com.Obvivio.OutpatientEMR.Basic.Registration;
 using System.Drawing;
 using System.Collections.Generic;
 using SMSControlLib;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Rendering;
-using Com.Obvivio.OutpatientEMR.Function;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Dg.DB;
-using Obvivio.LogManage;
-using Obvivio.LogManage.LogClass;
-using Com.Obvivio.OutpatientEMR.Function.WestHuashan;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

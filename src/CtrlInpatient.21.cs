@@ -4,54 +4,29 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 
-using Com.Obvivio.PubSystem.ClientAppCacheComm;
 
-using Com.Obvivio.PubSystem.ClientServicesComm;
 
-using Com.Obvivio.PubSystem.WinUIComponent;
-using Com.Obvivio.PubSystem.WinUIComponent.CommonDemo;
 
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 
-using Com.Obvivio.OutpatientEMR.Common.model;
 
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 
-using Com.Obvivio.PubSystem.ClientServicesComm.HL7;
-using Com.Obvivio.PubSystem.Common.Util.Dicttype;
 
 using DevComponents.DotNetBar;
-using Com.Obvivio.PubSystem.Common.Util.Login;
-using Com.Obvivio.PubSystem.SysServices;
-using Com.Obvivio.PubSystem.SysServices.Login;
-using Com.Obvivio.PubSystem.Common.Util.Identityverificationtype;
 
-using Com.Obvivio.OutpatientEMR.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.common;
 
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
 
-using Com.Obvivio.OutpatientEMR.OutpatientComm.inhospital;
 
-using Com.Obvivio.PubSystem.SecondFrame;
-using Com.Obvivio.OutpatientEMR.EMREntity;
 
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 
-using com.obvivio.his.model.emr.dao;
-using com.obvivio.module.emrModule.model.yz.dto;
-using Com.Obvivio.OutpatientEMR.CommModel;
-using com.obvivio.his.provider.emr.common;
-using Com.Obvivio.OutpatientEMR.Common.Util.DateHelper;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.desktopcase;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.ychz;
-using com.obvivio.his.provider.emr.rcbs;
 
-using Com.Obvivio.OutpatientEMR.Common.Util.PrintManager;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,82 +4,40 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
 using System.Web.Services.Protocols;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Common.DotNetBarUI.SimpleServicesListView;
 using Com.Obvivio.OutpatientEMR.QualityControl;
-using Com.Obvivio.PubSystem.Smartcard.Operation;
-using Com.Obvivio.PubSystem.Smartcard.Common.Util;
-using Com.Obvivio.OutpatientEMRCommon.Nodes;
-using Com.Obvivio.OutpatientEMR.AxInterop.NsoOfficeLib;
-using Com.Obvivio.PubSystem.Common.Connection;
-using Com.Obvivio.OutpatientEMR.ClinicalPathwayOutpatient;
-using Com.Obvivio.PubSystem.Common.Client;
 using System.Net.NetworkInformation;
-using com.obvivio.his.mzblyy.dtof.emr.param;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.emr.query;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
-using Com.Obvivio.OutpatientEMR.MedicalRecord;
-using com.obvivio.his.model.emr.page;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Comman;
-using Com.Obvivio.OutpatientEMR.Entity;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Control;
 using System.Runtime.InteropServices;
-using Com.Obvivio.OutpatientEMR.CommonEntity;
-using Com.Obvivio.PubSystem.Common.Comman;
 using System.Xml.Serialization;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
-using com.obvivio.his.model.extdto;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Printing;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.PubSystem.Common.ShareMemory;
-using Com.Obvivio.InterfaceUtil;
-using Com.Obvivio.PubSystem.Smartcard.DataAccess;
 
 
-using OutpatientEntity;
 
 using System.Windows.Forms;
-using HealthEducation;
 
-using Diagnoses;
 
 using Com.Obvivio.PubSystem.Common.sqlite;
-using YzPopPacsClient;
-using PacsData;
-using Com.Obvivio.PubSystem.Popwindow;
 
-using LeftView;
-using ClinicalPathway;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Pacs;
-using Pacs.Controls;
 using System.Windows.Forms;
 using System.Collections;
 using Com.Obvivio.OutpatientEMR.QualityControl;
-using Com.Obvivio.PubSystem.Common.Model;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Control;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.OutpatientEMR.InterfaceService;
 using System.Data;
-using Com.Obvivio.OutpatientEMRCommon;
-using Com.Obvivio.PubSystem.Common.Client;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using System.Web.Services.Protocols;
-using Com.Obvivio.PubSystem.dzbl.model;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using com.obvivio.his.model.emr.query;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -12,32 +12,18 @@ using System.Collections;
 using System.Reflection;
 using System.Xml.Serialization;
 
-using OutpatientRegisterSearch;
-using OutpatientMedicalHistorySearch;
-using OutpatientCheckResults;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.handler;
-using Diagnoses;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.Pub.Business.Service;
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.emr.entity;
-using OutpatientQuestionnaireOutpatient;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.PubSystem.Common.Persistence;
-using com.obvivio.his.model.emr.qo;
 using System.Diagnostics;
 using Newtonsoft.Json;
-using Wangsu.BTIOC.Service;
-using Com.Obvivio.PubSystem.Common.Enum;
-using healthcardlib;
-using Com.Obvivio.PubSystem.Common.WebService;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -6,32 +6,20 @@ using System.Threading;
 
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.PubSystem.Common.Sys;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Common.Manager;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Logs;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Exceptions.Handler;
-using Com.Obvivio.Remoting.Activator;
-using Com.Obvivio.Model.Emr.Exchange;
 using Com.Obvivio.PubSystem.Common;
-using DevComponents.AdvTree;
-using com.obvivio.his.remoting.interfaces.emr;
-using Com.Obvivio.PubSystem.Common.Manage;
-using Com.Obvivio.PubSystem.Common.Util.Handler;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.Model.Emr.Dto;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using xy=com.obvivio.his.model.emr.dto;
 using xj=com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Commom;
-using RemoteRead;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

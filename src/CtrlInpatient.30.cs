@@ -2,34 +2,23 @@ using System;
 using System.Collections.Generic;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.PubSystem.Common.Commonentity;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Data;
 using System.Text;
-using Com.Obvivio.OutpatientEMR.Changyongzhenduanwh;
 using System.Diagnostics;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.MedicalRecord;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Biz.Oupatientmain;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Client;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
-using Com.Obvivio.OutpatientEMR.NsOfficeEditor.Factory;
-using Com.Obvivio.OutpatientEMR.NsOfficeEditor.template;
-using Com.Obvivio.PubSystem.Common.oraldll;
-using Com.Obvivio.PubSystem.Common.log;
 using com.obvivio.his.model.emr.ext;
 using System.Web.Services;
 using System.Security.Policy;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.PubSystem.Common.MedicalRecord;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.emr.dict;
-using Com.Obvivio.PubSystem.Common.Interface;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

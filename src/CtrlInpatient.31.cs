@@ -13,12 +13,10 @@ using com.obvivio.his.mzbl.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
 using DevComponents.DotNetBar;
 using Com.Obvivio.OutpatientEMR.Brzysq;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.Entity;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Entity;
 using Com.Obvivio.OutpatientEMR.ClinicalPathway;
 using Com.Obvivio.OutpatientEMR.MedicalhisSearch;
 using Com.Obvivio.PubSystem.Common.sqlite;
@@ -26,7 +24,6 @@ using System.Diagnostics;
 using Com.Obvivio.OutpatientEMR.Common.Frm;
 using System.Data.OleDb;
 using Com.Obvivio.OutpatientEMR.Infectious;
-using Com.Obvivio.OutpatientEMR.Mjzzlxxy;
 using Com.Obvivio.PubSystem.Common.jks;
 
 

@@ -1,9 +1,3 @@
-using Com.Obvivio;
-using Com.Obvivio.DictionaryService;
-using Com.Obvivio.EntityLevel;
-using Com.Obvivio.OutpatientDictionaryService;
-using Com.Obvivio.OutpatientEMREntity;
-using Com.Obvivio.PubSystem.DictionarySelector;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
 using System;
 using System.Collections.Generic;

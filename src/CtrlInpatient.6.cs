@@ -2,40 +2,24 @@ using System;
 
 using System.Collections;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.OpenEMR.DictionarySelector.Control;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Threading;
-using Com.Obvivio.OutpatientEMR.SysMaint;
-using Com.Obvivio.PubSystem.DialogForm;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.dialog;
-using Com.Obvivio.PubSystem.Common.Settings;
 using com.obvivio.his.model.emr;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Viewer;
 using DevComponents.DotNetBar;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.entity;
 using System.Security.Cryptography;
-using Com.Obvivio.OutpatientEMR.HealthEducation.utils;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.panels;
 using Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.OutpatientEMR.Common.Constants;
 using DevComponents.DotNetBar.Controls;
 
 using Com.Obvivio.OutpatientEMR.SXZhuanZhen;
-using com.obvivio.his.model.sys.dto;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util; 
 using Com.Obvivio.OutpatientEMR.DeathReport;
-using AxNSOOFFICELib;
 using Com.Obvivio.OutpatientEMR.QualityControl;
-using Com.Obvivio.OutpatientEMR.Changyongzhenduanwh;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.partialControl;
-using Com.Obvivio.OutpatientEMR.Mjzzlxxy.UI;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class CtrlInpatient : ResidentControl

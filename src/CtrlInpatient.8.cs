@@ -5,18 +5,13 @@ using System.Text.RegularExpressions;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.PubSystem.Common.ExceptionLog;
-using com.obvivio.his.client;
 using DevComponents.DotNetBar;
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using com.obvivio.his.util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.CommonProcessing;
 using System.Collections;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.mzbl.model.emr.ext;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Services.Business;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -3,32 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using DevComponents.DotNetBar.SuperGrid;
-using Com.Obvivio.PubSystem.Common.Constants;
-using Com.Obvivio.PubSystem.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Domain;
-using Com.Obvivio.PubSystem.Common.Common;
-using Com.Obvivio.VirtualTerminal.ClinicalApply;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.Drawing.Printing;
-using Com.Obvivio.PubSystem.ElectronicSignature;
-using Com.Obvivio.OutpatientEMR.Zyhljl;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Consts;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using com.obvivio.his.model.module;
-using com.obvivio.his.model.doctormodel.doctordto;
-using Com.Obvivio.OutpatientEMR.EMRCommon.Handler;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Common.Constants.Com.Obvivio.his.model.Constants;
-using com.obvivio.his.model.PublicModel;
 using com.obvivio.his.model.emr.ext;
-using A800GhljxxFanshen;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity;
-using com.obvivio.his.model.comm.dto;
-using com.obvivio.his.model.comm.ext;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -5,10 +5,7 @@ using System.Drawing;
 
 using System.Windows.Forms;
 
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,12 +1,10 @@
 using Com.Obvivio.OutpatientEMR.Apply;
-using Com.Obvivio.OutpatientEMR.ClinicalPathwayDictionarySelector;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.IHis;
 using Com.Obvivio.PubSystem.ResidentControl;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Instrumentation;
 using DevComponents.DotNetBar.Controls;
 using System;
 using System.Collections;

@@ -1,7 +1,6 @@
 using System;
 using DevComponents.DotNetBar;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Presentation;
 using Medical.Control.DictionarySelector;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Exceptions;
@@ -9,12 +8,6 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using System.Windows.Forms;
-using Com.Obvivio.Common.Util;
-using Medical.Bll.PubSystem;
-using com.obvivio.his.emr.service.gylcbm;
-using Medical.Bll.ApplyNew;
-using Medical.Bll.Outpatient;
-using Medical.Bll.Ris;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -9,7 +9,6 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.ObservationInput;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.extdto;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

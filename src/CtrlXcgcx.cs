@@ -8,7 +8,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     using DevComponents.DotNetBar.Controls;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
-    using OutpatientEMR.OutpatientMain.Properties;
     using System;
     using System.Collections;
     using System.ComponentModel;

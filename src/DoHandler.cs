@@ -16,7 +16,6 @@ using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Data;
 using System.Data;
-using com.obvivio.his.model.extdto;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.OutpatientEMR.QualityControl;

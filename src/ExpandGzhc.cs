@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.OutpatientEMR.Entity.Sysmanager;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

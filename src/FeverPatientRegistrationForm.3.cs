@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Com.Obvivio.OutpatientEMR.OutpatientMain.controller;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;

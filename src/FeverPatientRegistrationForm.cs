@@ -1,8 +1,6 @@
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using NsOfficeEditorOutpatient;
 using System.ComponentModel;
 using System.Data.OracleClient;
 using System.Drawing;

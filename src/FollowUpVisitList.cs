@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevComponents.DotNetBar.SuperGrid;
-using Com.Obvivio.PubSystem.CommonMethod;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,7 +4,6 @@ using System.Collections;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Common.Log;
 using com.obvivio.his.model.common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 

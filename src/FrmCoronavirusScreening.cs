@@ -5,11 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Norlevik.Web.PS4Server.PubInterface;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.PubSystem.Common;
-using Com.Obvivio.OutpatientEMR.Template.Handler.Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

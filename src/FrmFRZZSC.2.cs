@@ -1,12 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obsania.Utility;
 using System.Data.OleDb;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using NetRead;
 using System.Drawing.Printing;
-using Com.Obsania.iCare.gui.HIS;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,18 +1,11 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.ESBModule;
-using Com.Weldevo.MedicalRecord.Control;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Data.OleDb;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using System.Web;
-using Com.Weldevo.MedicalRecord.Entity;
-using Com.Obvivio.CommonEntity;
-using Com.Obvivio.CommonEntity.OutpatientEntity;
-using Com.Obvivio.OutpatientEMRCommon;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class FrmFRZZSC : System.Windows.Forms.Form

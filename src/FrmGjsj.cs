@@ -1,4 +1,3 @@
-using Com.Obvivio.DataHelper;
 using Com.Obvivio.OutpatientEMR.WorkloadStatistics;
 using com.obvivio.his.model.emr.dto;
 using System;
@@ -7,7 +6,6 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.OutpatientEMREntity;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
     public partial class FrmGjsj : Form {

@@ -8,18 +8,12 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
 
-using Com.Obvivio.PubSystem.Common.cache;
 using Com.Obvivio.PubSystem.ResidentControl;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Data;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Medical.Model;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.model;
-using Nono.Business.Check;
-using Com.Obvivio.PubSystem.Ministration;
-using Com.Obvivio.PubSystem.Common.Parser;
 using Com.Obvivio.OutpatientEMR.Brzysq;
 
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.ResidentControl;
-using Com.Obvivio.PubSystem.Common.Enums;
 
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;

@@ -1,8 +1,4 @@
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.Enumeration;
-using Com.Obvivio.OutpatientEMR.Entity.Interfaces;
-using Com.Obvivio.OutpatientEMR.Entity.Specification;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.emr.dto;
 using System;

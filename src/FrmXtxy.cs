@@ -3,17 +3,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMRCommon;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.emr.rcm;
-using com.obvivio.his.model.emr.cr;
-using com.obvivio.his.model.emr.dsf;
-using com.obvivio.his.model.emr.ext1;
-using com.obvivio.his.model.emr.mz;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     /// <summary>

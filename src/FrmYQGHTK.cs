@@ -4,27 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Drawing.Printing;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using Com.Obvivio.PubSystem.Common.Dictionary;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.emr.dto.sqlite;
-using com.obvivio.his.webservice;
-using Com.Obvivio.PubSystem.Common.Sqlite;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.PubSystem.Common.Sqlite.SqlitListener;
-using Com.Obvivio.PubSystem.Common.Bean;
-using Com.Obvivio.PubSystem.Common.Constant;
-using Com.Obvivio.PubSystem.Common.Logging;
-using NsOfficeEditorOutpatient;
-using Com.Obvivio.PubSystem.Common.BasicInformation;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using SMSControlLib;
-using Com.Obvivio.PubSystem.Common.Util.file;
 using DevComponents.DotNetBar.Controls;
 using FastReport;
-using com.obvivio.his.model;
-using OutpatientEMREntity;
-using DevComponents.DotNetBar.Rendering;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -3,13 +3,8 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.DotNetBar.Rendering;
-using com.obvivio.service.proxy.DotNetProxy;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Service.Invoke;
-using com.obvivio.HIS.Entity.emr;
 using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain  

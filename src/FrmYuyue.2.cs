@@ -3,16 +3,11 @@ using System.Collections;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using OutpatientEMRCommon;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Handler;
-using Com.Obvivio.OutpatientEMR.Handler.HandlerImpl;
-using Com.Obvivio.OutpatientEMR.Util;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

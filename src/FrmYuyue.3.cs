@@ -8,11 +8,8 @@ using System.Collections;
 using DevComponents.DotNetBar.Controls;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.common;
-using com.obvivio.his.model.emr.constant;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Maintain;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

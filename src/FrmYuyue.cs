@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using Com.Obvivio.PubSystem.Common.ServiceFactory;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Common;
 using com.obvivio.his.model.emr;
-using Com.Obvivio.PubSystem.Common.Model;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -1,7 +1,6 @@
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using Com.Obvivio.PubSystem.Common.DataAccess;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;

@@ -6,13 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.PubSystem.Common.Cache;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.His;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
-using MedicalInsurance.Common.Control;
 using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

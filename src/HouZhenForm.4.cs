@@ -1,23 +1,16 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using Com.Obvivio.OutPatientEMR.OutPatientEMRCommon.DictionarySelector;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.AdvTree;
 using com.obvivio.his.model.emr.dto;
 
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using com.obvivio.his.model.emr.query;
 
 using Com.Obvivio.PubSystem.Common.Handler;
-using com.obvivio.his.model.zyfy.ext;
-using com.obvivio.his.common.util;
-using com.obvivio.his.model.sf.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -12,7 +12,6 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using System.Drawing;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common;
-using Diagnoses;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -5,22 +5,10 @@ using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Drawing;
 using Medical.Control.DictionarySelector;
-using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.Entity;
-using ysn.Service;
-using Com.Obsania.GUI_Base;
-using Com.Obsania.Utility;
 using System.Collections.Generic;
-using CardOperation;
-using ysn.Service.Operat;
-using Medical.FP.Service.Dal;
 using System.Web;
-using Com.Obsania;
-using new_com.obsania.AnalyzingService.Entity;
 using System.Threading;
 using System.Web.Services.Protocols;
-using com.obsania.ESBService.MedicalService;
-using Com.Obsania.Security;
 
 
 #endregion

@@ -2,12 +2,7 @@ using System;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon; 
-using com.obvivio.his.model;
-using com.obvivio.his.session;
 using com.obvivio.his.model.emr;
-using com.obvivio.his.model.emr.django;
-using com.obvivio.his.model.emr.django.view;
 using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -7,7 +7,6 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using Newtonsoft.Json.Linq;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using DevComponents.Editors.DateTimeAdv;
-using Com.Obvivio.PubSystem.Common.Base;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

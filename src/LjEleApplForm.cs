@@ -2,26 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Logic.Application;
-using Com.Obvivio.OutpatientEMR.UserControlLibraryWH;
-using Com.Obvivio.OutpatientEMR.EntityLibrary;
-using Com.Obvivio.OutpatientEMR.Logic.Diagnoses;
-using Com.Obvivio.OutpatientEMR.DictionaryControl;
-using Com.Obvivio.OutpatientEMR.PublicComponent;
-using Com.Obvivio.OutpatientEMR.Logic.Initialization;
-using Com.Obvivio.OutpatientEMR.UserControlLibraryWH.Dialog;
-using Com.Obvivio.OutpatientEMR.Logic.Application.Implementation;
-using Com.Obvivio.OutpatientEMR.Logic.Application.Entity;
-using Com.Obvivio.OutpatientEMR.Logic.Base;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Logic.Electronic;
-using NsOfficeEditorOutpatient;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Data;
 using System.Data.OracleClient;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Logic.BaseInformation;
-using Com.Obvivio.OutpatientEMR.COMM;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

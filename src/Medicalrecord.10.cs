@@ -6,14 +6,10 @@ using Medical.Control.DictionarySelector;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.View;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Handler;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Function;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.mzbl.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using System.Linq;
-using Com.Obvivio.OutpatientEMR.InfectiousOutpatient;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class Medicalrecord : UserControl

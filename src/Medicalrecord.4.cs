@@ -2,47 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using WHC.Pager.Entity;
-using WHC.Framework.Commons;
-using WHC.Framework.ControlUtil;
-using WHC.Framework.ControlUtil.HotKey;
-using WHC.Dictionary.Option;
-using BLL;
-using Brzl;
-using Brzj;
-using PingHe;
-using ZhuXiao;
-using Apply;
-using WeiGuoCheng;
-using MedicalHistory;
-using JianKangJiaoYu;
-using XinYongFu;
-using TongChouXiuyang;
-using ChineseMedicineCommon;
-using ESIGNATUREOPERATE;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using SXZhuanZhen;
-using Com.Digitalright.Utility.ChineseConverter;
-using NsOfficeEditorOutpatient;
-using HealthCareClass;
-using MedicalRecord;
-using MedicalRecordDictionary;
-using PrintMedicalrecord;
-using InspectSearch;
-using Medicalrecord;
-using BingliyemianmubanWh;
-using Changyongzhenduanwh;
-using ClinicalPathway;
-using Com.Obvivio.OutpatientEMR.Base;
-using Com.Obvivio.OutpatientEMR.OutpatientMedicalrecord;
-using Com.Obvivio.OutpatientEMR.Combined;
-using Com.Obvivio.OutpatientEMR.MDT;
-using MedicalTechnology;
-using ChuFangJianDing;
-using Jiuzhenrenxinxijiaoyu;
 
-using BHMedicalStock;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -3,35 +3,8 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using BHMedicalStock;
-using Com.Obsania.Controls;
-using Com.Obsania.GUI_Base;
-using Com.Obsania.Iop;
-using Com.Obsania.MIS.Plugin;
-using Com.Obsania.MIS.Plugin.Service;
-using Com.Obsania.Utility;
-using Com.Obvivio.OutpatientEMR.OutpatientClass;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRBLL;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRPublic;
-using Com.Obvivio.OutpatientEMR.OutpatientLibrary.ClinicalPathway;
-using Com.Obvivio.OutpatientEMR.OutpatientLibrary.OutpatientWesternMedicineOrder;
 using DevComponents.DotNetBar;
 using Medical.Control.DictionarySelector;
-using OutpatientEMR;
-using OutpatientEMR.Qualitycontrol.FileMgr;
-using OutpatientEMRCommon;
-using OutpatientEMRCommon.TreatmentOpinion;
-using OutpatientEMRFZhizao;
-using OutpatientEMRHpbs;
-using OutpatientEMRInJec;
-using OutpatientEMRInSpect;
-using OutpatientEmrQualityControl;
-using OutpatientEMREntity;
-using ReadCardControl;
-using PrinoTo.ClinicalPathway.Forms;
-using PrinoTo.ElectronicClinical.YSSQSQ.UI;
-using LabManage;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,13 +4,10 @@ using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Collections;
-using Com.Obvivio.PubSystem.Common.Config;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientHandler;
-using OutpatientEMR.OutpatientMain.OutpatientHandler;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

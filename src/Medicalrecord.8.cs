@@ -3,37 +3,21 @@ using System.Collections;
 using System.Web;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
-using Com.Obvivio.OutpatientEMR.Entity;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Methods;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.WebService;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Methods;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Ws;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Data;
-using Com.Obvivio.PubSystem.Common.Interface;
 using Com.Obvivio.PubSystem.Common;
-using NsOfficeEditorOutpatient;
-using Com.Obvivio.OutpatientEMR.ClinicalPathwayOutpatient;
 using System.Drawing.Printing;
 using System.Management;
 using Com.Obvivio.OutpatientEMR.Apply;
-using Util;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Model;
 using Com.Obvivio.OutpatientEMR.InspectSearch;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
-using Com.Obvivio.OutpatientEMR.Operation;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Util;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.OutpatientEMR.HealthEducation;
 
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
-using Com.Obvivio.OutpatientEMR.InsTemplateMgr;
-using Com.Obvivio.OutpatientEMR.InEmergencyRoom;
 using Com.Obvivio.OutpatientEMR.LeftView;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -16,7 +16,6 @@ using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using System.Text;
 using Com.Obvivio.OutpatientEMR.Tuberculosis;
-using Com.Obvivio.OutpatientEMR.Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System;
-using Common;
 using Medical.Control.DictionarySelector;
 using DevComponents.DotNetBar;
-using Com.Prirotec.MedicalRecord.Common;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     partial class Medicalrecord

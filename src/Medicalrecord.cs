@@ -1,13 +1,9 @@
 using System.ComponentModel;
-using Com.Obvivio.LH_Collections;
-using Com.Obvivio;
 using Com.Obvivio.OutpatientEMR.Diagnoses;
 using Com.Obvivio.PubSystem.Common.Util;
 using Medical.Control.DictionarySelector;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMR;
 using System.Windows.Forms;
-using Com.Obvivio.Util;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
 	public partial class Medicalrecord : UserControl

@@ -1,18 +1,15 @@
 using Com.Obvivio.OutpatientEMR.Common.MstPay;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.Configuration;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using System;
 using System.Collections;
 using System.Linq;
-using Com.Obvivio.OutpatientEMR.Entity.Sysmanager;
 using com.obvivio.his.model.common;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.emr.dto;
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.Entity.Mypractice;
 
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -4,16 +4,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Common.BLL;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar.Controls;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using com.obvivio.ServiceInterface.DataService;
-using com.obvivio.his.entity.card;
-using com.obvivio.his.entity.emr;
-using com.obvivio.his.entity.common;
 using com.obvivio.his.model.emr.ext;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,12 +1,8 @@
 using Com.Obvivio.OutpatientEMR.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Util;
-using Com.Obvivio.PubSystem.Common.Entity;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Log;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using Medical.Control.DictionarySelector;
-using NsOfficeEditorOutpatient;
 using System;
 using System.Collections;
 using System.Collections.Generic;

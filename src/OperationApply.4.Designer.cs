@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Common.Controls;
 using DevComponents.DotNetBar;
-using Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

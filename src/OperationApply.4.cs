@@ -7,19 +7,11 @@ using System.Runtime.CompilerServices;
 
 using Medical.Control.DictionarySelector;
 
-using Com.Obvivio.OutpatientEMR.Common.UI;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Common.Control;
-using Com.Obvivio.OutpatientEMR.Common.TreeList;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Util.UI;
-using Com.Obvivio.PubSystem.Common.Service;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.Ioc;
-using com.obvivio.his.utils;
 using Com.Obvivio.PubSystem.Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {

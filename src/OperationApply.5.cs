@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Medical.Control;
-using Com.Landenor.Common.DbUtility;
-using Com.Landenor.Common.UserEntity;
 using Medical.Control.DictionarySelector;
-using Com.Landenor.Common.WindowUtility;
 
 
-using Com.Landenor.Common.ControlTool;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

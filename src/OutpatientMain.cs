@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;
-using Com.Obvivio.OutpatientEMR.OutpatientEMREntity;
 using System.Drawing.Drawing2D;
-using Com.Obvivio.Readcard;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

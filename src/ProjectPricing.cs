@@ -8,7 +8,6 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model.extdto;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,15 +1,12 @@
 using System;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using com.obvivio.his.service;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.extdto;
-using com.obvivio.his.model.emr.view;
 using com.obvivio.his.model.common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

@@ -1,21 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using OutpatientEMREntity;
-using OutpatientEMRCommon;
-using Com.Solviria.OutpatientMedicalHis.Entity;
-using Apply;
 using DevComponents.DotNetBar;
-using ClinicalPathwayOutpatient;
-using InfectiousOutpatient;
-using Common.BLL;
-using Common.Model;
-using Common;
-using YZD;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
-using OutpatientEMRCommon.OutpatientNursRecordBLL;
-using OutpatientEMRCommon.OutpatientNursRecordCommon;
-using Changyongzhenduanwh;
 using DevComponents.Editors;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

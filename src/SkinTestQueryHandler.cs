@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using com.obvivio.his.service;
 using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

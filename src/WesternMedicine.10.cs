@@ -9,19 +9,8 @@ using Com.Obvivio.PubSystem.Common;
 using com.obvivio.his.model.emr;
 using com.obvivio.his.model.emr.dto;
 
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
-using Com.Obvivio.PubSystem.Common.Security;
-using Com.Obvivio.PubSystem.Common.Log;
-using Com.Obvivio.OutpatientEMR.Entity.Drug;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.Entity.OutpatientPatient;
-using Com.Obvivio.OutpatientEMR.Service.EmrDoctorStation.Inteface;
-using BHMedicalStock;
 using SMSControlLib;
-using InspectSearch;
-using MedicalhisSearch;
-using Mjzzlxxy;
-using Com.Obvivio.Pacs.Entity;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     #region 西成药

@@ -3,19 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.userControl;
-using Com.Obvivio.PubSystem.Common.Controls;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.client.emr;
-using com.obvivio.his.model.xt;
-using Com.Obvivio.PubSystem.Common.Model;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Logs;
-using com.obvivio.his.common.util;
-using com.obvivio.his.client.emr.webService;
 using System.Collections;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.frame.util;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -2,31 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common;
-using Medical.SqlHelper;
-using Medical.DBHelper;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Controls;
-using Com.Obvivio.PubSystem.Common.Controls.DataGridView.Cell;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using com.obvivio.his.businesslogic.dictionary;
-using com.obvivio.his.model.dictionary;
-using com.obvivio.his.model.base1;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.api.mrm.inter;
-using com.obvivio.his.factory;
-using com.obvivio.his.api.mrm.inter.prescription;
 using com.obvivio.his.model.emr;
-using MedicalStock.pd;
-using com.obvivio.his.businesslogic.emr.impl;
-using com.obvivio.his.model.zyemr.vo;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
-using com.obvivio.his.businesslogic.emr;
-using NsOfficeEditorOutpatient;
-using Com.Obvivio.OutpatientEMR.OutpatientCommon.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientCommon.message;
-using Com.Obvivio.OutpatientEMR.OutpatientCommon;
-using com.obvivio.his.businesslogic.emr.inter.rypz;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

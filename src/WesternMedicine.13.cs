@@ -3,19 +3,14 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web.Services.Protocols;
-using Com.Obvivio.PubSystem.Common.CommonClass;
-using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Forms;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.PubSystem.Common.CustomerControl;
 using Com.Obvivio.PubSystem.Common.Controls.DrugInput;
 using system = System;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.model.para;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,23 +4,14 @@ using System.Collections;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Com.Obvivio.Web.CommonService;
-using Medical.Control;
 using Medical.Control.DictionarySelector;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.OutpatientEMR.Common.Constants;
-using Com.Obvivio.OutpatientEMR.Common.Entity;
-using Com.Obvivio.OutpatientEMR.Common.Service;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.mediator;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.service;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using System.Linq;
-using Com.Obvivio.OutpatientEMR.Common.Util;
 using System.Xml.Linq;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -4,22 +4,15 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using Com.Obvivio.PubSystem.BusinessHandler;
-using Com.Obvivio.PubSystem.BusinessHandler.Window;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Ruston;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar.Controls;
-using Com.Obvivio.OutpatientEMR.common.util;
 using System.Collections;
-using Com.Obvivio.PubSystem.BusinessHandler.Ypbm;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.PubSystem.Common.Model.Common;
 using Com.Obvivio.PubSystem.Common;
 using Byzd = Com.Obvivio.PubSystem.Common.Model.Common.Byzd;
-using Com.Obvivio.PubSystem.Common.Sysmanager;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using NsOfficeEditorOutpatient;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
 using System.Xml.Serialization;

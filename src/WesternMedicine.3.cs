@@ -7,42 +7,8 @@ using DevComponents.DotNetBar;
 
 using Com.Obvivio.PubSystem.Common.Util;
 using Medical.Control.DictionarySelector;
-using Dts.Busines.BusinessFacade;
 using DevComponents.DotNetBar.Controls;
-using Obvivio.Sql;
-using OutpatientEMR.Busines.IBusines;
-using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.PublicService;
-using OutpatientEMR.Busines.DAO;
-using Medical.Fz.Control.InspectReport;
-using Fz.Busines.DAO;
-using Medical.Fz.Control.InspectReport.Newtemp;
-using Medical.Fz.Control;
-using OutpatientEMR.InsTemplateMgr;
-using CommonBusiness.Common;
-using Com.Obvivio.OutpatientEMR.PharmacyLib.Common;
-using OutpatientEMR.PrescriptionTemplate.Student;
-using OutpatientEMR.Busines.Entity;
-using Dts.Busines.Util;
-using CommonEntity;
-using Com.Obvivio.PubSystem.Common.BaseForm;
-using Medical.Control.DictionarySelector.TreeBiz;
-using OutpatientEMR.PrescriptionTemplate.ChineseTemplate;
-using OutpatientEMR.Busines.Xcy.DAO;
-using Medical.Busines.DAO;
-using Torlador.OutpatientEMR.Busines.Entity;
-using Torlador.OutpatientEMR.InsTemplateMgr;
 using System.Configuration;
-using Medical.Busines.DAO.BHMedicalStock;
-using OutpatientEMRCommon.PublicDAO;
-using DictionarySelector.Selector.TreeBiz;
-using Torlador.OutpatientEMR.OutpatientMain.bdzpjscf;
-using HospitalAPI.Busines;
-using HospitalAPI.Common;
-using OutpatientEMR.DeathReport.Busines;
-using Changyongzhenduanwh.Entity;
-using OutpatientEMR.Busines.Business.DAO;
-using XcySinoLib;
-using OutpatientEMR.Busines.Util;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,5 +1,3 @@
-using Com.Obvivio.OutpatientEMR.ClinicalPathwayOutpatient;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System.Collections.Generic;

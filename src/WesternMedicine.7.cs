@@ -5,33 +5,18 @@ using System.Text;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar2.Controls;
-using DevComponents.AdvTree;
 using Com.Obvivio.PubSystem.Common.Util;
-using com.obvivio.his.service.emr;
 using com.obvivio.his.model.emr.dto;
-using com.obvivio.his.dao.emr.dao;
-using DevComponents.DotNetBar2.SuperGrid;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
-using AxNSOFFICELib;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.PubSystem.Common.Paging;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using com.obvivio.his.model.emr.ext.yb;
 using com.obvivio.his.model.common;
-using Com.Obvivio.OutpatientEMR.PasswordKeyboard;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
-using com.obvivio.ybjk.model.ylyj.Mzjk.mzcfyjs;
-using com.obvivio.ybjk.model.ylyj.mzcfjs;
-using DevComponents.AdvTree;
-using Com.Obvivio.Zlzyyf;
 using com.obvivio.his.model.emr;
-using Com.Obvivio.OutpatientEMR.Ybhxgf;
-using Com.Obvivio.PubSystem.Common.Controls;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class WesternMedicine : UserControl

@@ -5,36 +5,21 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.OutpatientEMR.Common.BllMedicalRecord;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Yuanquyywl;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Query;
 using Bjca;
-using Com.Obvivio.OutpatientEMR.Control.SystemSet;
-using Com.Obvivio.OutpatientEMR.OutpatientMian;
-using Com.Obvivio.OutpatientEMR.Entity.MedicalRecord;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Entity.Dictionary;
 using System.Data;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.CommonBll;
-using Com.Obvivio.OutpatientEMR.Entity.ConditionEntity;
-using Com.Obvivio.OutpatientEMR.Control.MedicalRecord;
-using Com.Obvivio.OutpatientEMR.Control.QualityControl;
 using DevComponents.DotNetBar;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.OutpatientEMR.Common.Util.EMRPrint;
-using Com.Obvivio.PubSystem.Common.Util.Helper;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.mrserv;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Com.Obvivio.PubSystem.Common;
-using IcareClient.QualityControl;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -1,4 +1,3 @@
-using Com.Obvivio.OutpatientEMR.Common;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Handler;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Common.Entity;
-using Common.Service;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.CoronavirusScreening
 {

@@ -8,7 +8,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.OutpatientEMRCommon;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Windows.Forms;
 

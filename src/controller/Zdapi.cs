@@ -1,10 +1,5 @@
-using com.dalvinex.safety.authorize.model;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using com.dalvinex.framework.datahelper;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.Infrastructure;
-using Com.Obvivio.PatientManager.Common;
-using Com.Obvivio.OutpatientEMR.Common;
 using com.obvivio.his.model.common;
 using Com.Obvivio.PubSystem.Common.Util;
 

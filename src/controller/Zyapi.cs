@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Com.Obvivio.OutpatientEMR.OutpatientEMRCommon.Entities;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.controller
 {

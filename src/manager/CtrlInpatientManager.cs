@@ -2,7 +2,6 @@ using System;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using System.Collections;
 using com.obvivio.his.model.common;
-using com.dalvinex.framework.exceptions;
 using com.dalvinex.framework.errorcode;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Windows.Forms;

@@ -1,16 +1,11 @@
 using System;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
-using Com.Obvivio.PubSystem.Base;
-using Com.Obvivio.PubSystem.Base.Event;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Collections;
-using com.obvivio.his.util;
 using com.obvivio.his.model.emr;
 using com.obvivio.his.model.emr.ext;
-using com.obvivio.his.model;
 using com.obvivio.his.model.sys.ext;
-using com.obvivio.his.util.date;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 {

@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Ftp;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientEMRManager;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Catch;
-using Com.Obvivio.PubSystem.Common.SelectorDialog;
-using Com.Obvivio.PubSystem.Common.SelectorDialog.Model;
-using Com.Obvivio.PubSystem.Common.Login.ManageInterface;
-using Com.Obvivio.PubSystem.Common.Login;
 
 
 using com.obvivio.his.model.emr.dto;

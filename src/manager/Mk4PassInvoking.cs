@@ -1,4 +1,3 @@
-using Com.Obvivio.OutpatientEMR.Common.Constants;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;

@@ -5,10 +5,7 @@ using com.obvivio.his.model.emr.ext;
 using System.Collections;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Runtime.InteropServices;
-using Com.Obvivio.OutpatientEMR.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Exceptions;
-using Com.Obvivio.PubSystem.Common.Views;
-using Com.Obvivio.OutpatientEMR.Common.Constants;
 using System.Windows.Forms;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager

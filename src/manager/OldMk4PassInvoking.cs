@@ -1,6 +1,3 @@
-using Com.Obvivio.OutpatientEMR.Brzysq.model;
-using Com.Obvivio.OutpatientEMR.Common;
-using Com.Obvivio.OutpatientEMR.Common.Constants;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
@@ -9,7 +6,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.OutpatientEMR.Common.utils;
 using System;
 using System.Collections;
 using System.Data;

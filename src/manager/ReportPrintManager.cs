@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Com.Obvivio.PubSystem.Report;
 using DevComponents.DotNetBar;
 using Com.Obvivio.PubSystem.Common.Util;
 using System.Windows.Forms;

@@ -12,12 +12,7 @@ using System.Web;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
-using Com.Obvivio.OutpatientEMR.Entity.Outpatient;
-using Com.Obvivio.PubSystem.Common.Constant;
-using Com.Obvivio.PubSystem.Common.Entity;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Com.Obvivio.PubSystem.Common.dll;
-using Medical.GlobalObject;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 {

@@ -3,29 +3,24 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using Com.Dataservice.Common.util;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using com.obvivio.his.model.extdto;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
 using System.Collections;
 using System.Data;
-using Com.Dataservice.Common.util;
 using com.obvivio.his.model.emr.dto;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Text;
 using System.Xml.Serialization;
-using Com.Obvivio.ToolKit.JsonNet;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using com.obvivio.his.model.emr.common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 {

@@ -8,10 +8,7 @@ using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using com.obvivio.his.model.emr.ext;
-using Com.Obvivio.AntibioticManagement.Pub.rest;
-using Com.Obvivio.Interface.service;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.OutpatientMgr.model;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
@@ -21,7 +18,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevComponents.DotNetBar;
-using ZYGuanLi;
 
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager

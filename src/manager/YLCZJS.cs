@@ -1,15 +1,11 @@
 using System;
 using System.Collections;
-using Com.Obvivio.OutpatientEMR.Entity.Sysmanager;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.common;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Windows.Forms;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.OutpatientEMR.Entity.Configuration;
-using Com.Obvivio.PubSystem.Common.Sevicetransfer.DBHandler;
-using Common;
 using System.Runtime.InteropServices;
 
 

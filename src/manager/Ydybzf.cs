@@ -8,8 +8,6 @@ using Com.Obvivio.OutpatientEMR.Common.Handler;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using com.obvivio.his.common;
-using com.obvivio.his.util;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 
 

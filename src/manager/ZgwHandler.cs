@@ -3,7 +3,6 @@ using Com.Obvivio.PubSystem.Common.Logs;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
-using Com.Obvivio.PubSystem.Common.Util.MessageBoxAuto;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -6,11 +6,9 @@ using Com.Obvivio.PubSystem.Common;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ResidentControl;
-using com.obvivio.his.model.emr.ext.brzysq;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.sqlite;
-using Apply;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr
 {
