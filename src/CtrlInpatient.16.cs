@@ -30,57 +30,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
 	public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
 	{
-		private Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Views.Medicalrecord medicalrecord;
-
-		private Views.WM.WesternMedicine westernMedicine_xy;//西药处方
-		private Views.WM.WesternMedicine westernMedicine_zcy;//中成药处方
-		private Views.CM.ChineseMedicines chineseMedicines_zy;//中药处方
-		private Views.CM.ChineseMedicines chineseMedicines_kl;//颗粒处方
-		private Views.CM.ChineseMedicines chineseMedicines_qcf;//汤剂处方
 
 
-		private Views.WM.WesternMedicine westernMedicine_dm;//电脑处方
-
-		private Views.WM.WesternMedicine flowMedicine;//输液处方
 
 
-		private System.Windows.Forms.TreeView trvOutPatient;
-		private System.Windows.Forms.DataGridViewCheckBoxColumn select;
-		private System.Windows.Forms.DataGridViewTextBoxColumn ZB0000;
 
 
-		private DevComponents.DotNetBar.TabControl tabControl;
-		private System.Windows.Forms.ToolStripMenuItem n2;
-		private System.Windows.Forms.ToolStripMenuItem n3;
-		private System.Windows.Forms.ToolStripMenuItem n4;
-		private System.Windows.Forms.ToolStripMenuItem n5;
-		private System.Windows.Forms.ToolStripMenuItem n6;
-		private System.Windows.Forms.ToolStripMenuItem n7;
-		private System.Windows.Forms.ToolStripMenuItem n8;
-		private System.Windows.Forms.ToolStripMenuItem n9;
-		private System.Windows.Forms.ToolStripMenuItem n10;
-		private System.Windows.Forms.ToolStripMenuItem n11;
-		private System.Windows.Forms.ToolStripMenuItem n13;
-		private System.Windows.Forms.ToolStripMenuItem n14;
-		private System.Windows.Forms.ToolStripMenuItem n15;
-		private System.Windows.Forms.ToolStripMenuItem n16;
-		private System.Windows.Forms.ToolStripMenuItem n17;
-		private System.Windows.Forms.ToolStripMenuItem n18;
-		private System.Windows.Forms.ToolStripMenuItem n19;
-		private System.Windows.Forms.ToolStripMenuItem n20;
-		private System.Windows.Forms.ToolStripMenuItem n21;
-		private System.Windows.Forms.ToolStripMenuItem n22;
-		private System.Windows.Forms.ToolStripMenuItem n23;
-		private System.Windows.Forms.ToolStripMenuItem n24;
-		private System.Windows.Forms.ToolStripMenuItem n25;
-		private System.Windows.Forms.ToolStripMenuItem n26;
-		private System.Windows.Forms.ToolStripMenuItem n27;
-		private System.Windows.Forms.ToolStripMenuItem n28;
-		private System.Windows.Forms.ToolStripMenuItem n29;
 
 
-		private DoHandler doHandler;
-		private Com.Obvivio.PubSystem.Common.Handler.CardreadHandler cardreadhandler;
+
+
 
 
 
@@ -101,8 +60,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 		private DevComponents.DotNetBar.TabItem tabXy;
 
 		#region 变量
-		private int userId;
-		private int deptId;
 
 		private static long curHZBRID = 0;
 		#endregion

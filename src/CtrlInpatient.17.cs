@@ -15,40 +15,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        private Medicalrecord medicalrecord;
 
-        private WesternMedicine westernMedicine_xy;
-        private WesternMedicine westernMedicine_zcy;
-        private ChineseMedicines chineseMedicines_zy;
-        private ChineseMedicines chineseMedicines_kl;
-        private ChineseMedicines chineseMedicines_qcf;
-        private WesternMedicine westernMedicine_dm;
-        private WesternMedicine flowMedicine;
-        private CheckOperationTreatment userCheckOperationTreatment_jc;
-        private CheckOperationTreatment userCheckOperationTreatment_ss;
-        private CheckOperationTreatment userCheckOperationTreatment_zl;
-        private CheckOperationTreatment userCheckOperationTreatment_wc;
-        private CheckOperationTreatment userCheckOperationTreatment_jy;
-        private EleAapplForm eleAapplForm;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtKh;
-        private DevComponents.DotNetBar.ButtonX btnSave;
-        private System.Windows.Forms.TreeView trvOutPatient;
-        private DevComponents.DotNetBar.TabControl tabControl;
-        private System.Windows.Forms.RadioButton ysjzradio;
-        private System.Windows.Forms.RadioButton ksjzradio;
-        private System.Windows.Forms.ToolStripMenuItem menuDelete;
-        private CardreadHandler cardreadhandler;
-        private string Department = string.Empty;
-        private string SFSYYHQ = string.Empty;//是否使用医护权限
         private CardreadHandler cardreadHandler;
         private bool SFSJHZ;
         private string YS_SFXMKQYY = "N";
         #region 工作域及报告单变量声明
         private DevComponents.DotNetBar.TabControl tabWrite;
         private Com.Obvivio.OutpatientEMR.NsOfficeEditor.WorkField workField;//普通报告单
-        private int userId;
-        private int deptId;
-        private JhmkMedicalrecord jhmkMedicalRecode;
         private ArrayList listXy;
         private ArrayList listDm;
         private ArrayList listZcy;

@@ -55,8 +55,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private string gsSFKJYGZ = "N";
         private string gsPBSFYXDK = "N";
         private string gcYXGMFH = "Y";
-        private string gsGHJMSFXSZD = "Y";
-        private string ys_sfxssczd = "N";
         private string YS_GHSFTSYXGH = "Y";
         private string gcYBBRYXGH = "Y";
         private string gcGHSaveImmediate = "N";
@@ -70,7 +68,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private string SFSYYHQ = "N";
         string YS_SQKSLZCFGN = "N";
         private int index = 1;
-        private Com.Obvivio.PubSystem.Common.Handler.CardreadHandler cardreadHandler = new Com.Obvivio.PubSystem.Common.Handler.CardreadHandler();
         private Dtpassmanager dtPassmanager = Dtpassmanager.getInstance();
         private Com.Obvivio.PubSystem.Common.Handler.InsTemplateHandler templateHandler = new Com.Obvivio.PubSystem.Common.Handler.InsTemplateHandler();
         private CtrlInpatientManager ctrlManager = CtrlInpatientManager.getInstance();
@@ -79,7 +76,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private string YS_SFQYDZQB = "0";
         private string LisBGWZ = null;
         private string PacsEXELJ = null;
-        private bool SFSJHZ = false;
         private bool bqyjzhz = true;
         /// <summary>
         /// 选择挂号科室序号
@@ -95,7 +91,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         bool bRefreshSingleDc = false;
         bool bVirtualReadCard = false;
-        long curHJBR = 0;
         bool hasExistsTab = false;
         /// <summary>
         /// 会诊发送消息成功的列表
@@ -112,7 +107,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
 
         #region 配置变量
-        private string YS_SFXMKQYY = SystemUtil.GetSystemParameter("YS_SFXMKQYY", "N");
         private string YS_SFKQZJCZ = SystemUtil.GetSystemParameter("YS_SFKQZJCZ", "N");
         private string YS_SFKQZJJS = SystemUtil.GetSystemParameter("YS_SFKQZJJS", "N");
         private string YS_SFKQZJJD = SystemUtil.GetSystemParameter("YS_SFKQZJJD", "N");
@@ -141,13 +135,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         #endregion
 
-        private DevComponents.DotNetBar.TabControl tabWrite = null;
-        private Com.Obvivio.OutpatientEMR.NsOfficeEditor.WorkField workField = null;
 
         #region 定义tabItem
-        private DevComponents.DotNetBar.TabItem tabBl = null;
         private DevComponents.DotNetBar.TabItem tabBl_pt = null;
-        private DevComponents.DotNetBar.TabItem tabXy = null;
         private DevComponents.DotNetBar.TabItem tabZcy = null;
         private DevComponents.DotNetBar.TabItem tabZy = null;
         private DevComponents.DotNetBar.TabItem tabKl = null;
@@ -167,18 +157,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         #endregion
 
         /// <summary>
-        /// 当前医生工号
-        /// </summary>
-        int userId = int.Parse(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString());
-        /// <summary>
-        /// 当前医生科室
-        /// </summary>
-        int deptId = int.Parse(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
-        /// <summary>
         ///  门诊医生当前选择的挂号序号
         /// </summary>
         int ysGhxhs = 0;
-        long? ysGhhbid = null;
 
         /// <summary>
         /// 门诊科室当前选择的挂号序号
@@ -219,18 +200,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         bool dtsfcsh = false;
         string YS_SFTHHCCX = "N";
 
-        ArrayList listXy = new ArrayList();
-        ArrayList listDm = new ArrayList();
-        ArrayList listZcy = new ArrayList();
-        ArrayList listZy = new ArrayList();
-        ArrayList listKl = new ArrayList();
-        ArrayList listQcf = new ArrayList();
-        ArrayList listJy = new ArrayList();
-        ArrayList listJc = new ArrayList();
-        ArrayList listSs = new ArrayList();
-        ArrayList listZl = new ArrayList();
-        ArrayList listWc = new ArrayList();
-        ArrayList listCflz = new ArrayList();
 
         private bool selectAll = false;
         private int shunHuTime = 10;

@@ -23,26 +23,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class CtrlInpatient : ResidentControl
     {
-        private WesternMedicine westernMedicine_xy;
-        private WesternMedicine westernMedicine_zcy;
-        private WesternMedicine westernMedicine_dm;
-        private CheckOperationTreatment userCheckOperationTreatment_jc;
-        private DevComponents.DotNetBar.ButtonX btnSave;
-        private System.Windows.Forms.TreeView trvOutPatient;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dgvZlxx;
-        private System.Windows.Forms.TreeView tvHzbr;
-        private DevComponents.DotNetBar.Controls.CheckBoxX cbYs;
-        private System.Windows.Forms.ToolStripMenuItem menuTingzhen;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbBz0000;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn select;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CFMC00;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ZT0000;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvZlxx_CFLSH0;
-        private System.Windows.Forms.DataGridViewTextBoxColumn CFBZ00;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvZlxx_Ypnm00;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvZlxx_Sqid00;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dgvZlxx_Ghid00;
-        private DoHandler doHandler = new DoHandler();
         #region 参数
         /// <summary>
         /// 当前叫诊病人

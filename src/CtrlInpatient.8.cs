@@ -17,24 +17,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
-        private Medicalrecord medicalrecord = null;
-        private WesternMedicine westernMedicine_xy = null;
-        private WesternMedicine westernMedicine_zcy = null;
-        private ChineseMedicines chineseMedicines_zy = null;
-        private ChineseMedicines chineseMedicines_kl = null;
-        private ChineseMedicines chineseMedicines_qcf = null;
-        private WesternMedicine westernMedicine_dm = null;
-        private WesternMedicine flowMedicine = null;
-        private CheckOperationTreatment userCheckOperationTreatment_jc = null;
-        private CheckOperationTreatment userCheckOperationTreatment_ss = null;
-        private CheckOperationTreatment userCheckOperationTreatment_zl = null;
-        private CheckOperationTreatment userCheckOperationTreatment_wc = null;
-        private CtrlObservation ctrlObservation = null;
-        private CtrlObservationNew ctrlObservationNew = null;
-        private CheckOperationTreatment userCheckOperationTreatment_jy = null;
-        private EleAapplForm eleAapplForm = null;
-        private CtrlZlsxt ctrlZlsxt = null;
-        private Com.Obvivio.OutpatientEMR.OutpatientMain.Total userTotal = null;
 
         private string JQZFC(string CvoName, out bool ismsg)
         {
