@@ -1500,27 +1500,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         #endregion
-        private DevComponents.DotNetBar.LabelX labelX10;
-        private DevComponents.DotNetBar.LabelX labelX9;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtBrtz;
-        private System.Windows.Forms.Panel panBrsgtz;
-        private System.Windows.Forms.Panel panTz;
-        private System.Windows.Forms.Panel panSg;
-        private DevComponents.DotNetBar.LabelX lblBrsgdw;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtBrsg;
-        private DevComponents.DotNetBar.LabelX lblBrsg;
-        private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.Panel panSsy;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtSzy;
-        private DevComponents.DotNetBar.LabelX labelX11;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtSsy;
-        private DevComponents.DotNetBar.LabelX labelX12;
-        private DevComponents.DotNetBar.LabelX labelX14;
-        private DevComponents.DotNetBar.LabelX labelX13;
-        private DevComponents.DotNetBar.LabelX labelX18;
-        private System.Windows.Forms.CheckBox checkZCSFZF;
-        private System.Windows.Forms.CheckBox ckbtj;
-        private System.Windows.Forms.CheckBox ckbChanJian;
         private DevComponents.DotNetBar.Controls.GroupPanel gpolysmsl;
         private System.Windows.Forms.DataGridView dgvysmsl;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
@@ -1538,8 +1517,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private System.Windows.Forms.Panel panel4;
         private DevComponents.DotNetBar.Controls.TextBoxX txtBlzd;
         private System.Windows.Forms.Panel panel3;
-        private DevComponents.DotNetBar.LabelX labelX8;
-        private DevComponents.DotNetBar.LabelX labelX1;
         private DevComponents.DotNetBar.LabelX labelItem1;
         private System.Windows.Forms.ComboBox cbOutEcno;
         private DevComponents.DotNetBar.LabelX lbQueuesCount;

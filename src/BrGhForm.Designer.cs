@@ -2,10 +2,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class BrGhForm : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -198,7 +198,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private ArrayList ghjmszList = null;
         private string ghlbs = "";
         private string zcfMsg = "";
-        private System.ComponentModel.IContainer components = null;
 
         public BrGhForm(string titleLabel, string infoLabel)
         {

@@ -26,10 +26,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// 设置病人状元
         /// </summary>
         public event SetBdlryEventHandler GetBdlry;
-        /// <summary>
-        /// 需要使用的容器
-        /// </summary>
-        private IContainer components = null;
 
         public Boolean modify = false;     //是否存在修改项目
         private string txbgdz00 = null;

@@ -14,7 +14,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class FrmFRFZDJLIST : ResidentControl
     {
-        private System.ComponentModel.IContainer components = null;
         DataTable dtFrhz = null;
 
         public FrmFRFZDJLIST()

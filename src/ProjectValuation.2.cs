@@ -639,39 +639,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.checkBoxX13.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
         }
 
-        private DevComponents.DotNetBar.TabItem tabItem2;
-        private DevComponents.DotNetBar.TabControlPanel tabControlPanel3;
-        private DevComponents.DotNetBar.TabItem tabItem3;
         /// <summary>
         /// panelEx10 is added to panelEx8 before panelEx9, and both dock Top. WinForms docks the
         /// later-added panelEx9 first, so the 36-pixel filter bar takes the top and the grid panel
         /// starts at y=36. Reversing the Add calls swaps them.
         /// </summary>
         private DevComponents.DotNetBar.PanelEx panelEx8;
-        private DevComponents.DotNetBar.PanelEx panelEx10;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX3;
-        private DevComponents.DotNetBar.PanelEx panelEx9;
-        private DevComponents.DotNetBar.ButtonX buttonX4;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
-        private DevComponents.DotNetBar.ButtonX buttonX2;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX13;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX12;
         private System.Windows.Forms.ComboBox cmbbCategory;
         private System.Windows.Forms.ComboBox cmbbSearch;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX11;
-        private DevComponents.DotNetBar.ButtonX buttonX5;
-        private DevComponents.DotNetBar.ButtonX buttonX6;
-        private DevComponents.DotNetBar.ButtonX buttonX7;
-        private DevComponents.DotNetBar.ButtonX buttonX8;
-        private DevComponents.DotNetBar.PanelEx panelEx14;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX5;
-        private DevComponents.DotNetBar.PanelEx panelEx15;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX15;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmbbCategory2;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX16;
-        private DevComponents.DotNetBar.Controls.CheckBoxX checkBoxX18;
-        private DevComponents.DotNetBar.ButtonX buttonX9;
 
     }
 }

@@ -41,7 +41,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private DevComponents.DotNetBar.ButtonX buttonX5;
         private DevComponents.DotNetBar.TabItem tabItem2;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel3;
-        private DevComponents.DotNetBar.PanelEx panelEx8;
         private DevComponents.DotNetBar.PanelEx panelEx10;
         private DevComponents.DotNetBar.Controls.DataGridViewX dataGridViewX3;
         private DevComponents.DotNetBar.PanelEx panelEx9;

@@ -30,7 +30,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
 	/// </summary>
 	public partial class WesternMedicine : UserControl {
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// 用户ID
