@@ -59,12 +59,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         continue;
                     }
 
-                    if (zlxm.Kdys00 != Util.SystemUtil.userId)
+                    if (zlxm.Kdys00 != SystemUtil.userId)
                     {
                         MessageBox.Show("不允许修改非本医生项目", "修改特殊病种", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
-                    if (zlxm.Ghh000 != ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000)
+                    if (zlxm.Ghh000 != ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000)
                     {
                         MessageBox.Show("只能修改当前挂号项目", "修改特殊病种", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
@@ -126,9 +126,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void btnJkjycf_Click(object sender, EventArgs e)
         {
 
-            if (Util.SystemUtil.patient == null || Util.SystemUtil.dqghxx00 == null ||
-                string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000)
-                || ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghid00 == null)
+            if (SystemUtil.patient == null || SystemUtil.dqghxx00 == null ||
+                string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000)
+                || ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghid00 == null)
             {
                 MessageBox.Show("病人信息为空,请先挂号！", "医膳通", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -136,7 +136,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             // A value of "M" selects FrmHealthEducation. Any other value, including empty, selects
             // FrmHealth.
-            if (Util.SystemUtil.GetSystemParameter("YS_ISQYHZJKJYCF") == "M")
+            if (SystemUtil.GetSystemParameter("YS_ISQYHZJKJYCF") == "M")
             {
                 HealthEducation.FrmHealthEducation frmHealth = new HealthEducation.FrmHealthEducation();
                 frmHealth.ShowDialog();
@@ -158,26 +158,26 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
-                if (Util.SystemUtil.patient == null || Util.SystemUtil.dqghxx00 == null ||
-                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000))
+                if (SystemUtil.patient == null || SystemUtil.dqghxx00 == null ||
+                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000))
                 {
                     MessageBox.Show("病人信息为空,请先挂号！", "医膳通", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                     return;
                 }
 
-                string ystjk = Util.SystemUtil.GetSystemParameter("YS_YSTJK");
+                string ystjk = SystemUtil.GetSystemParameter("YS_YSTJK");
 
                 string p1 = "?userLoginId=[userLoginId]&deptCode=[deptCode]&userName=[userName]&patName=[patName]&patSex=[patSex]&tfHospNo=[tfHospNo]&tfType=0&patCardid=[patCardid]&patDeptCode=[patDeptCode]&doctorRoleType=1&tfHospitalIdentity=[tfHospitalIdentity]&routeName=EnteralNutrition";
                 string url = ystjk + p1.Replace("[userLoginId]", CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000())
                     .Replace("[deptCode]", deptId.ToString())
-                    .Replace("[userName]", Util.SystemUtil.userName)
-                    .Replace("[patName]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brxm00)
-                    .Replace("[patSex]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brxb00 == "男" ? "M" : "F")
-                    .Replace("[tfHospNo]", ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000)
-                    .Replace("[patCardid]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brzjbh)
+                    .Replace("[userName]", SystemUtil.userName)
+                    .Replace("[patName]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brxm00)
+                    .Replace("[patSex]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brxb00 == "男" ? "M" : "F")
+                    .Replace("[tfHospNo]", ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000)
+                    .Replace("[patCardid]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brzjbh)
                     .Replace("[patDeptCode]", deptId.ToString())
-                    .Replace("[tfHospitalIdentity]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brid00.ToString());
+                    .Replace("[tfHospitalIdentity]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00.ToString());
                 Process.Start(url);
             }
 
@@ -200,8 +200,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
-                if (Util.SystemUtil.patient == null || Util.SystemUtil.dqghxx00 == null ||
-                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000))
+                if (SystemUtil.patient == null || SystemUtil.dqghxx00 == null ||
+                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000))
                 {
                     MessageBox.Show("病人信息为空,请先挂号！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -210,7 +210,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 string outInfo = string.Empty;
                 // When the parameter is missing, it defaults to "N", which uses the general lookup
                 // with an empty filter. Only "Y" uses the registration-based lookup.
-                if (Util.SystemUtil.GetSystemParameter("YS_GHKHRCZ", "N") == ModelConstants.FLAG_Y)
+                if (SystemUtil.GetSystemParameter("YS_GHKHRCZ", "N") == ModelConstants.FLAG_Y)
                 {
 
                     Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetHzJyJcHrXm(ref outInfo);
@@ -241,24 +241,24 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void btnBada_Click(object sender, EventArgs e)
         {
-            if (Util.SystemUtil.patient == null
-                || ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brid00 == null)
+            if (SystemUtil.patient == null
+                || ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00 == null)
             {
                 MessageBox.Show("病人信息为空,请先读卡！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 return;
             }
 
-            else if (Util.SystemUtil.patient == null || (((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brzjbh ?? "") == "")
+            else if (SystemUtil.patient == null || (((Vw_ys_brxxb0DTO)SystemUtil.patient).Brzjbh ?? "") == "")
             {
                 MessageBox.Show("病人身份证为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 return;
             }
 
-            string badaUrl = Util.SystemUtil.GetSystemParameter("YS_BADAURL");
-            badaUrl = badaUrl.Replace("[BRID00]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brid00.ToString());
-            badaUrl = badaUrl.Replace("[BRZJBH]", ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brzjbh ?? "");
+            string badaUrl = SystemUtil.GetSystemParameter("YS_BADAURL");
+            badaUrl = badaUrl.Replace("[BRID00]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00.ToString());
+            badaUrl = badaUrl.Replace("[BRZJBH]", ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brzjbh ?? "");
 
             Process.Start(badaUrl);
         }
@@ -381,12 +381,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
-                string p1 = Util.SystemUtil.GetSystemParameter("YS_YGLDBSCZLXMID", ModelConstants.FLAG_N);
+                string p1 = SystemUtil.GetSystemParameter("YS_YGLDBSCZLXMID", ModelConstants.FLAG_N);
                 if (p1 != ModelConstants.FLAG_N)
                 {
                     // Dates are compared as yyyymmdd numbers. Subtracting 300000 moves the year
                     // back 30, so only patients at least 30 years old go on to the next check.
-                    string sql = "select brid00 from bm_brxxb0 where brid00='" + ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brid00 +
+                    string sql = "select brid00 from bm_brxxb0 where brid00='" + ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00 +
                         "' and  brcsrq <= to_char(sysdate,'yyyymmdd' ) - 300000";
                     DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                     if (dt != null && dt.Rows.Count > 0)
@@ -394,7 +394,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // Subtracting 30000 moves the year back 3, so this finds matching items
                         // ordered in the last three years.
                         sql = string.Format("select yjdjh0 from yj_yw0000 y where y.brid00 = {0} and y.zlxmid in ({1}) and kdrq00 >= to_char(sysdate,'yyyymmdd' ) - 30000",
-                                                                                            ((Vw_ys_brxxb0DTO)Util.SystemUtil.patient).Brid00 ,
+                                                                                            ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00 ,
                                                                                             p1);
                         dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                         if (dt == null || dt.Rows == null || dt.Rows.Count == 0)
@@ -426,13 +426,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 // The certificate form needs a registration number, but the patient object is
                 // passed through without a check here.
-                if (Util.SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000 == null)
+                if (SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000 == null)
                 {
                     MessageBox.Show("病人尚未挂号，请先挂号", "诊断证明书", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
 
-                FrmZdzms frmZdzms = new FrmZdzms(Util.SystemUtil.patient, Util.SystemUtil.dqghxx00);
+                FrmZdzms frmZdzms = new FrmZdzms(SystemUtil.patient, SystemUtil.dqghxx00);
                 frmZdzms.ShowDialog();
             }
             catch (Exception ex)
@@ -559,29 +559,29 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void menuXdtbg_Click(object sender, EventArgs e)
         {
-            if (Util.SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000 == null)
+            if (SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000 == null)
             {
                 MessageBox.Show("病人尚未挂号，请先挂号", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
             // The ECG report address is the configured prefix followed by the registration number.
-            string url = Util.SystemUtil.GetSystemParameter("YS_XDTBGDZ");
-            url = url + ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000;
+            string url = SystemUtil.GetSystemParameter("YS_XDTBGDZ");
+            url = url + ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000;
             BindUrl(url, "心电图报告");
         }
 
         private void menuCsbg_Click(object sender, EventArgs e)
         {
-            if (Util.SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000 == null)
+            if (SystemUtil.dqghxx00 == null || ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000 == null)
             {
                 MessageBox.Show("病人尚未挂号，请先挂号", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            string url = Util.SystemUtil.GetSystemParameter("YS_CSBGDZ");
+            string url = SystemUtil.GetSystemParameter("YS_CSBGDZ");
             // The ultrasound address takes the patient ID from the registration record, not the
             // registration number.
-            url = url + ((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Brid00;
+            url = url + ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Brid00;
             BindUrl(url, "超声报告");
         }
 
@@ -592,8 +592,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // When the parameter's date check fails, the handler returns without any message.
                 bool paramDateValid = DesUtil.CheckParamDateValid("YS_SYJBDJSQ_NEW");
                 if (!paramDateValid) { return; }
-                if (Util.SystemUtil.dqghxx00 == null ||
-                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghh000))
+                if (SystemUtil.dqghxx00 == null ||
+                    string.IsNullOrEmpty(((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000))
                 {
                     MessageBox.Show("请先选择挂号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -601,7 +601,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                 // The report is keyed by the registration ID, while the check above only covers
                 // the registration number.
-                Com.Obvivio.PubSystem.Common.jks.SyxjbsbJk.Shangbao(((Vw_ys_yxgh00DTO)Util.SystemUtil.dqghxx00).Ghid00); 
+                Com.Obvivio.PubSystem.Common.jks.SyxjbsbJk.Shangbao(((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghid00); 
             }
             catch (ServiceException ex)
             {
