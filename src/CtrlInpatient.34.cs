@@ -308,230 +308,230 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
             //右键菜单
             this.mkContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MkMenuItemTwo,
-            this.MkMenuItemThree,
-            this.MkMenuItemFour,
-            this.MkMenuItemFive,
-            this.MkMenuItemSix,
-            this.MkMenuItemSeven,
-            this.MkMenuItemEight,
-            this.MkMenuItemNine,
-            this.MkMenuItemTen,
-            this.MkMenuItemEleven,
-            this.MkMenuItemTwelve,
-            this.MkMenuItemThirteen,
-            this.MkMenuItemFourteen,
-            this.MkMenuItemFifteen,
-            this.MkMenuItemSixteen,
-            this.MkMenuItemSeventeen,
-            this.MkMenuItemEighteen,
-            this.MkMenuItemNineteen,
-            this.MkMenuItemTwenty,
-            this.MkMenuItemTwentyOne,
-            this.MkMenuItemTwentyTwo,
-            this.MkMenuItemTwentyThree,
-            this.MkMenuItemTwentyFour,
-            this.MkMenuItemTwentyFive,
-            this.MkMenuItemTwentySix,
-            this.MkMenuItemTwentySeven,
-            this.MkMenuItemTwentyEight,
-            this.MkMenuItemTwentyNine});
+            this.n2,
+            this.n3,
+            this.n4,
+            this.n5,
+            this.n6,
+            this.n7,
+            this.n8,
+            this.n9,
+            this.n10,
+            this.n11,
+            this.n12,
+            this.n13,
+            this.n14,
+            this.n15,
+            this.n16,
+            this.n17,
+            this.n18,
+            this.n19,
+            this.n20,
+            this.n21,
+            this.n22,
+            this.n23,
+            this.n24,
+            this.n25,
+            this.n26,
+            this.n27,
+            this.n28,
+            this.n29});
             this.mkContextMenu.Name = "contextMenuStrip1";
             this.mkContextMenu.Size = new System.Drawing.Size(101, 620);
             // 
-            // MkMenuItemTwo
+            // n2
             // 
-            this.MkMenuItemTwo.Name = "n2";
-            this.MkMenuItemTwo.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwo.Text = "N2";
+            this.n2.Name = "n2";
+            this.n2.Size = new System.Drawing.Size(100, 22);
+            this.n2.Text = "N2";
             // 
-            // MkMenuItemThree
+            // n3
             // 
-            this.MkMenuItemThree.Name = "n3";
-            this.MkMenuItemThree.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemThree.Text = "N3";
+            this.n3.Name = "n3";
+            this.n3.Size = new System.Drawing.Size(100, 22);
+            this.n3.Text = "N3";
             // 
-            // MkMenuItemFour
+            // n4
             // 
-            this.MkMenuItemFour.Name = "n4";
-            this.MkMenuItemFour.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemFour.Text = "N4";
-            this.MkMenuItemFour.Click += new System.EventHandler(this.n4_Click);
+            this.n4.Name = "n4";
+            this.n4.Size = new System.Drawing.Size(100, 22);
+            this.n4.Text = "N4";
+            this.n4.Click += new System.EventHandler(this.n4_Click);
             // 
-            // MkMenuItemFive
+            // n5
             // 
-            this.MkMenuItemFive.Name = "n5";
-            this.MkMenuItemFive.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemFive.Text = "N5";
-            this.MkMenuItemFive.Click += new System.EventHandler(this.n5_Click);
+            this.n5.Name = "n5";
+            this.n5.Size = new System.Drawing.Size(100, 22);
+            this.n5.Text = "N5";
+            this.n5.Click += new System.EventHandler(this.n5_Click);
             // 
-            // MkMenuItemSix
+            // n6
             // 
-            this.MkMenuItemSix.Name = "n6";
-            this.MkMenuItemSix.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemSix.Text = "N6";
-            this.MkMenuItemSix.Click += new System.EventHandler(this.n6_Click);
+            this.n6.Name = "n6";
+            this.n6.Size = new System.Drawing.Size(100, 22);
+            this.n6.Text = "N6";
+            this.n6.Click += new System.EventHandler(this.n6_Click);
             // 
-            // MkMenuItemSeven
+            // n7
             // 
-            this.MkMenuItemSeven.Name = "n7";
-            this.MkMenuItemSeven.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemSeven.Text = "N7";
-            this.MkMenuItemSeven.Click += new System.EventHandler(this.n7_Click);
+            this.n7.Name = "n7";
+            this.n7.Size = new System.Drawing.Size(100, 22);
+            this.n7.Text = "N7";
+            this.n7.Click += new System.EventHandler(this.n7_Click);
             // 
-            // MkMenuItemEight
+            // n8
             // 
-            this.MkMenuItemEight.Name = "n8";
-            this.MkMenuItemEight.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemEight.Text = "N8";
-            this.MkMenuItemEight.Click += new System.EventHandler(this.n8_Click);
+            this.n8.Name = "n8";
+            this.n8.Size = new System.Drawing.Size(100, 22);
+            this.n8.Text = "N8";
+            this.n8.Click += new System.EventHandler(this.n8_Click);
             // 
-            // MkMenuItemNine
+            // n9
             // 
-            this.MkMenuItemNine.Name = "n9";
-            this.MkMenuItemNine.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemNine.Text = "N9";
-            this.MkMenuItemNine.Click += new System.EventHandler(this.n9_Click);
+            this.n9.Name = "n9";
+            this.n9.Size = new System.Drawing.Size(100, 22);
+            this.n9.Text = "N9";
+            this.n9.Click += new System.EventHandler(this.n9_Click);
             // 
-            // MkMenuItemTen
+            // n10
             // 
-            this.MkMenuItemTen.Name = "n10";
-            this.MkMenuItemTen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTen.Text = "N10";
-            this.MkMenuItemTen.Click += new System.EventHandler(this.n10_Click);
+            this.n10.Name = "n10";
+            this.n10.Size = new System.Drawing.Size(100, 22);
+            this.n10.Text = "N10";
+            this.n10.Click += new System.EventHandler(this.n10_Click);
             // 
-            // MkMenuItemEleven
+            // n11
             // 
-            this.MkMenuItemEleven.Name = "n11";
-            this.MkMenuItemEleven.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemEleven.Text = "N11";
-            this.MkMenuItemEleven.Click += new System.EventHandler(this.n11_Click);
+            this.n11.Name = "n11";
+            this.n11.Size = new System.Drawing.Size(100, 22);
+            this.n11.Text = "N11";
+            this.n11.Click += new System.EventHandler(this.n11_Click);
             // 
-            // MkMenuItemTwelve
+            // n12
             // 
-            this.MkMenuItemTwelve.Name = "n12";
-            this.MkMenuItemTwelve.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwelve.Text = "N12";
-            this.MkMenuItemTwelve.Click += new System.EventHandler(this.n12_Click);
+            this.n12.Name = "n12";
+            this.n12.Size = new System.Drawing.Size(100, 22);
+            this.n12.Text = "N12";
+            this.n12.Click += new System.EventHandler(this.n12_Click);
             // 
-            // MkMenuItemThirteen
+            // n13
             // 
-            this.MkMenuItemThirteen.Name = "n13";
-            this.MkMenuItemThirteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemThirteen.Text = "N13";
-            this.MkMenuItemThirteen.Click += new System.EventHandler(this.n13_Click);
+            this.n13.Name = "n13";
+            this.n13.Size = new System.Drawing.Size(100, 22);
+            this.n13.Text = "N13";
+            this.n13.Click += new System.EventHandler(this.n13_Click);
             // 
-            // MkMenuItemFourteen
+            // n14
             // 
-            this.MkMenuItemFourteen.Name = "n14";
-            this.MkMenuItemFourteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemFourteen.Text = "N14";
-            this.MkMenuItemFourteen.Click += new System.EventHandler(this.n14_Click);
+            this.n14.Name = "n14";
+            this.n14.Size = new System.Drawing.Size(100, 22);
+            this.n14.Text = "N14";
+            this.n14.Click += new System.EventHandler(this.n14_Click);
             // 
-            // MkMenuItemFifteen
+            // n15
             // 
-            this.MkMenuItemFifteen.Name = "n15";
-            this.MkMenuItemFifteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemFifteen.Text = "N15";
-            this.MkMenuItemFifteen.Click += new System.EventHandler(this.n15_Click);
+            this.n15.Name = "n15";
+            this.n15.Size = new System.Drawing.Size(100, 22);
+            this.n15.Text = "N15";
+            this.n15.Click += new System.EventHandler(this.n15_Click);
             // 
-            // MkMenuItemSixteen
+            // n16
             // 
-            this.MkMenuItemSixteen.Name = "n16";
-            this.MkMenuItemSixteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemSixteen.Text = "N16";
-            this.MkMenuItemSixteen.Click += new System.EventHandler(this.n16_Click);
+            this.n16.Name = "n16";
+            this.n16.Size = new System.Drawing.Size(100, 22);
+            this.n16.Text = "N16";
+            this.n16.Click += new System.EventHandler(this.n16_Click);
             // 
-            // MkMenuItemSeventeen
+            // n17
             // 
-            this.MkMenuItemSeventeen.Name = "n17";
-            this.MkMenuItemSeventeen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemSeventeen.Text = "N17";
-            this.MkMenuItemSeventeen.Click += new System.EventHandler(this.n17_Click);
+            this.n17.Name = "n17";
+            this.n17.Size = new System.Drawing.Size(100, 22);
+            this.n17.Text = "N17";
+            this.n17.Click += new System.EventHandler(this.n17_Click);
             // 
-            // MkMenuItemEighteen
+            // n18
             // 
-            this.MkMenuItemEighteen.Name = "n18";
-            this.MkMenuItemEighteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemEighteen.Text = "N18";
-            this.MkMenuItemEighteen.Click += new System.EventHandler(this.n18_Click);
+            this.n18.Name = "n18";
+            this.n18.Size = new System.Drawing.Size(100, 22);
+            this.n18.Text = "N18";
+            this.n18.Click += new System.EventHandler(this.n18_Click);
             // 
-            // MkMenuItemNineteen
+            // n19
             // 
-            this.MkMenuItemNineteen.Name = "n19";
-            this.MkMenuItemNineteen.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemNineteen.Text = "N19";
-            this.MkMenuItemNineteen.Click += new System.EventHandler(this.n19_Click);
+            this.n19.Name = "n19";
+            this.n19.Size = new System.Drawing.Size(100, 22);
+            this.n19.Text = "N19";
+            this.n19.Click += new System.EventHandler(this.n19_Click);
             // 
-            // MkMenuItemTwenty
+            // n20
             // 
-            this.MkMenuItemTwenty.Name = "n20";
-            this.MkMenuItemTwenty.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwenty.Text = "N20";
-            this.MkMenuItemTwenty.Click += new System.EventHandler(this.n20_Click);
+            this.n20.Name = "n20";
+            this.n20.Size = new System.Drawing.Size(100, 22);
+            this.n20.Text = "N20";
+            this.n20.Click += new System.EventHandler(this.n20_Click);
             // 
-            // MkMenuItemTwentyOne
+            // n21
             // 
-            this.MkMenuItemTwentyOne.Name = "n21";
-            this.MkMenuItemTwentyOne.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyOne.Text = "N21";
-            this.MkMenuItemTwentyOne.Click += new System.EventHandler(this.n21_Click);
+            this.n21.Name = "n21";
+            this.n21.Size = new System.Drawing.Size(100, 22);
+            this.n21.Text = "N21";
+            this.n21.Click += new System.EventHandler(this.n21_Click);
             // 
-            // MkMenuItemTwentyTwo
+            // n22
             // 
-            this.MkMenuItemTwentyTwo.Name = "n22";
-            this.MkMenuItemTwentyTwo.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyTwo.Text = "N22";
-            this.MkMenuItemTwentyTwo.Click += new System.EventHandler(this.n22_Click);
+            this.n22.Name = "n22";
+            this.n22.Size = new System.Drawing.Size(100, 22);
+            this.n22.Text = "N22";
+            this.n22.Click += new System.EventHandler(this.n22_Click);
             // 
-            // MkMenuItemTwentyThree
+            // n23
             // 
-            this.MkMenuItemTwentyThree.Name = "n23";
-            this.MkMenuItemTwentyThree.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyThree.Text = "N23";
-            this.MkMenuItemTwentyThree.Click += new System.EventHandler(this.n23_Click);
+            this.n23.Name = "n23";
+            this.n23.Size = new System.Drawing.Size(100, 22);
+            this.n23.Text = "N23";
+            this.n23.Click += new System.EventHandler(this.n23_Click);
             // 
-            // MkMenuItemTwentyFour
+            // n24
             // 
-            this.MkMenuItemTwentyFour.Name = "n24";
-            this.MkMenuItemTwentyFour.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyFour.Text = "N24";
-            this.MkMenuItemTwentyFour.Click += new System.EventHandler(this.n24_Click);
+            this.n24.Name = "n24";
+            this.n24.Size = new System.Drawing.Size(100, 22);
+            this.n24.Text = "N24";
+            this.n24.Click += new System.EventHandler(this.n24_Click);
             // 
-            // MkMenuItemTwentyFive
+            // n25
             // 
-            this.MkMenuItemTwentyFive.Name = "n25";
-            this.MkMenuItemTwentyFive.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyFive.Text = "N25";
-            this.MkMenuItemTwentyFive.Click += new System.EventHandler(this.n25_Click);
+            this.n25.Name = "n25";
+            this.n25.Size = new System.Drawing.Size(100, 22);
+            this.n25.Text = "N25";
+            this.n25.Click += new System.EventHandler(this.n25_Click);
             // 
-            // MkMenuItemTwentySix
+            // n26
             // 
-            this.MkMenuItemTwentySix.Name = "n26";
-            this.MkMenuItemTwentySix.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentySix.Text = "N26";
-            this.MkMenuItemTwentySix.Click += new System.EventHandler(this.n26_Click);
+            this.n26.Name = "n26";
+            this.n26.Size = new System.Drawing.Size(100, 22);
+            this.n26.Text = "N26";
+            this.n26.Click += new System.EventHandler(this.n26_Click);
             // 
-            // MkMenuItemTwentySeven
+            // n27
             // 
-            this.MkMenuItemTwentySeven.Name = "n27";
-            this.MkMenuItemTwentySeven.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentySeven.Text = "N27";
-            this.MkMenuItemTwentySeven.Click += new System.EventHandler(this.n27_Click);
+            this.n27.Name = "n27";
+            this.n27.Size = new System.Drawing.Size(100, 22);
+            this.n27.Text = "N27";
+            this.n27.Click += new System.EventHandler(this.n27_Click);
             // 
-            // MkMenuItemTwentyEight
+            // n28
             // 
-            this.MkMenuItemTwentyEight.Name = "n28";
-            this.MkMenuItemTwentyEight.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyEight.Text = "N28";
-            this.MkMenuItemTwentyEight.Click += new System.EventHandler(this.n28_Click);
+            this.n28.Name = "n28";
+            this.n28.Size = new System.Drawing.Size(100, 22);
+            this.n28.Text = "N28";
+            this.n28.Click += new System.EventHandler(this.n28_Click);
             // 
-            // MkMenuItemTwentyNine
+            // n29
             // 
-            this.MkMenuItemTwentyNine.Name = "n29";
-            this.MkMenuItemTwentyNine.Size = new System.Drawing.Size(100, 22);
-            this.MkMenuItemTwentyNine.Text = "N29";
-            this.MkMenuItemTwentyNine.Click += new System.EventHandler(this.n29_Click);
+            this.n29.Name = "n29";
+            this.n29.Size = new System.Drawing.Size(100, 22);
+            this.n29.Text = "N29";
+            this.n29.Click += new System.EventHandler(this.n29_Click);
 
 
 
@@ -542,7 +542,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.expandableSplitter1.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
             this.expandableSplitter1.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
             this.expandableSplitter1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.expandableSplitter1.ExpandableControl = TreatmentGrid;
+            this.expandableSplitter1.ExpandableControl = dgvZlxx;
             this.expandableSplitter1.ExpandFillColor = System.Drawing.Color.FromArgb(((int)(((byte)(101)))), ((int)(((byte)(147)))), ((int)(((byte)(207)))));
             this.expandableSplitter1.ExpandFillColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
             this.expandableSplitter1.ExpandLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -585,15 +585,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.bar3.ImageSize = DevComponents.DotNetBar.eBarImageSize.Default;
             this.bar3.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.labelItem1,
-            this.CurrentRegistrationLabel,
+            this.lblDqghxx,
             this.labelItem4,
-            this.RegistrationFeeLabel,
+            this.lblGhf,
             this.labelItem5,
-            this.PharmacyFeeLabel,
+            this.lblZcf,
             this.labelItem2,
-            this.RegistrationNumberLabel,
+            this.lblGhh,
             this.labelItem3,
-            this.VisitingDoctorLabel,
+            this.lblJzys,
             this.lblGzl,
             this.lblHzbrzs,
             this.lblygs,
@@ -626,18 +626,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.labelItem1.TextLineAlignment = System.Drawing.StringAlignment.Center;
             this.labelItem1.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
             // 
-            // CurrentRegistrationLabel
+            // lblDqghxx
             // 
-            this.CurrentRegistrationLabel.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.CurrentRegistrationLabel.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
-            this.CurrentRegistrationLabel.BorderType = DevComponents.DotNetBar.eBorderType.None;
-            this.CurrentRegistrationLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.CurrentRegistrationLabel.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.CurrentRegistrationLabel.Name = "lblDqghxx";
-            this.CurrentRegistrationLabel.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.CurrentRegistrationLabel.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            this.CurrentRegistrationLabel.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-            this.CurrentRegistrationLabel.Width = 150;
+            this.lblDqghxx.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.lblDqghxx.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.lblDqghxx.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.lblDqghxx.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.lblDqghxx.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.lblDqghxx.Name = "lblDqghxx";
+            this.lblDqghxx.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.lblDqghxx.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.lblDqghxx.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.lblDqghxx.Width = 150;
             // 
             // labelItem4
             // 
@@ -652,19 +652,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.labelItem4.TextLineAlignment = System.Drawing.StringAlignment.Center;
             this.labelItem4.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
             // 
-            // RegistrationFeeLabel
+            // lblGhf
             // 
-            this.RegistrationFeeLabel.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.RegistrationFeeLabel.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
-            this.RegistrationFeeLabel.BorderType = DevComponents.DotNetBar.eBorderType.None;
-            this.RegistrationFeeLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.RegistrationFeeLabel.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.RegistrationFeeLabel.Name = "lblGhf";
-            this.RegistrationFeeLabel.Text = "            ";
-            this.RegistrationFeeLabel.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.RegistrationFeeLabel.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            this.RegistrationFeeLabel.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-            this.RegistrationFeeLabel.Width = 50;
+            this.lblGhf.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.lblGhf.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.lblGhf.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.lblGhf.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.lblGhf.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.lblGhf.Name = "lblGhf";
+            this.lblGhf.Text = "            ";
+            this.lblGhf.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.lblGhf.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.lblGhf.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.lblGhf.Width = 50;
             // 
             // labelItem5
             // 
@@ -680,18 +680,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.labelItem5.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
 
             // 
-            // PharmacyFeeLabel
+            // lblZcf
             // 
-            this.PharmacyFeeLabel.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.PharmacyFeeLabel.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
-            this.PharmacyFeeLabel.BorderType = DevComponents.DotNetBar.eBorderType.None;
-            this.PharmacyFeeLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.PharmacyFeeLabel.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.PharmacyFeeLabel.Name = "lblZcf";
-            this.PharmacyFeeLabel.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.PharmacyFeeLabel.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            this.PharmacyFeeLabel.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-            this.PharmacyFeeLabel.Width = 50;
+            this.lblZcf.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.lblZcf.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.lblZcf.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.lblZcf.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.lblZcf.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.lblZcf.Name = "lblZcf";
+            this.lblZcf.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.lblZcf.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.lblZcf.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.lblZcf.Width = 50;
             // 
             // labelItem2
             // 
@@ -706,18 +706,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.labelItem2.TextLineAlignment = System.Drawing.StringAlignment.Center;
             this.labelItem2.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
             // 
-            // RegistrationNumberLabel
+            // lblGhh
             // 
-            this.RegistrationNumberLabel.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.RegistrationNumberLabel.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
-            this.RegistrationNumberLabel.BorderType = DevComponents.DotNetBar.eBorderType.None;
-            this.RegistrationNumberLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.RegistrationNumberLabel.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.RegistrationNumberLabel.Name = "lblGhh";
-            this.RegistrationNumberLabel.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.RegistrationNumberLabel.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            this.RegistrationNumberLabel.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-            this.RegistrationNumberLabel.Width = 80;
+            this.lblGhh.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.lblGhh.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.lblGhh.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.lblGhh.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.lblGhh.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.lblGhh.Name = "lblGhh";
+            this.lblGhh.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.lblGhh.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.lblGhh.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.lblGhh.Width = 80;
             // 
             // labelItem3
             // 
@@ -732,18 +732,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.labelItem3.TextLineAlignment = System.Drawing.StringAlignment.Center;
             this.labelItem3.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
             // 
-            // VisitingDoctorLabel
+            // lblJzys
             // 
-            this.VisitingDoctorLabel.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
-            this.VisitingDoctorLabel.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
-            this.VisitingDoctorLabel.BorderType = DevComponents.DotNetBar.eBorderType.None;
-            this.VisitingDoctorLabel.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
-            this.VisitingDoctorLabel.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
-            this.VisitingDoctorLabel.Name = "lblJzys";
-            this.VisitingDoctorLabel.TextAlignment = System.Drawing.StringAlignment.Near;
-            this.VisitingDoctorLabel.TextLineAlignment = System.Drawing.StringAlignment.Center;
-            this.VisitingDoctorLabel.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
-            this.VisitingDoctorLabel.Width = 80;
+            this.lblJzys.AccessibleRole = System.Windows.Forms.AccessibleRole.Default;
+            this.lblJzys.BorderSide = DevComponents.DotNetBar.eBorderSide.All;
+            this.lblJzys.BorderType = DevComponents.DotNetBar.eBorderType.None;
+            this.lblJzys.ImagePosition = DevComponents.DotNetBar.eImagePosition.Left;
+            this.lblJzys.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Near;
+            this.lblJzys.Name = "lblJzys";
+            this.lblJzys.TextAlignment = System.Drawing.StringAlignment.Near;
+            this.lblJzys.TextLineAlignment = System.Drawing.StringAlignment.Center;
+            this.lblJzys.TextOrientation = DevComponents.DotNetBar.eOrientation.Horizontal;
+            this.lblJzys.Width = 80;
             // 
             // lblGzl
             // 

@@ -88,15 +88,15 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         cbShowFj.Text = "显示附加";
         cbShowFj.CheckedChanged += cbShowFj_CheckedChanged;
 
-        DrugQuantityLabel.BackColor = Color.White;
-        DrugQuantityLabel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-        DrugQuantityLabel.Location = new System.Drawing.Point(595, 149);
-        DrugQuantityLabel.Name = "lblYpzsl";
-        DrugQuantityLabel.Size = new System.Drawing.Size(56, 15);
-        DrugQuantityLabel.TabIndex = 38;
-        DrugQuantityLabel.Text = "0";
-        DrugQuantityLabel.TextAlign = System.Drawing.ContentAlignment.TopRight;
-        DrugQuantityLabel.Visible = false;
+        lblYpzsl.BackColor = Color.White;
+        lblYpzsl.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        lblYpzsl.Location = new System.Drawing.Point(595, 149);
+        lblYpzsl.Name = "lblYpzsl";
+        lblYpzsl.Size = new System.Drawing.Size(56, 15);
+        lblYpzsl.TabIndex = 38;
+        lblYpzsl.Text = "0";
+        lblYpzsl.TextAlign = System.Drawing.ContentAlignment.TopRight;
+        lblYpzsl.Visible = false;
         // 
         // lblHj
         // 
@@ -108,27 +108,27 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         lblHj.TabIndex = 39;
         lblHj.Text = "合计：";
 
-        // TotalAmountLabel
+        // lblHjje
         // 
-        TotalAmountLabel.AutoSize = true;
-        TotalAmountLabel.BackColor = Color.White;
-        TotalAmountLabel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-        TotalAmountLabel.Location = new System.Drawing.Point(704, 149);
-        TotalAmountLabel.Name = "lblHjje";
-        TotalAmountLabel.Size = new System.Drawing.Size(12, 12);
-        TotalAmountLabel.TabIndex = 40;
-        TotalAmountLabel.Text = "0";
+        lblHjje.AutoSize = true;
+        lblHjje.BackColor = Color.White;
+        lblHjje.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        lblHjje.Location = new System.Drawing.Point(704, 149);
+        lblHjje.Name = "lblHjje";
+        lblHjje.Size = new System.Drawing.Size(12, 12);
+        lblHjje.TabIndex = 40;
+        lblHjje.Text = "0";
         // 
-        // SelfPaidAmountLabel
+        // lblGfje
         // 
-        SelfPaidAmountLabel.AutoSize = true;
-        SelfPaidAmountLabel.BackColor = Color.White;
-        SelfPaidAmountLabel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-        SelfPaidAmountLabel.Location = new System.Drawing.Point(766, 149);
-        SelfPaidAmountLabel.Name = "lblGfje";
-        SelfPaidAmountLabel.Size = new System.Drawing.Size(12, 12);
-        SelfPaidAmountLabel.TabIndex = 41;
-        SelfPaidAmountLabel.Text = "0";
+        lblGfje.AutoSize = true;
+        lblGfje.BackColor = Color.White;
+        lblGfje.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        lblGfje.Location = new System.Drawing.Point(766, 149);
+        lblGfje.Name = "lblGfje";
+        lblGfje.Size = new System.Drawing.Size(12, 12);
+        lblGfje.TabIndex = 41;
+        lblGfje.Text = "0";
         // 
         // lblZje
         // 
@@ -163,16 +163,16 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         lblYb.TabIndex = 45;
         lblYb.Text = "医保:";
 
-        // InsuranceAmountLabel
+        // lblYbje
         // 
-        InsuranceAmountLabel.AutoSize = true;
-        InsuranceAmountLabel.BackColor = Color.White;
-        InsuranceAmountLabel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-        InsuranceAmountLabel.Location = new System.Drawing.Point(828, 149);
-        InsuranceAmountLabel.Name = "lblYbje";
-        InsuranceAmountLabel.Size = new System.Drawing.Size(12, 12);
-        InsuranceAmountLabel.TabIndex = 46;
-        InsuranceAmountLabel.Text = "0";
+        lblYbje.AutoSize = true;
+        lblYbje.BackColor = Color.White;
+        lblYbje.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+        lblYbje.Location = new System.Drawing.Point(828, 149);
+        lblYbje.Name = "lblYbje";
+        lblYbje.Size = new System.Drawing.Size(12, 12);
+        lblYbje.TabIndex = 46;
+        lblYbje.Text = "0";
         // 
         // contextMenuForYCJG
         // 
@@ -237,15 +237,15 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         Controls.Add(tabControl);
-        Controls.Add(InsuranceAmountLabel);
+        Controls.Add(lblYbje);
         Controls.Add(lblYb);
-        Controls.Add(SelfPaidAmountLabel);
+        Controls.Add(lblGfje);
         Controls.Add(lblZf);
 
-        Controls.Add(TotalAmountLabel);
+        Controls.Add(lblHjje);
         Controls.Add(lblZje);
 
-        Controls.Add(DrugQuantityLabel);
+        Controls.Add(lblYpzsl);
         Controls.Add(lblHj);
         Controls.Add(btnCx);
         Controls.Add(btnCxCx);
@@ -254,7 +254,7 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         Controls.Add(panelEx2);
         Controls.Add(cbShowAll);
         Controls.Add(dgvAdvice);
-        Controls.Add(TreatmentGrid);
+        Controls.Add(dgvZlxx);
         Controls.Add(panelEx3);
         Controls.Add(dockSite8);
         Controls.Add(dockSite5);
@@ -336,7 +336,7 @@ public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.Resid
         cmsHzbr.ResumeLayout(false);
         panelEx12.ResumeLayout(false);
         cmDqgh.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize)TreatmentGrid).EndInit();
+        ((System.ComponentModel.ISupportInitialize)dgvZlxx).EndInit();
         cmsDgvZlxx.ResumeLayout(false);
         panelEx3.ResumeLayout(false);
         panSssq.ResumeLayout(false);

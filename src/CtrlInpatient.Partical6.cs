@@ -476,16 +476,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.btnZz.Click += new System.EventHandler(this.btnZz_Click);
 
             //
-            // TreatmentGrid
+            // dgvZlxx
             //
-            this.TreatmentGrid.AllowUserToAddRows = false;
-            this.TreatmentGrid.AllowUserToDeleteRows = false;
-            this.TreatmentGrid.AllowUserToResizeColumns = false;
-            this.TreatmentGrid.AllowUserToResizeRows = false;
-            this.TreatmentGrid.BackgroundColor = System.Drawing.Color.White;
-            this.TreatmentGrid.ColumnHeadersHeight = 20;
-            this.TreatmentGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            this.TreatmentGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgvZlxx.AllowUserToAddRows = false;
+            this.dgvZlxx.AllowUserToDeleteRows = false;
+            this.dgvZlxx.AllowUserToResizeColumns = false;
+            this.dgvZlxx.AllowUserToResizeRows = false;
+            this.dgvZlxx.BackgroundColor = System.Drawing.Color.White;
+            this.dgvZlxx.ColumnHeadersHeight = 20;
+            this.dgvZlxx.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvZlxx.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.select,
             this.XH0000,
             this.dgvZlxx_Temp,
@@ -524,7 +524,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.MXID00,
             this.Zxsl00,
             this.Yjksbh,
-            this.OrderingDoctorColumn,
+            this.Kdys00,
             this.Cfzt00,
             this.Sfyslr,
             this.CFZJE0,
@@ -540,7 +540,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dgvZlxx_Bz0000,
             this.dgvZlxx_Tcid00,
             this.Lsdj00,this.SFJE00});
-            this.TreatmentGrid.ContextMenuStrip = this.cmsDgvZlxx;
+            this.dgvZlxx.ContextMenuStrip = this.cmsDgvZlxx;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
@@ -548,24 +548,24 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.TreatmentGrid.DefaultCellStyle = dataGridViewCellStyle2;
-            this.TreatmentGrid.Dock = System.Windows.Forms.DockStyle.Top;
-            this.TreatmentGrid.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
-            this.TreatmentGrid.HighlightSelectedColumnHeaders = false;
-            this.TreatmentGrid.Location = new System.Drawing.Point(166, 55);
-            this.TreatmentGrid.Name = "dgvZlxx";
-            this.TreatmentGrid.RowHeadersVisible = false;
-            this.TreatmentGrid.RowHeadersWidth = 4;
-            this.TreatmentGrid.RowTemplate.Height = 15;
-            this.TreatmentGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.TreatmentGrid.Size = new System.Drawing.Size(2529, 155);
-            this.TreatmentGrid.TabIndex = 0;
-            this.TreatmentGrid.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvZlxx_CellMouseUp);
-            this.TreatmentGrid.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dgvZlxx_Scroll);
-            this.TreatmentGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZlxx_CellDoubleClick);
-            this.TreatmentGrid.SizeChanged += new System.EventHandler(this.dgvZlxx_SizeChanged);
-            this.TreatmentGrid.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvZlxx_CellPainting);
-            this.TreatmentGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZlxx_CellClick);
+            this.dgvZlxx.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvZlxx.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dgvZlxx.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.dgvZlxx.HighlightSelectedColumnHeaders = false;
+            this.dgvZlxx.Location = new System.Drawing.Point(166, 55);
+            this.dgvZlxx.Name = "dgvZlxx";
+            this.dgvZlxx.RowHeadersVisible = false;
+            this.dgvZlxx.RowHeadersWidth = 4;
+            this.dgvZlxx.RowTemplate.Height = 15;
+            this.dgvZlxx.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvZlxx.Size = new System.Drawing.Size(2529, 155);
+            this.dgvZlxx.TabIndex = 0;
+            this.dgvZlxx.CellMouseUp += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvZlxx_CellMouseUp);
+            this.dgvZlxx.Scroll += new System.Windows.Forms.ScrollEventHandler(this.dgvZlxx_Scroll);
+            this.dgvZlxx.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZlxx_CellDoubleClick);
+            this.dgvZlxx.SizeChanged += new System.EventHandler(this.dgvZlxx_SizeChanged);
+            this.dgvZlxx.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvZlxx_CellPainting);
+            this.dgvZlxx.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZlxx_CellClick);
             // 
             // select
             // 
@@ -862,12 +862,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.Yjksbh.Name = "Yjksbh";
             this.Yjksbh.Visible = false;
             // 
-            // OrderingDoctorColumn
+            // Kdys00
             // 
-            this.OrderingDoctorColumn.DataPropertyName = "Kdys00";
-            this.OrderingDoctorColumn.HeaderText = "Kdys00";
-            this.OrderingDoctorColumn.Name = "Kdys00";
-            this.OrderingDoctorColumn.Visible = false;
+            this.Kdys00.DataPropertyName = "Kdys00";
+            this.Kdys00.HeaderText = "Kdys00";
+            this.Kdys00.Name = "Kdys00";
+            this.Kdys00.Visible = false;
             // 
             // Cfzt00
             // 

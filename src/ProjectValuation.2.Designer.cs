@@ -343,8 +343,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.panelEx3.Controls.Add(this.labelX10);
             this.panelEx3.Controls.Add(this.dateTimeInput1);
             this.panelEx3.Controls.Add(this.checkBoxX2);
-            this.panelEx3.Controls.Add(this.ChargeDateCheck);
-            this.panelEx3.Controls.Add(this.OrderDateCheck);
+            this.panelEx3.Controls.Add(this.ckbKFRQ);
+            this.panelEx3.Controls.Add(this.ckbKDRQ);
             this.panelEx3.DialogResult = System.Windows.Forms.DialogResult.None;
             this.panelEx3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelEx3.Location = new System.Drawing.Point(1, 1);

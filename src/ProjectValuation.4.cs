@@ -9,7 +9,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     public partial class ProjectValuation : UserControl
     {
         /// <summary>
-        /// Several Name values differ from field names; DescriptionTextBox is named "txtKDSM".
+        /// Several Name values differ from field names; txtKDSM is named "txtKDSM".
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -70,97 +70,97 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.txtCount.Size = new System.Drawing.Size(55, 21);
             this.txtCount.TabIndex = 71;
             this.txtCount.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // DescriptionTextBox
-            this.DescriptionTextBox.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
-            this.DescriptionTextBox.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
-            this.DescriptionTextBox.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
-            this.DescriptionTextBox.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
-            this.DescriptionTextBox.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
-            this.DescriptionTextBox.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
-            this.DescriptionTextBox.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.Class = "TextBoxBorder";
-            this.DescriptionTextBox.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.DescriptionTextBox.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
-            this.DescriptionTextBox.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
-            this.DescriptionTextBox.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
-            this.DescriptionTextBox.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
-            this.DescriptionTextBox.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-            this.DescriptionTextBox.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
-            this.DescriptionTextBox.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
-            this.DescriptionTextBox.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
-            this.DescriptionTextBox.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
-            this.DescriptionTextBox.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
-            this.DescriptionTextBox.Location = new System.Drawing.Point(488, 61);
-            this.DescriptionTextBox.Name = "txtKDSM";
-            this.DescriptionTextBox.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
-            this.DescriptionTextBox.Size = new System.Drawing.Size(189, 21);
-            this.DescriptionTextBox.TabIndex = 70;
-            this.DescriptionTextBox.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // ReceiptTypeCombo
-            this.ReceiptTypeCombo.DisplayMember = "Text";
-            this.ReceiptTypeCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ReceiptTypeCombo.FormattingEnabled = true;
-            this.ReceiptTypeCombo.ItemHeight = 15;
-            this.ReceiptTypeCombo.Location = new System.Drawing.Point(83, 61);
-            this.ReceiptTypeCombo.Name = "cmbbDJLX";
-            this.ReceiptTypeCombo.Size = new System.Drawing.Size(206, 21);
-            this.ReceiptTypeCombo.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.ReceiptTypeCombo.TabIndex = 69;
-            this.ReceiptTypeCombo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // ExecutorCombo
-            this.ExecutorCombo.DisplayMember = "Text";
-            this.ExecutorCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ExecutorCombo.FormattingEnabled = true;
-            this.ExecutorCombo.ItemHeight = 15;
-            this.ExecutorCombo.Location = new System.Drawing.Point(578, 32);
-            this.ExecutorCombo.Name = "cmbbZXR";
-            this.ExecutorCombo.Size = new System.Drawing.Size(99, 21);
-            this.ExecutorCombo.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.ExecutorCombo.TabIndex = 68;
-            this.ExecutorCombo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // ExecutorDeptCombo
-            this.ExecutorDeptCombo.DisplayMember = "Text";
-            this.ExecutorDeptCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.ExecutorDeptCombo.FormattingEnabled = true;
-            this.ExecutorDeptCombo.ItemHeight = 15;
-            this.ExecutorDeptCombo.Location = new System.Drawing.Point(426, 32);
-            this.ExecutorDeptCombo.Name = "cmbbZXKS";
-            this.ExecutorDeptCombo.Size = new System.Drawing.Size(99, 21);
-            this.ExecutorDeptCombo.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.ExecutorDeptCombo.TabIndex = 67;
-            this.ExecutorDeptCombo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // RequesterCombo
-            this.RequesterCombo.DisplayMember = "Text";
-            this.RequesterCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.RequesterCombo.FormattingEnabled = true;
-            this.RequesterCombo.ItemHeight = 15;
-            this.RequesterCombo.Location = new System.Drawing.Point(242, 32);
-            this.RequesterCombo.Name = "cmbbSQR";
-            this.RequesterCombo.Size = new System.Drawing.Size(99, 21);
-            this.RequesterCombo.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.RequesterCombo.TabIndex = 66;
-            this.RequesterCombo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
-            // RequesterDeptCombo
-            this.RequesterDeptCombo.DisplayMember = "Text";
-            this.RequesterDeptCombo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.RequesterDeptCombo.FormattingEnabled = true;
-            this.RequesterDeptCombo.ItemHeight = 15;
-            this.RequesterDeptCombo.Location = new System.Drawing.Point(83, 34);
-            this.RequesterDeptCombo.Name = "cmbbSQKS";
-            this.RequesterDeptCombo.Size = new System.Drawing.Size(99, 21);
-            this.RequesterDeptCombo.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.RequesterDeptCombo.TabIndex = 65;
-            this.RequesterDeptCombo.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // txtKDSM
+            this.txtKDSM.Border.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;
+            this.txtKDSM.Border.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Stretch;
+            this.txtKDSM.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKDSM.Border.BorderBottomColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderColorLight2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderColorLightSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKDSM.Border.BorderLeftColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKDSM.Border.BorderRightColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.None;
+            this.txtKDSM.Border.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.Class = "TextBoxBorder";
+            this.txtKDSM.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txtKDSM.Border.CornerTypeBottomLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKDSM.Border.CornerTypeBottomRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKDSM.Border.CornerTypeTopLeft = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKDSM.Border.CornerTypeTopRight = DevComponents.DotNetBar.eCornerType.Inherit;
+            this.txtKDSM.Border.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            this.txtKDSM.Border.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.txtKDSM.Border.TextShadowColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
+            this.txtKDSM.Border.TextTrimming = DevComponents.DotNetBar.eStyleTextTrimming.EllipsisCharacter;
+            this.txtKDSM.ButtonCustom.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtKDSM.ButtonCustom2.Shortcut = DevComponents.DotNetBar.eShortcut.None;
+            this.txtKDSM.Location = new System.Drawing.Point(488, 61);
+            this.txtKDSM.Name = "txtKDSM";
+            this.txtKDSM.RenderMode = DevComponents.DotNetBar.eRenderMode.Instance;
+            this.txtKDSM.Size = new System.Drawing.Size(189, 21);
+            this.txtKDSM.TabIndex = 70;
+            this.txtKDSM.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // cmbbDJLX
+            this.cmbbDJLX.DisplayMember = "Text";
+            this.cmbbDJLX.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbDJLX.FormattingEnabled = true;
+            this.cmbbDJLX.ItemHeight = 15;
+            this.cmbbDJLX.Location = new System.Drawing.Point(83, 61);
+            this.cmbbDJLX.Name = "cmbbDJLX";
+            this.cmbbDJLX.Size = new System.Drawing.Size(206, 21);
+            this.cmbbDJLX.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbbDJLX.TabIndex = 69;
+            this.cmbbDJLX.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // cmbbZXR
+            this.cmbbZXR.DisplayMember = "Text";
+            this.cmbbZXR.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbZXR.FormattingEnabled = true;
+            this.cmbbZXR.ItemHeight = 15;
+            this.cmbbZXR.Location = new System.Drawing.Point(578, 32);
+            this.cmbbZXR.Name = "cmbbZXR";
+            this.cmbbZXR.Size = new System.Drawing.Size(99, 21);
+            this.cmbbZXR.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbbZXR.TabIndex = 68;
+            this.cmbbZXR.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // cmbbZXKS
+            this.cmbbZXKS.DisplayMember = "Text";
+            this.cmbbZXKS.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbZXKS.FormattingEnabled = true;
+            this.cmbbZXKS.ItemHeight = 15;
+            this.cmbbZXKS.Location = new System.Drawing.Point(426, 32);
+            this.cmbbZXKS.Name = "cmbbZXKS";
+            this.cmbbZXKS.Size = new System.Drawing.Size(99, 21);
+            this.cmbbZXKS.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbbZXKS.TabIndex = 67;
+            this.cmbbZXKS.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // cmbbSQR
+            this.cmbbSQR.DisplayMember = "Text";
+            this.cmbbSQR.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbSQR.FormattingEnabled = true;
+            this.cmbbSQR.ItemHeight = 15;
+            this.cmbbSQR.Location = new System.Drawing.Point(242, 32);
+            this.cmbbSQR.Name = "cmbbSQR";
+            this.cmbbSQR.Size = new System.Drawing.Size(99, 21);
+            this.cmbbSQR.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbbSQR.TabIndex = 66;
+            this.cmbbSQR.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
+            // cmbbSQKS
+            this.cmbbSQKS.DisplayMember = "Text";
+            this.cmbbSQKS.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.cmbbSQKS.FormattingEnabled = true;
+            this.cmbbSQKS.ItemHeight = 15;
+            this.cmbbSQKS.Location = new System.Drawing.Point(83, 34);
+            this.cmbbSQKS.Name = "cmbbSQKS";
+            this.cmbbSQKS.Size = new System.Drawing.Size(99, 21);
+            this.cmbbSQKS.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.cmbbSQKS.TabIndex = 65;
+            this.cmbbSQKS.WatermarkBehavior = DevComponents.DotNetBar.eWatermarkBehavior.HideOnFocus;
             // checkBoxX1
             this.checkBoxX1.BackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.None;
             this.checkBoxX1.BackgroundStyle.BackColorGradientType = DevComponents.DotNetBar.eGradientType.Linear;

@@ -27,168 +27,168 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             Imgscr.Visible = false;
             Imgscr.Width = 30;
             // 
-            // SelectColumn
+            // ZB0000
             // 
-            this.SelectColumn.DataPropertyName = "ZB0000";
-            this.SelectColumn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.SelectColumn.HeaderText = "组别";
-            this.SelectColumn.Name = "ZB0000";
-            this.SelectColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.SelectColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.SelectColumn.Width = 35;
+            this.ZB0000.DataPropertyName = "ZB0000";
+            this.ZB0000.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ZB0000.HeaderText = "组别";
+            this.ZB0000.Name = "ZB0000";
+            this.ZB0000.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.ZB0000.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.ZB0000.Width = 35;
             // 
-            // SpecialDiseaseCodeColumn
+            // clm_tsbzbh
             // 
-            this.SpecialDiseaseCodeColumn.HeaderText = "特殊病种编号";
-            this.SpecialDiseaseCodeColumn.Name = "clm_tsbzbh";
-            this.SpecialDiseaseCodeColumn.Visible = false;
+            this.clm_tsbzbh.HeaderText = "特殊病种编号";
+            this.clm_tsbzbh.Name = "clm_tsbzbh";
+            this.clm_tsbzbh.Visible = false;
             // 
-            // DrugNameColumn
+            // YPMC00
             // 
-            this.DrugNameColumn.DataPropertyName = "YPMC00";
-            this.DrugNameColumn.HeaderText = "药品名称";
-            this.DrugNameColumn.Name = "YPMC00";
-            this.DrugNameColumn.Width = 195;
+            this.YPMC00.DataPropertyName = "YPMC00";
+            this.YPMC00.HeaderText = "药品名称";
+            this.YPMC00.Name = "YPMC00";
+            this.YPMC00.Width = 195;
             // 
-            // DrugSpecColumn
+            // YPGG00
             // 
-            this.DrugSpecColumn.DataPropertyName = "YPGG00";
-            this.DrugSpecColumn.HeaderText = "规格";
-            this.DrugSpecColumn.Name = "YPGG00";
-            this.DrugSpecColumn.ReadOnly = true;
-            this.DrugSpecColumn.Width = 90;
+            this.YPGG00.DataPropertyName = "YPGG00";
+            this.YPGG00.HeaderText = "规格";
+            this.YPGG00.Name = "YPGG00";
+            this.YPGG00.ReadOnly = true;
+            this.YPGG00.Width = 90;
             // 
-            // QuantityColumn
+            // CSL000
             // 
-            this.QuantityColumn.DataPropertyName = "CSL000";
-            this.QuantityColumn.HeaderText = "次量";
-            this.QuantityColumn.Name = "CSL000";
-            this.QuantityColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.QuantityColumn.Width = 35;
+            this.CSL000.DataPropertyName = "CSL000";
+            this.CSL000.HeaderText = "次量";
+            this.CSL000.Name = "CSL000";
+            this.CSL000.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.CSL000.Width = 35;
             // 
-            // DosageUnitColumn
+            // JLDW00
             // 
-            this.DosageUnitColumn.DataPropertyName = "JLDW00";
-            this.DosageUnitColumn.HeaderText = "单位";
-            this.DosageUnitColumn.Name = "JLDW00";
-            this.DosageUnitColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.DosageUnitColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.DosageUnitColumn.Width = 51;
+            this.JLDW00.DataPropertyName = "JLDW00";
+            this.JLDW00.HeaderText = "单位";
+            this.JLDW00.Name = "JLDW00";
+            this.JLDW00.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.JLDW00.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.JLDW00.Width = 51;
             // 
-            // FrequencyNameColumn
+            // PCMC00
             // 
-            this.FrequencyNameColumn.DataPropertyName = "PCMC00";
-            this.FrequencyNameColumn.HeaderText = "频次";
-            this.FrequencyNameColumn.Name = "PCMC00";
-            this.FrequencyNameColumn.Width = 55;
+            this.PCMC00.DataPropertyName = "PCMC00";
+            this.PCMC00.HeaderText = "频次";
+            this.PCMC00.Name = "PCMC00";
+            this.PCMC00.Width = 55;
             // 
-            // UsageTimeColumn
+            // YYSJ00
             // 
-            this.UsageTimeColumn.DataPropertyName = "YYSJ00";
-            this.UsageTimeColumn.HeaderText = "天数";
-            this.UsageTimeColumn.Name = "YYSJ00";
-            this.UsageTimeColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.UsageTimeColumn.Width = 35;
+            this.YYSJ00.DataPropertyName = "YYSJ00";
+            this.YYSJ00.HeaderText = "天数";
+            this.YYSJ00.Name = "YYSJ00";
+            this.YYSJ00.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.YYSJ00.Width = 35;
             // 
-            // UsageTimeUnitColumn
+            // YYSJDW
             // 
-            this.UsageTimeUnitColumn.DataPropertyName = "YYSJDW";
-            this.UsageTimeUnitColumn.HeaderText = "单位";
-            this.UsageTimeUnitColumn.Name = "YYSJDW";
-            this.UsageTimeUnitColumn.ReadOnly = true;
-            this.UsageTimeUnitColumn.Width = 45;
+            this.YYSJDW.DataPropertyName = "YYSJDW";
+            this.YYSJDW.HeaderText = "单位";
+            this.YYSJDW.Name = "YYSJDW";
+            this.YYSJDW.ReadOnly = true;
+            this.YYSJDW.Width = 45;
             // 
-            // UsageMethodNameColumn
+            // YPYFMC
             // 
-            this.UsageMethodNameColumn.DataPropertyName = "YPYFMC";
-            this.UsageMethodNameColumn.HeaderText = "用法";
-            this.UsageMethodNameColumn.Name = "YPYFMC";
-            this.UsageMethodNameColumn.Width = 65;
+            this.YPYFMC.DataPropertyName = "YPYFMC";
+            this.YPYFMC.HeaderText = "用法";
+            this.YPYFMC.Name = "YPYFMC";
+            this.YPYFMC.Width = 65;
             // 
-            // TotalQuantityColumn
+            // YPZSL0
             // 
-            this.TotalQuantityColumn.DataPropertyName = "YPZSL0";
-            this.TotalQuantityColumn.HeaderText = "总量";
-            this.TotalQuantityColumn.Name = "YPZSL0";
-            this.TotalQuantityColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.TotalQuantityColumn.Width = 40;
+            this.YPZSL0.DataPropertyName = "YPZSL0";
+            this.YPZSL0.HeaderText = "总量";
+            this.YPZSL0.Name = "YPZSL0";
+            this.YPZSL0.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.YPZSL0.Width = 40;
             // 
-            // PrescriptionUnitColumn
+            // CFDW00
             // 
-            this.PrescriptionUnitColumn.DataPropertyName = "CFDW00";
-            this.PrescriptionUnitColumn.HeaderText = "单位";
-            this.PrescriptionUnitColumn.Name = "CFDW00";
-            this.PrescriptionUnitColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.PrescriptionUnitColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.PrescriptionUnitColumn.Width = 51;
+            this.CFDW00.DataPropertyName = "CFDW00";
+            this.CFDW00.HeaderText = "单位";
+            this.CFDW00.Name = "CFDW00";
+            this.CFDW00.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.CFDW00.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.CFDW00.Width = 51;
             // 
-            // ExecutionCountColumn
+            // ZXCS00
             // 
-            this.ExecutionCountColumn.DataPropertyName = "ZXCS00";
-            this.ExecutionCountColumn.HeaderText = "执行";
-            this.ExecutionCountColumn.Name = "ZXCS00";
-            this.ExecutionCountColumn.Width = 35;
+            this.ZXCS00.DataPropertyName = "ZXCS00";
+            this.ZXCS00.HeaderText = "执行";
+            this.ZXCS00.Name = "ZXCS00";
+            this.ZXCS00.Width = 35;
             // 
-            // SkinTestTypeNameColumn
+            // PSLBMC
             // 
-            this.SkinTestTypeNameColumn.DataPropertyName = "PSLBMC";
-            this.SkinTestTypeNameColumn.HeaderText = "皮试";
-            this.SkinTestTypeNameColumn.Name = "PSLBMC";
-            this.SkinTestTypeNameColumn.Width = 60;
+            this.PSLBMC.DataPropertyName = "PSLBMC";
+            this.PSLBMC.HeaderText = "皮试";
+            this.PSLBMC.Name = "PSLBMC";
+            this.PSLBMC.Width = 60;
             // 
-            // UsageNoteColumn
+            // YYZF00
             // 
-            this.UsageNoteColumn.HeaderText = "嘱咐";
-            this.UsageNoteColumn.Name = "YYZF00";
+            this.YYZF00.HeaderText = "嘱咐";
+            this.YYZF00.Name = "YYZF00";
             // 
-            // RetailPriceColumn
+            // LSDJ00
             // 
-            this.RetailPriceColumn.DataPropertyName = "LSDJ00";
-            this.RetailPriceColumn.HeaderText = "单价";
-            this.RetailPriceColumn.Name = "LSDJ00";
-            this.RetailPriceColumn.ReadOnly = true;
-            this.RetailPriceColumn.Width = 55;
+            this.LSDJ00.DataPropertyName = "LSDJ00";
+            this.LSDJ00.HeaderText = "单价";
+            this.LSDJ00.Name = "LSDJ00";
+            this.LSDJ00.ReadOnly = true;
+            this.LSDJ00.Width = 55;
             // 
-            // IsMainDrugColumn
+            // SFZBY0
             // 
-            this.IsMainDrugColumn.DataPropertyName = "SFZBY0";
-            this.IsMainDrugColumn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.IsMainDrugColumn.HeaderText = "自备";
-            this.IsMainDrugColumn.Name = "SFZBY0";
-            this.IsMainDrugColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.IsMainDrugColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.IsMainDrugColumn.Width = 35;
+            this.SFZBY0.DataPropertyName = "SFZBY0";
+            this.SFZBY0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.SFZBY0.HeaderText = "自备";
+            this.SFZBY0.Name = "SFZBY0";
+            this.SFZBY0.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.SFZBY0.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.SFZBY0.Width = 35;
             // 
-            // IsSplitDispenseColumn
+            // ZFFSBZ
             // 
-            this.IsSplitDispenseColumn.DataPropertyName = "ZFFSBZ";
-            this.IsSplitDispenseColumn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.IsSplitDispenseColumn.HeaderText = "是否自费";
-            this.IsSplitDispenseColumn.Name = "ZFFSBZ";
-            this.IsSplitDispenseColumn.Width = 60;
+            this.ZFFSBZ.DataPropertyName = "ZFFSBZ";
+            this.ZFFSBZ.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ZFFSBZ.HeaderText = "是否自费";
+            this.ZFFSBZ.Name = "ZFFSBZ";
+            this.ZFFSBZ.Width = 60;
             // 
-            // UsageCategoryColumn
+            // YYLB00
             // 
-            this.UsageCategoryColumn.DataPropertyName = "YYLB00";
-            this.UsageCategoryColumn.HeaderText = "用药类别";
-            this.UsageCategoryColumn.Name = "YYLB00";
-            this.UsageCategoryColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.UsageCategoryColumn.Visible = false;
+            this.YYLB00.DataPropertyName = "YYLB00";
+            this.YYLB00.HeaderText = "用药类别";
+            this.YYLB00.Name = "YYLB00";
+            this.YYLB00.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.YYLB00.Visible = false;
             // 
-            // InsuranceCategoryNameColumn
+            // YBLBMC
             // 
-            this.InsuranceCategoryNameColumn.DataPropertyName = "YBLBMC";
-            this.InsuranceCategoryNameColumn.HeaderText = "医保类别";
-            this.InsuranceCategoryNameColumn.Name = "YBLBMC";
-            this.InsuranceCategoryNameColumn.ReadOnly = true;
-            this.InsuranceCategoryNameColumn.Width = 60;
+            this.YBLBMC.DataPropertyName = "YBLBMC";
+            this.YBLBMC.HeaderText = "医保类别";
+            this.YBLBMC.Name = "YBLBMC";
+            this.YBLBMC.ReadOnly = true;
+            this.YBLBMC.Width = 60;
             // 
-            // SplitRatioColumn
+            // zfbl
             // 
-            this.SplitRatioColumn.HeaderText = "自付";
-            this.SplitRatioColumn.Name = "zfbl";
-            this.SplitRatioColumn.ReadOnly = true;
-            this.SplitRatioColumn.Width = 45;
+            this.zfbl.HeaderText = "自付";
+            this.zfbl.Name = "zfbl";
+            this.zfbl.ReadOnly = true;
+            this.zfbl.Width = 45;
             // 
             // THYY00
             // 
@@ -198,13 +198,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.THYY00.ReadOnly = true;
             this.THYY00.Width = 78;
             // 
-            // ReturnNoteNameColumn
+            // THBZMC
             // 
-            this.ReturnNoteNameColumn.DataPropertyName = "THBZMC";
-            this.ReturnNoteNameColumn.HeaderText = "退回说明";
-            this.ReturnNoteNameColumn.Name = "THBZMC";
-            this.ReturnNoteNameColumn.ReadOnly = true;
-            this.ReturnNoteNameColumn.Width = 78;
+            this.THBZMC.DataPropertyName = "THBZMC";
+            this.THBZMC.HeaderText = "退回说明";
+            this.THBZMC.Name = "THBZMC";
+            this.THBZMC.ReadOnly = true;
+            this.THBZMC.Width = 78;
             // 
             // CFID00
             // 
@@ -213,19 +213,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.CFID00.Name = "CFID00";
             this.CFID00.Visible = false;
             // 
-            // PrescriptionSerialColumn
+            // CFLSH0
             // 
-            this.PrescriptionSerialColumn.DataPropertyName = "CFLSH0";
-            this.PrescriptionSerialColumn.HeaderText = "CFLSH0";
-            this.PrescriptionSerialColumn.Name = "CFLSH0";
-            this.PrescriptionSerialColumn.Visible = false;
+            this.CFLSH0.DataPropertyName = "CFLSH0";
+            this.CFLSH0.HeaderText = "CFLSH0";
+            this.CFLSH0.Name = "CFLSH0";
+            this.CFLSH0.Visible = false;
             // 
-            // DrugCodeColumn
+            // YPNM00
             // 
-            this.DrugCodeColumn.DataPropertyName = "YPNM00";
-            this.DrugCodeColumn.HeaderText = "YPNM00";
-            this.DrugCodeColumn.Name = "YPNM00";
-            this.DrugCodeColumn.Visible = false;
+            this.YPNM00.DataPropertyName = "YPNM00";
+            this.YPNM00.HeaderText = "YPNM00";
+            this.YPNM00.Name = "YPNM00";
+            this.YPNM00.Visible = false;
             // 
             // YFID00
             // 
@@ -251,20 +251,20 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.PSLBID.Visible = false;
             this.PSLBID.Width = 35;
             // 
-            // UsageMethodIdColumn
+            // YFSMID
             // 
-            this.UsageMethodIdColumn.DataPropertyName = "YFSMID";
-            this.UsageMethodIdColumn.HeaderText = "YFSMID";
-            this.UsageMethodIdColumn.Name = "YFSMID";
-            this.UsageMethodIdColumn.Visible = false;
+            this.YFSMID.DataPropertyName = "YFSMID";
+            this.YFSMID.HeaderText = "YFSMID";
+            this.YFSMID.Name = "YFSMID";
+            this.YFSMID.Visible = false;
             // 
-            // InsuranceCategoryColumn
+            // YBLB00
             // 
-            this.InsuranceCategoryColumn.DataPropertyName = "YBLB00";
-            this.InsuranceCategoryColumn.HeaderText = "YBLB00";
-            this.InsuranceCategoryColumn.Name = "YBLB00";
-            this.InsuranceCategoryColumn.Visible = false;
-            this.InsuranceCategoryColumn.Width = 40;
+            this.YBLB00.DataPropertyName = "YBLB00";
+            this.YBLB00.HeaderText = "YBLB00";
+            this.YBLB00.Name = "YBLB00";
+            this.YBLB00.Visible = false;
+            this.YBLB00.Width = 40;
             // 
             // F2J000
             // 
@@ -272,35 +272,35 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.F2J000.Name = "F2J000";
             this.F2J000.Visible = false;
             // 
-            // ConversionRateColumn
+            // ZHL000
             // 
-            this.ConversionRateColumn.HeaderText = "ZHL000";
-            this.ConversionRateColumn.Name = "ZHL000";
-            this.ConversionRateColumn.Visible = false;
+            this.ZHL000.HeaderText = "ZHL000";
+            this.ZHL000.Name = "ZHL000";
+            this.ZHL000.Visible = false;
             // 
-            // RefillCountColumn
+            // ZQCS00
             // 
-            this.RefillCountColumn.HeaderText = "ZQCS00";
-            this.RefillCountColumn.Name = "ZQCS00";
-            this.RefillCountColumn.Visible = false;
+            this.ZQCS00.HeaderText = "ZQCS00";
+            this.ZQCS00.Name = "ZQCS00";
+            this.ZQCS00.Visible = false;
             // 
-            // OperatorNoteColumn
+            // CZBZ00
             // 
-            this.OperatorNoteColumn.HeaderText = "CZBZ00";
-            this.OperatorNoteColumn.Name = "CZBZ00";
-            this.OperatorNoteColumn.Visible = false;
+            this.CZBZ00.HeaderText = "CZBZ00";
+            this.CZBZ00.Name = "CZBZ00";
+            this.CZBZ00.Visible = false;
             // 
-            // ShowBasePriceColumn
+            // ZJJL2J
             // 
-            this.ShowBasePriceColumn.HeaderText = "ZJJL2J";
-            this.ShowBasePriceColumn.Name = "ZJJL2J";
-            this.ShowBasePriceColumn.Visible = false;
+            this.ZJJL2J.HeaderText = "ZJJL2J";
+            this.ZJJL2J.Name = "ZJJL2J";
+            this.ZJJL2J.Visible = false;
             // 
-            // MaxDailyDoseColumn
+            // M2J000
             // 
-            this.MaxDailyDoseColumn.HeaderText = "M2J000";
-            this.MaxDailyDoseColumn.Name = "M2J000";
-            this.MaxDailyDoseColumn.Visible = false;
+            this.M2J000.HeaderText = "M2J000";
+            this.M2J000.Name = "M2J000";
+            this.M2J000.Visible = false;
             // 
             // isHistory
             // 
@@ -308,56 +308,56 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.isHistory.Name = "isHistory";
             this.isHistory.Visible = false;
             // 
-            // SplitRateColumn
+            // ZFBL00
             // 
-            this.SplitRateColumn.DataPropertyName = "ZFBL00";
-            this.SplitRateColumn.HeaderText = "自付比率";
-            this.SplitRateColumn.Name = "ZFBL00";
-            this.SplitRateColumn.ReadOnly = true;
-            this.SplitRateColumn.Visible = false;
-            this.SplitRateColumn.Width = 35;
+            this.ZFBL00.DataPropertyName = "ZFBL00";
+            this.ZFBL00.HeaderText = "自付比率";
+            this.ZFBL00.Name = "ZFBL00";
+            this.ZFBL00.ReadOnly = true;
+            this.ZFBL00.Visible = false;
+            this.ZFBL00.Width = 35;
             // 
-            // DrugCategoryCodeColumn
+            // Ypdlbh
             // 
-            this.DrugCategoryCodeColumn.HeaderText = "Ypdlbh";
-            this.DrugCategoryCodeColumn.Name = "Ypdlbh";
-            this.DrugCategoryCodeColumn.Visible = false;
+            this.Ypdlbh.HeaderText = "Ypdlbh";
+            this.Ypdlbh.Name = "Ypdlbh";
+            this.Ypdlbh.Visible = false;
             // 
-            // SingleUnitPriceColumn
+            // Dpdj00
             // 
-            this.SingleUnitPriceColumn.HeaderText = "Dpdj00";
-            this.SingleUnitPriceColumn.Name = "Dpdj00";
-            this.SingleUnitPriceColumn.Visible = false;
+            this.Dpdj00.HeaderText = "Dpdj00";
+            this.Dpdj00.Name = "Dpdj00";
+            this.Dpdj00.Visible = false;
             // 
-            // OutpatientPriceColumn
+            // Mzdj00
             // 
-            this.OutpatientPriceColumn.HeaderText = "Mzdj00";
-            this.OutpatientPriceColumn.Name = "Mzdj00";
-            this.OutpatientPriceColumn.Visible = false;
+            this.Mzdj00.HeaderText = "Mzdj00";
+            this.Mzdj00.Name = "Mzdj00";
+            this.Mzdj00.Visible = false;
             // 
-            // ActualPriceColumn
+            // Sjdj00
             // 
-            this.ActualPriceColumn.HeaderText = "Sjdj00";
-            this.ActualPriceColumn.Name = "Sjdj00";
-            this.ActualPriceColumn.Visible = false;
+            this.Sjdj00.HeaderText = "Sjdj00";
+            this.Sjdj00.Name = "Sjdj00";
+            this.Sjdj00.Visible = false;
             // 
-            // StockUnitColumn
+            // K2j000
             // 
-            this.StockUnitColumn.HeaderText = "K2j000";
-            this.StockUnitColumn.Name = "K2j000";
-            this.StockUnitColumn.Visible = false;
+            this.K2j000.HeaderText = "K2j000";
+            this.K2j000.Name = "K2j000";
+            this.K2j000.Visible = false;
             // 
-            // ForceDispenseModeColumn
+            // Qzfs00
             // 
-            this.ForceDispenseModeColumn.HeaderText = "Qzfs00";
-            this.ForceDispenseModeColumn.Name = "Qzfs00";
-            this.ForceDispenseModeColumn.Visible = false;
+            this.Qzfs00.HeaderText = "Qzfs00";
+            this.Qzfs00.Name = "Qzfs00";
+            this.Qzfs00.Visible = false;
             // 
-            // MinDoseColumn
+            // ZDXL00
             // 
-            this.MinDoseColumn.HeaderText = "ZDXL00";
-            this.MinDoseColumn.Name = "ZDXL00";
-            this.MinDoseColumn.Visible = false;
+            this.ZDXL00.HeaderText = "ZDXL00";
+            this.ZDXL00.Name = "ZDXL00";
+            this.ZDXL00.Visible = false;
             // 
             // KSSQYY
             // 
@@ -417,61 +417,61 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dgvXcy_Sfxg00.Name = "dgvXcy_Sfxg00";
             this.dgvXcy_Sfxg00.Visible = false;
             // 
-            // HypertensionDiabetesColumn
+            // GXYTNB
             // 
-            this.HypertensionDiabetesColumn.HeaderText = "GXYTNB";
-            this.HypertensionDiabetesColumn.Name = "GXYTNB";
-            this.HypertensionDiabetesColumn.Visible = false;
+            this.GXYTNB.HeaderText = "GXYTNB";
+            this.GXYTNB.Name = "GXYTNB";
+            this.GXYTNB.Visible = false;
             // 
-            // DrugCodeNumberColumn
+            // YPBM00
             // 
-            this.DrugCodeNumberColumn.HeaderText = "YPBM00";
-            this.DrugCodeNumberColumn.Name = "YPBM00";
-            this.DrugCodeNumberColumn.Visible = false;
+            this.YPBM00.HeaderText = "YPBM00";
+            this.YPBM00.Name = "YPBM00";
+            this.YPBM00.Visible = false;
             // 
-            // LinkIdColumn
+            // LJID00
             // 
-            this.LinkIdColumn.HeaderText = "LJID00";
-            this.LinkIdColumn.Name = "LJID00";
-            this.LinkIdColumn.Visible = false;
+            this.LJID00.HeaderText = "LJID00";
+            this.LJID00.Name = "LJID00";
+            this.LJID00.Visible = false;
             // 
-            // PatientProgressColumn
+            // BRZXJD
             // 
-            this.PatientProgressColumn.HeaderText = "BRZXJD";
-            this.PatientProgressColumn.Name = "BRZXJD";
-            this.PatientProgressColumn.Visible = false;
+            this.BRZXJD.HeaderText = "BRZXJD";
+            this.BRZXJD.Name = "BRZXJD";
+            this.BRZXJD.Visible = false;
             // 
-            // PlanDetailIdColumn
+            // JHMXID
             // 
-            this.PlanDetailIdColumn.HeaderText = "JHMXID";
-            this.PlanDetailIdColumn.Name = "JHMXID";
-            this.PlanDetailIdColumn.Visible = false;
+            this.JHMXID.HeaderText = "JHMXID";
+            this.JHMXID.Name = "JHMXID";
+            this.JHMXID.Visible = false;
             // 
-            // LinkOrderDetailColumn
+            // LJYZMX
             // 
-            this.LinkOrderDetailColumn.HeaderText = "LJYZMX";
-            this.LinkOrderDetailColumn.Name = "LJYZMX";
-            this.LinkOrderDetailColumn.Visible = false;
+            this.LJYZMX.HeaderText = "LJYZMX";
+            this.LJYZMX.Name = "LJYZMX";
+            this.LJYZMX.Visible = false;
             // 
-            // BaseUnitColumn
+            // ZJJLDW
             // 
-            this.BaseUnitColumn.HeaderText = "ZJJLDW";
-            this.BaseUnitColumn.Name = "ZJJLDW";
-            this.BaseUnitColumn.Visible = false;
+            this.ZJJLDW.HeaderText = "ZJJLDW";
+            this.ZJJLDW.Name = "ZJJLDW";
+            this.ZJJLDW.Visible = false;
             // 
-            // PrescriptionStatusColumn
+            // CFZT00
             // 
-            this.PrescriptionStatusColumn.DataPropertyName = "CFZT00";
-            this.PrescriptionStatusColumn.HeaderText = "CFZT00";
-            this.PrescriptionStatusColumn.Name = "CFZT00";
-            this.PrescriptionStatusColumn.Visible = false;
+            this.CFZT00.DataPropertyName = "CFZT00";
+            this.CFZT00.HeaderText = "CFZT00";
+            this.CFZT00.Name = "CFZT00";
+            this.CFZT00.Visible = false;
             // 
-            // DrugTypeIdColumn
+            // YPXZID
             // 
-            this.DrugTypeIdColumn.DataPropertyName = "YPXZID";
-            this.DrugTypeIdColumn.HeaderText = "YPXZID";
-            this.DrugTypeIdColumn.Name = "YPXZID";
-            this.DrugTypeIdColumn.Visible = false;
+            this.YPXZID.DataPropertyName = "YPXZID";
+            this.YPXZID.HeaderText = "YPXZID";
+            this.YPXZID.Name = "YPXZID";
+            this.YPXZID.Visible = false;
             // 
             // cmlDgvXcy
             // 
@@ -811,7 +811,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dgvXyLsCf3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvXyLsCf3.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.lsyzselect3,
-            this.HistoryOrderCodeColumn3,
+            this.lsyzzb00003,
             this.lsyzghid003,
             this.lsyzbrid003,
             this.lsyzcflsh3,
@@ -853,12 +853,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.lsyzselect3.Name = "lsyzselect3";
             this.lsyzselect3.Width = 35;
             // 
-            // HistoryOrderCodeColumn3
+            // lsyzzb00003
             // 
-            this.HistoryOrderCodeColumn3.HeaderText = "同组";
-            this.HistoryOrderCodeColumn3.Name = "lsyzzb00003";
-            this.HistoryOrderCodeColumn3.Visible = false;
-            this.HistoryOrderCodeColumn3.Width = 40;
+            this.lsyzzb00003.HeaderText = "同组";
+            this.lsyzzb00003.Name = "lsyzzb00003";
+            this.lsyzzb00003.Visible = false;
+            this.lsyzzb00003.Width = 40;
             // 
             // lsyzghid003
             // 
@@ -937,7 +937,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dgvXyLsCf2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvXyLsCf2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.lsyzselect2,
-            this.HistoryOrderCodeColumn2,
+            this.lsyzzb00002,
             this.lsyzghid002,
             this.lsyzbrid002,
             this.lsyzcflsh2,
@@ -979,13 +979,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.lsyzselect2.Name = "lsyzselect2";
             this.lsyzselect2.Width = 35;
             // 
-            // HistoryOrderCodeColumn2
+            // lsyzzb00002
             // 
-            this.HistoryOrderCodeColumn2.HeaderText = "同组";
-            this.HistoryOrderCodeColumn2.Name = "lsyzzb00002";
-            this.HistoryOrderCodeColumn2.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.HistoryOrderCodeColumn2.Visible = false;
-            this.HistoryOrderCodeColumn2.Width = 40;
+            this.lsyzzb00002.HeaderText = "同组";
+            this.lsyzzb00002.Name = "lsyzzb00002";
+            this.lsyzzb00002.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.lsyzzb00002.Visible = false;
+            this.lsyzzb00002.Width = 40;
             // 
             // lsyzghid002
             // 
@@ -1064,7 +1064,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dgvXyLsCf.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvXyLsCf.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.lsyzselect,
-            this.HistoryOrderCodeColumn,
+            this.lsyzzb0000,
             this.lsyzghid00,
             this.lsyzbrid00,
             this.lsyzcflsh,
@@ -1106,12 +1106,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.lsyzselect.Name = "lsyzselect";
             this.lsyzselect.Width = 35;
             // 
-            // HistoryOrderCodeColumn
+            // lsyzzb0000
             // 
-            this.HistoryOrderCodeColumn.HeaderText = "同组";
-            this.HistoryOrderCodeColumn.Name = "lsyzzb0000";
-            this.HistoryOrderCodeColumn.Visible = false;
-            this.HistoryOrderCodeColumn.Width = 40;
+            this.lsyzzb0000.HeaderText = "同组";
+            this.lsyzzb0000.Name = "lsyzzb0000";
+            this.lsyzzb0000.Visible = false;
+            this.lsyzzb0000.Width = 40;
             // 
             // lsyzghid00
             // 
@@ -1224,7 +1224,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.mbyysj003,
             this.mbyysjdw3,
             this.mbypzls03,
-            this.ValidFlagColumn3});
+            this.Yxbz003});
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle6.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -1318,12 +1318,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.mbypzls03.Name = "mbypzls03";
             this.mbypzls03.Width = 50;
             // 
-            // ValidFlagColumn3
+            // Yxbz003
             // 
-            this.ValidFlagColumn3.HeaderText = "有效";
-            this.ValidFlagColumn3.Name = "Yxbz003";
-            this.ValidFlagColumn3.Visible = false;
-            this.ValidFlagColumn3.Width = 40;
+            this.Yxbz003.HeaderText = "有效";
+            this.Yxbz003.Name = "Yxbz003";
+            this.Yxbz003.Visible = false;
+            this.Yxbz003.Width = 40;
             // 
             // dgvGrCyMb2
             // 
@@ -1346,7 +1346,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.mbyysj002,
             this.mbyysjdw2,
             this.mbypzls02,
-            this.ValidFlagColumn2});
+            this.Yxbz002});
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle8.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

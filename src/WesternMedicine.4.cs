@@ -50,10 +50,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 			mbypzls02.HeaderText = "总量";
 			mbypzls02.Name = "mbypzls02";
 			mbypzls02.Width = 50;
-			ValidFlagColumn2.HeaderText = "有效";
-			ValidFlagColumn2.Name = "Yxbz002";
-			ValidFlagColumn2.Visible = false;
-			ValidFlagColumn2.Width = 40;
+			Yxbz002.HeaderText = "有效";
+			Yxbz002.Name = "Yxbz002";
+			Yxbz002.Visible = false;
+			Yxbz002.Width = 40;
 			dgvGrCyMb.AllowUserToAddRows = false;
 			dgvGrCyMb.AllowUserToDeleteRows = false;
 			dgvGrCyMb.AllowUserToResizeRows = false;
@@ -65,16 +65,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 				selmb,
 				mbmxid00,
 				Mbid00,
-				TemplateContentNoteColumn,
-				TemplateNameColumn,
+				Mbnrbz,
+				Mbmc00,
 				mbypmc00,
-				NoteColumn,
+				Bz0000,
 				mbyfmc00,
 				mbpc0000,
 				mbyysj00,
 				mbyysjdw,
 				mbypzls0,
-				ValidFlagColumn
+				Yxbz00
 			});
 			dataGridViewCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle.BackColor = SystemColors.Window;
@@ -107,16 +107,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 			Mbid00.HeaderText = "Mbid00";
 			Mbid00.Name = "Mbid00";
 			Mbid00.Visible = false;
-			TemplateContentNoteColumn.HeaderText = "内容";
-			TemplateContentNoteColumn.Name = "Mbnrbz";
-			TemplateContentNoteColumn.Visible = false;
-			TemplateNameColumn.HeaderText = "模板名称";
-			TemplateNameColumn.Name = "Mbmc00";
+			Mbnrbz.HeaderText = "内容";
+			Mbnrbz.Name = "Mbnrbz";
+			Mbnrbz.Visible = false;
+			Mbmc00.HeaderText = "模板名称";
+			Mbmc00.Name = "Mbmc00";
 			mbypmc00.HeaderText = "药品名称";
 			mbypmc00.Name = "mbypmc00";
-			NoteColumn.HeaderText = "备注";
-			NoteColumn.Name = "Bz0000";
-			NoteColumn.Visible = false;
+			Bz0000.HeaderText = "备注";
+			Bz0000.Name = "Bz0000";
+			Bz0000.Visible = false;
 			mbyfmc00.HeaderText = "用法";
 			mbyfmc00.Name = "mbyfmc00";
 			mbyfmc00.Width = 50;
@@ -132,10 +132,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 			mbypzls0.HeaderText = "总量";
 			mbypzls0.Name = "mbypzls0";
 			mbypzls0.Width = 50;
-			ValidFlagColumn.HeaderText = "有效";
-			ValidFlagColumn.Name = "Yxbz00";
-			ValidFlagColumn.Visible = false;
-			ValidFlagColumn.Width = 40;
+			Yxbz00.HeaderText = "有效";
+			Yxbz00.Name = "Yxbz00";
+			Yxbz00.Visible = false;
+			Yxbz00.Width = 40;
 			((BaseItem)dockContainerItem1).AccessibleRole = AccessibleRole.Default;
 			dockContainerItem1.Control = panelDockContainer1;
 			((BaseItem)dockContainerItem1).ItemAlignment = eItemAlignment.Near;
@@ -316,7 +316,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 			((Control)panPrintfDM).ResumeLayout(false);
 			((Control)panPrintfCf).ResumeLayout(false);
 			((Control)panHlyy_Dm).ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)TxtInpatientDays).EndInit();
+			((System.ComponentModel.ISupportInitialize)txtZyjs).EndInit();
 			((Control)panelEx2).ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)dgvXcy).EndInit();
 			((Control)cmlDgvXcy).ResumeLayout(false);

@@ -164,7 +164,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dmyPanel.Controls.Add(this.selDmzd);
             this.dmyPanel.Controls.Add(this.btnDelPrescription);
             this.dmyPanel.Controls.Add(this.buttonX1);
-            this.dmyPanel.Controls.Add(this.TxtInpatientDays);
+            this.dmyPanel.Controls.Add(this.txtZyjs);
             this.dmyPanel.Controls.Add(this.txtBrdz);
             this.dmyPanel.Controls.Add(this.cmbLyyf_dm);
             this.dmyPanel.Controls.Add(this.labelX9);
