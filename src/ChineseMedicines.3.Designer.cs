@@ -1174,9 +1174,5 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         #endregion
 
-        private DevComponents.DotNetBar.Controls.DataGridViewX dgvZy;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dgvZyLsCf3;
-        private System.Windows.Forms.DataGridViewComboBoxColumn XMYFMC;
-        private System.Windows.Forms.DataGridViewComboBoxColumn ZFFSBZ;
     }
 }

@@ -645,8 +645,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// starts at y=36. Reversing the Add calls swaps them.
         /// </summary>
         private DevComponents.DotNetBar.PanelEx panelEx8;
-        private System.Windows.Forms.ComboBox cmbbCategory;
-        private System.Windows.Forms.ComboBox cmbbSearch;
 
     }
 }
