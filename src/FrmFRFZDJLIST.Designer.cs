@@ -7,6 +7,68 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class FrmFRFZDJLIST : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
+        private System.Windows.Forms.DataGridViewTextBoxColumn BZ0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn JZRQ00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn JZSJ00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn LXDH00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NL0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn NLFH00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn RZRQ00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn RZSJ00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SFZH00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn XH0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn XJZDZ0;
+        private System.Windows.Forms.DataGridViewTextBoxColumn XM0000;
+        private DevComponents.DotNetBar.Bar bar1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bmmc00;
+        private DevComponents.DotNetBar.ButtonItem btnAdd;
+        private DevComponents.DotNetBar.ButtonItem btnExit;
+        private DevComponents.DotNetBar.ButtonItem btnFilter;
+        private DevComponents.DotNetBar.ButtonItem btnMedicalhis;
+        private DevComponents.DotNetBar.ButtonItem btnOut;
+        private DevComponents.DotNetBar.ButtonItem btnPrint;
+        private DevComponents.DotNetBar.ButtonItem btnPrintf;
+        private DevComponents.DotNetBar.ButtonItem btnQuery;
+        private DevComponents.DotNetBar.ButtonItem btnReadcard;
+        private DevComponents.DotNetBar.ButtonItem btnReflash;
+        private DevComponents.DotNetBar.ButtonItem btnRigiStration;
+        private DevComponents.DotNetBar.ButtonItem btnSearch;
+        private DevComponents.DotNetBar.ButtonItem btnSm;
+        private DevComponents.DotNetBar.Controls.CheckBoxX ckjzrq;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_xb0000;
+        private DevComponents.Editors.ComboItem comboItem1;
+        private DevComponents.Editors.ComboItem comboItem2;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgvList;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtdjrq00Form;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtdjrq00To;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtjzrq00Form;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtjzrq00To;
+        private System.Windows.Forms.DataGridViewTextBoxColumn fl0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn frfzid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn hsjcjg;
+        private System.Windows.Forms.DataGridViewTextBoxColumn jkmzt0;
+        private System.Windows.Forms.DataGridViewTextBoxColumn jztw00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ks0000;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.LabelX labelX10;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX31;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private DevComponents.DotNetBar.PanelEx panelEx2;
+        private DevComponents.DotNetBar.PanelEx panelEx3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn qt0000;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_lxdh00;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_sfzh00;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_xm0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn xb0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn xbjc00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn xcg000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn zd0000;
+        private System.Windows.Forms.DataGridViewTextBoxColumn zwxm00;
+        private System.Windows.Forms.DataGridViewTextBoxColumn zy0000;
         /// <summary>
         /// 必需的设计器变量。
         /// </summary>

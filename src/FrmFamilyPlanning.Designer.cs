@@ -2,6 +2,48 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     partial class FrmFamilyPlanning
     {
+        private DevComponents.DotNetBar.Controls.TextBoxX DiagnosisCodeTextBox;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx DiagnosisComboBox;
+        private DevComponents.DotNetBar.Bar MenuBar;
+        private DevComponents.DotNetBar.ButtonItem btnExit;
+        private DevComponents.DotNetBar.ButtonItem btnPrint;
+        private DevComponents.DotNetBar.ButtonItem btnSave;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbGender;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cbSickGender;
+        private DevComponents.Editors.ComboItem comboItem1;
+        private DevComponents.Editors.ComboItem comboItem2;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private DevComponents.DotNetBar.LabelX labelX10;
+        private DevComponents.DotNetBar.LabelX labelX11;
+        private DevComponents.DotNetBar.LabelX labelX12;
+        private DevComponents.DotNetBar.LabelX labelX13;
+        private DevComponents.DotNetBar.LabelX labelX14;
+        private DevComponents.DotNetBar.LabelX labelX15;
+        private DevComponents.DotNetBar.LabelX labelX16;
+        private DevComponents.DotNetBar.LabelX labelX17;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX6;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.LabelX labelX8;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.LabelX lblCreate;
+        private DevComponents.DotNetBar.LabelX lblInhospitalNumber;
+        private DevComponents.DotNetBar.LabelX lblSequence;
+        private DevComponents.DotNetBar.PanelEx panelEx1;
+        private DevComponents.DotNetBar.PanelEx panelEx3;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtAddress;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtAge;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtContent;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtID;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtKeshi;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtName;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtPhone;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtSickID;
+        private DevComponents.DotNetBar.Controls.TextBoxX txtSickName;
+        private DevComponents.Editors.ComboItem 女;
+        private DevComponents.Editors.ComboItem 男;
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.

@@ -16,6 +16,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     /// </summary>
     public partial class WesternMedicine : UserControl
     {
+        private LabelX LblGuardianPhone;
+        private TextBoxX TxtGuardianPhone;
         /// <summary>
         /// Suspends layout before setting properties; InitializeComponentPart2 to Part6 continue
         /// this setup in that order.

@@ -2,6 +2,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.CoronavirusScreening
 {
     partial class CtrlCoronavirusScreeningQuery
     {
+        private System.Drawing.SizeF AutoScaleDimensions;
+        private System.Drawing.Size Size;
         /// <summary> 
         /// 必需的设计器变量。
         /// </summary>
