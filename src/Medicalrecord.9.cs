@@ -22,11 +22,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     public partial class Medicalrecord : UserControl
     {
         #region 属性设置
-        public bool modify
-        {
-            get;
-            set;
-        }
         #endregion
 
         #region 方法
