@@ -14,14 +14,14 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// 本次就诊的西医诊断（SFXYZD='1'），无诊断时为空列表
         /// </summary>
         /// <param name="ghid00">挂号ID</param>
-        public ArrayList GetDiagnosesList_xy(long? ghid00)
+        public ArrayList GetDiagnosesList_xy(object ghid00)
         {
-            if (ghid00 == null)
+            if (ghid00 == null || Convert.ToString(ghid00) == "")
             {
                 return new ArrayList();
             }
             Ys_brzdxxDTO example = new Ys_brzdxxDTO();
-            example.Ghid00 = ghid00.Value;
+            example.Ghid00 = Convert.ToInt64(ghid00);
             example.Sfxyzd = "1";
             return DtoTableHandler.Select(example, null);
         }

@@ -22,7 +22,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// <param name="ypnm00">药品内码</param>
         /// <param name="zlxmid">诊疗项目ID</param>
         /// <param name="glzlxmid">关联诊疗项目ID</param>
-        public static bool autoCheckDoctorAdvice(long brid00, string ksbh00, string shlb00, string yzlx00, string icd900, string ypnm00, int? zlxmid, int? glzlxmid)
+        public static bool autoCheckDoctorAdvice(long brid00, object ksbh00, string shlb00, string yzlx00, string icd900, string ypnm00, int? zlxmid, int? glzlxmid)
         {
             string zdmc00 = "医嘱自动审核" + shlb00;
             if (!string.IsNullOrEmpty(icd900))

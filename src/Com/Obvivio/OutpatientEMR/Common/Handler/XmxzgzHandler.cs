@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.OutpatientEMR.Common.Handler
@@ -29,7 +28,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// <param name="ypnms">药品内码，逗号分隔</param>
         public bool Sfxz(string zlxmids, string mzzybz, string ypnms)
         {
-            string xb = ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brxb00;
+            string xb = SystemUtil.patient.Brxb00;
             string xzbz = xb == "男" ? "1" : xb == "女" ? "0" : null;
             if (xzbz == null)
             {

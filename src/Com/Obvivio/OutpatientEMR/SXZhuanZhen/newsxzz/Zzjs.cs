@@ -15,7 +15,7 @@ namespace Com.Obvivio.OutpatientEMR.SXZhuanZhen.newsxzz
         /// <summary>
         /// 接收本次转诊的挂号ID
         /// </summary>
-        public long? ghid00;
+        public object ghid00;
 
         public Zzjs(long? brzzid)
         {
