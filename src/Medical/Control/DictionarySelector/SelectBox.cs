@@ -156,9 +156,8 @@ namespace Medical.Control.DictionarySelector
             DataTable dt = GetData();
             DataTable result = dt.Clone();
             ArrayList fields = new ArrayList();
-            foreach (object o in setting.SelectFieldList)
+            foreach (SelectFieldEntity field in setting.SelectFieldList)
             {
-                SelectFieldEntity field = o as SelectFieldEntity;
                 if (field != null && field.Selected && !string.IsNullOrEmpty(field.FieldName) && dt.Columns.Contains(field.FieldName))
                 {
                     fields.Add(field.FieldName);
@@ -340,9 +339,9 @@ namespace Medical.Control.DictionarySelector
         {
             dgvSelector.DataSource = Filter(FilterText).DefaultView;
             bool hasFieldList = false;
-            foreach (object o in setting.FieldList)
+            foreach (FieldEntity field in setting.FieldList)
             {
-                if (o is FieldEntity)
+                if (field != null)
                 {
                     hasFieldList = true;
                 }
@@ -355,9 +354,8 @@ namespace Medical.Control.DictionarySelector
             {
                 column.Visible = false;
             }
-            foreach (object o in setting.FieldList)
+            foreach (FieldEntity field in setting.FieldList)
             {
-                FieldEntity field = o as FieldEntity;
                 if (field != null && !string.IsNullOrEmpty(field.FieldName) && dgvSelector.Columns.Contains(field.FieldName))
                 {
                     DataGridViewColumn column = dgvSelector.Columns[field.FieldName];

@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 
@@ -11,8 +11,8 @@ namespace Medical.Control.DictionarySelector
     [Serializable]
     public class SelectSettingEntity
     {
-        private ArrayList fieldList = new ArrayList();
-        private ArrayList selectFieldList = new ArrayList();
+        private List<FieldEntity> fieldList = new List<FieldEntity>();
+        private List<SelectFieldEntity> selectFieldList = new List<SelectFieldEntity>();
 
         #region 查询
         /// <summary>表名或视图名</summary>
@@ -34,17 +34,17 @@ namespace Medical.Control.DictionarySelector
         public string Top { get; set; }
 
         /// <summary>显示列（FieldEntity）</summary>
-        public ArrayList FieldList
+        public List<FieldEntity> FieldList
         {
             get { return fieldList; }
-            set { fieldList = value ?? new ArrayList(); }
+            set { fieldList = value ?? new List<FieldEntity>(); }
         }
 
         /// <summary>检索列（SelectFieldEntity）</summary>
-        public ArrayList SelectFieldList
+        public List<SelectFieldEntity> SelectFieldList
         {
             get { return selectFieldList; }
-            set { selectFieldList = value ?? new ArrayList(); }
+            set { selectFieldList = value ?? new List<SelectFieldEntity>(); }
         }
 
         /// <summary>匹配方式</summary>
