@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace Com.Obvivio.PubSystem.Common.Util
 {
     /// <summary>
-    /// 内嵌浏览器控件：用 WebBrowser 打开网址；WebBrowser 不可用时（如 Mono 下）在文本框中显示网址。
+    /// 内嵌浏览器控件：用 WebBrowser 打开网址；在 Mono 下 WebBrowser 不能显示网页，改在文本框中显示网址。
     /// </summary>
     public class NbBlowserCon : UserControl
     {
@@ -14,16 +14,15 @@ namespace Com.Obvivio.PubSystem.Common.Util
 
         public NbBlowserCon()
         {
-            try
+            if (Type.GetType("Mono.Runtime") == null)
             {
                 webBrowser = new WebBrowser();
                 webBrowser.Dock = DockStyle.Fill;
                 webBrowser.ScriptErrorsSuppressed = true;
                 this.Controls.Add(webBrowser);
             }
-            catch (Exception)
+            else
             {
-                webBrowser = null;
                 txtUrl = new TextBox();
                 txtUrl.Dock = DockStyle.Fill;
                 txtUrl.Multiline = true;
@@ -40,24 +39,12 @@ namespace Com.Obvivio.PubSystem.Common.Util
         {
             if (webBrowser != null)
             {
-                try
-                {
-                    webBrowser.Navigate(url);
-                    return;
-                }
-                catch (Exception)
-                {
-                    this.Controls.Remove(webBrowser);
-                    webBrowser = null;
-                    txtUrl = new TextBox();
-                    txtUrl.Dock = DockStyle.Fill;
-                    txtUrl.Multiline = true;
-                    txtUrl.ReadOnly = true;
-                    txtUrl.BackColor = Color.White;
-                    this.Controls.Add(txtUrl);
-                }
+                webBrowser.Navigate(url);
             }
-            txtUrl.Text = url;
+            else
+            {
+                txtUrl.Text = url;
+            }
         }
 
         /// <summary>
