@@ -45,7 +45,11 @@ namespace Com.Obvivio.OutpatientEMR.Apply
         /// <param name="vfdcsh_bz">是否已审核（Y 时只读）</param>
         public void Bind(Ys_xmsqd0ExtDTO xmsqd0, Ys_sqdgs0ExtDTO sqdgs0, long? yjdjh0, string vfdcsh_bz)
         {
-            Controls.Clear();
+            if (ctrlSqd != null)
+            {
+                Controls.Remove(ctrlSqd);
+                ctrlSqd.Dispose();
+            }
             ctrlSqd = new CtrlSqd();
             ctrlSqd.SetButtonEnable = setButtonEnable;
             ctrlSqd.RefreshFather = refreshFather;
