@@ -1,17 +1,16 @@
 using System;
-using System.Data;
-using System.Data.OracleClient;
+using System.Collections;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.emr.dto;
-using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.PubSystem.ResidentControl
 {
     /// <summary>
-    /// 切换诊室：列出登录科室今天的挂号号别（诊室、时段），双击或回车选中后作为当前号别（SystemUtil.ysghhb）。
+    /// 切换诊室：列出本科室的挂号号别（CardreadHandler.GetYsghhblist("0", 科室)），
+    /// 双击或回车选中的号别成为当前号别（SystemUtil.ysghhb）。
     /// </summary>
     public class FrmZhenshi : Form
     {
@@ -40,37 +39,23 @@ namespace Com.Obvivio.PubSystem.ResidentControl
 
         private void FrmZhenshi_Load(object sender, EventArgs e)
         {
-            string sql = "select * from VW_SF_YSGHHB where GHKSBH = :ghksbh and GHMZSJ = :ghmzsj order by GHQSSJ";
-            OracleParameter[] paras =
+            ArrayList list = new CardreadHandler().GetYsghhblist("0", SystemUtil.deptId) ?? new ArrayList();
+            dgvZs.DataSource = list;
+            for (int i = 0; i < list.Count; i++)
             {
-                new OracleParameter(":ghksbh", OracleType.VarChar) { Value = CommonUIUtil.GetCurUserContext().getLoginBmbh00() },
-                new OracleParameter(":ghmzsj", OracleType.VarChar) { Value = DateTime.Now.ToString("yyyyMMdd") }
-            };
-            DataSet ds = OracleDataAccess.ExecuteDataSet(sql, paras);
-            dgvZs.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
+                if (SystemUtil.ysghhb != null && ((Vw_sf_ysghhbDTO)list[i]).Ghhbid == SystemUtil.ysghhb.Ghhbid)
+                {
+                    dgvZs.CurrentCell = dgvZs.Rows[i].Cells[0];
+                }
+            }
         }
 
-        /// <summary>
-        /// 选中的号别成为当前号别：同名（不分大小写）的列写入同名属性
-        /// </summary>
         private void PickCurrent()
         {
-            DataRowView view = dgvZs.CurrentRow == null ? null : dgvZs.CurrentRow.DataBoundItem as DataRowView;
-            if (view == null)
+            Vw_sf_ysghhbDTO ghhb = dgvZs.CurrentRow == null ? null : dgvZs.CurrentRow.DataBoundItem as Vw_sf_ysghhbDTO;
+            if (ghhb == null)
             {
                 return;
-            }
-            Vw_sf_ysghhbDTO ghhb = new Vw_sf_ysghhbDTO();
-            foreach (DataColumn column in view.Row.Table.Columns)
-            {
-                PropertyInfo property = typeof(Vw_sf_ysghhbDTO).GetProperty(column.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                object value = view.Row[column];
-                if (property == null || !property.CanWrite || value == DBNull.Value)
-                {
-                    continue;
-                }
-                Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                property.SetValue(ghhb, Convert.ChangeType(value, type), null);
             }
             SystemUtil.ysghhb = ghhb;
             this.DialogResult = DialogResult.OK;
