@@ -110,7 +110,7 @@ namespace DevComponents.DotNetBar
                 {
                     continue;
                 }
-                Size size = view.AutoSize ? view.GetPreferredSize(Size.Empty) : view.Size;
+                Size size = view.AutoSize && !(view is TextBoxBase) ? view.GetPreferredSize(Size.Empty) : view.Size;
                 if (vertical)
                 {
                     view.Bounds = new Rectangle(0, position, area.Width, size.Height);

@@ -203,6 +203,21 @@ namespace DevComponents.DotNetBar
             strip.Invalidate();
         }
 
+        /// <summary>Takes the pages of all removed tabs away; no tab is selected afterwards.</summary>
+        internal void OnTabsCleared(TabItem[] removed)
+        {
+            selectedTab = null;
+            foreach (TabItem tab in removed)
+            {
+                tab.Owner = null;
+                if (tab.AttachedControl != null && tab.AttachedControl.Parent == this)
+                {
+                    Controls.Remove(tab.AttachedControl);
+                }
+            }
+            strip.Invalidate();
+        }
+
         internal void CloseSelectedTab()
         {
             if (selectedTab != null)
@@ -237,10 +252,10 @@ namespace DevComponents.DotNetBar
 
         protected override void ClearItems()
         {
-            while (Count > 0)
-            {
-                RemoveItem(Count - 1);
-            }
+            TabItem[] removed = new TabItem[Count];
+            CopyTo(removed, 0);
+            base.ClearItems();
+            owner.OnTabsCleared(removed);
         }
     }
 
