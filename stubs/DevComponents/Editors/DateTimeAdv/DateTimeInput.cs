@@ -1,6 +1,6 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): DateTimeInput, a
 // WinForms DateTimePicker that can also be empty (ValueObject null shows a blank field and Value gives
-// DateTime.MinValue until a date is chosen or set).
+// DateTime.MinValue and Text "" until a date is chosen or set).
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -62,6 +62,24 @@ namespace DevComponents.Editors.DateTimeAdv
                 base.Value = value;
                 // Setting the date it already held still fills an empty field.
                 SetEmpty(false);
+            }
+        }
+
+        /// <summary>The date as shown, "" for an empty field; setting "" empties the field and any other
+        /// text is read as a date.</summary>
+        public override string Text
+        {
+            get { return isEmpty ? "" : base.Text; }
+            set
+            {
+                if (string.IsNullOrWhiteSpace(value))
+                {
+                    SetEmpty(true);
+                }
+                else
+                {
+                    Value = DateTime.Parse(value);
+                }
             }
         }
 
