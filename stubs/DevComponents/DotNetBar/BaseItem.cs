@@ -26,7 +26,7 @@ namespace DevComponents.DotNetBar
                 text = value;
                 if (view != null)
                 {
-                    view.Text = value;
+                    view.Text = TextMarkup.Strip(value);
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace DevComponents.DotNetBar
                     view = CreateView();
                     if (view != null)
                     {
-                        view.Text = text;
+                        view.Text = TextMarkup.Strip(text);
                         view.Visible = visible;
                         view.Enabled = enabled;
                     }

@@ -1,7 +1,9 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): ButtonX, a WinForms
-// Button that puts its image before the text and places the text by TextAlignment.
+// Button that puts its image before the text and places the text by TextAlignment; a caption with markup
+// is shown as plain text.
 using System.Drawing;
 using System.Windows.Forms;
+using PushButtonState = System.Windows.Forms.VisualStyles.PushButtonState;
 
 namespace DevComponents.DotNetBar
 {
@@ -27,6 +29,21 @@ namespace DevComponents.DotNetBar
         public eRenderMode RenderMode { get; set; }
 
         public eDotNetBarStyle Style { get; set; }
+
+        protected override void OnPaint(PaintEventArgs pevent)
+        {
+            if (!TextMarkup.HasMarkup(Text))
+            {
+                base.OnPaint(pevent);
+                return;
+            }
+            PushButtonState state = Enabled ? PushButtonState.Normal : PushButtonState.Disabled;
+            using (Font font = TextMarkup.FontFor(Text, Font))
+            {
+                ButtonRenderer.DrawButton(pevent.Graphics, ClientRectangle, TextMarkup.Strip(Text), font,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter, Focused, state);
+            }
+        }
 
         public eButtonTextAlignment TextAlignment
         {

@@ -1,5 +1,6 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): LabelX, a WinForms
-// Label whose text placement follows TextAlignment and TextLineAlignment.
+// Label whose text placement follows TextAlignment and TextLineAlignment; a caption with markup is shown
+// as plain text.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -47,6 +48,22 @@ namespace DevComponents.DotNetBar
         {
             get { return textLineAlignment; }
             set { textLineAlignment = value; UpdateTextAlign(); }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (!TextMarkup.HasMarkup(Text))
+            {
+                base.OnPaint(e);
+                return;
+            }
+            TextFormatFlags flags = TextFormatFlags.WordBreak
+                | (textAlignment == StringAlignment.Center ? TextFormatFlags.HorizontalCenter : textAlignment == StringAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left)
+                | (textLineAlignment == StringAlignment.Center ? TextFormatFlags.VerticalCenter : textLineAlignment == StringAlignment.Far ? TextFormatFlags.Bottom : TextFormatFlags.Top);
+            using (Font font = TextMarkup.FontFor(Text, Font))
+            {
+                TextRenderer.DrawText(e.Graphics, TextMarkup.Strip(Text), font, ClientRectangle, TextMarkup.ColorFor(Text, ForeColor), flags);
+            }
         }
 
         private void UpdateTextAlign()
