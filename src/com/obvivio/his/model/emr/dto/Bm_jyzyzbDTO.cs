@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.dto
+{
+    /// <summary>
+    /// 表 BM_JYZYZB 的数据对象
+    /// </summary>
+    public class Bm_jyzyzbDTO
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.dto
+{
+    /// <summary>
+    /// 表 MJ_JDYZMX 的数据对象
+    /// </summary>
+    public class Mj_jdyzmxDTO
+    {
+        public decimal? Sqdid0 { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.dto
+{
+    /// <summary>
+    /// 表 SF_YKTKFB 的数据对象
+    /// </summary>
+    public class Sp_sf_yktkfbDTO
+    {
+        public long? Brid00 { get; set; }
+        public string Commit { get; set; }
+        public long? Czy000 { get; set; }
+        public string Ickh00 { get; set; }
+        public string Id0000 { get; set; }
+        public string Jfbz00 { get; set; }
+        public double? Jyje00 { get; set; }
+        public string Jylsh0 { get; set; }
+        public string Mkdm00 { get; set; }
+        public string Yktye0 { get; set; }
+        public string Yywlsh { get; set; }
+        public string Zdbh00 { get; set; }
+        public int? Zffs00 { get; set; }
+    }
+}

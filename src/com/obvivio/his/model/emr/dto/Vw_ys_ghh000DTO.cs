@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.dto
+{
+    /// <summary>
+    /// 表 VW_YS_GHH000 的数据对象
+    /// </summary>
+    public class Vw_ys_ghh000DTO
+    {
+        public string Brblh0 { get; set; }
+        public long? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public int? Ghid00 { get; set; }
+        public int? Jzys00 { get; set; }
+        public string Xm0000 { get; set; }
+    }
+}

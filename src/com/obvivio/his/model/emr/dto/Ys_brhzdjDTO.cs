@@ -1,0 +1,13 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.dto
+{
+    /// <summary>
+    /// 表 YS_BRHZDJ 的数据对象
+    /// </summary>
+    public class Ys_brhzdjDTO
+    {
+        public int? Hzid00 { get; set; }
+    }
+}

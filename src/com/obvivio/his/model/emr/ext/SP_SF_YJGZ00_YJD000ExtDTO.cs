@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// SP_SF_YJGZ00_YJD000ExtDTO
+    /// </summary>
+    public class SP_SF_YJGZ00_YJD000ExtDTO
+    {
+        public int? Ad_CZY000 { get; set; }
+        public int? Ad_CZYKS0 { get; set; }
+        public string As_CZYXM0 { get; set; }
+        public string As_SHRXM0 { get; set; }
+        public string As_SHRYY0 { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 SF_BRXXB0 的数据对象
+    /// </summary>
+    public class Sf_brxxb0ExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public long? Ghid00 { get; set; }
+        public int? Ghks00 { get; set; }
+        public int? Ghyxts { get; set; }
+        public int? Jzks00 { get; set; }
+        public int? Jzys00 { get; set; }
+        public string Jzysxm { get; set; }
+        public string Sfzz00 { get; set; }
+        public double? Sjcz00 { get; set; }
+        public int? Type { get; set; }
+    }
+}

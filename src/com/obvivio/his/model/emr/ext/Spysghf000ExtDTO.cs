@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// Spysghf000ExtDTO
+    /// </summary>
+    public class Spysghf000ExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public string Brlb00 { get; set; }
+        public double? Ghfjf0 { get; set; }
+        public double? Ghfzje { get; set; }
+        public int? Ghks00 { get; set; }
+        public int? Ghlb00 { get; set; }
+        public double? Ghxjje { get; set; }
+        public int? Pghhbid { get; set; }
+        public int? Pghys00 { get; set; }
+        public string Sfghf0 { get; set; }
+        public string Sfyy00 { get; set; }
+        public string Ydjm00 { get; set; }
+    }
+}

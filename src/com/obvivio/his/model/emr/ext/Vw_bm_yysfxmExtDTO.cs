@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_BM_YYSFXM 的数据对象
+    /// </summary>
+    public class Vw_bm_yysfxmExtDTO
+    {
+        public string Gjbm00 { get; set; }
+        public string Lscl00 { get; set; }
+        public string Sfxmids { get; set; }
+    }
+}

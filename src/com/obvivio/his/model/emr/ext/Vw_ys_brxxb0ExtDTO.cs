@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_BRXXB0 的数据对象
+    /// </summary>
+    public class Vw_ys_brxxb0ExtDTO : com.obvivio.his.model.emr.dto.Vw_ys_brxxb0DTO
+    {
+        public string Brlxgx { get; set; }
+        public string Brlxxm { get; set; }
+        public string Bryb00 { get; set; }
+        public string Brztqk { get; set; }
+        public string Czrq00 { get; set; }
+        public string Sfarq0 { get; set; }
+        public string Tssxmc { get; set; }
+        public string Zyzt00 { get; set; }
+        public double? Zzye00 { get; set; }
+    }
+}

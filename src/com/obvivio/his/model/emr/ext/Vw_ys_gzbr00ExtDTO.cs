@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_GZBR00 的数据对象
+    /// </summary>
+    public class Vw_ys_gzbr00ExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public string Hzzt00 { get; set; }
+        public long? Id0000 { get; set; }
+        public int? Jzks00 { get; set; }
+        public int? Jzys00 { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_HZBR00 的数据对象
+    /// </summary>
+    public class Vw_ys_hzbr00ExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public int? Czy000 { get; set; }
+        public string Djsj00 { get; set; }
+        public string Ghh000 { get; set; }
+        public long? Ghhbid { get; set; }
+        public long? Ghhzck { get; set; }
+        public string Ghrq00 { get; set; }
+        public string Hzxh00 { get; set; }
+        public string Hzxhmc { get; set; }
+        public string Hzzt00 { get; set; }
+        public long? Id0000 { get; set; }
+        public string Jhjzsj { get; set; }
+        public int? Jzks00 { get; set; }
+        public int? Jzys00 { get; set; }
+        public string Xm0000 { get; set; }
+        public long? Yyid00 { get; set; }
+        public string Yylbmc { get; set; }
+        public string Yymc00 { get; set; }
+        public string bz0000 { get; set; }
+    }
+}

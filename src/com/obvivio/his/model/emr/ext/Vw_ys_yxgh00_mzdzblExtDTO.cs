@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_YXGH00_MZDZBL 的数据对象
+    /// </summary>
+    public class Vw_ys_yxgh00_mzdzblExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public int? Ghlb00 { get; set; }
+        public string Ghrq00 { get; set; }
+        public int? Jzys00 { get; set; }
+        public string Sfjz00 { get; set; }
+        public string Sfzz00 { get; set; }
+        public string Tsbzbh { get; set; }
+        public int? Zzksbh { get; set; }
+        public int? Zzysbh { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_YZBR00 的数据对象
+    /// </summary>
+    public class Vw_ys_yzbr00ExtDTO
+    {
+        public long? Brid00 { get; set; }
+        public int? Dlxh00 { get; set; }
+        public string Ghh000 { get; set; }
+        public string Hzxhmc { get; set; }
+        public string Hzzt00 { get; set; }
+        public int? Id0000 { get; set; }
+        public string Jsrq00 { get; set; }
+        public int? Jzks00 { get; set; }
+        public int? Jzys00 { get; set; }
+        public string Qsrq00 { get; set; }
+        public string Xm0000 { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.model.emr.ext
+{
+    /// <summary>
+    /// 表 YS_BRBQB0 的数据对象
+    /// </summary>
+    public class Ys_brbqb0ExtDTO : com.obvivio.his.model.emr.dto.Ys_brbqb0DTO
+    {
+        public string Swtrdh { get; set; }
+        public string Swtrsf { get; set; }
+        public string Swtrxm { get; set; }
+    }
+}

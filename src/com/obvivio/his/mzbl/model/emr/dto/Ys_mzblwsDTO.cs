@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.mzbl.model.emr.dto
+{
+    /// <summary>
+    /// 表 YS_MZBLWS 的数据对象
+    /// </summary>
+    public class Ys_mzblwsDTO
+    {
+        public string Cjrxm0 { get; set; }
+        public int? Ghid00 { get; set; }
+        public string Sfcz00 { get; set; }
+        public string Wsid00 { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.mzbl.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_BRXXB0 的数据对象
+    /// </summary>
+    public class Vw_ys_brxxb0ExtDTO
+    {
+        public string Brxm00 { get; set; }
+        public string Ghh000 { get; set; }
+        public int? Ghid00 { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.mzbl.model.emr.ext
+{
+    /// <summary>
+    /// 表 VW_YS_YXGH00 的数据对象
+    /// </summary>
+    public class Vw_ys_yxgh00ExtDTO
+    {
+        public decimal? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public int? Ghid00 { get; set; }
+        public decimal? Jzks00 { get; set; }
+        public int? Jzys00 { get; set; }
+    }
+}

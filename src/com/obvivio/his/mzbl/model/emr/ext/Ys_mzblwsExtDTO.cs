@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace com.obvivio.his.mzbl.model.emr.ext
+{
+    /// <summary>
+    /// 表 YS_MZBLWS 的数据对象
+    /// </summary>
+    public class Ys_mzblwsExtDTO : com.obvivio.his.mzbl.model.emr.dto.Ys_mzblwsDTO
+    {
+        public decimal? Brid00 { get; set; }
+        public string Ghh000 { get; set; }
+        public string Wsmc00 { get; set; }
+    }
+}
