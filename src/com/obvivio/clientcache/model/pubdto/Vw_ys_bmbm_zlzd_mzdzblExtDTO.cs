@@ -28,7 +28,7 @@ namespace com.obvivio.clientcache.model.pubdto
         public string Sfzf00 { get; set; }
         public double? Sl0000 { get; set; }
         public string Tsbsmc { get; set; }
-        public int Xmzk00 { get; set; }
+        public double? Xmzk00 { get; set; }
         public string Xmzt00 { get; set; }
         public long? Yjdjh0 { get; set; }
         public string Yjfzh0 { get; set; }

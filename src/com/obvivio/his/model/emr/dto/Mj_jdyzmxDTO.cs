@@ -8,6 +8,6 @@ namespace com.obvivio.his.model.emr.dto
     /// </summary>
     public class Mj_jdyzmxDTO
     {
-        public decimal? Sqdid0 { get; set; }
+        public int? Sqdid0 { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace com.obvivio.his.model.emr.dto
     {
         public string Cfdw00 { get; set; }
         public string Cflsh0 { get; set; }
-        public int? Csl000 { get; set; }
+        public double? Csl000 { get; set; }
         public string Jldw00 { get; set; }
         public double? Lsdj00 { get; set; }
         public string Yfid00 { get; set; }

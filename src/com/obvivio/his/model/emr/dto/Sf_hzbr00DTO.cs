@@ -11,6 +11,6 @@ namespace com.obvivio.his.model.emr.dto
         public int? Brid00 { get; set; }
         public string Ghh000 { get; set; }
         public string Jzsj00 { get; set; }
-        public int? Yspbid { get; set; }
+        public long? Yspbid { get; set; }
     }
 }

@@ -8,7 +8,7 @@ namespace com.obvivio.his.model.emr.dto
     /// </summary>
     public class Sf_ysghhbDTO
     {
-        public int? Ghhbid { get; set; }
+        public long? Ghhbid { get; set; }
         public int? Ghxhs0 { get; set; }
         public int? Ghyghs { get; set; }
     }

@@ -11,7 +11,7 @@ namespace com.obvivio.his.model.emr.dto
         public string Bbid00 { get; set; }
         public string Bz0000 { get; set; }
         public string Dw0000 { get; set; }
-        public int? Mcsl00 { get; set; }
+        public double? Mcsl00 { get; set; }
         public string Mxid00 { get; set; }
         public double? Sfje00 { get; set; }
         public string Xmje00 { get; set; }

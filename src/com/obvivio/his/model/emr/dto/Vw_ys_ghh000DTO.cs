@@ -11,7 +11,7 @@ namespace com.obvivio.his.model.emr.dto
         public string Brblh0 { get; set; }
         public long? Brid00 { get; set; }
         public string Ghh000 { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public int? Jzys00 { get; set; }
         public string Xm0000 { get; set; }
     }

@@ -8,6 +8,6 @@ namespace com.obvivio.his.model.emr.dto
     /// </summary>
     public class Ys_brhzdjDTO
     {
-        public int? Hzid00 { get; set; }
+        public long? Hzid00 { get; set; }
     }
 }

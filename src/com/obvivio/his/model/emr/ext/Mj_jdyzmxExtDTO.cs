@@ -13,7 +13,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Dw0000 { get; set; }
         public long? Jhmxid { get; set; }
         public long? Ljid00 { get; set; }
-        public int? Mcsl00 { get; set; }
+        public double? Mcsl00 { get; set; }
         public int? Pcid00 { get; set; }
         public string Pcmc00 { get; set; }
         public double? Sl0000 { get; set; }

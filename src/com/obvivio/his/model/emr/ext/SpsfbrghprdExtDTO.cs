@@ -23,10 +23,10 @@ namespace com.obvivio.his.model.emr.ext
         public string Fpxh00 { get; set; }
         public string Gfzh00 { get; set; }
         public double? Ghf000 { get; set; }
-        public string Ghfje0 { get; set; }
+        public double? Ghfje0 { get; set; }
         public string Ghh000 { get; set; }
         public long? Ghhbid { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public long? Ghks00 { get; set; }
         public int? Ghlb00 { get; set; }
         public string Ghlbmc { get; set; }

@@ -41,11 +41,11 @@ namespace com.obvivio.his.model.emr.ext
         public string Zbbh00 { get; set; }
         public double? Zdxl00 { get; set; }
         public int? Zfbl00 { get; set; }
-        public int? Zhl000 { get; set; }
+        public double? Zhl000 { get; set; }
         public double? Zjjl2j { get; set; }
         public string Zjjldw { get; set; }
         public string Zjmzcf { get; set; }
         public int? Zqcs00 { get; set; }
-        public string Zsl000 { get; set; }
+        public double? Zsl000 { get; set; }
     }
 }

@@ -13,9 +13,9 @@ namespace com.obvivio.his.model.emr.ext
         public string Brlxdh { get; set; }
         public string Brnl00 { get; set; }
         public string Fbxx00 { get; set; }
-        public string Ghfzje { get; set; }
+        public double? Ghfzje { get; set; }
         public string Ghh000 { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public double? Ghje00 { get; set; }
         public int? Ghlb00 { get; set; }
         public string Ghrq00 { get; set; }
@@ -40,7 +40,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Wjsfy0 { get; set; }
         public string Xb0000 { get; set; }
         public string Xm0000 { get; set; }
-        public string Zcfje0 { get; set; }
+        public double? Zcfje0 { get; set; }
         public string Zdmc00 { get; set; }
         public string Zyzdmc { get; set; }
     }

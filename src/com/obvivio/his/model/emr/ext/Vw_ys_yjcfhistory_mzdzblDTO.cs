@@ -32,12 +32,12 @@ namespace com.obvivio.his.model.emr.ext
         public string Cfmc00 { get; set; }
         public string Cfsm00 { get; set; }
         public string Cfxz00 { get; set; }
-        public int? Cfzje0 { get; set; }
+        public double? Cfzje0 { get; set; }
         public string Cfzt00 { get; set; }
-        public int? Csl000 { get; set; }
+        public double? Csl000 { get; set; }
         public string Cxbz00 { get; set; }
         public string Cxdjh1 { get; set; }
-        public int? Cxsl00 { get; set; }
+        public double? Cxsl00 { get; set; }
         public int? Czy000 { get; set; }
         public string Dcbz00 { get; set; }
         public string Djfsmc { get; set; }
@@ -53,7 +53,7 @@ namespace com.obvivio.his.model.emr.ext
         public int? Fjfdjh { get; set; }
         public string Ghh000 { get; set; }
         public string Ghh000s { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public int? Ghks00 { get; set; }
         public double? Hjje00 { get; set; }
         public long? Jhmxid { get; set; }
@@ -64,7 +64,7 @@ namespace com.obvivio.his.model.emr.ext
         public string K2j000 { get; set; }
         public string Kcdw00 { get; set; }
         public string Kdksmc { get; set; }
-        public string Kdrq00 { get; set; }
+        public DateTime Kdrq00 { get; set; }
         public string Kdrqsj { get; set; }
         public string Kdsj00 { get; set; }
         public int? Kdys00 { get; set; }
@@ -117,7 +117,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Xb0000 { get; set; }
         public string Xmyfid { get; set; }
         public string Xmyfmc { get; set; }
-        public int? Xmzk00 { get; set; }
+        public double? Xmzk00 { get; set; }
         public string Yblb00 { get; set; }
         public string Yblbmc { get; set; }
         public string Yblyfl { get; set; }

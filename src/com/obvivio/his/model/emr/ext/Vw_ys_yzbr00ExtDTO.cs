@@ -13,7 +13,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Ghh000 { get; set; }
         public string Hzxhmc { get; set; }
         public string Hzzt00 { get; set; }
-        public int? Id0000 { get; set; }
+        public long? Id0000 { get; set; }
         public string Jsrq00 { get; set; }
         public int? Jzks00 { get; set; }
         public int? Jzys00 { get; set; }

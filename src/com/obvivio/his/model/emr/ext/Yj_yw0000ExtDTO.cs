@@ -19,14 +19,14 @@ namespace com.obvivio.his.model.emr.ext
         public string Bwmc00 { get; set; }
         public string Bz0000 { get; set; }
         public long? Cxdjh0 { get; set; }
-        public int? Cxsl00 { get; set; }
+        public double? Cxsl00 { get; set; }
         public int? Czy000 { get; set; }
         public int? Czyks0 { get; set; }
         public string Dcbz00 { get; set; }
         public string Djh000 { get; set; }
         public string Fjdjbz { get; set; }
         public long? Fyjdjh { get; set; }
-        public decimal? Ghfzje { get; set; }
+        public double? Ghfzje { get; set; }
         public long? Ghid00 { get; set; }
         public long? Jhmxid { get; set; }
         public string Jzbz00 { get; set; }
@@ -77,14 +77,14 @@ namespace com.obvivio.his.model.emr.ext
         public Yj_ywjj00ExtDTO Ywjj { get; set; }
         public long? Ywjjid { get; set; }
         public string Yygxjg { get; set; }
-        public string Yyid01 { get; set; }
+        public long? Yyid01 { get; set; }
         public string Yzcfid { get; set; }
         public string Zdid00 { get; set; }
         public string Zdmc00 { get; set; }
         public double? Zje000 { get; set; }
         public int? Zlxmid { get; set; }
         public string Zlxmjc { get; set; }
-        public string Zxmid0 { get; set; }
+        public long? Zxmid0 { get; set; }
         public long? Zyghid { get; set; }
         public string Zyhghh { get; set; }
     }

@@ -9,7 +9,7 @@ namespace com.obvivio.his.mzbl.model.emr.dto
     public class Ys_mzblwsDTO
     {
         public string Cjrxm0 { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public string Sfcz00 { get; set; }
         public string Wsid00 { get; set; }
     }

@@ -10,6 +10,6 @@ namespace com.obvivio.his.mzbl.model.emr.ext
     {
         public string Brxm00 { get; set; }
         public string Ghh000 { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
     }
 }

@@ -10,7 +10,7 @@ namespace com.obvivio.his.mzbl.model.emr.ext
     {
         public decimal? Brid00 { get; set; }
         public string Ghh000 { get; set; }
-        public int? Ghid00 { get; set; }
+        public long? Ghid00 { get; set; }
         public decimal? Jzks00 { get; set; }
         public int? Jzys00 { get; set; }
     }
