@@ -53,7 +53,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Ypdlbh { get; set; }
         public string Ypgg00 { get; set; }
         public string Ypmc00 { get; set; }
-        public decimal? Ypnm00 { get; set; }
+        public long? Ypnm00 { get; set; }
         public long? Ypxzid { get; set; }
         public string Ypyfmc { get; set; }
         public double? Ypzsl0 { get; set; }

@@ -8,10 +8,10 @@ namespace com.obvivio.his.mzbl.model.emr.ext
     /// </summary>
     public class Vw_ys_yxgh00ExtDTO
     {
-        public decimal? Brid00 { get; set; }
+        public long? Brid00 { get; set; }
         public string Ghh000 { get; set; }
         public long? Ghid00 { get; set; }
-        public decimal? Jzks00 { get; set; }
+        public int? Jzks00 { get; set; }
         public int? Jzys00 { get; set; }
     }
 }

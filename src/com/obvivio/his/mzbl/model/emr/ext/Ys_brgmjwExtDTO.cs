@@ -21,5 +21,6 @@ namespace com.obvivio.his.mzbl.model.emr.ext
         public long? Zhxgr0 { get; set; }
         public string Zhxgrq { get; set; }
         public string Zhxgsj { get; set; }
+        public string Gmjwbz { get; set; }
     }
 }
