@@ -1,0 +1,288 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.Common.Handler;
+using Com.Obvivio.PubSystem.Common.Handler;
+using Com.Obvivio.PubSystem.Common.Util;
+using com.obvivio.his.model.emr.dto;
+
+namespace Com.Obvivio.OutpatientEMR.Diagnoses
+{
+    /// <summary>
+    /// 本次就诊的诊断（YS_BRZDXX）：中医、西医诊断的录入与保存，以及按诊断的上报、提醒检查。
+    /// 诊断名称录入后按 XT_ICD900 补上 ICD 编码；提醒所用的诊断范围取通用字典 BM_TYZD00（ZDMC00 为字典名，BH0000 为 ICD 前缀）。
+    /// </summary>
+    public class CtrlDiagnoses : UserControl
+    {
+        private readonly DataGridView dgv = new DataGridView { Dock = DockStyle.Fill, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+        private readonly List<string> loadedIds = new List<string>();
+
+        /// <summary>
+        /// 需开健康教育处方的诊断（ICD900、ZDMC00）
+        /// </summary>
+        public DataTable JkjyzdArr = new DataTable();
+
+        public CtrlDiagnoses()
+        {
+            JkjyzdArr.Columns.Add("ICD900");
+            JkjyzdArr.Columns.Add("ZDMC00");
+            DataGridViewComboBoxColumn lb = new DataGridViewComboBoxColumn { Name = "Sfxyzd", HeaderText = "类别", FillWeight = 40 };
+            lb.Items.AddRange("1", "0");
+            dgv.Columns.Add(lb);
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Zdmc00", HeaderText = "诊断名称（1 西医 0 中医）", FillWeight = 160 });
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Icd900", HeaderText = "ICD", FillWeight = 60 });
+            dgv.Columns.Add(new DataGridViewCheckBoxColumn { Name = "Sfyz00", HeaderText = "疑似", FillWeight = 30 });
+            dgv.Columns.Add(new DataGridViewCheckBoxColumn { Name = "Zzd", HeaderText = "主诊断", FillWeight = 30 });
+            dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "Zdxxid", Visible = false });
+            dgv.CellEndEdit += dgv_CellEndEdit;
+            Controls.Add(dgv);
+        }
+
+        #region 绑定
+
+        /// <summary>
+        /// 显示诊断（中医、西医两个列表，元素为 Ys_brzdxxDTO）
+        /// </summary>
+        public void Bind(ArrayList entryZY, ArrayList entryWS)
+        {
+            clear();
+            AddRows(entryZY, "0", true);
+            AddRows(entryWS, "1", true);
+        }
+
+        /// <summary>
+        /// 取上次（或下次）就诊的诊断作为本次的新诊断
+        /// </summary>
+        public void BindPreNext(ArrayList entryZY, ArrayList entryWS)
+        {
+            clear();
+            AddRows(entryZY, "0", false);
+            AddRows(entryWS, "1", false);
+        }
+
+        private void AddRows(ArrayList list, string sfxyzd, bool keepId)
+        {
+            if (list == null) return;
+            foreach (Ys_brzdxxDTO dto in list)
+            {
+                dgv.Rows.Add(dto.Sfxyzd ?? sfxyzd, dto.Zdmc00, dto.Icd900, dto.Sfyz00 == "1", dto.Zzdbz0 == "1", keepId ? dto.Zdxxid : null);
+                if (keepId && dto.Zdxxid != null) loadedIds.Add(dto.Zdxxid);
+            }
+        }
+
+        /// <summary>
+        /// 清空
+        /// </summary>
+        public void clear()
+        {
+            dgv.Rows.Clear();
+            loadedIds.Clear();
+        }
+
+        private void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewRow row = dgv.Rows[e.RowIndex];
+            string name = Convert.ToString(row.Cells["Zdmc00"].Value);
+            if (dgv.Columns[e.ColumnIndex].Name != "Zdmc00" || name == "") return;
+            DataTable dt = DtoTableHandler.Query("select icd900,jbmc00 from xt_icd900 where jbmc00 like :jbmc00 and sybz00='1' order by icd900", "jbmc00", name + "%");
+            if (dt.Rows.Count > 0)
+            {
+                row.Cells["Icd900"].Value = Convert.ToString(dt.Rows[0]["ICD900"]);
+                row.Cells["Zdmc00"].Value = Convert.ToString(dt.Rows[0]["JBMC00"]);
+            }
+            if (row.Cells["Sfxyzd"].Value == null) row.Cells["Sfxyzd"].Value = "1";
+        }
+
+        #endregion
+
+        #region 保存
+
+        /// <summary>
+        /// 诊断列表（本次就诊）
+        /// </summary>
+        private ArrayList GetList()
+        {
+            ArrayList list = new ArrayList();
+            foreach (DataGridViewRow row in dgv.Rows)
+            {
+                if (row.IsNewRow || Convert.ToString(row.Cells["Zdmc00"].Value) == "") continue;
+                Ys_brzdxxDTO dto = new Ys_brzdxxDTO();
+                dto.Zdxxid = Convert.ToString(row.Cells["Zdxxid"].Value);
+                dto.Sfxyzd = Convert.ToString(row.Cells["Sfxyzd"].Value ?? "1");
+                dto.Zdmc00 = Convert.ToString(row.Cells["Zdmc00"].Value);
+                dto.Icd900 = Convert.ToString(row.Cells["Icd900"].Value);
+                dto.Sfyz00 = Convert.ToBoolean(row.Cells["Sfyz00"].Value ?? false) ? "1" : "0";
+                dto.Zzdbz0 = Convert.ToBoolean(row.Cells["Zzd"].Value ?? false) ? "1" : "0";
+                list.Add(dto);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 保存本次就诊的诊断：删去移除的，新增、更新其余的
+        /// </summary>
+        public bool Save()
+        {
+            if (SystemUtil.dqghxx00 == null || SystemUtil.dqghxx00.Ghid00 == null)
+            {
+                MessageBox.Show("挂号信息不能为空", "诊断", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            ArrayList list = GetList();
+            List<string> kept = new List<string>();
+            foreach (Ys_brzdxxDTO dto in list)
+            {
+                if (string.IsNullOrEmpty(dto.Zdxxid)) dto.Zdxxid = Convert.ToString(CommonHandler.getSeqValue("SQ_YS_BRZDXX_ZDXXID"));
+                else kept.Add(dto.Zdxxid);
+                dto.Ghid00 = Convert.ToInt64(SystemUtil.dqghxx00.Ghid00);
+                dto.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+                dto.Jzks00 = SystemUtil.deptId;
+                dto.Jzys00 = SystemUtil.userId;
+                dto.Jzysxm = SystemUtil.userName;
+                dto.Zdrq00 = DateTime.Now.ToString("yyyyMMdd");
+                dto.Zdsj00 = DateTime.Now.ToString("HH:mm:ss");
+            }
+            foreach (string id in loadedIds)
+            {
+                if (!kept.Contains(id)) DtoTableHandler.Execute("delete from ys_brzdxx where zdxxid=:zdxxid", "zdxxid", id);
+            }
+            new DiagnosesHandler().SaveDiagnoses(list);
+            loadedIds.Clear();
+            foreach (Ys_brzdxxDTO dto in list) loadedIds.Add(dto.Zdxxid);
+            for (int i = 0, j = 0; i < dgv.Rows.Count && j < list.Count; i++)
+            {
+                if (!dgv.Rows[i].IsNewRow && Convert.ToString(dgv.Rows[i].Cells["Zdmc00"].Value) != "") dgv.Rows[i].Cells["Zdxxid"].Value = ((Ys_brzdxxDTO)list[j++]).Zdxxid;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 删除选中的诊断（保存时从库中删去）
+        /// </summary>
+        public void Delete()
+        {
+            if (dgv.CurrentRow != null && !dgv.CurrentRow.IsNewRow)
+            {
+                dgv.Rows.Remove(dgv.CurrentRow);
+            }
+        }
+
+        #endregion
+
+        #region 检查
+
+        /// <summary>
+        /// 诊断中 ICD 以字典 zdmc 某项 BH0000 开头的诊断名称
+        /// </summary>
+        private List<string> Matches(DataTable dict)
+        {
+            List<string> names = new List<string>();
+            foreach (Ys_brzdxxDTO dto in GetList())
+            {
+                foreach (DataRow row in dict.Rows)
+                {
+                    string bh = Convert.ToString(row["BH0000"]);
+                    if (bh != "" && !string.IsNullOrEmpty(dto.Icd900) && dto.Icd900.StartsWith(bh))
+                    {
+                        names.Add(dto.Zdmc00);
+                        break;
+                    }
+                }
+            }
+            return names;
+        }
+
+        private List<string> Matches(string zdmc00)
+        {
+            return Matches(DtoTableHandler.Query("select bh0000 from bm_tyzd00 where zdmc00=:zdmc00 and yxbz00='1'", "zdmc00", zdmc00));
+        }
+
+        private void Remind(string zdmc00, string card)
+        {
+            List<string> names = Matches(zdmc00);
+            if (names.Count > 0)
+            {
+                MessageBox.Show("诊断“" + string.Join("、", names.ToArray()) + "”需填写" + card, "诊断提醒", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        /// <summary>
+        /// 是否含体检诊断（dt 为字典行，BH0000 为 ICD）
+        /// </summary>
+        public bool checkContainTjZd(DataTable dt)
+        {
+            return dt != null && Matches(dt).Count > 0;
+        }
+
+        /// <summary>
+        /// 是否有糖尿病诊断（ICD E10–E14）
+        /// </summary>
+        public bool CheckHasTNB()
+        {
+            foreach (Ys_brzdxxDTO dto in GetList())
+            {
+                string icd = dto.Icd900 ?? "";
+                if (icd.StartsWith("E10") || icd.StartsWith("E11") || icd.StartsWith("E12") || icd.StartsWith("E13") || icd.StartsWith("E14")) return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 需开健康教育处方的诊断记入 JkjyzdArr，有新的时打开健康教育处方
+        /// </summary>
+        public void CheckJkjycf()
+        {
+            bool added = false;
+            foreach (string name in Matches("健康教育诊断"))
+            {
+                if (JkjyzdArr.Select("ZDMC00='" + name.Replace("'", "''") + "'").Length > 0) continue;
+                JkjyzdArr.Rows.Add(null, name);
+                added = true;
+            }
+            if (added) HealthEducation.HealthEducationHandler.ShowJkjycfFrm();
+        }
+
+        /// <summary>
+        /// 是否有慢病诊断
+        /// </summary>
+        public bool chronicDiseaseCheck()
+        {
+            return Matches("慢病诊断").Count > 0;
+        }
+
+        public void CheckCrb()
+        {
+            Remind("传染病诊断", "传染病报告卡");
+        }
+
+        public void CheckXb()
+        {
+            Remind("性病诊断", "性病报告卡");
+        }
+
+        public void CheckXnxg()
+        {
+            Remind("心脑血管诊断", "心脑血管事件报告卡");
+        }
+
+        public void CheckFrb()
+        {
+            Remind("发热病诊断", "发热病人登记");
+        }
+
+        /// <summary>
+        /// 食源性疾病诊断时打开食源性疾病报告卡
+        /// </summary>
+        public void CheckSyjbdj()
+        {
+            if (Matches("食源性疾病诊断").Count > 0 && SystemUtil.patient != null)
+            {
+                new DeathReport.FrmFoodborneReport(SystemUtil.patient).ShowDialog();
+            }
+        }
+
+        #endregion
+    }
+}
