@@ -198,7 +198,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     else
                         gsgzsjd = gsgzsjd.ToUpper();
                     // Only the first schedule entry's window is checked.
-                    string ghhzck = Convert.ToString(((com.Vw_sf_ysghhbDTO)arlghh[0]).Ghhzck);
+                    string ghhzck = Convert.ToString(((com::Vw_sf_ysghhbDTO)arlghh[0]).Ghhzck);
                     ArrayList arlghxx = cardreadhandler.Getckdylist(ghhzck, gsgzsjd);
                     if (arlghxx != null && arlghxx.Count > 0)
                     {

@@ -6,7 +6,6 @@ using System.Threading;
 using Com.Obvivio.OutpatientEMR.Common.Common;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.OutpatientEMR.Entity.Common;
-using Com.Obvivio.OutpatientEMR.OutpatientMain.Xmyb;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using Com.Obvivio.PubSystem.Common.jks;

@@ -168,7 +168,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 						{
 							return false;
 						}
-						FrmXtxy frmxt = new FrmXtxy(true, true);
+						FrmXtxy frmxt = new FrmXtxy(true, true, ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00);
 						// Registration goes ahead only if the blood sugar and pressure form closes
 						// with OK.
 						if (frmxt.ShowDialog() != DialogResult.OK)
@@ -413,7 +413,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     try
                     {
-                        int retv = OutpatientMain.manager.MkPassInvoking.PassGetState("0");
+                        int retv = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0");
                         // A state of 0 from the library hides the menus. Otherwise each item is
                         // enabled only when its own state query returns 1.
                         if (retv == 0)
@@ -427,33 +427,33 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             string druggg = cfmxDTO.Jldw00;
                             string drugmanufacture = cfxxDTO.Yfbmmc;
                             //查询当前药品的须知 和 配伍 和 相互作用 等交互提示功能
-                            OutpatientMain.manager.MkPassInvoking.PassSetQueryDrug(druguid, drugname, druggg, drugmanufacture);
-                            n3.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n4.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("101") == 1;
-                            n5.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("102") == 1;
-                            n6.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n7.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n8.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("103") == 1;
-                            n9.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("107") == 1;
-                            n10.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("104") == 1;
-                            n11.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n13.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n14.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("13") == 1;
-                            n15.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("14") == 1;
-                            n16.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("105") == 1;
-                            n17.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n18.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
-                            n19.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("201") == 1;
-                            n20.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("202") == 1;
-                            n21.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("203") == 1;
-                            n22.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("204") == 1;
-                            n23.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("205") == 1;
-                            n24.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("206") == 1;
-                            n25.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("207") == 1;
-                            n26.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("208") == 1;
-                            n27.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("209") == 1;
-                            n28.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("210") == 1;
-                            n29.Enabled = OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassSetQueryDrug(druguid, drugname, druggg, drugmanufacture);
+                            n3.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n4.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("101") == 1;
+                            n5.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("102") == 1;
+                            n6.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n7.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n8.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("103") == 1;
+                            n9.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("107") == 1;
+                            n10.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("104") == 1;
+                            n11.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n13.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n14.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("13") == 1;
+                            n15.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("14") == 1;
+                            n16.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("105") == 1;
+                            n17.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n18.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
+                            n19.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("201") == 1;
+                            n20.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("202") == 1;
+                            n21.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("203") == 1;
+                            n22.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("204") == 1;
+                            n23.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("205") == 1;
+                            n24.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("206") == 1;
+                            n25.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("207") == 1;
+                            n26.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("208") == 1;
+                            n27.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("209") == 1;
+                            n28.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("210") == 1;
+                            n29.Enabled = Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.PassGetState("0") == 1;
                         }
                     }
                     catch (Exception)
@@ -472,7 +472,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 Ys_cfxxb0ExtDTO cfxxDTO = new Ys_cfxxb0ExtDTO();
                 ArrayList cfmxList = new ArrayList();
-                return OutpatientMain.manager.MkPassInvoking.mksc(cfxxDTO, cfmxList);
+                return Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.mksc(cfxxDTO, cfmxList);
             }
             return 0;
         }
@@ -484,20 +484,20 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void n4_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(101);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(101);
         }
 
         private void n5_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(102);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(102);
 
         }
 
         private void n6_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(22);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(22);
 
         }
 
@@ -511,28 +511,28 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
 
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(103);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(103);
 
         }
 
         private void n9_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(107);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(107);
 
         }
 
         private void n10_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(104);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(104);
 
         }
 
         private void n11_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(220);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(220);
 
         }
 
@@ -544,33 +544,33 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void n13_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(106);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(106);
 
         }
 
         private void n14_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(13);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(13);
         }
 
         private void n15_Click(object sender, System.EventArgs e)
         {
 
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(14);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(14);
         }
 
         private void n16_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(105);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(105);
         }
 
         private void n17_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(11);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(11);
 
         }
 
@@ -583,68 +583,68 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void n19_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(201);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(201);
 
         }
 
         private void n20_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(202);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(202);
         }
 
         private void n21_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(203);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(203);
         }
 
         private void n22_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(204);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(204);
         }
 
         private void n23_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(205);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(205);
         }
 
         private void n24_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(206);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(206);
         }
 
         private void n25_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(207);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(207);
         }
 
         private void n26_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(208);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(208);
         }
 
         private void n27_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(209);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(209);
         }
 
         private void n28_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(210);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(210);
         }
 
         private void n29_Click(object sender, System.EventArgs e)
         {
 
-            OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(301);
+            Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassDoCommand(301);
 
         }
 
@@ -653,7 +653,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // Nothing is drawn when PASS is off, or when version "0" is in use and its state query
             // returns 0.
             if (ParamConstant.YS_SFSYPASSXT.Equals("N")) return;
-            if ((SystemUtil.GetSystemParameter("YS_PASSXTBB", "0") == "0") && (OutpatientMain.manager.MkPassInvoking.ExtendPassGetState("0") == 0))
+            if ((SystemUtil.GetSystemParameter("YS_PASSXTBB", "0") == "0") && (Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassGetState("0") == 0))
                 return;
             Com.Obvivio.PubSystem.Common.Controls.DataGridView.DataGridViewNew dvg = new PubSystem.Common.Controls.DataGridView.DataGridViewNew();
 

@@ -10,7 +10,6 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Collections;
 using System.Web.Services.Protocols;
 using Com.Obvivio.OutpatientEMR.MedicalhisSearch;
-using System.Windows;
 using Com.Obvivio.PubSystem.Common.MedicalSystemCode;
 using System.Diagnostics;
 using Com.Obvivio.OutpatientEMR.InspectSearch;

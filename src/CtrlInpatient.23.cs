@@ -535,24 +535,24 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// <param name="e"></param>
         private void btn_YCJG_Click(object sender, EventArgs e)
         {
-            YcjgForm explorerYCJG = new YcjgForm();
+            DentureOrderForm explorerYCJG = new DentureOrderForm();
             int intPositionX = System.Windows.Forms.Cursor.Position.X;//鼠标位置光标位置
             int intPositionY = System.Windows.Forms.Cursor.Position.Y;//鼠标位置光标位置
-            // The result menu opens at the mouse position on screen. The YcjgForm created above is
+            // The result menu opens at the mouse position on screen. The DentureOrderForm created above is
             // never used here.
             this.contextMenuForYCJG.Show(intPositionX, intPositionY);
             //在鼠标坐标右键
         }
         private void YCDJToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            YcjgForm explorerYCJG = new YcjgForm();
+            DentureOrderForm explorerYCJG = new DentureOrderForm();
             explorerYCJG.showExplorerYCJG("ADD");
             //执行右键选择添加方法
         }
 
         private void YCCXToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            YcjgForm explorerYCJG = new YcjgForm();
+            DentureOrderForm explorerYCJG = new DentureOrderForm();
             explorerYCJG.showExplorerYCJG("SEARCH");
             //执行右键选择查询方法
         }
@@ -560,7 +560,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void YCWXDJToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            YcjgForm explorerYCJG = new YcjgForm();
+            DentureOrderForm explorerYCJG = new DentureOrderForm();
             explorerYCJG.showExplorerYCJG("FIX");
         }
         /// <summary>
@@ -586,7 +586,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
 
-                YcjgForm explorerYCJG = new YcjgForm();
+                DentureOrderForm explorerYCJG = new DentureOrderForm();
                 explorerYCJG.showExplorerYCJGAdd2(ghInfo);
             }
             catch (ServiceException exp)
@@ -619,7 +619,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
              
-                YcjgForm explorerYCJG = new YcjgForm();
+                DentureOrderForm explorerYCJG = new DentureOrderForm();
                 explorerYCJG.showExplorerYCJGFix2(ghInfo);
             }
             catch (ServiceException exp)

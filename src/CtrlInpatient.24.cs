@@ -41,7 +41,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
 
-                YcjgForm ycjg = new YcjgForm();
+                DentureOrderForm ycjg = new DentureOrderForm();
                 ycjg.showExplorerYCJGAdd3(gwvxx);
             }
             catch (ServiceException se)
@@ -281,7 +281,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
 
 
-                    FrmBrtzxx frm = new FrmBrtzxx(SystemUtil.patient.Brid00);
+                    PatientVitalSignsForm frm = new PatientVitalSignsForm(SystemUtil.patient.Brid00);
                     frm.ShowDialog();
 
                 }

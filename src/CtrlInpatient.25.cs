@@ -349,7 +349,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // Providers are tried in a fixed order and only the first enabled one is used.
                 if (ZkySxzz.open == "Y")
                 {
-                    ZkySxzz.Apply("apply", ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000);
+                    ZkySxzz.Apply("apply", ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000, null);
                 }
                 else if (WnjkSxzz.open == "Y")
                 {
@@ -535,7 +535,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             try
             {
                 // The tag of the selected document node is opened in a new writing tab.
-                Ys_mzblwsExtDTO dto = workField.GetBlwsListNodeTag();
+                com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO dto = workField.GetBlwsListNodeTag();
                 newWriteTab(dto, null);
             }
             catch (ServiceException ex)

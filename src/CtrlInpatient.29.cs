@@ -491,7 +491,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 System.Windows.Forms.MessageBox.Show("请读卡！");
                 return;
             }
-            FrmFRFZDJ frm = new FrmFRFZDJ();
+            FeverPatientRegistrationForm frm = new FeverPatientRegistrationForm();
             if (frm.ShowDialog() == DialogResult.Yes)
             {
 

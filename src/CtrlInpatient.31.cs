@@ -39,7 +39,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void UpdateBlwsZlxx()
         {
-            Ys_mzblwsExtDTO command = new Ys_mzblwsExtDTO();
+            com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO command = new com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO();
             Vw_ys_yxgh00_mzdzblExtDTO ExtDTOEntity = new Vw_ys_yxgh00_mzdzblExtDTO();
             ExtDTOEntity.Brid00 = SystemUtil.dqghxx00.Brid00;
             // The registration lookup is keyed on today's date as yyyyMMdd, so only visits
@@ -302,7 +302,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 // ext is the same object as SystemUtil.patient, so setting Jzys00 here also
                 // changes the shared current patient.
-                Vw_ys_brxxb0ExtDTO ext = SystemUtil.patient;
+                com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO ext = SystemUtil.patient;
                 ext.Jzys00 = SystemUtil.dqghxx00.Jzys00;
                 FrmYpblfybg frm = new FrmYpblfybg(ext);
                 frm.ShowDialog();

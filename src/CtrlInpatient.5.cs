@@ -351,7 +351,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 else
                 {
-                    SystemUtil.listCurrentZlxx = this.doHandler.GetZlList(Convert.ToInt64(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00), ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000);
+                    SystemUtil.listCurrentZlxx = this.doHandler.GetZlList(Convert.ToInt64(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00), ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000, null, null, null, null);
                 }
 
                 this.GetData();

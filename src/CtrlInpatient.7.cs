@@ -196,7 +196,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 return;
                             }
                         }
-                        string url2 = "http://203.0.113.2/orgview/org_ExamSearchReturn.aspx?";
+                        string url2 = System.Configuration.ConfigurationManager.AppSettings["ExamHealthUrl"];
                         string YS_HRZLXXDZ = SystemUtil.GetSystemParameter("YS_HRZLXXDZ");
                         YS_HRZLXXDZ = orgUrl;
                         if (!string.IsNullOrEmpty(YS_HRZLXXDZ))

@@ -263,7 +263,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 return;
             }
-            List<Vw_ys_zybrxx_mzdzblDTO> zyList = doHandler
+            ArrayList zyList = doHandler
                 .GetInHotitalList(SystemUtil.dqghxx00.Brid00);
             foreach (Vw_ys_zybrxx_mzdzblDTO vw_ys_zybrxx_mzdzblDTO in zyList)
             {
