@@ -1,10 +1,9 @@
-using System;
 using System.Collections.Generic;
 
 namespace MedicalStock.UC.Entity
 {
     /// <summary>
-    /// DiagnosisDto
+    /// 方剂诊断结果：所选方剂与其药品明细
     /// </summary>
     public class DiagnosisDto
     {

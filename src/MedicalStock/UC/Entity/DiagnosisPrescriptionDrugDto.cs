@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace MedicalStock.UC.Entity
 {
     /// <summary>
-    /// DiagnosisPrescriptionDrugDto
+    /// 方剂诊断返回的药品明细
     /// </summary>
     public class DiagnosisPrescriptionDrugDto
     {

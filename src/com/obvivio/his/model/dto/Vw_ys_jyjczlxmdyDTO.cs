@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.dto
 {
     /// <summary>
-    /// 表 VW_YS_JYJCZLXMDY 的数据对象
+    /// 视图 VW_YS_JYJCZLXMDY 的数据对象
     /// </summary>
     public class Vw_ys_jyjczlxmdyDTO
     {

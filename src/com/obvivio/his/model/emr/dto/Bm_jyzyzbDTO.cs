@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
@@ -8,5 +5,7 @@ namespace com.obvivio.his.model.emr.dto
     /// </summary>
     public class Bm_jyzyzbDTO
     {
+        public string Zyzbmc { get; set; }
+        public int? Zyzbid { get; set; }
     }
 }

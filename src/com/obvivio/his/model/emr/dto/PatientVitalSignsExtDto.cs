@@ -1,30 +1,12 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// PatientVitalSignsExtDto
+    /// 病人体征信息（表 YS_BRTZXX，带查询日期范围与操作标志）
     /// </summary>
     public class PatientVitalSignsExtDto : com.obvivio.his.model.emr.ext.Ys_brtzxxExtDTO
     {
-        public long? Brid00 { get; set; }
-        public string Czrq00 { get; set; }
         public string Czrq01 { get; set; }
         public string Czrq02 { get; set; }
-        public string Czsj00 { get; set; }
-        public int? Czy000 { get; set; }
-        public int? Hx0000 { get; set; }
-        public long? Id0000 { get; set; }
-        public int? Mb0000 { get; set; }
         public string Opflag { get; set; }
-        public double? Sg0000 { get; set; }
-        public string Sjly00 { get; set; }
-        public int? Ssy000 { get; set; }
-        public int? Szy000 { get; set; }
-        public string Ttpg00 { get; set; }
-        public double? Tw0000 { get; set; }
-        public double? Tz0000 { get; set; }
-        public string Xybhd0 { get; set; }
     }
 }

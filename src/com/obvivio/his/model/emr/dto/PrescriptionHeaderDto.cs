@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// PrescriptionHeaderDto
+    /// 处方头
     /// </summary>
     public class PrescriptionHeaderDto
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// PrescriptionItemDto
+    /// 处方明细
     /// </summary>
     public class PrescriptionItemDto
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// RemindDTO
+    /// 提醒信息（病人、医生、科室）
     /// </summary>
     public class RemindDTO
     {

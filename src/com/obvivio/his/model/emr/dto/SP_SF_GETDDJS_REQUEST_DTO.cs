@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// SP_SF_GETDDJS_REQUEST_DTO
+    /// 存储过程 SP_SF_GETDDJS_REQUEST_ 的参数
     /// </summary>
     public class SP_SF_GETDDJS_REQUEST_DTO
     {

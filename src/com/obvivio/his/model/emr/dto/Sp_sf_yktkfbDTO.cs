@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// 表 SF_YKTKFB 的数据对象
+    /// 存储过程 SP_SF_YKTKFB 的参数
     /// </summary>
     public class Sp_sf_yktkfbDTO
     {

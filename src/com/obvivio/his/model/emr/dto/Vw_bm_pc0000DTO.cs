@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.dto
 {
     /// <summary>
-    /// 表 VW_BM_PC0000 的数据对象
+    /// 视图 VW_BM_PC0000 的数据对象
     /// </summary>
     public class Vw_bm_pc0000DTO
     {

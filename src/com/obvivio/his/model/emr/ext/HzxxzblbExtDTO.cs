@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// HzxxzblbExtDTO
+    /// 候诊信息分诊台
     /// </summary>
     public class HzxxzblbExtDTO
     {

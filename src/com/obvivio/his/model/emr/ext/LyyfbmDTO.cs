@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// LyyfbmDTO
+    /// 领药药房部门
     /// </summary>
     public class LyyfbmDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// SP_SF_YJGZ00_YJD000ExtDTO
+    /// 存储过程 SP_SF_YJGZ00_YJD000 的参数（扩展）
     /// </summary>
     public class SP_SF_YJGZ00_YJD000ExtDTO
     {

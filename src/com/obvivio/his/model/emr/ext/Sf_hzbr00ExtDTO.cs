@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 SF_HZBR00 的数据对象
+    /// 表 SF_HZBR00 的数据对象（扩展）
     /// </summary>
     public class Sf_hzbr00ExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 YS_ZCHJBR 的数据对象
+    /// 存储过程 SP_YS_ZCHJBR 的参数（扩展）
     /// </summary>
     public class Sp_ys_zchjbrExtDTO
     {

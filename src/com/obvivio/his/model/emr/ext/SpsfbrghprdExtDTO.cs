@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// SpsfbrghprdExtDTO
+    /// 存储过程 SPSFBRGHPRD 的参数（扩展）
     /// </summary>
     public class SpsfbrghprdExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// Spysghf000ExtDTO
+    /// 存储过程 SPYSGHF000 的参数（扩展）
     /// </summary>
     public class Spysghf000ExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// SpyssavebslExtDTO
+    /// 存储过程 SPYSSAVEBSL 的参数（扩展）
     /// </summary>
     public class SpyssavebslExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 VM_BM_BRXXZD 的数据对象
+    /// 视图 VM_BM_BRXXZD 的数据对象（扩展）
     /// </summary>
     public class Vm_bm_brxxzdExtDTO
     {

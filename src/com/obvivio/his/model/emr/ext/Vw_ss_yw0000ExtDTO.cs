@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 VW_SS_YW0000 的数据对象
+    /// 视图 VW_SS_YW0000 的数据对象（扩展）
     /// </summary>
     public class Vw_ss_yw0000ExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 VW_YS_BRXXB0 的数据对象
+    /// 视图 VW_YS_BRXXB0 的数据对象（扩展）
     /// </summary>
     public class Vw_ys_brxxb0ExtDTO : com.obvivio.his.model.emr.dto.Vw_ys_brxxb0DTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 VW_YS_HZBR00 的数据对象
+    /// 视图 VW_YS_HZBR00 的数据对象（扩展）
     /// </summary>
     public class Vw_ys_hzbr00ExtDTO
     {

@@ -1,10 +1,9 @@
 using System;
-using System.Collections.Generic;
 
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 VW_YS_YJCFHISTORY_MZDZBL 的数据对象
+    /// 视图 VW_YS_YJCFHISTORY_MZDZBL 的数据对象
     /// </summary>
     public class Vw_ys_yjcfhistory_mzdzblDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 YJ_BRGMJL 的数据对象
+    /// 表 YJ_BRGMJL 的数据对象（扩展）
     /// </summary>
     public class Yj_brgmjlExtDTO
     {

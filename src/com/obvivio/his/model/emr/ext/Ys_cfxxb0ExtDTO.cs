@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 YS_CFXXB0 的数据对象
+    /// 表 YS_CFXXB0 的数据对象（扩展）
     /// </summary>
     public class Ys_cfxxb0ExtDTO : com.obvivio.his.model.emr.dto.Ys_cfxxb0DTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 YS_DLLRQX 的数据对象
+    /// 表 YS_DLLRQX 的数据对象（扩展）
     /// </summary>
     public class Ys_dllrqxExtDTO
     {
@@ -22,5 +19,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Ysksbh { get; set; }
         public string Yslb00 { get; set; }
         public decimal? Ysszks { get; set; }
+        public string Ysksmc { get; set; }
     }
 }

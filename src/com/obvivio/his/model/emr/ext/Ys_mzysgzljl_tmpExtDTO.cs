@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// 表 YS_MZYSGZLJL_TMP 的数据对象
+    /// 表 YS_MZYSGZLJL_TMP 的数据对象（扩展）
     /// </summary>
     public class Ys_mzysgzljl_tmpExtDTO
     {

@@ -1,10 +1,7 @@
-using System;
-using System.Collections.Generic;
-
 namespace com.obvivio.his.model.emr.ext
 {
     /// <summary>
-    /// zzghxxExtDTO
+    /// 转诊挂号收费项目信息
     /// </summary>
     public class zzghxxExtDTO
     {
