@@ -84,6 +84,27 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             return list;
         }
 
+        /// <summary>
+        /// 按姓名（前缀）、联系电话查病人（VW_YS_BRXXB0）
+        /// </summary>
+        public ArrayList GetBrxxByid(Vw_ys_brxxb0ExtDTO example)
+        {
+            string sql = "select * from VW_YS_BRXXB0 where 1=1";
+            List<object> args = new List<object>();
+            if (!string.IsNullOrEmpty(example.Brxm00))
+            {
+                sql += " and BRXM00 like :BRXM00";
+                args.Add("BRXM00");
+                args.Add(example.Brxm00 + "%");
+            }
+            Where(ref sql, args, "BRLXDH", example.Brlxdh);
+            if (args.Count == 0)
+            {
+                return new ArrayList();
+            }
+            return DtoTableHandler.ToList(DtoTableHandler.Query(sql + " order by BRID00 desc", args.ToArray()), typeof(Vw_ys_brxxb0ExtDTO));
+        }
+
         #endregion
 
         #region 挂号

@@ -80,9 +80,17 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// <summary>
         /// 下拉框数据（前两个参数为调用方的业务标识与病人ID，查询不用）
         /// </summary>
-        public static ArrayList getComboxList(string sysCode, object brid00, string nameField, string valueField, string tableName, string whereClause, string firstName, string firstValue, int index)
+        public static ArrayList getComboxList(int? sysCode, long? brid00, string nameField, string valueField, string tableName, string whereClause, string firstName, string firstValue, int index)
         {
             return getComboxList(nameField, valueField, tableName, whereClause, firstName, firstValue, index);
+        }
+
+        /// <summary>
+        /// 下拉框数据（前两个参数同上，不插入附加项）
+        /// </summary>
+        public static ArrayList getComboxList(int? sysCode, long? brid00, string nameField, string valueField, string tableName, string whereClause, string firstName)
+        {
+            return getComboxList(nameField, valueField, tableName, whereClause, firstName, null, -1);
         }
 
         #endregion

@@ -97,7 +97,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         #region 实际挂号医生（带教、代理录入）
 
         public static int giSjghks;
-        public static int? giSjghys;
+        public static int giSjghys;
         public static decimal giSjysszks;
         public static string gsSjghyslb;
         public static string gsSjghysxkh;
@@ -118,22 +118,22 @@ namespace Com.Obvivio.PubSystem.Common.Util
         /// <summary>
         /// 当前病人
         /// </summary>
-        public static Vw_ys_brxxb0DTO patient;
+        public static Vw_ys_brxxb0ExtDTO patient;
 
         /// <summary>
         /// 当前挂号
         /// </summary>
-        public static Vw_ys_yxgh00DTO dqghxx00;
+        public static Vw_ys_yxgh00ExtDTO dqghxx00;
 
         /// <summary>
         /// 候诊界面读卡的病人
         /// </summary>
-        public static Vw_ys_brxxb0DTO hzPatient;
+        public static Vw_ys_brxxb0ExtDTO hzPatient;
 
         /// <summary>
         /// 候诊界面的挂号
         /// </summary>
-        public static Vw_ys_yxgh00DTO hzGhxx00 = new Vw_ys_yxgh00DTO();
+        public static Vw_ys_yxgh00ExtDTO hzGhxx00 = new Vw_ys_yxgh00ExtDTO();
 
         /// <summary>
         /// 当前病人的病史类信息
@@ -230,8 +230,8 @@ namespace Com.Obvivio.PubSystem.Common.Util
         /// <summary>
         /// 自费结算：费别、可用金额、自付、总金额
         /// </summary>
-        public static int zj_fbbh00;
-        public static string zj_kyje = "";
+        public static int? zj_fbbh00;
+        public static double? zj_kyje;
         public static string zj_zfy = "";
         public static string zj_zje = "";
 
@@ -501,7 +501,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         /// <summary>
         /// 设置当前挂号，并让当前病人指向这次挂号
         /// </summary>
-        public static void setGhxx(Vw_ys_yxgh00DTO ghxx)
+        public static void setGhxx(Vw_ys_yxgh00ExtDTO ghxx)
         {
             dqghxx00 = ghxx;
             if (patient != null && ghxx != null)
@@ -530,7 +530,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         public static void clearHzBrxx()
         {
             hzPatient = null;
-            hzGhxx00 = new Vw_ys_yxgh00DTO();
+            hzGhxx00 = new Vw_ys_yxgh00ExtDTO();
         }
 
         #endregion
