@@ -198,6 +198,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         public void Bind()
         {
             protectedMode = false;
+            EnsureEntry();
             if (entry != null)
             {
                 DataRow row = EmrDocument.LoadRecord(entry.Wsid00);
@@ -254,6 +255,18 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             return true;
         }
 
+        /// <summary>
+        /// 调用方给的文书没有文书ID（从其他模型的病历对象转来）时，按挂号与书写人找到库中的这份文书
+        /// </summary>
+        private void EnsureEntry()
+        {
+            if (entry == null || !string.IsNullOrEmpty(entry.Wsid00) || entry.Ghid00 == null) return;
+            DataTable dt = string.IsNullOrEmpty(entry.Cjrxm0)
+                ? DtoTableHandler.Query("select * from ys_mzblws where ghid00=:ghid00 order by wsid00 desc", "ghid00", entry.Ghid00)
+                : DtoTableHandler.Query("select * from ys_mzblws where ghid00=:ghid00 and cjrxm0=:cjrxm0 order by wsid00 desc", "ghid00", entry.Ghid00, "cjrxm0", entry.Cjrxm0);
+            entry = dt.Rows.Count == 0 ? null : (Ys_mzblwsDTO)DtoTableHandler.ToList(dt, typeof(Ys_mzblwsExtDTO))[0];
+        }
+
         private void LoadItem(string xmbh00)
         {
             item = new BlzcxmItem { Xmbh00 = xmbh00 };
@@ -304,6 +317,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         /// </summary>
         public bool Save()
         {
+            EnsureEntry();
             if (entry != null && !modify && !isQzcjwsbbc) return true;
             if (IsProtectedMode())
             {
@@ -382,6 +396,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         /// </summary>
         public bool CheckDeleteLegal()
         {
+            EnsureEntry();
             if (entry == null)
             {
                 return true;
@@ -405,6 +420,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         /// </summary>
         public void Delete()
         {
+            EnsureEntry();
             if (entry != null)
             {
                 DtoTableHandler.Execute("delete from ys_mzblws where wsid00=:wsid00", "wsid00", Convert.ToInt64(entry.Wsid00));

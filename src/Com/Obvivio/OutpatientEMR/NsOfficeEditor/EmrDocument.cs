@@ -11,7 +11,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
     /// 门诊病历文书内容：编辑器中的正文按“【区域名】”分段，存库时为
     /// &lt;DocObjContent&gt;&lt;Region Reserve2="区域名"&gt;&lt;Content_Text&gt;…（YS_MZBLWS.XMLNR0、YS_MZBLMB.XMLNR0）
     /// </summary>
-    internal static class EmrDocument
+    public static class EmrDocument
     {
         #region 区域
 
