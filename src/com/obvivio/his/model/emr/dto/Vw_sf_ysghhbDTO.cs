@@ -11,5 +11,6 @@ namespace com.obvivio.his.model.emr.dto
         public string Ghmzsj { get; set; }
         public int? Ghxhs0 { get; set; }
         public string Yymc00 { get; set; }
+        public int? Ghhzck { get; set; }
     }
 }

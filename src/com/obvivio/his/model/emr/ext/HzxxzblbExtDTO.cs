@@ -10,5 +10,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Fztmc0 { get; set; }
         public int? Ghysbh { get; set; }
         public string Ysckbh { get; set; }
+        public string Fzbmmc { get; set; }
     }
 }

@@ -16,5 +16,10 @@ namespace com.obvivio.his.model.emr.ext
         public string Sfzz00 { get; set; }
         public double? Sjcz00 { get; set; }
         public int? Type { get; set; }
+        public string Brblh0 { get; set; }
+        public string Ghrq00 { get; set; }
+        public string Xm0000 { get; set; }
+        public string Ghksmc { get; set; }
+        public string Ghlbmc { get; set; }
     }
 }

@@ -6,5 +6,7 @@ namespace com.obvivio.his.model.emr.ext
     public class Vw_ys_xxjlysExtDTO
     {
         public int? Ysygbh { get; set; }
+        public string Fssj00 { get; set; }
+        public string Xxnr00 { get; set; }
     }
 }

@@ -168,5 +168,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Zysfjj { get; set; }
         public string Zysfnj { get; set; }
         public int? Zyts00 { get; set; }
+        public int? Yjksbh { get; set; }
+        public double? Zfje00 { get; set; }
+        public string Zxsl00 { get; set; }
     }
 }

@@ -15,5 +15,15 @@ namespace com.obvivio.his.model.emr.ext
         public string Tsbzbh { get; set; }
         public int? Zzksbh { get; set; }
         public int? Zzysbh { get; set; }
+        public string Csrq00 { get; set; }
+        public string Fbmc00 { get; set; }
+        public long? Ghid00 { get; set; }
+        public string Ghlbmc { get; set; }
+        public string Jzksmc { get; set; }
+        public string Jzysxm { get; set; }
+        public string Xb0000 { get; set; }
+        public string Xm0000 { get; set; }
+        public string Zcrq00 { get; set; }
+        public string Zcysxm { get; set; }
     }
 }

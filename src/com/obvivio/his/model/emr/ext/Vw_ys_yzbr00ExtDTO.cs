@@ -16,5 +16,9 @@ namespace com.obvivio.his.model.emr.ext
         public int? Jzys00 { get; set; }
         public string Qsrq00 { get; set; }
         public string Xm0000 { get; set; }
+        public string Hzsj00 { get; set; }
+        public string Nl0000 { get; set; }
+        public string Sfcz00 { get; set; }
+        public string Xb0000 { get; set; }
     }
 }

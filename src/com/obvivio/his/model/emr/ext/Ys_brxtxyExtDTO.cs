@@ -20,5 +20,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Wdwid0 { get; set; }
         public int? Xl0000 { get; set; }
         public double? Xtnd00 { get; set; }
+        public string Czrq00 { get; set; }
+        public string Czsj00 { get; set; }
     }
 }

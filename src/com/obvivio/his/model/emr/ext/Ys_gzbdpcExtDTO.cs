@@ -32,5 +32,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Tbrq02 { get; set; }
         public string Tbsj00 { get; set; }
         public string Wcyqs0 { get; set; }
+        public string Jzksmc { get; set; }
+        public string Jzysxm { get; set; }
+        public string Tbrxm0 { get; set; }
     }
 }

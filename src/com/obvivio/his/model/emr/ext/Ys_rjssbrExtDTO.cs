@@ -17,5 +17,24 @@ namespace com.obvivio.his.model.emr.ext
         public string Zt0000 { get; set; }
         public int? Zyks00 { get; set; }
         public string Zyksmc { get; set; }
+        public string Ghh000 { get; set; }
+        public string Zyh000 { get; set; }
+        public int? Sstc00 { get; set; }
+        public string Ssxmjc { get; set; }
+        public string Ssysxm { get; set; }
+        public string Xm0000 { get; set; }
+        public string Yyssrq { get; set; }
+        public string Yysssj { get; set; }
+        public string Ztmc00 { get; set; }
+        public double? Zye000 { get; set; }
+        public string Bahm00 { get; set; }
+        public string BrnlStr { get; set; }
+        public string Xbmc00 { get; set; }
+        public string Sfzh00 { get; set; }
+        public string Yhzh00 { get; set; }
+        public string Da0100 { get; set; }
+        public string GhksmcStr { get; set; }
+        public string MzzdStr { get; set; }
+        public string Yljgmc { get; set; }
     }
 }

@@ -18,5 +18,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Sfcxdn { get; set; }
         public string Wdwid0 { get; set; }
         public string Xxb000 { get; set; }
+        public string Jlrq00 { get; set; }
+        public string Jlrxm0 { get; set; }
+        public string Jlsj00 { get; set; }
     }
 }
