@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
+using System.Text;
 using System.Windows.Forms;
 using AxNsoOfficeLib;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
@@ -53,7 +55,6 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         private ListBox lstKnowledge;
         private readonly string userId;
         private readonly string deptId;
-        private bool loading;
         private bool protectedMode;
         private bool buttonEnable = true;
         private bool officeEnable = true;
@@ -121,15 +122,6 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             axNsoControl1 = new AxNsoControl();
             axNsoControl1.Name = "axNsoControl1";
             axNsoControl1.Dock = DockStyle.Fill;
-            axNsoControl1.TextChanged += delegate
-            {
-                if (!loading && !modify)
-                {
-                    modify = true;
-                    ReflashBtnState();
-                    if (SetButtonEnable != null) SetButtonEnable();
-                }
-            };
             lstKnowledge = new ListBox { Dock = DockStyle.Right, Width = 200, Visible = false };
             lstKnowledge.DoubleClick += delegate
             {
@@ -177,15 +169,33 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             }
         }
 
+        /// <summary>
+        /// 文档正文；赋值为载入，不算修改
+        /// </summary>
         private string DocText
         {
-            get { return axNsoControl1.Text; }
-            set
-            {
-                loading = true;
-                axNsoControl1.Text = value;
-                loading = false;
-            }
+            get { return axNsoControl1.GetDocumentText(); }
+            set { axNsoControl1.OpenStream(new MemoryStream(Encoding.UTF8.GetBytes(value ?? ""))); }
+        }
+
+        /// <summary>
+        /// 文档自载入后是否修改过（含医生在文档中直接书写）
+        /// </summary>
+        private bool IsModified
+        {
+            get { return modify || axNsoControl1.GetDocModified(); }
+        }
+
+        /// <summary>
+        /// 程序改写正文（引用、插入、更新诊断），算作修改
+        /// </summary>
+        private void WriteText(string text)
+        {
+            DocText = text;
+            axNsoControl1.SetDocModified2(true);
+            modify = true;
+            ReflashBtnState();
+            if (SetButtonEnable != null) SetButtonEnable();
         }
 
         #endregion
@@ -235,9 +245,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
                 if (add != "")
                 {
                     protectedMode = false;
-                    DocText = DocText + FillFields(add);
-                    modify = true;
-                    ReflashBtnState();
+                    WriteText(DocText + FillFields(add));
                 }
             }
         }
@@ -318,7 +326,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         public bool Save()
         {
             EnsureEntry();
-            if (entry != null && !modify && !isQzcjwsbbc) return true;
+            if (entry != null && !IsModified && !isQzcjwsbbc) return true;
             if (IsProtectedMode())
             {
                 MessageBox.Show("文书已签名，请先修改再保存", "病历", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -384,6 +392,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             entry = (Ys_mzblwsDTO)DtoTableHandler.ToList(DtoTableHandler.Query("select * from ys_mzblws where wsid00=:wsid00", "wsid00", wsid00), typeof(Ys_mzblwsExtDTO))[0];
             editorState = "BROWSE";
             modify = false;
+            axNsoControl1.SetDocModified2(false);
             isQzcjwsbbc = false;
             ReflashBtnState();
             if (ReflashBlwsListBycs != null) ReflashBlwsListBycs(inpatient, ghxx);
@@ -438,7 +447,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         /// </summary>
         public bool Close()
         {
-            if (!modify || IsProtectedMode()) return true;
+            if (!IsModified || IsProtectedMode()) return true;
             DialogResult r = MessageBox.Show("病历已修改，是否保存？", "病历", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
             if (r == DialogResult.Cancel) return false;
             return r == DialogResult.No || Save();
@@ -506,12 +515,12 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         public void ReflashBtnState()
         {
             bool write = officeEnable && buttonEnable;
-            axNsoControl1.Enabled = write && !protectedMode;
+            axNsoControl1.SetReadOnly(!write || protectedMode);
             btnSave.Enabled = write && !protectedMode;
             btnQianz.Enabled = write && !protectedMode;
             btnXiug.Enabled = write && protectedMode;
             btnNew.Enabled = officeEnable;
-            lblState.Text = (protectedMode ? "已签名" : editorState == "BROWSE" ? "已保存" : "新建") + (modify ? "（已修改）" : "");
+            lblState.Text = (protectedMode ? "已签名" : editorState == "BROWSE" ? "已保存" : "新建") + (IsModified ? "（已修改）" : "");
             if (setQianzEnable != null) setQianzEnable(btnQianz.Enabled);
             if (setXiugEnable != null) setXiugEnable(btnXiug.Enabled);
         }
@@ -533,7 +542,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         public void SetText(string text)
         {
             if (IsProtectedMode() || string.IsNullOrEmpty(text)) return;
-            axNsoControl1.Text = DocText.TrimEnd() + "\r\n" + text + "\r\n";
+            WriteText(DocText.TrimEnd() + "\r\n" + text + "\r\n");
         }
 
         /// <summary>
@@ -549,7 +558,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             {
                 text = EmrDocument.SetRegion(text, r.Key, r.Value);
             }
-            axNsoControl1.Text = text;
+            WriteText(text);
         }
 
         /// <summary>
@@ -565,7 +574,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             {
                 if (r.Key != "诊断") text = EmrDocument.SetRegion(text, r.Key, r.Value);
             }
-            axNsoControl1.Text = text;
+            WriteText(text);
         }
 
         /// <summary>
@@ -606,7 +615,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             {
                 zd += dto.Zdmc00 + (dto.Sfyz00 == "1" ? "？" : "") + "；";
             }
-            axNsoControl1.Text = EmrDocument.SetRegion(DocText, "诊断", zd.TrimEnd('；'));
+            WriteText(EmrDocument.SetRegion(DocText, "诊断", zd.TrimEnd('；')));
         }
 
         /// <summary>
@@ -626,7 +635,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             string cl = EmrDocument.GetRegion(DocText, "处理意见");
             if (!cl.Contains("收住院"))
             {
-                axNsoControl1.Text = EmrDocument.SetRegion(DocText, "处理意见", (cl == "" ? "" : cl + "\r\n") + "收住院");
+                WriteText(EmrDocument.SetRegion(DocText, "处理意见", (cl == "" ? "" : cl + "\r\n") + "收住院"));
             }
         }
 
@@ -656,7 +665,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
             if (history != null && history.RegionName != null && !IsProtectedMode())
             {
-                axNsoControl1.Text = EmrDocument.SetRegion(DocText, history.RegionName, Convert.ToString(history.Str1));
+                WriteText(EmrDocument.SetRegion(DocText, history.RegionName, Convert.ToString(history.Str1)));
             }
         }
 
