@@ -174,11 +174,11 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
         #region 检查
 
         /// <summary>
-        /// 诊断中 ICD 以字典 zdmc 某项 BH0000 开头的诊断名称
+        /// ICD 以字典某行 BH0000 开头的诊断
         /// </summary>
-        private List<string> Matches(DataTable dict)
+        private List<Ys_brzdxxDTO> Matches(DataTable dict)
         {
-            List<string> names = new List<string>();
+            List<Ys_brzdxxDTO> found = new List<Ys_brzdxxDTO>();
             foreach (Ys_brzdxxDTO dto in GetList())
             {
                 foreach (DataRow row in dict.Rows)
@@ -186,25 +186,26 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
                     string bh = Convert.ToString(row["BH0000"]);
                     if (bh != "" && !string.IsNullOrEmpty(dto.Icd900) && dto.Icd900.StartsWith(bh))
                     {
-                        names.Add(dto.Zdmc00);
+                        found.Add(dto);
                         break;
                     }
                 }
             }
-            return names;
+            return found;
         }
 
-        private List<string> Matches(string zdmc00)
+        private List<Ys_brzdxxDTO> Matches(string zdmc00)
         {
             return Matches(DtoTableHandler.Query("select bh0000 from bm_tyzd00 where zdmc00=:zdmc00 and yxbz00='1'", "zdmc00", zdmc00));
         }
 
         private void Remind(string zdmc00, string card)
         {
-            List<string> names = Matches(zdmc00);
-            if (names.Count > 0)
+            string names = "";
+            foreach (Ys_brzdxxDTO dto in Matches(zdmc00)) names += (names == "" ? "" : "、") + dto.Zdmc00;
+            if (names != "")
             {
-                MessageBox.Show("诊断“" + string.Join("、", names.ToArray()) + "”需填写" + card, "诊断提醒", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("诊断“" + names + "”需填写" + card, "诊断提醒", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -235,10 +236,10 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
         public void CheckJkjycf()
         {
             bool added = false;
-            foreach (string name in Matches("健康教育诊断"))
+            foreach (Ys_brzdxxDTO dto in Matches("健康教育诊断"))
             {
-                if (JkjyzdArr.Select("ZDMC00='" + name.Replace("'", "''") + "'").Length > 0) continue;
-                JkjyzdArr.Rows.Add(null, name);
+                if (JkjyzdArr.Select("ZDMC00='" + dto.Zdmc00.Replace("'", "''") + "'").Length > 0) continue;
+                JkjyzdArr.Rows.Add(dto.Icd900, dto.Zdmc00);
                 added = true;
             }
             if (added) HealthEducation.HealthEducationHandler.ShowJkjycfFrm();
