@@ -8,6 +8,6 @@ namespace MedicalStock.UC.Entity
     public class DiagnosisDto
     {
         public DiagnosisPrescriptionDto DiagnosisPrescription { get; set; }
-        public List<DiagnosisPrescriptionDrugDto> DiagnosisPrescriptionDrugs { get; set; }
+        public List<DiagnosisPrescriptionDrugDto> DiagnosisPrescriptionDrugs { get; set; } = new List<DiagnosisPrescriptionDrugDto>();
     }
 }

@@ -3,16 +3,13 @@ namespace com.obvivio.his.model.emr.ext
     /// <summary>
     /// 视图 VW_YS_GHH000 的数据对象（扩展）
     /// </summary>
-    public class Vw_ys_ghh000ExtDTO
+    public class Vw_ys_ghh000ExtDTO : com.obvivio.his.model.emr.dto.Vw_ys_ghh000DTO
     {
         public string Bmmc00 { get; set; }
-        public long? Brid00 { get; set; }
         public string Brlxdh { get; set; }
         public string Brnl00 { get; set; }
         public string Fbxx00 { get; set; }
         public double? Ghfzje { get; set; }
-        public string Ghh000 { get; set; }
-        public long? Ghid00 { get; set; }
         public double? Ghje00 { get; set; }
         public int? Ghlb00 { get; set; }
         public string Ghrq00 { get; set; }
@@ -22,7 +19,6 @@ namespace com.obvivio.his.model.emr.ext
         public int? Jzks00 { get; set; }
         public string Jzrq00 { get; set; }
         public string Jzsj00 { get; set; }
-        public int? Jzys00 { get; set; }
         public string Jzysxm { get; set; }
         public string Lbmc00 { get; set; }
         public string Lgjsrqend { get; set; }
@@ -36,7 +32,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Wdwid0 { get; set; }
         public string Wjsfy0 { get; set; }
         public string Xb0000 { get; set; }
-        public string Xm0000 { get; set; }
         public double? Zcfje0 { get; set; }
         public string Zdmc00 { get; set; }
         public string Zyzdmc { get; set; }
