@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using AxNsoOfficeLib;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.mzbl.model.emr.dto;
@@ -131,16 +132,35 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
                 }
             };
             toolStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-            btnNew = new ToolStripButton("新建", null, delegate { NewDocument(); });
-            btnSave = new ToolStripButton("保存", null, delegate { Save(); });
-            btnQianz = new ToolStripButton("签名", null, delegate { Qianz(); });
-            btnXiug = new ToolStripButton("修改", null, delegate { Xiug(); });
-            btnPrint = new ToolStripButton("打印", null, delegate { Print(); });
+            btnNew = new ToolStripButton("新建", null, delegate { Run(NewDocument, "新建病历"); });
+            btnSave = new ToolStripButton("保存", null, delegate { Run(() => Save(), "保存病历"); });
+            btnQianz = new ToolStripButton("签名", null, delegate { Run(Qianz, "病历签名"); });
+            btnXiug = new ToolStripButton("修改", null, delegate { Run(Xiug, "修改病历"); });
+            btnPrint = new ToolStripButton("打印", null, delegate { Run(Print, "打印病历"); });
             lblState = new ToolStripLabel();
             toolStrip.Items.AddRange(new ToolStripItem[] { btnNew, btnSave, btnQianz, btnXiug, btnPrint, new ToolStripSeparator(), lblState });
             Controls.Add(axNsoControl1);
             Controls.Add(lstKnowledge);
             Controls.Add(toolStrip);
+        }
+
+        /// <summary>
+        /// 工具栏操作：服务或其他错误提示后不中断界面
+        /// </summary>
+        private static void Run(Action action, string title)
+        {
+            try
+            {
+                action();
+            }
+            catch (ServiceException se)
+            {
+                MessageBoxX.Show(se.ErrMsg, se.ErrInfo, title);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), title);
+            }
         }
 
         #endregion

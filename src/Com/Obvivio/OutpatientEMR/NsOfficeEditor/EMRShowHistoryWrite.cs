@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
+using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
@@ -54,7 +55,17 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
                 Str1 = Convert.ToString(tree.SelectedNode.Tag);
             };
             tree.NodeMouseDoubleClick += delegate { Quote(); };
-            VisibleChanged += delegate { if (Visible) RefreshList(); };
+            VisibleChanged += delegate
+            {
+                try
+                {
+                    if (Visible) RefreshList();
+                }
+                catch (ServiceException se)
+                {
+                    MessageBoxX.Show(se.ErrMsg, se.ErrInfo, "历史病历");
+                }
+            };
             Controls.Add(tree);
             Controls.Add(bar);
         }
