@@ -222,5 +222,53 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 return true;
             return true;
         }
+        /// <summary>
+        /// 初始化挂号信息：清空当前挂号、各页签内容和病人就诊列表
+        /// </summary>
+        public void clearThisGhxx()
+        {
+            clearThisGhxxWithoutClearBrjztrv();
+            trvOutPatient.Nodes.Clear();
+            dgvZlxx.DataSource = new ArrayList();
+        }
+
+        /// <summary>
+        /// 初始化挂号信息，但保留病人就诊列表
+        /// </summary>
+        public void clearThisGhxxWithoutClearBrjztrv()
+        {
+            // An empty registration rather than null, since the callers read its fields directly.
+            SystemUtil.dqghxx00 = new models.Vw_ys_yxgh00ExtDTO();
+            if (SystemUtil.patient != null)
+            {
+                SystemUtil.patient.Ghid00 = null;
+                SystemUtil.patient.Ghh000 = null;
+            }
+            txtGhh.Text = "";
+            Clear();
+        }
+
+        /// <summary>
+        /// 清空病人信息并刷新候诊病人
+        /// </summary>
+        public void qkbrxxtchz()
+        {
+            clearBrxx();
+            clearThisGhxx();
+            trvInHospital.Nodes.Clear();
+            SetEnable(false);
+            if (panHzbr.Visible)
+            {
+                BindTvHzbr();
+            }
+        }
+
+        /// <summary>
+        /// 设置是否为软件读卡(线上)，供选择挂号窗体回传
+        /// </summary>
+        public void setBVirtualReadCard(bool bVirtualReadCard)
+        {
+            this.bVirtualReadCard = bVirtualReadCard;
+        }
     }
 }

@@ -534,5 +534,114 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             return result;
         }
         #endregion
+        #region 挂号是否已满、挂号保存
+        /// <summary>
+        /// 当前医生本科室的挂号是否已超过限号数
+        /// </summary>
+        public bool ghsfym()
+        {
+            CardreadHandler handler = new CardreadHandler();
+            string jzks00 = CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString();//医生编码
+            string yghzdm = CommonUIUtil.GetCurUserContext().getLoginBmbh00().ToString();//科室编码
+            ArrayList ghlist = handler.Getysyxghhlist(yghzdm, jzks00, null, null);
+            if (ghlist != null && ghlist.Count > 0)
+            {
+                Sf_ysghhbDTO ghsl = (Sf_ysghhbDTO)ghlist[0];
+                return ghsl.Ghxhs0 != null && ghsl.Ghxhs0 > 0 && ghsl.Ghyghs != null && ghsl.Ghyghs > ghsl.Ghxhs0;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 按当前病人和当前挂号信息保存挂号；失败时提示并清空挂号信息
+        /// </summary>
+        public bool ghSave()
+        {
+            SpsfbrghprdExtDTO znew = new SpsfbrghprdExtDTO();
+            CardreadHandler handler = new CardreadHandler();
+            string yghzdm = CommonUIUtil.GetCurUserContext().getLoginBmbh00();//科室编码
+            string jzks00 = Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());//医生编码
+            ArrayList ghlist = handler.Getysyxghhlist(yghzdm, jzks00, "0", SystemUtil.dqghxx00.Ghlb00);
+            znew.Ghhbid = (ghlist != null && ghlist.Count > 0) ? ((Sf_ysghhbDTO)ghlist[0]).Ghhbid : 0;
+            znew.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+            znew.Ybghh0 = "0";
+            znew.Brblh0 = SystemUtil.patient.Brblh0;
+            znew.Ghlbmc = SystemUtil.dqghxx00.Ghlbmc;
+            znew.Brid00 = SystemUtil.patient.Brid00;
+            znew.Sfcz00 = SystemUtil.dqghxx00.Sfcz00;
+            znew.Xm0000 = SystemUtil.patient.Brxm00;
+            znew.Xb0000 = SystemUtil.patient.Brxb00;
+            znew.Csrq00 = SystemUtil.patient.Brcsrq;
+            znew.Fbmc00 = SystemUtil.patient.Fbmc00;
+            znew.Ghy000 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+            znew.Ghyxm0 = Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00());
+            znew.Czyks0 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
+            znew.Ghks00 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
+            znew.Jzys00 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+            znew.Jzysxm = Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00());
+            znew.Yjjxh0 = "0";
+            znew.Ghf000 = SystemUtil.dqghxx00.Ghf000;
+            znew.Grzhzf = 0;
+            znew.Tcjjzf = 0;
+            znew.Zfje00 = SystemUtil.dqghxx00.Ghzfje;
+            znew.Zpzh00 = "0";
+            znew.Ybid00 = "0";
+            znew.Ybkh00 = "0";
+            znew.Ghrq00 = "";
+            znew.Sfyygh = "N";
+            znew.Sfsblf = "N";
+            znew.Czbz00 = "0";
+            znew.Brzy00 = "";
+            znew.Brmz00 = "";
+            znew.Brzjlx = "身份证";
+            znew.Brzjbh = "";
+            znew.Tydwmc = "";
+            znew.Gfzh00 = " ";
+            znew.Sfnlyd = SystemUtil.dqghxx00.Lnyd00 == true ? "Y" : "N";
+            znew.Hzlb00 = SystemUtil.dqghxx00.Hzlbmc;
+            znew.Brjtdz = "";
+            znew.Fpxh00 = "0";
+            try
+            {
+                new Ghhandler().ghsave(znew);
+            }
+            catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException fse)
+            {
+                Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(fse.ErrMsg, fse.ErrInfo, "挂号保存出错", Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxIconX._error);
+                clearThisGhxxWithoutClearBrjztrv();
+                return false;
+            }
+            catch (Exception de)
+            {
+                Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(de.Message, de.ToString(), "挂号保存出错", Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxIconX._error);
+                clearThisGhxxWithoutClearBrjztrv();
+                return false;
+            }
+            return true;
+        }
+        #endregion
+
+        #region 严重精神障碍诊断提示
+        /// <summary>
+        /// 挂号诊断中有严重精神障碍诊断(F20、F22、F25、F31)时，询问是否做严重精神障碍登记
+        /// </summary>
+        private void CheckJsb(ArrayList zdxxList)
+        {
+            if (zdxxList == null || SystemUtil.GetSystemParameter("YS_SFQYYZJSZAHZBGK", "N") != "Y") return;
+            foreach (object item in zdxxList)
+            {
+                Ys_brzdxxDTO zd = item as Ys_brzdxxDTO;
+                string icd = zd == null || zd.Icd900 == null ? "" : zd.Icd900;
+                if (icd.StartsWith("F20") || icd.StartsWith("F22") || icd.StartsWith("F25") || icd.StartsWith("F31"))
+                {
+                    if (MessageBox.Show("诊断【" + zd.Zdmc00 + "】属严重精神障碍，是否登记？", "严重精神障碍登记", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    {
+                        btn_Jsza_Click(null, null);
+                    }
+                    return;
+                }
+            }
+        }
+        #endregion
     }
 }

@@ -398,5 +398,28 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 			return (int)g.MeasureString(str, lbl.Font).Width;
 		}
 
+		/// <summary>
+		/// 显示当前病人的基本信息、余额和本次费用
+		/// </summary>
+		public void showBrxx()
+		{
+			if (SystemUtil.patient == null || SystemUtil.patient.Brid00 == null)
+			{
+				this.lblBrxx.Text = "";
+				return;
+			}
+			_showBrxx(SystemUtil.patient.Brid00.Value, SystemUtil.patient.Ickh00);
+		}
+
+		/// <summary>
+		/// 本次诊疗信息(SystemUtil.listCurrentZlxx)重取后，刷新病人信息栏中的本次费用
+		/// </summary>
+		private void GetData()
+		{
+			if (SystemUtil.dqghxx00 != null && SystemUtil.dqghxx00.Ghh000 != null)
+			{
+				showBrxx();
+			}
+		}
 	}
 }

@@ -414,5 +414,21 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
         #endregion
         
+        #region 电子钱包卡信息
+        /// <summary>
+        /// 读农行一卡通(电子钱包)卡信息，记下卡信息和账户余额(分转元)
+        /// </summary>
+        private bool YBSBKGETINFO(int infoType)
+        {
+            int iretn = SBK_YKT_ICGETINFO(SystemUtil.gsHospitalCode, infoType, out szCardInfo, out ulBalance);
+            if (iretn != 0)
+            {
+                MessageBox.Show(iretn + ":" + IckreadUtil.ICK_ErrorString(iretn, "11", "22"), "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
+            }
+            DzqbJYQYE = ulBalance / 100.00;
+            return true;
+        }
+        #endregion
     }
 }

@@ -349,9 +349,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // Set before the dialog, so the state stays "NEW" even if the user cancels.
                 eMREditorNsOfficeWrite.editorState = "NEW";
                 FrmSelectRecordTemplate fsrt = new FrmSelectRecordTemplate(eMREditorNsOfficeWrite.xmbh00,
-                            eMREditorNsOfficeWrite.sflgbl,
-                            Convert.ToString(SystemUtil.userId), Convert.ToString(SystemUtil.deptId),
-                    ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000);
+                            eMREditorNsOfficeWrite.sflgbl);
                 if (fsrt.ShowDialog() == DialogResult.OK)
                 {
 
@@ -458,10 +456,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     emrNsOfficeWrite.editorState = "NEW";
                 }
                 FrmSelectRecordTemplate fsrt = new FrmSelectRecordTemplate(emrNsOfficeWrite.xmbh00,
-                        eMREditorNsOfficeWrite.sflgbl,
-                        Convert.ToString(SystemUtil.userId),
-                        Convert.ToString(SystemUtil.deptId),
-                        ((Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghh000);
+                        eMREditorNsOfficeWrite.sflgbl);
                 // Keeps the template dialog above the editor that raised it.
                 fsrt.TopMost = true;
                 if (fsrt.ShowDialog() == DialogResult.OK)

@@ -693,6 +693,158 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
         }
 
+        #region 住院医嘱、诊疗信息列表事件
+        /// <summary>
+        /// 选中住院记录下的长嘱/临嘱时显示该次住院的医嘱，选中住院记录时回到诊疗信息
+        /// </summary>
+        private void trvInHospital_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            try
+            {
+                if (e.Node.Level == 0)
+                {
+                    HideWriteQute(null, null);
+                    return;
+                }
+                // 长嘱 are long-term orders (CLBZ00 "0"), 临嘱 one-time orders ("1"); both child
+                // nodes carry the stay's Zyid00.
+                listAdvice = doHandler.GetAdviceList(Convert.ToInt64(e.Node.Tag), e.Node.Text == "长嘱" ? "0" : "1") ?? new ArrayList();
+                dgvAdvice.DataSource = listAdvice;
+                dgvZlxx.Visible = false;
+                panelEx2.Visible = false;
+                dgvAdvice.Visible = true;
+                expandableSplitter1.ExpandableControl = dgvAdvice;
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "住院医嘱", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "住院医嘱", MessageBoxIconX.Error);
+            }
+        }
+
+        /// <summary>
+        /// 点击(含右键)即选中；再点已选中的节点时重新显示其医嘱
+        /// </summary>
+        private void trvInHospital_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (trvInHospital.SelectedNode == e.Node)
+            {
+                trvInHospital_AfterSelect(sender, new TreeViewEventArgs(e.Node));
+            }
+            else
+            {
+                trvInHospital.SelectedNode = e.Node;
+            }
+        }
+
+        /// <summary>
+        /// 点击(含右键)即选中；再点已选中的节点时回到该节点的诊疗信息
+        /// </summary>
+        private void trvOutPatient_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            if (trvOutPatient.SelectedNode == e.Node)
+            {
+                if (dgvAdvice.Visible) HideWriteQute(null, null);
+                trvInpatient_AfterSelect(sender, new TreeViewEventArgs(e.Node));
+            }
+            else
+            {
+                trvOutPatient.SelectedNode = e.Node;
+            }
+        }
+
+        /// <summary>
+        /// 右键时先把所点的行设为当前行，右键菜单的复制、引用作用于它
+        /// </summary>
+        private void dgvAdvice_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0)
+            {
+                dgvAdvice.CurrentCell = dgvAdvice.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            }
+        }
+
+        /// <summary>
+        /// 双击医嘱引用至当前处方
+        /// </summary>
+        private void dgvAdvice_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                QuoteAdvice();
+            }
+        }
+
+        private void dgvAdvice_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
+        {
+            // No focus rectangle on the current cell.
+            e.PaintParts &= ~DataGridViewPaintParts.Focus;
+        }
+
+        private void dgvZlxx_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgvZlxx.Rows[e.RowIndex].Visible)
+            {
+                dgvZlxx.CurrentCell = dgvZlxx.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            }
+        }
+
+        /// <summary>
+        /// 点击“全选”列头时勾选或取消全部显示的行
+        /// </summary>
+        private void dgvZlxx_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == -1 && e.ColumnIndex >= 0 && dgvZlxx.Columns[e.ColumnIndex].Name == this.select.Name)
+            {
+                selectAll = !selectAll;
+                foreach (DataGridViewRow dr in dgvZlxx.Rows)
+                {
+                    if (dr.Visible && !dr.IsNewRow) dr.Cells[this.select.Name].Value = selectAll;
+                }
+                dgvZlxx.Columns[e.ColumnIndex].HeaderText = selectAll ? "全否" : "全选";
+                dgvZlxx.EndEdit();
+            }
+        }
+
+        /// <summary>
+        /// 同一处方(CFLSH0 相同)的行共用序号格：下一行同处方时不画序号格的下边框
+        /// </summary>
+        private void dgvZlxx_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || e.RowIndex >= dgvZlxx.Rows.Count - 1 || dgvZlxx.Columns[e.ColumnIndex].Name != "XH0000")
+            {
+                return;
+            }
+            if (Convert.ToString(dgvZlxx.Rows[e.RowIndex].Cells["dgvZlxx_CFLSH0"].Value) != Convert.ToString(dgvZlxx.Rows[e.RowIndex + 1].Cells["dgvZlxx_CFLSH0"].Value))
+            {
+                return;
+            }
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.Border);
+            using (System.Drawing.Pen pen = new System.Drawing.Pen(dgvZlxx.GridColor))
+            {
+                e.Graphics.DrawLine(pen, e.CellBounds.Right - 1, e.CellBounds.Top, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+            }
+            e.Handled = true;
+        }
+
+        private void dgvZlxx_Scroll(object sender, ScrollEventArgs e)
+        {
+            dgvZlxx.Invalidate();
+        }
+
+        private void dgvZlxx_SizeChanged(object sender, EventArgs e)
+        {
+            dgvZlxx.Invalidate();
+        }
+
+        private void menuCopy_Click(object sender, EventArgs e)
+        {
+            Copy();
+        }
+        #endregion
     }
 
 }

@@ -588,5 +588,60 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             return finalStr;
         }
+        /// <summary>
+        /// 按科室接诊查询
+        /// </summary>
+        private void ksjzradio_CheckedChanged(object sender, EventArgs e)
+        {
+            if (ksjzradio.Checked)
+            {
+                labelX2.Text = "挂号从";
+                DateTime now = DateTime.Now;
+                ghrqend.Value = now;
+                ghrqstart.Value = now;
+
+                brjzradio.Checked = false;
+                ysjzradio.Checked = false;
+                LeftViewradio.Checked = false;
+                this.trvOutPatient.Visible = true;
+                this.TrvLeftViewList.Visible = false;
+                BindTrvOutPatient();
+                BindDgvZlxx();
+                this.lbljzs.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// 挂号号：与病历号二选一，显示当前病人的挂号号
+        /// </summary>
+        private void checkBoxX1_Click(object sender, EventArgs e)
+        {
+            if (cbGhh.Checked) cbBlh.Checked = false;
+            txtGhh.Text = cbGhh.Checked && SystemUtil.patient != null ? SystemUtil.patient.Ghh000 : "";
+        }
+
+        /// <summary>
+        /// 病历号：与挂号号二选一，显示当前病人的病历号
+        /// </summary>
+        private void checkBoxX2_Click(object sender, EventArgs e)
+        {
+            if (cbBlh.Checked) cbGhh.Checked = false;
+            txtGhh.Text = cbBlh.Checked && SystemUtil.patient != null ? SystemUtil.patient.Brblh0 : "";
+        }
+
+        /// <summary>
+        /// 显示附加：不勾选时隐藏附加行，只留两个标志(Dcbz00、Fjdjbz)有一个为"0"的行
+        /// </summary>
+        private void cbShowFj_CheckedChanged(object sender, EventArgs e)
+        {
+            // The current row cannot be hidden, so the selection is cleared first.
+            dgvZlxx.CurrentCell = null;
+            foreach (DataGridViewRow dr in dgvZlxx.Rows)
+            {
+                Vw_ys_yjcfhistory_mzdzblDTO item = dr.DataBoundItem as Vw_ys_yjcfhistory_mzdzblDTO;
+                if (dr.IsNewRow || item == null) continue;
+                dr.Visible = cbShowFj.Checked || item.Dcbz00 == null || item.Dcbz00 == "0" || item.Fjdjbz == "0";
+            }
+        }
     }
 }

@@ -634,5 +634,189 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         #endregion
 
+        #region 顺呼、重呼、应诊、已诊、诊治结束
+        /// <summary>
+        /// 顺呼：便民门诊按窗口顺呼，否则叫候诊列表中第一个在候诊的病人
+        /// </summary>
+        private void btnNextPatient_Click(object sender, EventArgs e)
+        {
+            // The button rests until the next tick of timer, so a double click does not call two
+            // patients.
+            btnNextPatient.Enabled = false;
+            timer.Start();
+            if (sfbmmz == "Y" && !string.IsNullOrEmpty(ckbh00))
+            {
+                BmmzShunhu(ckbh00);
+                return;
+            }
+            BindTvHzbr();
+            foreach (TreeNode node in tvHzbr.Nodes)
+            {
+                Vw_ys_hzbr00ExtDTO hz = node.Tag as Vw_ys_hzbr00ExtDTO;
+                if (hz != null && hz.Id0000 != -1 && !string.IsNullOrEmpty(hz.Hzzt00))
+                {
+                    tvHzbr.SelectedNode = node;
+                    menuJiaoZhen_Click(null, null);
+                    return;
+                }
+            }
+            MessageBox.Show("没有候诊病人！", "顺呼", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void timer_Tick(object sender, EventArgs e)
+        {
+            timer.Stop();
+            btnNextPatient.Enabled = true;
+        }
+
+        /// <summary>
+        /// 重呼：便民门诊按窗口重呼，否则重呼最近叫诊的病人
+        /// </summary>
+        private void btnAgain_Click(object sender, EventArgs e)
+        {
+            if (sfbmmz == "Y" && !string.IsNullOrEmpty(ckbh00))
+            {
+                BmmzChonghu();
+                return;
+            }
+            if (curHJBR == 0)
+            {
+                MessageBox.Show("请顺呼一个病人后再重呼!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            try
+            {
+                Sp_ys_zchjbrExtDTO chDto = new Sp_ys_zchjbrExtDTO();
+                chDto.Pbrid00 = (int)curHJBR;
+                chDto.Pysygbh = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+                chDto.Pczy000 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+                chDto.Pczyks0 = Convert.ToInt64(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
+                chDto.Pcommit = "N";
+                if (SystemUtil.ysghhb != null && SystemUtil.ysghhb.Ckbh00.HasValue)
+                {
+                    chDto.Ghhzck = SystemUtil.ysghhb.Ckbh00;
+                    chDto.Yymc00 = SystemUtil.ysghhb.Yymc00;
+                }
+                HouZhenManager.getInstance().chongHu(chDto);
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "重呼", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "重呼", MessageBoxIconX.Error);
+            }
+        }
+
+        /// <summary>
+        /// 应诊：当前病人应诊
+        /// </summary>
+        private void yingZhenBtn_Click(object sender, EventArgs e)
+        {
+            if (SystemUtil.dqghxx00 == null || string.IsNullOrEmpty(SystemUtil.dqghxx00.Ghh000))
+            {
+                MessageBox.Show("尚未选择病人，请先读卡！", "应诊", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            try
+            {
+                HouZhenManager.getInstance().yingZhen(GetDqHzbr());
+                BindTvHzbr();
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "应诊", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "应诊", MessageBoxIconX.Error);
+            }
+        }
+
+        /// <summary>
+        /// 已诊(候诊)：打开候诊窗体，应诊返回的病人载入就诊界面
+        /// </summary>
+        private void btnHz_Click(object sender, EventArgs e)
+        {
+            HouZhenForm.bridlong = "";
+            using (HouZhenForm frm = new HouZhenForm())
+            {
+                if (frm.ShowDialog() != DialogResult.OK || string.IsNullOrEmpty(HouZhenForm.bridlong))
+                {
+                    return;
+                }
+            }
+            bVirtualReadCard = true;
+            if (readCard(bVirtualReadCard, HouZhenForm.bridlong, "1"))
+            {
+                _doNextAfterReadCard();
+                btnZj.Enabled = true;
+            }
+        }
+
+        private void btnZj_Click(object sender, EventArgs e)
+        {
+            Zj();
+        }
+
+        /// <summary>
+        /// 诊治结束(F4)：显示本次就诊清单，确认后诊结，清空当前病人；勾选呼叫下一个时顺呼
+        /// </summary>
+        public void Zj()
+        {
+            if (SystemUtil.patient == null || SystemUtil.patient.Brid00 == null || SystemUtil.dqghxx00 == null || string.IsNullOrEmpty(SystemUtil.dqghxx00.Ghh000))
+            {
+                MessageBox.Show("尚未选择病人，请先读卡！", "诊治结束", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            try
+            {
+                using (ZhenJieShowFrom frm = new ZhenJieShowFrom())
+                {
+                    if (frm.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                }
+                HouZhenManager.getInstance().zhenJie(GetDqHzbr());
+                qkbrxxtchz();
+                ygs();
+                yzs();
+                dzs();
+                if (ZhenJieShowFrom.checkHJXYG_static != null && ZhenJieShowFrom.checkHJXYG_static.Checked)
+                {
+                    btnNextPatient_Click(null, null);
+                }
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "诊治结束", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "诊治结束", MessageBoxIconX.Error);
+            }
+        }
+
+        /// <summary>
+        /// 当前挂号的候诊参数：候诊记录按挂号号从候诊列表取，医生、科室、操作员为当前用户
+        /// </summary>
+        private Vw_ys_hzbr00ExtDTO GetDqHzbr()
+        {
+            Vw_ys_hzbr00ExtDTO param = new Vw_ys_hzbr00ExtDTO();
+            param.Brid00 = SystemUtil.dqghxx00.Brid00;
+            param.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+            ArrayList list = HouZhenManager.getInstance().houZhenChuLiLeftList(param);
+            if (list != null && list.Count > 0)
+            {
+                param.Id0000 = ((Vw_ys_hzbr00ExtDTO)list[0]).Id0000;
+            }
+            param.Jzys00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+            param.Jzks00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
+            param.Czy000 = param.Jzys00;
+            return param;
+        }
+        #endregion
     }
 }

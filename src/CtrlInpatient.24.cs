@@ -621,6 +621,53 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
         }
         #endregion
+        #region 信息登记、预约、皮试查询
+        /// <summary>
+        /// 信息登记：修改当前病人的基本信息
+        /// </summary>
+        private void btnBrxx_Click(object sender, EventArgs e)
+        {
+            if (SystemUtil.patient == null || SystemUtil.patient.Brid00 == null)
+            {
+                MessageBox.Show("尚未选择病人，请先读卡！", "信息登记", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            using (BrxxUpdate frm = new BrxxUpdate(Convert.ToInt64(SystemUtil.patient.Brid00)))
+            {
+                frm.ShowDialog();
+            }
+            showBrxx();
+        }
+
+        /// <summary>
+        /// 预约：为当前病人复诊预约
+        /// </summary>
+        private void btnYy_Click(object sender, EventArgs e)
+        {
+            FrmYuyue yy = new FrmYuyue();
+            if (SystemUtil.patient != null && SystemUtil.patient.Brid00 != null)
+            {
+                yy.afterReadCard(SystemUtil.patient);
+            }
+            yy.ShowDialog();
+        }
+
+        /// <summary>
+        /// 皮试查询：当前病人的皮试结果
+        /// </summary>
+        private void buttonX21_Click(object sender, EventArgs e)
+        {
+            if (SystemUtil.patient == null || SystemUtil.patient.Brid00 == null)
+            {
+                MessageBox.Show("尚未选择病人，请先读卡！", "皮试查询", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            using (SkinTestQuery frm = new SkinTestQuery(Convert.ToString(SystemUtil.patient.Brid00)))
+            {
+                frm.ShowDialog();
+            }
+        }
+        #endregion
     }
 
 }

@@ -346,8 +346,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
             }
             // 打开选择病历模板界面
-            FrmSelectRecordTemplate selectTemplateForm = new FrmSelectRecordTemplate(wslb00, sflgbl, Convert.ToString(SystemUtil.userId),
-            Convert.ToString(SystemUtil.deptId), SystemUtil.dqghxx00.Ghh000);
+            FrmSelectRecordTemplate selectTemplateForm = new FrmSelectRecordTemplate(wslb00, sflgbl);
             selectTemplateForm.TopMost = true;
             if (selectTemplateForm.ShowDialog() == DialogResult.OK)
             {
@@ -665,6 +664,17 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 MessageBoxX.Show(ex.Message, ex.ToString(), "删除", MessageBoxIconX.Error);
             }
+        }
+        /// <summary>
+        /// 文书引用：显示历史文书引用面板(与 HideWriteQute 相反)
+        /// </summary>
+        private void btnWriteQuote_Click(object sender, EventArgs e)
+        {
+            this.dgvZlxx.Visible = false;
+            this.dgvAdvice.Visible = false;
+            this.panelEx2.Visible = true;
+            this.expandableSplitter1.ExpandableControl = this.panelEx2;
+            this.eMRShowHistoryWrite.RefreshList();
         }
     }
 }

@@ -547,5 +547,33 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             base.Dispose(disposing);
         }
+        /// <summary>
+        /// 加载：建立开单页签、代理录入医生和员工组，候诊模式下刷新候诊病人
+        /// </summary>
+        private void CtrlInpatient_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                iniAddTab();
+                initDlys();
+                initYhzb();
+                // Nothing can be written before a patient is read.
+                SetEnable(false);
+                if (panHzbr.Visible)
+                {
+                    BindTvHzbr();
+                }
+                timerHZ_Tick(null, null);
+                timerHZ.Start();
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "病人就诊", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "病人就诊", MessageBoxIconX.Error);
+            }
+        }
 	}
 }

@@ -58,7 +58,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.buttonX2.Text = "影像调阅";
             this.buttonX2.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
             this.buttonX2.Visible = false;
-            this.buttonX2.Click += new System.EventHandler(this.btnJcbg_Click);
+            this.buttonX2.Click += new System.EventHandler(this.btnJcbgqy_Click);
             // 
             // btnZrlj
             // 

@@ -44,7 +44,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.btnJcbg.Text = "检查报告";
             this.btnJcbg.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
          
-            this.btnJcbg.Click += new System.EventHandler(this.btnJcbg_Click);
+            this.btnJcbg.Click += new System.EventHandler(this.btnJcbgqy_Click);
             // 
             // panel16
             // 
@@ -76,7 +76,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.btnJybg.Text = "检验报告";
             this.btnJybg.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
        
-            this.btnJybg.Click += new System.EventHandler(this.btnJybg_Click);
+            this.btnJybg.Click += new System.EventHandler(this.btn_jyjg_Click);
             // 
             // panel15
             // 

@@ -16,6 +16,7 @@ using Com.Obvivio.PubSystem.ResidentControl;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.TabStrip;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

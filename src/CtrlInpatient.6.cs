@@ -20,6 +20,7 @@ using Com.Obvivio.OutpatientEMR.SXZhuanZhen;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util; 
 using Com.Obvivio.OutpatientEMR.DeathReport;
 using Com.Obvivio.OutpatientEMR.QualityControl;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class CtrlInpatient : ResidentControl

@@ -480,5 +480,88 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 MessageBoxX.Show(ex.Message, ex.ToString(), "切换选项卡", MessageBoxIconX.Error);
             }
         }
+        #region 保存
+        /// <summary>
+        /// 保存(F3/Ctrl+S、保存按钮)：挂号未保存时先保存挂号，再保存当前选中页签
+        /// </summary>
+        public void Save()
+        {
+            try
+            {
+                // A registration made without immediate save is stored before the first save of
+                // the visit, as processghsave describes.
+                if (SystemUtil.dqghxx00 != null && !string.IsNullOrEmpty(SystemUtil.dqghxx00.Ghh000) && SystemUtil.dqghxx00.Sfbc00 != true)
+                {
+                    if (!processghsave()) return;
+                }
+                object tag = tabControl.SelectedTab == null ? null : tabControl.SelectedTab.Tag;
+                if (tag == tabWrite)
+                {
+                    if (tabWrite.SelectedTab != null) ((EMREditorNsOfficeWrite)tabWrite.SelectedTab.Tag).Save();
+                }
+                else if (tag is EMREditorNsOfficeWrite) ((EMREditorNsOfficeWrite)tag).Save();
+                else if (tag == medicalrecord) medicalrecord.Save();
+                else if (tag is WesternMedicine) ((WesternMedicine)tag).Save();
+                else if (tag is ChineseMedicines) ((ChineseMedicines)tag).Save();
+                else if (tag is CheckOperationTreatment) ((CheckOperationTreatment)tag).Save();
+                else if (tag == ctrlObservation) ctrlObservation.Save();
+                else if (tag == ctrlObservationNew) ctrlObservationNew.Save();
+                else if (tag == eleAapplForm) eleAapplForm.Save();
+                showBrxx();
+                UpdateBlwsZlxx();
+            }
+            catch (ServiceException se)
+            {
+                MessageBoxX.Show(se.ErrMsg, se.ErrInfo, "保存", MessageBoxIconX.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxX.Show(ex.Message, ex.ToString(), "保存", MessageBoxIconX.Error);
+            }
+        }
+        #endregion
+
+        #region 检查检验互认提示
+        /// <summary>
+        /// 切到检查页签(检查、治疗、手术同页)时提示可互认的项目
+        /// </summary>
+        private void IsJy_jc_zlSfLines(object sender, EventArgs e)
+        {
+            ShowJcjyHr("jczl");
+        }
+
+        /// <summary>
+        /// 切到检查页签时提示可互认的检查项目
+        /// </summary>
+        private void IsJy_jc_sfLines(object sender, EventArgs e)
+        {
+            ShowJcjyHr("jc");
+        }
+
+        /// <summary>
+        /// 切到检验页签时提示可互认的检验项目
+        /// </summary>
+        private void IsLinesJy_sf(object sender, EventArgs e)
+        {
+            ShowJcjyHr("jy");
+        }
+
+        private void ShowJcjyHr(string filter)
+        {
+            try
+            {
+                string msg = string.Empty;
+                Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetJyJcXm(filter, false, out msg);
+                if (!string.IsNullOrEmpty(msg))
+                {
+                    MessageBox.Show(msg, "检查检验互认", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show("检查检验互认错误信息：" + err.Message, "检查检验互认", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+        #endregion
     }
 }
