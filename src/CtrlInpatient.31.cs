@@ -559,12 +559,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 initYhzb();
                 // Nothing can be written before a patient is read.
                 SetEnable(false);
-                if (panHzbr.Visible)
+                if (YS_SFXMKQYY == "Y")
                 {
                     BindTvHzbr();
                 }
-                timerHZ_Tick(null, null);
-                timerHZ.Start();
             }
             catch (ServiceException ex)
             {
