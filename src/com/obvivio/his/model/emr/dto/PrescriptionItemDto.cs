@@ -13,6 +13,6 @@ namespace com.obvivio.his.model.emr.dto
         public string Yfid00 { get; set; }
         public string Ypgg00 { get; set; }
         public string Ypmc00 { get; set; }
-        public int? Ypzsl0 { get; set; }
+        public double? Ypzsl0 { get; set; }
     }
 }

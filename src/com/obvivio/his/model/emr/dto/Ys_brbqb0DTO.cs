@@ -24,5 +24,8 @@ namespace com.obvivio.his.model.emr.dto
         public double? Tw0000 { get; set; }
         public int? Xl0000 { get; set; }
         public string Xtnd00 { get; set; }
+        public string Swtrxm { get; set; }
+        public string Swtrdh { get; set; }
+        public string Swtrsf { get; set; }
     }
 }

@@ -135,7 +135,7 @@ namespace com.obvivio.his.model.emr.ext
         public long? Ypnm00 { get; set; }
         public long? Ypxzid { get; set; }
         public string Ypyfmc { get; set; }
-        public int? Ypzsl0 { get; set; }
+        public double? Ypzsl0 { get; set; }
         public int? Ysgzh0 { get; set; }
         public string Ysxm00 { get; set; }
         public long? Ywjjid { get; set; }

@@ -5,8 +5,5 @@ namespace com.obvivio.his.model.emr.ext
     /// </summary>
     public class Ys_brbqb0ExtDTO : com.obvivio.his.model.emr.dto.Ys_brbqb0DTO
     {
-        public string Swtrdh { get; set; }
-        public string Swtrsf { get; set; }
-        public string Swtrxm { get; set; }
     }
 }
