@@ -669,12 +669,14 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         }
 
         /// <summary>
-        /// 引用历史文书的一个区域（标题连同内容）
+        /// 引用历史文书的一个区域：内容接在本文书同名区域之后（没有该区域时新加）
         /// </summary>
         public void open_QuotedNodeEvent(object sender, EventArgs e)
         {
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
-            if (history != null && history.RegionName != null) SetText("【" + history.RegionName + "】\r\n" + history.Str1);
+            if (history == null || history.RegionName == null || IsProtectedMode()) return;
+            string old = EmrDocument.GetRegion(DocText, history.RegionName);
+            WriteText(EmrDocument.SetRegion(DocText, history.RegionName, (old == "" ? "" : old + "\r\n") + history.Str1));
         }
 
         /// <summary>
