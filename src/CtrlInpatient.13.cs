@@ -608,13 +608,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException fse)
             {
                 Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(fse.ErrMsg, fse.ErrInfo, "挂号保存出错", Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxIconX._error);
-                clearThisGhxxWithoutClearBrjztrv();
+                SystemUtil.clearGhxx();
                 return false;
             }
             catch (Exception de)
             {
                 Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(de.Message, de.ToString(), "挂号保存出错", Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxIconX._error);
-                clearThisGhxxWithoutClearBrjztrv();
+                SystemUtil.clearGhxx();
                 return false;
             }
             return true;
