@@ -726,33 +726,32 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// 点击(含右键)即选中；再点已选中的节点时重新显示其医嘱
+        /// 右键也选中节点；医嘱已切回诊疗信息时，再点已选中的长嘱/临嘱重新显示医嘱
         /// </summary>
         private void trvInHospital_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (trvInHospital.SelectedNode == e.Node)
-            {
-                trvInHospital_AfterSelect(sender, new TreeViewEventArgs(e.Node));
-            }
-            else
+            if (e.Button == MouseButtons.Right)
             {
                 trvInHospital.SelectedNode = e.Node;
+            }
+            else if (trvInHospital.SelectedNode == e.Node && e.Node.Level > 0 && !dgvAdvice.Visible)
+            {
+                trvInHospital_AfterSelect(sender, new TreeViewEventArgs(e.Node));
             }
         }
 
         /// <summary>
-        /// 点击(含右键)即选中；再点已选中的节点时回到该节点的诊疗信息
+        /// 右键也选中节点；点就诊列表时从医嘱回到诊疗信息
         /// </summary>
         private void trvOutPatient_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (trvOutPatient.SelectedNode == e.Node)
-            {
-                if (dgvAdvice.Visible) HideWriteQute(null, null);
-                trvInpatient_AfterSelect(sender, new TreeViewEventArgs(e.Node));
-            }
-            else
+            if (e.Button == MouseButtons.Right)
             {
                 trvOutPatient.SelectedNode = e.Node;
+            }
+            if (dgvAdvice.Visible)
+            {
+                HideWriteQute(null, null);
             }
         }
 
