@@ -80,6 +80,7 @@ namespace HisServer
                     {
                         object v = reader.IsDBNull(i) ? null : reader.GetValue(i);
                         if (v is DateTime d) v = d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                        else if (IsNumber(v.GetType())) v = Number(v);
                         row[reader.GetName(i)] = v;
                     }
                     list.Add(row);
@@ -111,10 +112,18 @@ namespace HisServer
             object v = reader.GetValue(i);
             switch (kind)
             {
-                case "System.Decimal": return new JValue(Convert.ToDecimal(v, CultureInfo.InvariantCulture));
+                case "System.Decimal": return new JValue(Number(v));
                 case "System.DateTime": return new JValue(((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 default: return new JValue(v is byte[] b ? System.Text.Encoding.UTF8.GetString(b) : Convert.ToString(v, CultureInfo.InvariantCulture));
             }
+        }
+
+        /// <summary>A number as Oracle gives it: integral values without a scale.</summary>
+        public static object Number(object v)
+        {
+            decimal d = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+            if (d == decimal.Truncate(d) && d >= long.MinValue && d <= long.MaxValue) return (long)d;
+            return d / 1.000000000000000000000000000000000m;
         }
 
         static bool IsNumber(Type t)
