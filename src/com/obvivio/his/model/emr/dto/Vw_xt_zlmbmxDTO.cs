@@ -12,7 +12,7 @@ namespace com.obvivio.his.model.emr.dto
         public string Mxid00 { get; set; }
         public double? Sfje00 { get; set; }
         public string Xmje00 { get; set; }
-        public int Xmzk00 { get; set; }
+        public double Xmzk00 { get; set; }
         public int? Yzlb00 { get; set; }
         public string Zlsfbz { get; set; }
         public int? Zlxmid { get; set; }
