@@ -440,9 +440,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // on. Any message returned through msg is not used.
                 if (SystemUtil.GetSystemParameter("YS_JCJYHRJK") == "Y"
                     && SystemUtil.GetSystemParameter("YS_GHKHRCZ", "N") != "Y")//挂号插入不走该流程
-                    Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetJyJcXm("", false, out msg);
+                    Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetJyJcXm("", false, ref msg);
                 else
-                    Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetHzJyJcHrXm(out msg);
+                    Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetHzJyJcHrXm(ref msg);
             }
             catch (Exception err)
             {
