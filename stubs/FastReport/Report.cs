@@ -64,7 +64,7 @@ namespace FastReport
         public bool Prepare()
         {
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine("报表: " + Path.GetFileNameWithoutExtension(fileName ?? ""));
+            sb.AppendLine("报表: " + ReportName());
             sb.AppendLine("模板: " + fileName);
             foreach (KeyValuePair<string, DataTable> source in dataSources)
             {
@@ -110,7 +110,7 @@ namespace FastReport
                 PreviewControl control = new PreviewControl();
                 control.Dock = DockStyle.Fill;
                 control.ShowText(PreparedText());
-                form.Text = Path.GetFileNameWithoutExtension(fileName ?? "");
+                form.Text = ReportName();
                 form.Size = new System.Drawing.Size(832, 500);
                 form.Controls.Add(control);
                 form.ShowDialog();
@@ -128,7 +128,7 @@ namespace FastReport
                 folder = Path.Combine(Path.GetTempPath(), "FrxOutput");
             }
             Directory.CreateDirectory(folder);
-            string name = Path.GetFileNameWithoutExtension(fileName ?? "report") + "_" +
+            string name = ReportName() + "_" +
                 DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".txt";
             File.WriteAllText(Path.Combine(folder, name), PreparedText(), Encoding.UTF8);
         }
@@ -140,6 +140,16 @@ namespace FastReport
                 Prepare();
             }
             return preparedText;
+        }
+
+        /// <summary>
+        /// 模板文件名（不含扩展名）；调用方的路径可能用反斜杠分隔
+        /// </summary>
+        private string ReportName()
+        {
+            string name = fileName ?? "report";
+            name = name.Substring(name.LastIndexOfAny(new char[] { '/', '\\' }) + 1);
+            return Path.GetFileNameWithoutExtension(name);
         }
 
         private static string CellText(object value)

@@ -1,8 +1,9 @@
 // Stand-in for AxNsoOfficeLib.AxNsoControl, the ActiveX wrapper (aximp) of the NSO Office document
 // control, a Windows host program that can't run here. This plain WinForms control keeps the
-// document in a RichTextBox: it creates, opens and saves a document as RTF (a file or a stream;
-// a file that is not RTF opens as plain text), keeps named fields in the text as "[name:value]",
-// and reports the modified state. Look-only switches and listeners are remembered, not acted on.
+// document in a RichTextBox: it creates, opens and saves a document as UTF-8 text (a file or a
+// stream; an RTF file opens as RTF, but Mono's RTF writer garbles Chinese, so saving writes text),
+// keeps named fields in the text as "[name:value]", and reports the modified state. Look-only
+// switches and listeners are remembered, not acted on.
 using System;
 using System.ComponentModel;
 using System.IO;
@@ -13,7 +14,7 @@ using System.Windows.Forms;
 namespace AxNsoOfficeLib
 {
     /// <summary>
-    /// 文档控件：RichTextBox 中编辑文档，按文件或流打开/保存
+    /// 文档控件：RichTextBox 中编辑文档，按文件或流打开/保存（UTF-8 文本）
     /// </summary>
     public class AxNsoControl : UserControl, ISupportInitialize
     {
@@ -105,7 +106,7 @@ namespace AxNsoOfficeLib
         }
 
         /// <summary>
-        /// 保存文档到文件（RTF）；path 为空时保存到打开的文件
+        /// 保存文档到文件（UTF-8 文本）；path 为空时保存到打开的文件
         /// </summary>
         public bool SaveDocument(string path)
         {
@@ -119,18 +120,18 @@ namespace AxNsoOfficeLib
             }
             string folder = Path.GetDirectoryName(Path.GetFullPath(path));
             Directory.CreateDirectory(folder);
-            File.WriteAllText(path, editor.Rtf, Encoding.ASCII);
+            File.WriteAllText(path, editor.Text, new UTF8Encoding(false));
             DocumentPath = path;
             editor.Modified = false;
             return true;
         }
 
         /// <summary>
-        /// 保存文档到流（RTF）
+        /// 保存文档到流（UTF-8 文本）
         /// </summary>
         public bool SaveStream(Stream stream)
         {
-            byte[] bytes = Encoding.ASCII.GetBytes(editor.Rtf);
+            byte[] bytes = new UTF8Encoding(false).GetBytes(editor.Text);
             stream.Write(bytes, 0, bytes.Length);
             editor.Modified = false;
             return true;
