@@ -6,5 +6,6 @@ namespace com.obvivio.his.model.emr.ext
     public class Vw_ys_yxgh00ExtDTO : com.obvivio.his.model.emr.dto.Vw_ys_yxgh00DTO
     {
         public int? Ghcs00 { get; set; }
+        public string Csrq00 { get; set; }
     }
 }

@@ -46,5 +46,12 @@ namespace com.obvivio.his.model.emr.ext
         public string Zqs000 { get; set; }
         public int? Zxks00 { get; set; }
         public string Zyfydw { get; set; }
+        public string Clbz00 { get; set; }
+        public string Lrrxm0 { get; set; }
+        public string Lrsj00 { get; set; }
+        public string Lylxx0 { get; set; }
+        public string Tysj00 { get; set; }
+        public string Yzxx00 { get; set; }
+        public string Zxrq00 { get; set; }
     }
 }

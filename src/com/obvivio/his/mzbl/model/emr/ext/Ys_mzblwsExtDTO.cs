@@ -9,5 +9,6 @@ namespace com.obvivio.his.mzbl.model.emr.ext
         public string Ghh000 { get; set; }
         public string Wsmc00 { get; set; }
         public string Ghjh00 { get; set; }
+        public string Blxmbh { get; set; }
     }
 }
