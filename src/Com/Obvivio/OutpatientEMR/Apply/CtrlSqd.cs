@@ -10,8 +10,8 @@ using Com.Obvivio.PubSystem.Common.Util;
 namespace Com.Obvivio.OutpatientEMR.Apply
 {
     /// <summary>
-    /// 申请单基类：按申请单格式（YS_SQDGS0）填写申请内容，保存为申请单（YS_XMSQD0）
-    /// 及其组成内容（YS_SQZCNR：SQID00, XMMC00 项目名称, NR0000 内容）。
+    /// 申请单基类：按申请单格式（YS_SQDGS0）填写申请内容，保存为申请单（YS_XMSQD0，YZMXID 为医技单据号，
+    /// 医技单 YJ_YW0000.SQID00 指回申请单）及其组成内容（YS_SQZCNR：SQID00, XMMC00 项目名称, NR0000 内容）。
     /// 各类申请单只在填写的项目上不同。
     /// </summary>
     public class CtrlSqd : UserControl
@@ -139,6 +139,11 @@ namespace Com.Obvivio.OutpatientEMR.Apply
                 DtoTableHandler.Execute("insert into ys_xmsqd0(sqid00,sqdid0,sqdmc0,ghid00,ghh000,brid00,yzmxid) values(:sqid00,:sqdid0,:sqdmc0,:ghid00,:ghh000,:brid00,:yzmxid)",
                     "sqid00", sqid00, "sqdid0", sqdid0, "sqdmc0", lblTitle.Text, "ghid00", SystemUtil.dqghxx00.Ghid00,
                     "ghh000", SystemUtil.dqghxx00.Ghh000, "brid00", SystemUtil.dqghxx00.Brid00, "yzmxid", sqdgs0Ext == null ? null : sqdgs0Ext.Yjdjh0);
+                if (sqdgs0Ext != null && sqdgs0Ext.Yjdjh0 != null)
+                {
+                    // 医技单记下它的申请单
+                    DtoTableHandler.Execute("update yj_yw0000 set sqid00=:sqid00 where yjdjh0=:yjdjh0", "sqid00", sqid00, "yjdjh0", sqdgs0Ext.Yjdjh0);
+                }
                 xmsqd0Ext = new Ys_xmsqd0ExtDTO();
                 xmsqd0Ext.Sqid00 = sqid00;
                 xmsqd0Ext.Sqdid0 = sqdid0;
@@ -162,6 +167,7 @@ namespace Com.Obvivio.OutpatientEMR.Apply
             if (xmsqd0Ext != null)
             {
                 DtoTableHandler.Execute("delete from ys_sqzcnr where sqid00=:sqid00", "sqid00", xmsqd0Ext.Sqid00);
+                DtoTableHandler.Execute("update yj_yw0000 set sqid00=null where sqid00=:sqid00", "sqid00", xmsqd0Ext.Sqid00);
                 DtoTableHandler.Execute("delete from ys_xmsqd0 where sqid00=:sqid00", "sqid00", xmsqd0Ext.Sqid00);
             }
             modify = false;
