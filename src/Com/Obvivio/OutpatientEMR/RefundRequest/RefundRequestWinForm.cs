@@ -2,13 +2,14 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
+using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 
 namespace Com.Obvivio.OutpatientEMR.RefundRequest
 {
     /// <summary>
-    /// 项目退费申请：列出当前挂号已收费未执行的医技项目（YJ_YW0000.XMZT00='2'），
-    /// 勾选后申请退费，项目记为疑退（XMZT00='5'），由收费处退费
+    /// 项目退费申请：列出当前挂号已收费未执行、尚无退费申请的医技项目（YJ_YW0000.XMZT00='2'），
+    /// 勾选后逐项申请退费（ExamHandler.Reversal 生成指向原单据的退费行），由收费处确认退费
     /// </summary>
     public class RefundRequestWinForm : Form
     {
@@ -48,7 +49,8 @@ namespace Com.Obvivio.OutpatientEMR.RefundRequest
                 dgv.DataSource = null;
                 return;
             }
-            dgv.DataSource = DtoTableHandler.Query("select yjdjh0,zlxmjc,sl0000,zje000,kdrq00 from yj_yw0000 where zyhghh=:ghh000 and mzzybz='0' and xmzt00='2' order by yjdjh0",
+            dgv.DataSource = DtoTableHandler.Query("select a.yjdjh0,a.zlxmjc,a.sl0000,a.zje000,a.kdrq00 from yj_yw0000 a where a.zyhghh=:ghh000 and a.mzzybz='0' and a.xmzt00='2' "
+                + "and a.cxdjh0 is null and not exists (select 1 from yj_yw0000 t where t.cxdjh0=a.yjdjh0) order by a.yjdjh0",
                 "ghh000", SystemUtil.dqghxx00.Ghh000);
         }
 
@@ -60,7 +62,7 @@ namespace Com.Obvivio.OutpatientEMR.RefundRequest
             {
                 if (Convert.ToBoolean(row.Cells["XZ"].Value))
                 {
-                    DtoTableHandler.Execute("update yj_yw0000 set xmzt00='5' where yjdjh0=:yjdjh0 and xmzt00='2'", "yjdjh0", row.Cells["YJDJH0"].Value);
+                    ExamHandler.Reversal(Convert.ToInt64(row.Cells["YJDJH0"].Value));
                     count++;
                 }
             }

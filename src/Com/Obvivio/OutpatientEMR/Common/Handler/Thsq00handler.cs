@@ -5,7 +5,8 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
 {
     /// <summary>
     /// 退号申请：退号前检查本次挂号的处方（YF_MZCF00.CFZT00）和医技单（YJ_YW0000.XMZT00），
-    /// 作废未记账的单据并登记退号申请。状态：0 未记账，1、2 已记账/已发药或已执行，3、5、6 已退/疑退/作废。
+    /// 作废未记账的单据并登记退号申请。处方 CFZT00：0 未记账，1、2、4 已记账/已发药，3、5、6 已退/疑退/作废；
+    /// 医技 XMZT00：0、1 未收费，2、3、4 已收费/已执行/已报告，6 作废，退费行的 CXDJH0 指向原单据（XMZT00 2 为退费确认）。
     /// </summary>
     public class Thsq00handler
     {
@@ -28,8 +29,10 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// <param name="ghh000">挂号号</param>
         public int pdsfwtorwjzYj(int lx, string ghh000)
         {
-            string zt = lx == 0 ? "xmzt00 in ('1','2','3','4')" : "xmzt00='0'";
-            DataTable dt = DtoTableHandler.Query("select count(1) from yj_yw0000 where zyhghh=:ghh000 and mzzybz='0' and " + zt, "ghh000", ghh000);
+            string zt = lx == 0
+                ? "a.xmzt00 in ('2','3','4') and not exists (select 1 from yj_yw0000 t where t.cxdjh0=a.yjdjh0 and t.xmzt00='2')"
+                : "a.xmzt00 in ('0','1')";
+            DataTable dt = DtoTableHandler.Query("select count(1) from yj_yw0000 a where a.zyhghh=:ghh000 and a.mzzybz='0' and a.cxdjh0 is null and " + zt, "ghh000", ghh000);
             return Convert.ToInt32(dt.Rows[0][0]);
         }
 
@@ -46,7 +49,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// </summary>
         public void zfwjzyj(string ghh000)
         {
-            DtoTableHandler.Execute("update yj_yw0000 set xmzt00='6' where zyhghh=:ghh000 and mzzybz='0' and xmzt00='0'", "ghh000", ghh000);
+            DtoTableHandler.Execute("update yj_yw0000 set xmzt00='6' where zyhghh=:ghh000 and mzzybz='0' and cxdjh0 is null and xmzt00 in ('0','1')", "ghh000", ghh000);
         }
 
         /// <summary>
