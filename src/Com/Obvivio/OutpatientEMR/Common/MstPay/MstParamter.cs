@@ -29,7 +29,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.MstPay
         }
 
         /// <summary>
-        /// 病人是否使用民生通：启用民生通且病人的卡为 10 位社保卡
+        /// 病人是否使用民生通：启用民生通且病人的卡（IC_YHXX00）为 10 位社保卡
         /// </summary>
         public static bool GetSfqyMst(string brid00)
         {
@@ -37,8 +37,12 @@ namespace Com.Obvivio.OutpatientEMR.Common.MstPay
             {
                 return false;
             }
-            DataTable dt = DtoTableHandler.Query("select kmh000 from bm_brxxb0 where brid00=:brid00", "brid00", brid00);
-            return dt.Rows.Count > 0 && Convert.ToString(dt.Rows[0][0]).Length == 10;
+            DataTable dt = DtoTableHandler.Query("select kmh000 from ic_yhxx00 where brid00=:brid00", "brid00", brid00);
+            foreach (DataRow row in dt.Rows)
+            {
+                if (Convert.ToString(row[0]).Length == 10) return true;
+            }
+            return false;
         }
 
         /// <summary>
