@@ -5,7 +5,7 @@ namespace com.obvivio.his.model.emr.dto
     /// </summary>
     public class Bm_jyzyzbDTO
     {
-        public string Zyzbmc { get; set; }
         public int? Zyzbid { get; set; }
+        public string Zyzbmc { get; set; }
     }
 }

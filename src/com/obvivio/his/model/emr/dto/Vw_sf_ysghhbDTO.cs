@@ -7,10 +7,10 @@ namespace com.obvivio.his.model.emr.dto
     {
         public int? Ckbh00 { get; set; }
         public long? Ghhbid { get; set; }
+        public int? Ghhzck { get; set; }
         public string Ghjssj { get; set; }
         public string Ghmzsj { get; set; }
         public int? Ghxhs0 { get; set; }
         public string Yymc00 { get; set; }
-        public int? Ghhzck { get; set; }
     }
 }

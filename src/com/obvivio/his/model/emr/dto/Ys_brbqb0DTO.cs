@@ -20,12 +20,12 @@ namespace com.obvivio.his.model.emr.dto
         public string Sfjjx0 { get; set; }
         public int? Sjys00 { get; set; }
         public int? Ssy000 { get; set; }
+        public string Swtrdh { get; set; }
+        public string Swtrsf { get; set; }
+        public string Swtrxm { get; set; }
         public int? Szy000 { get; set; }
         public double? Tw0000 { get; set; }
         public int? Xl0000 { get; set; }
         public string Xtnd00 { get; set; }
-        public string Swtrxm { get; set; }
-        public string Swtrdh { get; set; }
-        public string Swtrsf { get; set; }
     }
 }

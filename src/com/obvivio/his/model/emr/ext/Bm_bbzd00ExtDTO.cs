@@ -5,7 +5,7 @@ namespace com.obvivio.his.model.emr.ext
     /// </summary>
     public class Bm_bbzd00ExtDTO
     {
-        public string Bbmc00 { get; set; }
         public string Bbid00 { get; set; }
+        public string Bbmc00 { get; set; }
     }
 }

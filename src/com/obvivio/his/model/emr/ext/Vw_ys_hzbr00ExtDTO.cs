@@ -6,12 +6,17 @@ namespace com.obvivio.his.model.emr.ext
     public class Vw_ys_hzbr00ExtDTO
     {
         public long? Brid00 { get; set; }
+        public string Brlxdh { get; set; }
+        public string bz0000 { get; set; }
         public int? Czy000 { get; set; }
         public string Djsj00 { get; set; }
+        public int? Dlxh00 { get; set; }
         public string Ghh000 { get; set; }
         public long? Ghhbid { get; set; }
         public long? Ghhzck { get; set; }
         public string Ghrq00 { get; set; }
+        public string Ghsj00 { get; set; }
+        public string Hzsj00 { get; set; }
         public string Hzxh00 { get; set; }
         public string Hzxhmc { get; set; }
         public string Hzzt00 { get; set; }
@@ -19,10 +24,12 @@ namespace com.obvivio.his.model.emr.ext
         public string Jhjzsj { get; set; }
         public int? Jzks00 { get; set; }
         public int? Jzys00 { get; set; }
+        public string Nl0000 { get; set; }
+        public string Sfcz00 { get; set; }
+        public string Xb0000 { get; set; }
         public string Xm0000 { get; set; }
         public long? Yyid00 { get; set; }
         public string Yylbmc { get; set; }
         public string Yymc00 { get; set; }
-        public string bz0000 { get; set; }
     }
 }

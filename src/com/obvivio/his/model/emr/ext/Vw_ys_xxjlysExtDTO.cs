@@ -5,8 +5,8 @@ namespace com.obvivio.his.model.emr.ext
     /// </summary>
     public class Vw_ys_xxjlysExtDTO
     {
-        public int? Ysygbh { get; set; }
         public string Fssj00 { get; set; }
         public string Xxnr00 { get; set; }
+        public int? Ysygbh { get; set; }
     }
 }

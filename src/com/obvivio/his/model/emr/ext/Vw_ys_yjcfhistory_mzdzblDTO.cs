@@ -127,6 +127,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Yfsmid { get; set; }
         public long? Yjdjh0 { get; set; }
         public string Yjfzh0 { get; set; }
+        public int? Yjksbh { get; set; }
         public string Yjksmc { get; set; }
         public string Ypbm00 { get; set; }
         public string Ypczfl { get; set; }
@@ -151,6 +152,7 @@ namespace com.obvivio.his.model.emr.ext
         public double? Zdxl00 { get; set; }
         public double? Zfbl00 { get; set; }
         public string Zffsbz { get; set; }
+        public double? Zfje00 { get; set; }
         public int? Zhl000 { get; set; }
         public double? Zjjl2j { get; set; }
         public string Zjjldw { get; set; }
@@ -162,14 +164,12 @@ namespace com.obvivio.his.model.emr.ext
         public string Zxrq00 { get; set; }
         public string Zxrxm0 { get; set; }
         public string Zxsj00 { get; set; }
+        public string Zxsl00 { get; set; }
         public int? Zydjs0 { get; set; }
         public int? Zymrcs { get; set; }
         public string Zynjjl { get; set; }
         public string Zysfjj { get; set; }
         public string Zysfnj { get; set; }
         public int? Zyts00 { get; set; }
-        public int? Yjksbh { get; set; }
-        public double? Zfje00 { get; set; }
-        public string Zxsl00 { get; set; }
     }
 }

@@ -5,7 +5,7 @@ namespace com.obvivio.his.model.emr.ext
     /// </summary>
     public class Vw_ys_yxgh00ExtDTO : com.obvivio.his.model.emr.dto.Vw_ys_yxgh00DTO
     {
-        public int? Ghcs00 { get; set; }
         public string Csrq00 { get; set; }
+        public int? Ghcs00 { get; set; }
     }
 }

@@ -8,14 +8,18 @@ namespace com.obvivio.his.model.emr.ext
         public string Bbid00 { get; set; }
         public string Bwmc00 { get; set; }
         public string Bz0000 { get; set; }
+        public string Clbz00 { get; set; }
         public string Dmbz00 { get; set; }
         public int? F2j000 { get; set; }
         public string Jldw00 { get; set; }
         public string K2j000 { get; set; }
         public string Kcdw00 { get; set; }
         public string Lb0000 { get; set; }
+        public string Lrrxm0 { get; set; }
+        public string Lrsj00 { get; set; }
         public double? Lsdj00 { get; set; }
         public string Lyl000 { get; set; }
+        public string Lylxx0 { get; set; }
         public double? M2j000 { get; set; }
         public int? Mcsl00 { get; set; }
         public string Mxlbbh { get; set; }
@@ -25,6 +29,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Pcmc00 { get; set; }
         public string Psid00 { get; set; }
         public string Psmc00 { get; set; }
+        public string Tysj00 { get; set; }
         public string Xmyfmc { get; set; }
         public string Yblb00 { get; set; }
         public string Yblbmc { get; set; }
@@ -36,6 +41,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Ypyjmc { get; set; }
         public string Ypyjnm { get; set; }
         public int? Yzlb00 { get; set; }
+        public string Yzxx00 { get; set; }
         public string Z2j000 { get; set; }
         public int? Zfbl00 { get; set; }
         public double? Zjjl2j { get; set; }
@@ -45,13 +51,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Zqdw00 { get; set; }
         public string Zqs000 { get; set; }
         public int? Zxks00 { get; set; }
-        public string Zyfydw { get; set; }
-        public string Clbz00 { get; set; }
-        public string Lrrxm0 { get; set; }
-        public string Lrsj00 { get; set; }
-        public string Lylxx0 { get; set; }
-        public string Tysj00 { get; set; }
-        public string Yzxx00 { get; set; }
         public string Zxrq00 { get; set; }
+        public string Zyfydw { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Clbz00 { get; set; }
         public int? Czy000 { get; set; }
         public int? Fhr000 { get; set; }
-        public string Tqb000 { get; set; }
         public string Ghh000 { get; set; }
+        public string Tqb000 { get; set; }
     }
 }

@@ -58,8 +58,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Wzbh00 { get; set; }
         public string Wzbm00 { get; set; }
         public double? Xmzk00 { get; set; }
-        public string YS_KQMZCCBTXTXMCL { get; set; }
-        public string YS_YLPAZNSHXT { get; set; }
         public string Yblyfl { get; set; }
         public string Ybzxlb { get; set; }
         public Yj_ywmx00ExtDTO Yj_ywmx00ExtDTO { get; set; }
@@ -69,6 +67,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Yjksmc { get; set; }
         public string Yjlrbz { get; set; }
         public double? Yjzhje { get; set; }
+        public string YS_KQMZCCBTXTXMCL { get; set; }
+        public string YS_YLPAZNSHXT { get; set; }
         public string Yslb00 { get; set; }
         public decimal? Ysszks { get; set; }
         public Yj_ywjj00ExtDTO Ywjj { get; set; }

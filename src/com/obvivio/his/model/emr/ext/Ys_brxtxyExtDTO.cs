@@ -8,8 +8,10 @@ namespace com.obvivio.his.model.emr.ext
         public long? Brid00 { get; set; }
         public string Brjlid { get; set; }
         public string Brxm00 { get; set; }
+        public string Czrq00 { get; set; }
         public string Czrq00From { get; set; }
         public string Czrq00To { get; set; }
+        public string Czsj00 { get; set; }
         public int? Czy000 { get; set; }
         public string Sfcxdn { get; set; }
         public string Sfcxdt { get; set; }
@@ -20,7 +22,5 @@ namespace com.obvivio.his.model.emr.ext
         public string Wdwid0 { get; set; }
         public int? Xl0000 { get; set; }
         public double? Xtnd00 { get; set; }
-        public string Czrq00 { get; set; }
-        public string Czsj00 { get; set; }
     }
 }

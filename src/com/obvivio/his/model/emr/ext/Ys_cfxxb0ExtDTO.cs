@@ -56,7 +56,6 @@ namespace com.obvivio.his.model.emr.ext
         public string Wdwid0_yy { get; set; }
         public string Wgcfbz { get; set; }
         public string Xb0000 { get; set; }
-        public string YS_YLPAZNSHXT { get; set; }
         public string Ybkh00 { get; set; }
         public string Ybzxlb { get; set; }
         public int? Yfbmbh { get; set; }
@@ -64,6 +63,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Ypczfl { get; set; }
         public string Ypdlbh { get; set; }
         public string Ys_sfthhccx { get; set; }
+        public string YS_YLPAZNSHXT { get; set; }
         public string Ysflbh { get; set; }
         public int? Ysgzh0 { get; set; }
         public string Yslb00 { get; set; }

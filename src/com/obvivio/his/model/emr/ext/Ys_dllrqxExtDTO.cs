@@ -17,8 +17,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Xkh000 { get; set; }
         public string Ysflbh { get; set; }
         public string Ysksbh { get; set; }
+        public string Ysksmc { get; set; }
         public string Yslb00 { get; set; }
         public decimal? Ysszks { get; set; }
-        public string Ysksmc { get; set; }
     }
 }

@@ -21,6 +21,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Jcqzs0 { get; set; }
         public string Jcyqs0 { get; set; }
         public string Jwlyjc { get; set; }
+        public string Jzksmc { get; set; }
+        public string Jzysxm { get; set; }
         public string Lhggry { get; set; }
         public string Lxbxs0 { get; set; }
         public string Opflag { get; set; }
@@ -30,10 +32,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Tbrq00 { get; set; }
         public string Tbrq01 { get; set; }
         public string Tbrq02 { get; set; }
+        public string Tbrxm0 { get; set; }
         public string Tbsj00 { get; set; }
         public string Wcyqs0 { get; set; }
-        public string Jzksmc { get; set; }
-        public string Jzysxm { get; set; }
-        public string Tbrxm0 { get; set; }
     }
 }

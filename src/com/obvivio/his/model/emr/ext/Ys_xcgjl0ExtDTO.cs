@@ -14,12 +14,12 @@ namespace com.obvivio.his.model.emr.ext
         public string Clyymc { get; set; }
         public string Hxb000 { get; set; }
         public int? Jlr000 { get; set; }
+        public string Jlrq00 { get; set; }
+        public string Jlrxm0 { get; set; }
+        public string Jlsj00 { get; set; }
         public string Sfby00 { get; set; }
         public string Sfcxdn { get; set; }
         public string Wdwid0 { get; set; }
         public string Xxb000 { get; set; }
-        public string Jlrq00 { get; set; }
-        public string Jlrxm0 { get; set; }
-        public string Jlsj00 { get; set; }
     }
 }

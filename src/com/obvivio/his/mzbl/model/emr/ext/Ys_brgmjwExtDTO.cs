@@ -7,6 +7,7 @@ namespace com.obvivio.his.mzbl.model.emr.ext
     {
         public long? Brid00 { get; set; }
         public string Fl0000 { get; set; }
+        public string Gmjwbz { get; set; }
         public string Gmjwnr { get; set; }
         public string Gmlb00 { get; set; }
         public string Lrrq00 { get; set; }
@@ -18,6 +19,5 @@ namespace com.obvivio.his.mzbl.model.emr.ext
         public long? Zhxgr0 { get; set; }
         public string Zhxgrq { get; set; }
         public string Zhxgsj { get; set; }
-        public string Gmjwbz { get; set; }
     }
 }
