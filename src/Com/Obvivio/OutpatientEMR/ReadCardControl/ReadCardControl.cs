@@ -63,14 +63,18 @@ namespace Com.Obvivio.OutpatientEMR.ReadCardControl
             try
             {
                 RefreshSetting();
-                string brxx0000, ickc, kh;
-                int kfeed;
-                if (!IckreadUtil.ICK_Read("1", out brxx0000, out kfeed, out ickc, out kh))
+                string kh, brid00, message;
+                int kplx;
+                if (!IckreadUtil.ICK_Read("1", out kh, out kplx, out brid00, out message))
                 {
+                    if (!string.IsNullOrEmpty(message))
+                    {
+                        MessageBox.Show(message, "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                     return;
                 }
                 txtKh.Text = kh;
-                Done(new CardreadHandler().GetBrxxByid(Convert.ToInt64(ickc), brxx0000));
+                Done(new CardreadHandler().GetBrxxByid(Convert.ToInt64(brid00), kh));
             }
             catch (Exception ex)
             {
