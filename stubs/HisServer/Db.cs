@@ -80,7 +80,7 @@ namespace HisServer
                     {
                         object v = reader.IsDBNull(i) ? null : reader.GetValue(i);
                         if (v is DateTime d) v = d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-                        else if (IsNumber(v.GetType())) v = Number(v);
+                        else if (v != null && IsNumber(v.GetType())) v = Number(v);
                         row[reader.GetName(i)] = v;
                     }
                     list.Add(row);
@@ -133,11 +133,11 @@ namespace HisServer
         }
 
         /// <summary>Columns of a table or view (upper case), in order; empty when there is none.</summary>
-        public static List<string> Columns(MySqlConnection conn, string table)
+        public static List<string> Columns(MySqlConnection conn, MySqlTransaction tx, string table)
         {
             List<string> cols = new List<string>();
             string sql = "select upper(column_name) from information_schema.columns where table_schema=database() and upper(table_name)=upper(@t) order by ordinal_position";
-            using (MySqlCommand cmd = Command(conn, null, sql, new Dictionary<string, object> { ["t"] = table }))
+            using (MySqlCommand cmd = Command(conn, tx, sql, new Dictionary<string, object> { ["t"] = table }))
             using (DbDataReader r = cmd.ExecuteReader())
             {
                 while (r.Read()) cols.Add(r.GetString(0));
@@ -146,11 +146,11 @@ namespace HisServer
         }
 
         /// <summary>Primary-key columns of a table.</summary>
-        public static List<string> Keys(MySqlConnection conn, string table)
+        public static List<string> Keys(MySqlConnection conn, MySqlTransaction tx, string table)
         {
             List<string> cols = new List<string>();
             string sql = "select upper(column_name) from information_schema.key_column_usage where table_schema=database() and upper(table_name)=upper(@t) and constraint_name='PRIMARY' order by ordinal_position";
-            using (MySqlCommand cmd = Command(conn, null, sql, new Dictionary<string, object> { ["t"] = table }))
+            using (MySqlCommand cmd = Command(conn, tx, sql, new Dictionary<string, object> { ["t"] = table }))
             using (DbDataReader r = cmd.ExecuteReader())
             {
                 while (r.Read()) cols.Add(r.GetString(0));
@@ -158,10 +158,10 @@ namespace HisServer
             return cols;
         }
 
-        public static bool SequenceExists(MySqlConnection conn, string name)
+        public static bool SequenceExists(MySqlConnection conn, MySqlTransaction tx, string name)
         {
             string sql = "select count(*) from information_schema.tables where table_schema=database() and table_type='SEQUENCE' and upper(table_name)=upper(@t)";
-            return Convert.ToInt64(Scalar(conn, null, sql, new Dictionary<string, object> { ["t"] = name })) > 0;
+            return Convert.ToInt64(Scalar(conn, tx, sql, new Dictionary<string, object> { ["t"] = name })) > 0;
         }
 
         public static long NextVal(MySqlConnection conn, MySqlTransaction tx, string seq)

@@ -18,6 +18,21 @@ namespace HisServer
                 case "sequence": return Sequence(call);
                 case "prescriptionSave": return PrescriptionSave(call);
                 case "prescriptionSearch": return PrescriptionSearch(call);
+                case "prescriptionDelete": return PrescriptionDelete(call);
+                case "calcGross": return CalcGross(call);
+                case "drugCheck": return DrugCheck(call);
+                case "queueState": return QueueState(call);
+                case "queueNext": return QueueNext(call);
+                case "queueRow": return QueueRow(call);
+                case "registrationFee": return RegistrationFee(call);
+                case "registrationSince": return RegistrationSince(call);
+                case "registrationSave": return RegistrationSave(call);
+                case "registrationCancel": return RegistrationCancel(call);
+                case "orderSave": return OrderSave(call);
+                case "unpaid":
+                    throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
+                case "unsupported":
+                    throw new ServiceFault("服务 " + call.Spec.Code + " 在应用服务器替身中没有实现");
                 default: throw new ServiceFault("服务 " + call.Spec.Code + "：未知处理 " + call.Spec.Get("name"));
             }
         }
@@ -60,7 +75,7 @@ namespace HisServer
             if (headProp == null) throw new ServiceFault("处方保存：缺少处方头");
             JObject head = (JObject)headProp.Value;
             Dictionary<string, object> h = Services.Example(head);
-            List<string> hcols = Db.Columns(call.Conn, "YS_CFXXB0");
+            List<string> hcols = Db.Columns(call.Conn, call.Tx, "YS_CFXXB0");
             if (!h.ContainsKey("CFLSH0"))
             {
                 h["CFLSH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YS_CFXXB0_CFLSH0").ToString(CultureInfo.InvariantCulture);
@@ -73,7 +88,7 @@ namespace HisServer
             {
                 Services.Insert(keyed, "YS_CFXXB0", hcols, h);
             }
-            List<string> mcols = Db.Columns(call.Conn, "YS_CFMX00");
+            List<string> mcols = Db.Columns(call.Conn, call.Tx, "YS_CFMX00");
             Db.Execute(call.Conn, call.Tx, "DELETE FROM YS_CFMX00 WHERE CFLSH0 = @c", new Dictionary<string, object> { ["c"] = cflsh0 });
             foreach (JProperty p in input.Properties().Where(p => p.Name.StartsWith("Ys_cfmx00")))
             {
@@ -115,7 +130,7 @@ namespace HisServer
             JObject head = headProp == null ? null : headProp.Value as JObject;
             string headType = Services.FullTypeOf(head) ?? "Ys_cfxxb0ExtDTO";
             string lineType = headType.Replace("Ys_cfxxb0", "Ys_cfmx00");
-            List<string> hcols = Db.Columns(call.Conn, "YS_CFXXB0");
+            List<string> hcols = Db.Columns(call.Conn, call.Tx, "YS_CFXXB0");
             List<Dictionary<string, object>> heads = Services.Select(call, "YS_CFXXB0", hcols, Services.Example(head));
             List<Dictionary<string, object>> lines = new List<Dictionary<string, object>>();
             if (heads.Count > 0)
@@ -135,5 +150,331 @@ namespace HisServer
                 ["Ys_cfmx00ExtDTO"] = Services.ToList(lines, lineType)
             });
         }
+    
+        #region helpers
+
+        static Dictionary<string, object> P(string name, object value)
+        {
+            return new Dictionary<string, object> { [name] = value };
+        }
+
+        /// <summary>The DTO of a GetSelectObject call, or the first DTO of a map call.</summary>
+        static JObject Dto(Call call, string prefix)
+        {
+            JObject input = call.Input as JObject;
+            if (input == null) return null;
+            if (input["$type"] != null && !((string)input["$type"]).StartsWith("System.")) return input;
+            foreach (JProperty p in input.Properties())
+            {
+                if (prefix != null && !p.Name.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) continue;
+                if (p.Value is JObject o && o["$type"] != null && !((string)o["$type"]).StartsWith("System.")) return o;
+            }
+            return null;
+        }
+
+        static object Get(Dictionary<string, object> example, string name)
+        {
+            object v;
+            return example.TryGetValue(name, out v) ? v : null;
+        }
+
+        static JObject Row(Dictionary<string, object> row)
+        {
+            JObject o = new JObject { ["$type"] = Services.HashtableType };
+            foreach (KeyValuePair<string, object> c in row)
+            {
+                o[c.Key.ToUpperInvariant()] = c.Value == null ? JValue.CreateNull() : JToken.FromObject(c.Value);
+            }
+            return o;
+        }
+
+        static double Balance(Call call, object brid00)
+        {
+            if (brid00 == null) return 0;
+            return Convert.ToDouble(Db.Scalar(call.Conn, call.Tx, "SELECT SF_YS_MZKYJE(@b) FROM DUAL", P("b", brid00)) ?? 0, CultureInfo.InvariantCulture);
+        }
+
+        static string Today(string format)
+        {
+            return DateTime.Now.ToString(format, CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+
+        #region prescriptions
+
+        /// <summary>OE_BACK_MZCF_DELETE: deletes the given lines; Count is the lines left on their prescriptions.</summary>
+        static JObject PrescriptionDelete(Call call)
+        {
+            HashSet<string> heads = new HashSet<string>();
+            foreach (JProperty p in Map(call).Properties().Where(x => x.Name.StartsWith("Ys_cfmx00")))
+            {
+                foreach (JToken line in Program.Values(p.Value))
+                {
+                    Dictionary<string, object> m = Services.Example(line as JObject);
+                    object cfid = Get(m, "CFID00");
+                    if (cfid == null) continue;
+                    object head = Db.Scalar(call.Conn, call.Tx, "SELECT CFLSH0 FROM YS_CFMX00 WHERE CFID00 = @c", P("c", cfid));
+                    if (head != null) heads.Add(Convert.ToString(head, CultureInfo.InvariantCulture));
+                    Db.Execute(call.Conn, call.Tx, "DELETE FROM YS_CFMX00 WHERE CFID00 = @c", P("c", cfid));
+                }
+            }
+            long left = 0;
+            object brid00 = null;
+            foreach (string h in heads)
+            {
+                left += Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, "SELECT COUNT(*) FROM YS_CFMX00 WHERE CFLSH0 = @c", P("c", h)));
+                brid00 = brid00 ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YS_CFXXB0 WHERE CFLSH0 = @c", P("c", h));
+            }
+            return Reply(new JObject { ["account"] = Balance(call, brid00), ["Count"] = left.ToString(CultureInfo.InvariantCulture) });
+        }
+
+        /// <summary>
+        /// OE_BACK_MZCF_CALCUGROSS: total quantity of a drug line. Doses = times per cycle (BM_PC0000
+        /// ZQCS00 per ZQCD00 days) over the days (Yysj00); smallest units = dose (Csl000) x conversion
+        /// (Zhl000, 1 when absent) x doses; packs = that / pack size (F2j000), rounded up.
+        /// </summary>
+        static JObject CalcGross(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, "Ys_cfmx00"));
+            double dose = Convert.ToDouble(Get(m, "CSL000") ?? 0, CultureInfo.InvariantCulture);
+            double zhl = Convert.ToDouble(Get(m, "ZHL000") ?? 1, CultureInfo.InvariantCulture);
+            double f2j = Convert.ToDouble(Get(m, "F2J000") ?? 1, CultureInfo.InvariantCulture);
+            double days = Convert.ToDouble(Get(m, "YYSJ00") ?? 1, CultureInfo.InvariantCulture);
+            List<Dictionary<string, object>> pc = Db.Rows(call.Conn, call.Tx, "SELECT ZQCS00, ZQCD00 FROM BM_PC0000 WHERE PCID00 = @p", P("p", Get(m, "PCID00")));
+            double times = pc.Count == 0 ? 1 : Convert.ToDouble(pc[0]["ZQCS00"] ?? 1, CultureInfo.InvariantCulture);
+            double cycle = pc.Count == 0 ? 1 : Math.Max(1, Convert.ToDouble(pc[0]["ZQCD00"] ?? 1, CultureInfo.InvariantCulture));
+            double units = dose * (zhl <= 0 ? 1 : zhl) * times * Math.Ceiling(days / cycle);
+            double packs = Math.Ceiling(units / (f2j <= 0 ? 1 : f2j));
+            object unit = Db.Scalar(call.Conn, call.Tx, "SELECT MZFYDW FROM BM_YD0000 WHERE YPNM00 = @y", P("y", Get(m, "YPNM00")));
+            JObject res = new JObject
+            {
+                ["$type"] = Services.HashtableType,
+                ["p_zsl000"] = packs,
+                ["p_zldw00"] = Convert.ToString(unit, CultureInfo.InvariantCulture) ?? "",
+                ["p_zlzhl0"] = f2j
+            };
+            return Reply(new JObject { ["RESOBJECT"] = res });
+        }
+
+        /// <summary>
+        /// OE_BACK_MZCF_CHECKYSCFYPVALIDITY: YPNMDOUBLE names drugs given twice, YPKCMS drugs without
+        /// stock (YF_YPKCXX) in the prescribing pharmacy; the other keys stay empty.
+        /// </summary>
+        static JObject DrugCheck(Call call)
+        {
+            Dictionary<string, object> head = Services.Example(Dto(call, "Ys_cfxxb0"));
+            List<string> doubles = new List<string>();
+            List<string> nostock = new List<string>();
+            HashSet<string> seen = new HashSet<string>();
+            foreach (JProperty p in Map(call).Properties().Where(x => x.Name.StartsWith("Ys_cfmx00")))
+            {
+                foreach (JToken line in Program.Values(p.Value))
+                {
+                    Dictionary<string, object> m = Services.Example(line as JObject);
+                    string ypnm = Convert.ToString(Get(m, "YPNM00"), CultureInfo.InvariantCulture);
+                    string name = Convert.ToString(Get(m, "YPMC00") ?? ypnm, CultureInfo.InvariantCulture);
+                    if (ypnm == null) continue;
+                    if (!seen.Add(ypnm)) doubles.Add(name);
+                    object yfbmbh = Get(head, "YFBMBH");
+                    string sql = "SELECT COUNT(*) FROM YF_YPKCXX WHERE YPNM00 = @y" + (yfbmbh == null ? "" : " AND YFBMBH = @f");
+                    Dictionary<string, object> b = P("y", ypnm);
+                    if (yfbmbh != null) b["f"] = yfbmbh;
+                    if (Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, sql, b)) == 0) nostock.Add(name);
+                }
+            }
+            return Reply(new JObject
+            {
+                ["CFYPNOEAT"] = "",
+                ["CYZCDM"] = "",
+                ["YPKCMS"] = nostock.Count == 0 ? "" : string.Join(",", nostock) + " 无库存",
+                ["YPNMDOUBLE"] = string.Join(",", doubles),
+                ["xzkd"] = ""
+            });
+        }
+
+        #endregion
+
+        #region queue
+
+        static string Ghh000(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, null));
+            object ghh = Get(m, "GHH000");
+            if (ghh == null && Get(m, "ID0000") != null)
+                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM VW_YS_HZBR00 WHERE ID0000 = @i", P("i", Get(m, "ID0000")));
+            if (ghh == null) throw new ServiceFault("候诊病人未指定挂号号");
+            return Convert.ToString(ghh, CultureInfo.InvariantCulture);
+        }
+
+        static Dictionary<string, object> QueueOf(Call call, string ghh000)
+        {
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT h.*, g.GHID00, g.XM0000, g.JZKS00, g.JZYS00 FROM SF_HZBR00 h JOIN SF_BRXXB0 g ON g.GHH000 = h.GHH000 WHERE h.GHH000 = @g", P("g", ghh000));
+            return rows.Count == 0 ? null : rows[0];
+        }
+
+        /// <summary>
+        /// Queue state changes (SF_HZBR00.HZZT00: 0 waiting, 1 answered, 2 passed, 3 finished,
+        /// 4 called, 5 continued); the answer is the queue row.
+        /// </summary>
+        static JObject QueueState(Call call)
+        {
+            string ghh000 = Ghh000(call);
+            Db.Execute(call.Conn, call.Tx, "UPDATE SF_HZBR00 SET HZZT00 = @z, JZSJ00 = @t WHERE GHH000 = @g",
+                new Dictionary<string, object> { ["z"] = call.Spec.Get("hzzt"), ["t"] = Today("HH:mm:ss"), ["g"] = ghh000 });
+            if (call.Spec.Get("hzzt") == "3")
+            {
+                Db.Execute(call.Conn, call.Tx, "UPDATE SF_BRXXB0 SET JZRQ00 = NVL(JZRQ00, @d), JZSJ00 = NVL(JZSJ00, @t) WHERE GHH000 = @g",
+                    new Dictionary<string, object> { ["d"] = Today("yyyyMMdd"), ["t"] = Today("HH:mm:ss"), ["g"] = ghh000 });
+            }
+            Dictionary<string, object> row = QueueOf(call, ghh000);
+            if (row == null) throw new ServiceFault("候诊队列中没有挂号 " + ghh000);
+            return new JObject { ["resultKind"] = "object", ["result"] = Row(row) };
+        }
+
+        /// <summary>OE_BACK_HOUZHEN_00018: the doctor's next waiting patient (lowest DLXH00) is called.</summary>
+        static JObject QueueNext(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, null));
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT GHH000 FROM VW_YS_HZBR00 WHERE HZZT00 = '0' AND (@y IS NULL OR JZYS00 = @y) AND (@k IS NULL OR JZKS00 = @k) ORDER BY TO_NUMBER(DLXH00), GHH000",
+                new Dictionary<string, object> { ["y"] = Get(m, "JZYS00"), ["k"] = Get(m, "JZKS00") });
+            if (rows.Count == 0) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
+            string ghh000 = Convert.ToString(rows[0]["GHH000"], CultureInfo.InvariantCulture);
+            Db.Execute(call.Conn, call.Tx, "UPDATE SF_HZBR00 SET HZZT00 = '4' WHERE GHH000 = @g", P("g", ghh000));
+            return new JObject { ["resultKind"] = "object", ["result"] = Row(QueueOf(call, ghh000)) };
+        }
+
+        /// <summary>The queue row of the patient as it is, with the available balance KYJE00.</summary>
+        static JObject QueueRow(Call call)
+        {
+            Dictionary<string, object> row = QueueOf(call, Ghh000(call));
+            if (row == null) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
+            row["KYJE00"] = Balance(call, row["BRID00"]);
+            return new JObject { ["resultKind"] = "object", ["result"] = Row(row) };
+        }
+
+        #endregion
+
+        #region registration
+
+        /// <summary>OE_BACK_BRGH00_00004: fee of a registration class = its items' prices (BM_GHXMDY, XT_ZLSFGX, BM_YYSFXM).</summary>
+        static JObject RegistrationFee(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            object fee = Db.Scalar(call.Conn, call.Tx,
+                "SELECT NVL(SUM(s.SFJE00), 0) FROM BM_GHXMDY d JOIN XT_ZLSFGX x ON x.ZLXMID = d.ZLXMID JOIN BM_YYSFXM s ON s.SFXMID = x.SFXMID WHERE d.LBBH00 = @l",
+                P("l", Get(m, "GHLB00")));
+            double total = Convert.ToDouble(fee ?? 0, CultureInfo.InvariantCulture);
+            if (Convert.ToString(Get(m, "SFGHF0"), CultureInfo.InvariantCulture) == "N") total = 0;
+            dto["Ghfzje"] = total;
+            dto["Ghxjje"] = total;
+            dto["Ghfjf0"] = 0;
+            return new JObject { ["resultKind"] = "object", ["result"] = dto };
+        }
+
+        /// <summary>OE_BACK_BRGH00_00005: the patient's last registration and the days since it (Sjcz00).</summary>
+        static JObject RegistrationSince(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') = '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                P("b", Get(m, "BRID00")));
+            if (rows.Count == 0) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
+            return new JObject { ["resultKind"] = "object", ["result"] = Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
+        }
+
+        /// <summary>
+        /// Registration save (SpsfbrghprdExtDTO): a new SF_BRXXB0 row (GHID00, GHH000 from their
+        /// sequences when not given) and its queue row SF_HZBR00 for the registered doctor/department.
+        /// </summary>
+        static JObject RegistrationSave(Call call)
+        {
+            JObject dto = Dto(call, "Spsfbrghprd");
+            Dictionary<string, object> m = Services.Example(dto);
+            object ghid = Get(m, "GHID00") ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
+            object ghh = Get(m, "GHH000") ?? Today("yyyyMMdd") + Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHH000").ToString(CultureInfo.InvariantCulture);
+            object brid = Get(m, "BRID00");
+            if (brid == null) throw new ServiceFault("挂号缺少病人");
+            object name = Get(m, "XM0000") ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRXM00 FROM BM_BRXXB0 WHERE BRID00 = @b", P("b", brid));
+            object ks = Get(m, "GHKS00");
+            object ys = Get(m, "JZYS00") ?? Get(m, "GHY000");
+            Dictionary<string, object> row = new Dictionary<string, object>
+            {
+                ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
+                ["GHLB00"] = Get(m, "GHLB00"), ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
+                ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
+                ["THBZ00"] = "0", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
+            };
+            List<string> cols = Db.Columns(call.Conn, call.Tx, "SF_BRXXB0");
+            Services.Insert(call, "SF_BRXXB0", cols, row.Where(r => r.Value != null).ToDictionary(r => r.Key, r => r.Value));
+            object next = Db.Scalar(call.Conn, call.Tx, "SELECT NVL(MAX(TO_NUMBER(DLXH00)), 0) + 1 FROM SF_HZBR00 WHERE HZQSRQ = @d AND GHKS00 = @k",
+                new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks });
+            string seq = Convert.ToString(Db.Number(next), CultureInfo.InvariantCulture);
+            Db.Execute(call.Conn, call.Tx,
+                "INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) VALUES (@g, @b, @k, @y, @d, '0', @n, @n, @i, @h)",
+                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = Get(m, "GHHBID") });
+            dto["Ghid00"] = JToken.FromObject(ghid);
+            dto["Ghh000"] = JToken.FromObject(ghh);
+            return new JObject { ["resultKind"] = "object", ["result"] = dto };
+        }
+
+        /// <summary>Registration refund: THBZ00 = '1' with the refund time, the queue row removed.</summary>
+        static JObject RegistrationCancel(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, "Spsfbrghprd"));
+            object ghid = Get(m, "GHID00");
+            object ghh = Get(m, "GHH000") ?? (ghid == null ? null : Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM SF_BRXXB0 WHERE GHID00 = @i", P("i", ghid)));
+            if (ghh == null) throw new ServiceFault("退号缺少挂号号");
+            int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_BRXXB0 SET THBZ00 = '1', THRQ00 = @d, THSJ00 = @t WHERE GHH000 = @g",
+                new Dictionary<string, object> { ["d"] = Today("yyyyMMdd"), ["t"] = Today("HH:mm:ss"), ["g"] = ghh });
+            if (n == 0) throw new ServiceFault("没有挂号 " + ghh);
+            Db.Execute(call.Conn, call.Tx, "DELETE FROM SF_HZBR00 WHERE GHH000 = @g", P("g", ghh));
+            return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
+        }
+
+        #endregion
+
+        #region med-tech orders
+
+        /// <summary>
+        /// OE_BACK_PINGGU_00017: a med-tech order (YJ_YW0000, YJDJH0 from its sequence when not
+        /// given) with its fee line (YJ_YWJJ00); ZJE000 = item price (XT_ZLSFGX, BM_YYSFXM) x quantity.
+        /// Returns YJDJH0 and the patient's available balance.
+        /// </summary>
+        static JObject OrderSave(Call call)
+        {
+            JObject input = Map(call);
+            Dictionary<string, object> yw = Services.Example(input.Properties().Where(p => p.Name.StartsWith("Yj_yw0000")).Select(p => p.Value as JObject).FirstOrDefault());
+            if (yw.Count == 0) throw new ServiceFault("医技项目缺少业务单");
+            if (Get(yw, "YJDJH0") == null) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
+            double qty = Convert.ToDouble(Get(yw, "SL0000") ?? 1, CultureInfo.InvariantCulture);
+            object price = Db.Scalar(call.Conn, call.Tx,
+                "SELECT NVL(SUM(s.SFJE00), 0) FROM XT_ZLSFGX x JOIN BM_YYSFXM s ON s.SFXMID = x.SFXMID WHERE x.ZLXMID = @z", P("z", Get(yw, "ZLXMID")));
+            yw["ZJE000"] = Convert.ToDouble(price ?? 0, CultureInfo.InvariantCulture) * qty;
+            if (Get(yw, "KDRQ00") == null) yw["KDRQ00"] = Today("yyyyMMdd");
+            if (Get(yw, "KDSJ00") == null) yw["KDSJ00"] = Today("HH:mm:ss");
+            if (Get(yw, "XMZT00") == null) yw["XMZT00"] = "0";
+            Services.Insert(call, "YJ_YW0000", Db.Columns(call.Conn, call.Tx, "YJ_YW0000"), yw);
+            foreach (JProperty p in input.Properties().Where(x => x.Name.StartsWith("Yj_ywjj00")))
+            {
+                foreach (JToken line in Program.Values(p.Value))
+                {
+                    Dictionary<string, object> jj = Services.Example(line as JObject);
+                    jj["YJDJH0"] = yw["YJDJH0"];
+                    Services.Insert(call, "YJ_YWJJ00", Db.Columns(call.Conn, call.Tx, "YJ_YWJJ00"), jj);
+                }
+            }
+            return Reply(new JObject
+            {
+                ["YJDJH0"] = Convert.ToString(yw["YJDJH0"], CultureInfo.InvariantCulture),
+                ["account"] = Balance(call, Get(yw, "BRID00"))
+            });
+        }
+
+        #endregion
     }
 }

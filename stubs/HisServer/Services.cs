@@ -146,7 +146,7 @@ namespace HisServer
         /// <summary>One operation on one table with one example row.</summary>
         public static JObject One(Call call, string op, string table, Dictionary<string, object> example, string type)
         {
-            List<string> cols = Db.Columns(call.Conn, table);
+            List<string> cols = Db.Columns(call.Conn, call.Tx, table);
             if (cols.Count == 0) throw new ServiceFault("服务 " + call.Spec.Code + "：表 " + table + " 不存在");
             switch (op)
             {
@@ -279,7 +279,7 @@ namespace HisServer
         {
             string key = call.Spec.Get("key");
             if (key != null) return key.ToUpperInvariant().Split('+').ToList();
-            List<string> keys = Db.Keys(call.Conn, table);
+            List<string> keys = Db.Keys(call.Conn, call.Tx, table);
             if (keys.Count == 0) throw new ServiceFault("服务 " + call.Spec.Code + "：表 " + table + " 无主键");
             return keys;
         }
@@ -292,12 +292,12 @@ namespace HisServer
             {
                 if (cols.Contains(e.Key.ToUpperInvariant())) row[e.Key.ToUpperInvariant()] = e.Value;
             }
-            foreach (string k in Db.Keys(call.Conn, table))
+            foreach (string k in Db.Keys(call.Conn, call.Tx, table))
             {
                 if (!row.ContainsKey(k) || IsZero(row[k]))
                 {
                     string seq = "SQ_" + table + "_" + k;
-                    if (Db.SequenceExists(call.Conn, seq)) row[k] = Db.NextVal(call.Conn, call.Tx, seq);
+                    if (Db.SequenceExists(call.Conn, call.Tx, seq)) row[k] = Db.NextVal(call.Conn, call.Tx, seq);
                 }
             }
             Dictionary<string, object> binds = new Dictionary<string, object>();

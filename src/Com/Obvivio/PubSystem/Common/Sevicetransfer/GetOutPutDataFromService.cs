@@ -27,6 +27,7 @@ namespace Com.Obvivio.PubSystem.Common.Sevicetransfer
         private static readonly JsonSerializerSettings settings = new JsonSerializerSettings
         {
             TypeNameHandling = TypeNameHandling.All,
+            MetadataPropertyHandling = MetadataPropertyHandling.ReadAhead,
             SerializationBinder = new ShortNameBinder(),
             DateFormatString = "yyyy-MM-dd HH:mm:ss",
             DateParseHandling = DateParseHandling.None,
