@@ -6,6 +6,8 @@ namespace com.obvivio.his.model.emr.ext
     public class Ys_xmsqd0ExtDTO
     {
         public int? Sqdid0 { get; set; }
+        public string Sqdmc0 { get; set; }
         public long? Sqid00 { get; set; }
+        public long? Yzmxid { get; set; }
     }
 }
