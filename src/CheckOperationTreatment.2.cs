@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.OutpatientEMR.Entity.Common;

@@ -57,7 +57,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if ( wzmsg [ i ] == null )
                     break;
 
-                if ( wzmsg [ i ].DepartName != PubSystem.Common.Util.SystemUtil.deptName )
+                if ( wzmsg [ i ].DepartName != Com.Obvivio.PubSystem.Common.Util.SystemUtil.deptName )
                     continue;
                 if ( Convert.ToString ( wzmsg [ i ].HISCode ) == wdwbh0 )
                 {
@@ -335,7 +335,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     // The exam details must be read before AddUpdDelZlxm deletes the items. They
                     // are then passed to JcyyCanal after the refresh, so the bookings are
                     // cancelled only for items the server accepted.
-                    DataTable dt = PubSystem.Common.jks.MtywJk.GetJcxm ( ypyjList , null );
+                    DataTable dt = Com.Obvivio.PubSystem.Common.jks.MtywJk.GetJcxm ( ypyjList , null );
                     ExamHandler.AddUpdDelZlxm ( ypyjList , ref XMXZXX );
                     RefreshFather ();
                     Com.Obvivio.PubSystem.Common.jks.MtywJk.JcyyCanal ( dt );

@@ -133,7 +133,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
                 ////判断该病人是否已经使用过该套餐
-                ArrayList tcxfmxarr = Com.Obvivio.PubSystem.Common.Handler.CommonHandler.getComboxList("1", "1", "SF_TCXFMX", "where zt0000 in('0','1') and  brid00=" + PubSystem.Common.Util.SystemUtil.dqghxx00.Brid00 + "  and tcid00=" + tcidValue + " and mbmxid=" + vw_xt_zlmbmxDTO.Mxid00);
+                ArrayList tcxfmxarr = Com.Obvivio.PubSystem.Common.Handler.CommonHandler.getComboxList("1", "1", "SF_TCXFMX", "where zt0000 in('0','1') and  brid00=" + Com.Obvivio.PubSystem.Common.Util.SystemUtil.dqghxx00.Brid00 + "  and tcid00=" + tcidValue + " and mbmxid=" + vw_xt_zlmbmxDTO.Mxid00);
                 // A status of '0' or '1' in SF_TCXFMX for this patient, package and detail means
                 // the package has already been consumed.
                 if (tcxfmxarr != null && tcxfmxarr.Count > 0)
@@ -586,7 +586,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 long Zlxmid = long.Parse(dgvExam.CurrentRow.Cells["Zlxmid"].Value.ToString());
                 Ys_xmsqd0ExtDTO ys_xmsqd0 = null;
                 Ys_sqdgs0ExtDTO ds = null;
-                ExamHandler.AddApply(Yjdjh0, Zlxmid, ref ys_xmsqd0, ref ds);
+                ExamHandler.AddApply(Yjdjh0, Zlxmid, out ys_xmsqd0, out ds);
                 // The item has no request form only when both outputs are null. If just one is
                 // returned, the form still opens.
                 if (ys_xmsqd0 == null && ds == null)

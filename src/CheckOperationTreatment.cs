@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.ObservationInput;
 using DevComponents.DotNetBar;

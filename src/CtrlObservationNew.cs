@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.OutpatientEMR.Entity.Common;

@@ -14,6 +14,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
+    using Com.Obvivio.OutpatientEMR.OutpatientMain.Properties;
 
     public class CtrlXcgcx : ResidentControl
     {
