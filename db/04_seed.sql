@@ -53,13 +53,15 @@ INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) V
 -- exam, lab and treatment items with their fee items and prices
 INSERT INTO BM_ZLZD00 (ZLXMID, ZLXMBH, ZLXMJC, LBBH00, ZXKS00, SFYX00, TZRQ00) VALUES
  (1, 'JY001', '血常规', 1, '301', 'Y', '20260101'), (2, 'JY002', '肝功能', 1, '301', 'Y', '20260101'),
- (3, 'JC001', '胸部正位片', 2, '302', 'Y', '20260101'), (4, 'ZL001', '静脉输液', 3, '101', 'Y', '20260101');
+ (3, 'JC001', '胸部正位片', 2, '302', 'Y', '20260101'), (4, 'ZL001', '静脉输液', 3, '101', 'Y', '20260101'),
+ (5, 'GH001', '普通门诊诊查', 9, '101', 'Y', '20260101'), (6, 'GH002', '专家门诊诊查', 9, '101', 'Y', '20260101');
 INSERT INTO BM_YYSFXM (SFXMID, XMMC00, DW0000, SFJE00, TZRQ00, WDWBH0) VALUES
  (1, '血细胞分析', '次', '20.00', '20260101', '1'), (2, '肝功能检测', '次', '45.00', '20260101', '1'),
  (3, 'X线摄影', '次', '60.00', '20260101', '1'), (4, '静脉输液', '次', '8.00', '20260101', '1'),
  (5, '普通门诊诊查费', '次', '10.00', '20260101', '1'), (6, '专家门诊诊查费', '次', '30.00', '20260101', '1');
-INSERT INTO XT_ZLSFGX (ZLXMID, SFXMID) VALUES (1, 1), (2, 2), (3, 3), (4, 4);
-INSERT INTO BM_GHXMDY (LBBH00, ZLXMID, SYBZ00) VALUES (1, 4, 'N');
+INSERT INTO XT_ZLSFGX (ZLXMID, SFXMID) VALUES (1, 1), (2, 2), (3, 3), (4, 4), (5, 5), (6, 6);
+-- registration classes and their consultation-fee items
+INSERT INTO BM_GHXMDY (LBBH00, ZLXMID, SYBZ00) VALUES (1, 5, 'Y'), (2, 6, 'Y'), (3, 5, 'Y');
 
 INSERT INTO XT_ICD900 (ICD900, JBMC00, SYBZ00) VALUES
  ('I10.x00', '高血压病（原发性）', 'Y'), ('J06.900', '急性上呼吸道感染', 'Y'), ('E11.900', '2型糖尿病', 'Y'), ('K29.700', '胃炎', 'Y');

@@ -28,6 +28,8 @@ namespace HisServer
                 case "registrationSince": return RegistrationSince(call);
                 case "registrationSave": return RegistrationSave(call);
                 case "registrationCancel": return RegistrationCancel(call);
+                case "registrationSaveAll": return RegistrationSaveAll(call);
+                case "patientFacts": return PatientFacts(call);
                 case "orderSave": return OrderSave(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
@@ -434,6 +436,44 @@ namespace HisServer
             if (n == 0) throw new ServiceFault("没有挂号 " + ghh);
             Db.Execute(call.Conn, call.Tx, "DELETE FROM SF_HZBR00 WHERE GHH000 = @g", P("g", ghh));
             return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00031: the registration (as RegistrationSave), its diagnoses (YS_BRZDXX,
+        /// tied to the new GHID00) and special-disease record in one transaction; returns the
+        /// registration row (Sf_brxxb0DTO), the doctor's outlet wdwbh0 and the available balance.
+        /// </summary>
+        static JObject RegistrationSaveAll(Call call)
+        {
+            JObject input = Map(call);
+            JObject reg = (JObject)RegistrationSave(call)["result"];
+            Dictionary<string, object> r = Services.Example(reg);
+            foreach (JProperty p in input.Properties().Where(x => x.Name.StartsWith("Ys_brzdxx")))
+            {
+                foreach (JToken item in Program.Values(p.Value))
+                {
+                    Dictionary<string, object> z = Services.Example(item as JObject);
+                    z["GHID00"] = r["GHID00"];
+                    z["GHH000"] = r["GHH000"];
+                    Services.Insert(call, "YS_BRZDXX", Db.Columns(call.Conn, call.Tx, "YS_BRZDXX"), z);
+                }
+            }
+            Dictionary<string, object> row = Db.Rows(call.Conn, call.Tx, "SELECT * FROM SF_BRXXB0 WHERE GHID00 = @g", P("g", r["GHID00"])).First();
+            object wdwbh0 = Db.Scalar(call.Conn, call.Tx, "SELECT WDWBH0 FROM BM_YGBM00 WHERE YGBH00 = @y", P("y", Get(row, "JZYS00")));
+            return Reply(new JObject
+            {
+                ["Sf_brxxb0DTO"] = Services.ToDto(row, "com.obvivio.his.model.emr.dto.Sf_brxxb0DTO"),
+                ["wdwbh0"] = Convert.ToString(wdwbh0, CultureInfo.InvariantCulture),
+                ["account"] = Balance(call, Get(row, "BRID00"))
+            });
+        }
+
+        /// <summary>OE_BACK_PINGGU_00011: the patient's facts (VW_YS_BRXXB0 row) as a Hashtable.</summary>
+        static JObject PatientFacts(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, null));
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx, "SELECT * FROM VW_YS_BRXXB0 WHERE BRID00 = @b", P("b", Get(m, "BRID00")));
+            return new JObject { ["resultKind"] = "object", ["result"] = rows.Count == 0 ? (JToken)JValue.CreateNull() : Row(rows[0]) };
         }
 
         #endregion
