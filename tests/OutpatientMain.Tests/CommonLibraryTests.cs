@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using com.dalvinex.framework.errorcode;
-using com.obvivio.his.model.dto;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -19,6 +18,11 @@ namespace OutpatientMain.Tests
         {
             FieldInfo field = typeof(SystemUtil).GetField(cacheField, BindingFlags.NonPublic | BindingFlags.Static);
             var cache = (Dictionary<string, string>)field.GetValue(null);
+            if (cacheField == "yhcs")
+            {
+                // 用户参数按当前工号缓存：让缓存属于当前工号，免得重新向服务器读取
+                typeof(SystemUtil).GetField("yhcsUserId", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, SystemUtil.userId);
+            }
             bool created = cache == null;
             if (created)
             {
@@ -71,20 +75,17 @@ namespace OutpatientMain.Tests
         [Fact]
         public void FrontFunctionIsAllowedOnlyWhenGrantedToTheSignedInUser()
         {
-            UserContext previous = CommonUIUtil.GetCurUserContext();
-            try
+            var values = new Dictionary<string, string>
             {
-                var context = new UserContext();
-                context.FrontFunctionIds.Add("OG_FRONT_BusinessManagement_xycflr");
-                CommonUIUtil.SetCurUserContext(context);
-
+                { "OG_FRONT_BusinessManagement_xycflr", "Y" },
+                { "OG_FRONT_BusinessManagement_zcycflr", "N" }
+            };
+            WithCachedParameters("yhcs", values, () =>
+            {
                 Assert.True(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_xycflr"));
                 Assert.False(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_zcycflr"));
-            }
-            finally
-            {
-                CommonUIUtil.SetCurUserContext(previous);
-            }
+                Assert.False(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_cycflr"));
+            });
         }
 
         [Fact]

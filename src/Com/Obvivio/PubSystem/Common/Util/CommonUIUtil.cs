@@ -18,7 +18,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 设置当前登录用户，同时设置 SystemUtil 中的工号、姓名与科室
+        /// 设置当前登录用户，同时设置 SystemUtil 中的工号、姓名、科室与（未设置时）医院编码
         /// </summary>
         public static void SetCurUserContext(UserContext context)
         {
@@ -30,6 +30,10 @@ namespace Com.Obvivio.PubSystem.Common.Util
                 SystemUtil.userName = context.getBm_ygbm00_zwxm00();
                 SystemUtil.deptId = int.TryParse(context.getLoginBmbh00(), out id) ? id : 0;
                 SystemUtil.deptName = context.getLoginBmmc00();
+                if (string.IsNullOrEmpty(SystemUtil.gsHospitalCode))
+                {
+                    SystemUtil.gsHospitalCode = context.getLoginYyid00();
+                }
             }
         }
     }

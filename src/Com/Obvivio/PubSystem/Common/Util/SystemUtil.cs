@@ -390,6 +390,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
 
         private static Dictionary<string, string> xtcs;
         private static Dictionary<string, string> yhcs;
+        private static int yhcsUserId;
         private static readonly object paramLock = new object();
 
         /// <summary>
@@ -410,7 +411,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 当前用户的参数（XT_YHCS00），首次调用时读取并缓存；不存在时为 null
+        /// 当前用户的参数（XT_YHCS00），首次调用（或换了用户）时读取并缓存；不存在时为 null
         /// </summary>
         public static string GetSystemUserParameter(string name)
         {
@@ -448,10 +449,11 @@ namespace Com.Obvivio.PubSystem.Common.Util
         {
             lock (paramLock)
             {
-                if (yhcs == null)
+                if (yhcs == null || yhcsUserId != userId)
                 {
                     yhcs = ReadParameters("select NAME00, VALUE0 from XT_YHCS00 where YGBH00=:YGBH00",
                         new OracleParameter(":YGBH00", Convert.ToString(userId)));
+                    yhcsUserId = userId;
                 }
                 return yhcs;
             }
@@ -469,13 +471,12 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 当前用户是否有该前台功能的权限
+        /// 当前用户是否有该前台功能的权限：授权记在用户参数（XT_YHCS00）中，参数名为功能ID、值为 Y
         /// </summary>
         /// <param name="functionId">功能ID，如 OG_FRONT_BusinessManagement_xycflr</param>
         public static bool HaveFrontFunctionNameById(string functionId)
         {
-            com.obvivio.his.model.dto.UserContext context = CommonUIUtil.GetCurUserContext();
-            return context != null && context.FrontFunctionIds.Contains(functionId);
+            return GetSystemUserParameter(functionId, "N") == "Y";
         }
 
         /// <summary>

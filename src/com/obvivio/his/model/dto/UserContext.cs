@@ -22,12 +22,7 @@ namespace com.obvivio.his.model.dto
         public string SysSessionId = Guid.NewGuid().ToString("N");
 
         /// <summary>
-        /// 已授权的前台功能ID
-        /// </summary>
-        public List<string> FrontFunctionIds = new List<string>();
-
-        /// <summary>
-        /// 按工号与登录科室读取登录用户（员工所属科室为 BM_YGBM00.BMBH00），前台功能取 XT_YHGNQX
+        /// 按工号与登录科室读取登录用户（员工所属科室为 BM_YGBM00.BMBH00）
         /// </summary>
         public static UserContext Load(string ygbh00, string loginBmbh00)
         {
@@ -39,12 +34,6 @@ namespace com.obvivio.his.model.dto
             }
             Fill(context.bmbm00, "select * from BM_BMBM00 where BMBH00=:BMBH00", ":BMBH00", context.Get(context.ygbm00, "BMBH00"));
             Fill(context.login, "select * from BM_BMBM00 where BMBH00=:BMBH00", ":BMBH00", loginBmbh00);
-            DataSet ds = OracleDataAccess.ExecuteDataSet("select GNID00 from XT_YHGNQX where YGBH00=:YGBH00",
-                new OracleParameter[] { new OracleParameter(":YGBH00", ygbh00) });
-            foreach (DataRow row in ds.Tables[0].Rows)
-            {
-                context.FrontFunctionIds.Add(Convert.ToString(row[0]));
-            }
             return context;
         }
 
@@ -105,6 +94,11 @@ namespace com.obvivio.his.model.dto
         public string getLoginBmmc00() { return Get(login, "BMMC00"); }
         public string getLoginDyzyks() { return Get(login, "DYZYKS"); }
         public string getLoginBktszx() { return Get(login, "BKTSZX"); }
+
+        /// <summary>
+        /// 登录科室所属医院（BM_BMBM00.YYID00）
+        /// </summary>
+        internal string getLoginYyid00() { return Get(login, "YYID00"); }
 
         #endregion
 
