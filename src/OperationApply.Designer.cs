@@ -21,7 +21,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private System.Windows.Forms.ToolStripButton btnSave;
         private System.Windows.Forms.ToolStripButton btnSend;
         private System.Windows.Forms.ToolStripButton btnnew;
-        private ComboBox cb;
+        private System.Windows.Forms.ComboBox cb;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboxgl;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboxjz;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboxmzks;
@@ -90,7 +90,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private DevComponents.DotNetBar.LabelX lblxm;
         private DevComponents.DotNetBar.LabelX lblyzid00;
         private DevComponents.DotNetBar.LabelX lblzxks;
-        private ArrayList list;
+        private int[] list;
         private Medical.Control.DictionarySelector.MultiSelectBox mselmzzs;
         private Medical.Control.DictionarySelector.MultiSelectBox mselmzzs2;
         private System.Windows.Forms.Panel palTop;
@@ -101,7 +101,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private DevComponents.DotNetBar.PanelEx panelEx3;
         private DevComponents.DotNetBar.PanelEx panelEx4;
         private DevComponents.DotNetBar.PanelEx panelEx6;
-        private ComboBox qkdjmc;
+        private System.Windows.Forms.ComboBox qkdjmc;
         private Medical.Control.DictionarySelector.SelectBox selSSBWMC;
         private Medical.Control.DictionarySelector.SelectBox selSSFWMC;
         private Medical.Control.DictionarySelector.MultiSelectBox selZkys;
@@ -110,11 +110,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private Medical.Control.DictionarySelector.SelectBox selssys;
         private Medical.Control.DictionarySelector.SelectBox selsszs;
         private System.Windows.Forms.DataGridViewTextBoxColumn ssbh01;
-        private ComboBox ssbwmc;
+        private System.Windows.Forms.ComboBox ssbwmc;
         private System.Windows.Forms.DataGridViewTextBoxColumn ssdh;
-        private ComboBox ssdj;
+        private System.Windows.Forms.ComboBox ssdj;
         private System.Windows.Forms.DataGridViewTextBoxColumn ssjzbz;
-        private SelectBox ssmc;
+        private Medical.Control.DictionarySelector.SelectBox ssmc;
         private System.Windows.Forms.DataGridViewTextBoxColumn sssqsj;
         private System.Windows.Forms.DataGridViewTextBoxColumn sszt00;
         private System.Windows.Forms.DataGridViewTextBoxColumn ssztmc;
