@@ -1536,7 +1536,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     string brid = Convert.ToString(dto.Brid00);
 
                     //读病人基本信息 
-                    CardreadHandler cardreadHandler = new CardreadHandler();
+                    cardreadHandler = new CardreadHandler();
                     ArrayList brxx = cardreadHandler.GetBrxxByid(Convert.ToInt64(brid), dto.Ickh00);
                     Vw_ys_brxxb0ExtDTO item = (Vw_ys_brxxb0ExtDTO)brxx[0];
                     this.txtName.Text = item.Brxm00;

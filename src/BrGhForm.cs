@@ -8,7 +8,6 @@ using Com.Obvivio.PubSystem.Common.Util;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using m_app = Com.Obvivio.OutpatientEMR.Ebserver;
 using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common;
 using com.obvivio.his.model.emr.dto;

@@ -7,6 +7,7 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using com.obvivio.his.model.emr.dto;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.controller;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
@@ -22,6 +23,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private Int64? ghid00 = SystemUtil.dqghxx00.Ghid00;
         private Int64? brid00 = SystemUtil.patient.Brid00;
         private string feverRecordId = "";
+        /// <summary>
+        /// 修改时登记记录原有的病人ID、挂号ID
+        /// </summary>
+        private Int64? bridCurrentDj;
+        private Int64? ghidCurrentDj;
 
         public FeverPatientRegistrationForm()
         {

@@ -11,6 +11,7 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.sqlite;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Handler;
+using Com.Obvivio.OutpatientEMR.Entity.Common;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

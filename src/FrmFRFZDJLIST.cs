@@ -139,7 +139,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            FrmFRFZDJ FRFZDJ = new FrmFRFZDJ();
+            FeverPatientRegistrationForm FRFZDJ = new FeverPatientRegistrationForm();
             if (FRFZDJ.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
             {
                 search();
@@ -194,7 +194,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // CurrentRow is read rather than e.RowIndex, so a double-click on the header row still
             // opens the record that is currently selected.
             string v_frfzid = dgvList.CurrentRow.Cells["frfzid"].Value.ToString().Trim();
-            FrmFRFZDJ FRFZDJ = new FrmFRFZDJ(v_frfzid);
+            FeverPatientRegistrationForm FRFZDJ = new FeverPatientRegistrationForm(v_frfzid);
             if (FRFZDJ.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
             {
                 search();

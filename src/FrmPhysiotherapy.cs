@@ -1258,7 +1258,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 DataTable myDt = (DataTable)dgvList.DataSource;
 
                 // Creating the object is the whole print step; the instance is not kept.
-                fr3Printf fr3Printf_ = new fr3Printf("理疗登记本.frx", "A", myDt);
+                fr3Printf fr3Printf_ = new fr3Printf("理疗登记本.frx", myDt);
             }
             catch (Exception ex)
             {

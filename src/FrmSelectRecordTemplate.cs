@@ -12,6 +12,7 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using com.obvivio.his.model.emr.ext;
 using System.Collections.Generic;
+using Ys_mzblmbExtDTO = com.obvivio.his.mzbl.model.emr.ext.Ys_mzblmbExtDTO;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -636,11 +636,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // error is shown and DialogResult stays unchanged.
                 HouZhenManager.getInstance().yingZhen(sdto);
 
-                this.zjid00 = zjid000;
+                HouZhenForm.zjid00 = zjid000;
                 this.type = 1;
                 
                 this.DialogResult = DialogResult.OK;//设置返回参数
-                this.ghh000 = dto.Ghh000;
+                HouZhenForm.ghh000 = dto.Ghh000;
             }
             catch (ServiceException fse)
             {

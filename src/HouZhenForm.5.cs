@@ -25,6 +25,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         public static string bridlong = "";
         public static string ghh000 = "";  //挂号表ID
         public static long? zjid00 = null; //专家ID
+        /// <summary>
+        /// 当日候诊病人列表（dataGridView_dangri 的数据源）
+        /// </summary>
+        private ArrayList listDangri;
      
         //检查是否可以打开
         private Boolean kpd()

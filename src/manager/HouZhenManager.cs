@@ -12,6 +12,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
     using com.obvivio.his.model.emr.ext;
     using com.obvivio.his.mzbl.model.emr.dto;
     using com.obvivio.his.mzbl.model.emr.ext;
+    using Vw_ys_brxxb0ExtDTO = com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO;
     using System;
     using System.Collections;
     using System.Data;

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 {
@@ -328,7 +329,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     string pcDoctorName = Convert.ToString(SystemUtil.dqghxx00.Ghyxm0);
                     // The recipe number is left empty for every drug sent from here.
                     string pcRecipNo = "";
-                    string pcNum = Convert.ToString(ys_cfmx00DTO.Ypzsl0);
+                    string pcDrugNum = Convert.ToString(ys_cfmx00DTO.Ypzsl0);
                     string pcNumUnit = ys_cfmx00DTO.Cfdw00;
                     string pcPurpose = "";                    
                     string pcOprCode = "";
@@ -356,7 +357,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                      pcDoctorCode,
                      pcDoctorName,
                      pcRecipNo,
-                     pcNum,
+                     pcDrugNum,
                      pcNumUnit,
                      pcPurpose,
                      pcOprCode,

@@ -7,6 +7,7 @@ using Com.Obvivio.PubSystem.Common.Util;
 using System.Runtime.InteropServices;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 {

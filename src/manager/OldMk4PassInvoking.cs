@@ -10,6 +10,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager

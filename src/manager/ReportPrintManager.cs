@@ -112,6 +112,25 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             {"yzsj00",  "ypmc00", "yl0000", "jl0000", "ts0000", "ysff00", "ds0000", "ps0000", "sm0000"};
             return list;
         }
+
+        /// <summary>
+        /// 门诊病历(厦门)报表字段
+        /// </summary>
+        public static List<string> GetXiaMenColList()
+        {
+            List<string> list = GetBLColumnList();
+            list.Add("jzzt00");
+            list.Add("zb0000");
+            return list;
+        }
+
+        /// <summary>
+        /// 门诊病历(厦门)医嘱字段
+        /// </summary>
+        public static List<string> GetXiaMenYzColList()
+        {
+            return GetPririVioYzColList();
+        }
         #endregion
 
         #region 创建表 一些通用方法
