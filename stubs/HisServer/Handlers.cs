@@ -21,6 +21,7 @@ namespace HisServer
                 case "prescriptionDelete": return PrescriptionDelete(call);
                 case "calcGross": return CalcGross(call);
                 case "drugCheck": return DrugCheck(call);
+                case "herbalResolve": return HerbalResolve(call);
                 case "queueState": return QueueState(call);
                 case "queueNext": return QueueNext(call);
                 case "queueRow": return QueueRow(call);
@@ -293,6 +294,45 @@ namespace HisServer
                 ["YPNMDOUBLE"] = string.Join(",", doubles),
                 ["xzkd"] = ""
             });
+        }
+
+        /// <summary>
+        /// OE_BACK_MZCF_ZYYPTRANSQUERY: herbal drug names resolved to drugs stocked in the pharmacy
+        /// YFBMBH (BM_YD0000 with YF_YPKCXX, of processing kind ypczfl when given); names with no
+        /// stock are listed in MESSAGE.
+        /// </summary>
+        static JObject HerbalResolve(Call call)
+        {
+            JObject input = Map(call);
+            JProperty list = input.Properties().FirstOrDefault(p => p.Value is JObject o && o["$values"] != null);
+            JArray found = new JArray();
+            List<string> missing = new List<string>();
+            if (list != null)
+            {
+                foreach (JToken item in Program.Values(list.Value))
+                {
+                    JObject dto = (JObject)item;
+                    string name = (string)dto["Ypmc00"];
+                    List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                        "SELECT y.YPNM00, y.YPMC00, y.YPGG00, k.YFBMBH, k.LSDJ00 FYDJ00 FROM BM_YD0000 y JOIN YF_YPKCXX k ON k.YPNM00 = y.YPNM00 "
+                        + "WHERE y.YPMC00 = @m AND k.YFBMBH = @f AND (@c IS NULL OR y.YPCZFL = @c) ORDER BY y.YPNM00",
+                        new Dictionary<string, object> { ["m"] = name, ["f"] = (string)input["YFBMBH"], ["c"] = (string)input["ypczfl"] });
+                    if (rows.Count == 0)
+                    {
+                        missing.Add(name);
+                        continue;
+                    }
+                    foreach (KeyValuePair<string, object> c in rows[0])
+                    {
+                        string prop = c.Key.Substring(0, 1) + c.Key.Substring(1).ToLowerInvariant();
+                        dto[prop] = c.Value == null ? JValue.CreateNull() : JToken.FromObject(c.Value);
+                    }
+                    found.Add(dto);
+                }
+            }
+            JObject map = new JObject { ["MESSAGE"] = missing.Count == 0 ? null : string.Join(",", missing) + " 在药房无库存" };
+            if (list != null) map[list.Name] = Services.ToList(found);
+            return Reply(map);
         }
 
         #endregion

@@ -399,7 +399,7 @@ namespace HisServer
 
         public static JObject ToList(IEnumerable<JToken> items)
         {
-            return new JObject { ["$type"] = ArrayListType, ["$values"] = new JArray(items) };
+            return new JObject { ["$type"] = ArrayListType, ["$values"] = new JArray(items.Cast<object>().ToArray()) };
         }
 
         #endregion
