@@ -24,6 +24,20 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private string DoctorName = "";
         public DataTable dtexist = null;
         private string commontitle = string.Empty;
+        /// <summary>
+        /// 挂号ID、处方ID、处方流水号（由西药处方界面传入）
+        /// </summary>
+        public long? ghid00;
+        public int cfid00;
+        public string cflsh0 = "";
+        /// <summary>
+        /// 处方内容，显示在处方内容框
+        /// </summary>
+        public string yznr00 { get { return OrderContent; } set { OrderContent = value; } }
+        /// <summary>
+        /// 费别名称，打印在 FB0000
+        /// </summary>
+        public string fbmc00 { get { return IssuerName; } set { IssuerName = value; } }
         public FrmFamilyPlanning()
         {
             InitializeComponent();
@@ -73,7 +87,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
-                string sql = "select YSXM00 from yf_mzcf00 where cflsh0 ='" + EscapeSql(PrescriptionSerial) + "'";
+                string sql = "select YSXM00 from yf_mzcf00 where cflsh0 ='" + EscapeSql(cflsh0) + "'";
                 DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                 if (dt.Rows.Count > 0) {
                     DoctorName = dt.Rows[0]["YSXM00"].ToString();

@@ -220,7 +220,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             ys_cfxxb0ExtDTO.Xb0000 = SystemUtil.patient.Brxb00;
             ys_cfxxb0ExtDTO.Djh000 = 0;//将处方单据号设置为 0
             //获取当前登录医生     如果当前用户是医保，找对应医保医生
-            Ys_dllrqxExtDTO dllrqxDto = nm();//调用父窗体的问诊方法
+            Ys_dllrqxExtDTO dllrqxDto = GetBdlry();//调用父窗体的问诊方法
             // The bound doctor and department are used only when both ids are positive; otherwise
             // the logged-in user's employee number and department are used.
             if (dllrqxDto != null

@@ -8,6 +8,7 @@ using Medical.Control.DictionarySelector;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using System.Linq;

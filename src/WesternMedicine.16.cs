@@ -193,7 +193,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 {
                                     if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("儿科处方必须填写体重，是否现在填写体征信息", "注意", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning))
                                     {
-                                        FrmBrtzxx frm = new FrmBrtzxx(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00);
+                                        PatientVitalSignsForm frm = new PatientVitalSignsForm(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00);
                                         frm.ShowDialog();
                                     }
                                     return;

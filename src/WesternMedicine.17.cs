@@ -12,7 +12,6 @@ using System.Collections;
 using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.PubSystem.Common;
-using Byzd = Com.Obvivio.PubSystem.Common.Model.Common.Byzd;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {

@@ -16,8 +16,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     /// </summary>
     public partial class WesternMedicine : UserControl
     {
-        private LabelX LblGuardianPhone;
-        private TextBoxX TxtGuardianPhone;
         /// <summary>
         /// Suspends layout before setting properties; InitializeComponentPart2 to Part6 continue
         /// this setup in that order.
@@ -278,8 +276,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dockSite6 = new DockSite();
             this.dockSite7 = new DockSite();
             this.dockSite3 = new DockSite();
-            this.TxtGuardianPhone = new TextBoxX();
-            this.LblGuardianPhone = new LabelX();
+            this.txtDbrdh0 = new TextBoxX();
+            this.lblDbrdh0 = new LabelX();
             this.xcyPanel.SuspendLayout();
             this.panel1.SuspendLayout();
             this.panJc.SuspendLayout();

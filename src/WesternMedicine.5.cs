@@ -18,6 +18,7 @@ using Com.Obvivio.OutpatientEMR.Common.Handler;
 using System.Web;
 using System.Drawing.Drawing2D;
 using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using DataGridViewNew = Com.Obvivio.PubSystem.Common.Controls.DataGridView.DataGridViewNew;
 using com.obvivio.his.model.emr;

@@ -206,7 +206,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             System.Windows.Forms.MessageBox.Show(typeName + " 保存失败！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                             return false;
                         }
-                        FrmXtxy frm = new FrmXtxy(isxy,issugar);
+                        FrmXtxy frm = new FrmXtxy(isxy,issugar, SystemUtil.patient.Brid00);
                         if (frm.ShowDialog() != DialogResult.OK)
                         {
                             System.Windows.Forms.MessageBox.Show(typeName + " 保存失败！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);

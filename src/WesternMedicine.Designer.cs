@@ -147,8 +147,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // 
             this.dmyPanel.CanvasColor = System.Drawing.SystemColors.Control;
             this.dmyPanel.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.dmyPanel.Controls.Add(this.TxtGuardianPhone);
-            this.dmyPanel.Controls.Add(this.LblGuardianPhone);
+            this.dmyPanel.Controls.Add(this.txtDbrdh0);
+            this.dmyPanel.Controls.Add(this.lblDbrdh0);
             this.dmyPanel.Controls.Add(this.panel2);
             this.dmyPanel.Controls.Add(this.cbBrzjlx);
             this.dmyPanel.Controls.Add(this.cbDbrxb);

@@ -8,6 +8,7 @@ using Medical.Control.DictionarySelector;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Controls.DrugInput;
 using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
