@@ -31,6 +31,8 @@ namespace HisServer
                 case "registrationCancel": return RegistrationCancel(call);
                 case "registrationSaveAll": return RegistrationSaveAll(call);
                 case "patientFacts": return PatientFacts(call);
+                case "rekey": return Rekey(call);
+                case "categoryFee": return CategoryFee(call);
                 case "orderSave": return OrderSave(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
@@ -506,6 +508,34 @@ namespace HisServer
                 ["wdwbh0"] = Convert.ToString(wdwbh0, CultureInfo.InvariantCulture),
                 ["account"] = Balance(call, Get(row, "BRID00"))
             });
+        }
+
+        /// <summary>
+        /// OE_BACK_MZCF_CZZYLZBZ: the fee item of the doctor category YSLB00 (BM_YSLB00 -> BM_ZLZD00),
+        /// none when the visit ZYGHID already has an order of it.
+        /// </summary>
+        static JObject CategoryFee(Call call)
+        {
+            JObject input = Map(call);
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT z.* FROM BM_ZLZD00 z JOIN BM_YSLB00 l ON l.ZLXMID = z.ZLXMID WHERE l.YSLB00 = @l "
+                + "AND NOT EXISTS (SELECT 1 FROM YJ_YW0000 y WHERE y.ZYGHID = @g AND y.ZLXMID = z.ZLXMID) ORDER BY z.ZLXMID",
+                new Dictionary<string, object> { ["l"] = (string)input["YSLB00"], ["g"] = (string)input["ZYGHID"] });
+            return Reply(new JObject
+            {
+                ["Bm_zlzd00ExtDTO"] = rows.Count == 0 ? (JToken)JValue.CreateNull() : Services.ToDto(rows[0], "Bm_zlzd00ExtDTO")
+            });
+        }
+
+        /// <summary>OE_BACK_BRGH00_00012/13: rows of the table move from registration oldghid00 to newghid00.</summary>
+        static JObject Rekey(Call call)
+        {
+            JObject input = Map(call);
+            string table = call.Spec.Get("table");
+            Db.Columns(call.Conn, call.Tx, table).Single(c => c == "GHID00");
+            Db.Execute(call.Conn, call.Tx, "UPDATE " + table + " SET GHID00 = @n WHERE GHID00 = @o",
+                new Dictionary<string, object> { ["n"] = (string)input["newghid00"], ["o"] = (string)input["oldghid00"] });
+            return Reply(new JObject());
         }
 
         /// <summary>OE_BACK_PINGGU_00011: the patient's facts (VW_YS_BRXXB0 row) as a Hashtable.</summary>
