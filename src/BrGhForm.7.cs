@@ -464,7 +464,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             string tsbzmc = "";
             // Collects this doctor's registrations of the patient over the past year.
-            List<Vw_ys_ghh000ExtDTO> dtolist = new DoHandler().GetBrList(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00, System.Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()), null, System.DateTime.Now.AddYears(-1).ToString("yyyyMMdd"), System.DateTime.Now.ToString("yyyyMMdd"), 0);
+            ArrayList dtolist = new DoHandler().GetBrList(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00, System.Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()), null, System.DateTime.Now.AddYears(-1).ToString("yyyyMMdd"), System.DateTime.Now.ToString("yyyyMMdd"), 0);
             foreach (Vw_ys_ghh000ExtDTO dtoitems in dtolist)
             {
                 // Builds a comma-separated list of distinct special-disease names. The trailing

@@ -13,6 +13,7 @@ using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.ext;
 using DevComponents.DotNetBar;
 using com.obvivio.his.model.emr.dto;
+using Ys_mzblwsExtDTO = com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO;
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     public partial class BrGhForm : Form
