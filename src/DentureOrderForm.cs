@@ -147,7 +147,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
         private void showExplorerYCJGAdd()
         {
-            String url = "http://203.0.113.10/DoctorFt/DoctorFtAddOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "DoctorFtAddOrder?";
 
             // The patient id is required for the record lookup below.
             if (!(SystemUtil.patient).Brid00.HasValue)
@@ -195,7 +195,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         public void showExplorerYCJGAdd2(Vw_ys_ghh000ExtDTO vyged)
         {
-            String url = "http://203.0.113.10/DoctorFt/DoctorFtAddOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "DoctorFtAddOrder?";
 
             if (!vyged.Brid00.HasValue)
             {
@@ -246,7 +246,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         public void showExplorerYCJGAdd3(Vw_ys_ghh000ExtDTO vyged)
         {
-            String url = "http://203.0.113.10/DoctorFt/FTDoctorFtAddOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "FTDoctorFtAddOrder?";
 
             if (!vyged.Brid00.HasValue)
             {
@@ -308,7 +308,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         public void showExplorerYCJGFix()
         {
-            String url = "http://203.0.113.10/DoctorFt/FtDoctorAddRepairOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "FtDoctorAddRepairOrder?";
 
             if (!(SystemUtil.patient).Brid00.HasValue)
             {
@@ -348,7 +348,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         public void showExplorerYCJGFix2(Vw_ys_ghh000ExtDTO vyged)
         {
-            String url = "http://203.0.113.10/DoctorFt/FtDoctorAddRepairOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "FtDoctorAddRepairOrder?";
 
             if (!vyged.Brid00.HasValue)
             {
@@ -392,7 +392,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
         private void showExplorerYCJGSearch()
         {
-            String url = "http://203.0.113.10/DoctorFt/DoctorFtOrder?";
+            String url = System.Configuration.ConfigurationManager.AppSettings["DentureOrderUrl"] + "DoctorFtOrder?";
             String PatientId = "";
 
             // The patient filter is sent only when the current patient has both a registration

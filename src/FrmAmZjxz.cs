@@ -46,7 +46,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void sendDate(string aciton)
         {
-            string admIP = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.112:10007");
+            string admIP = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             admIP += "/api/DocStation/ChangeHandle";
             string doctorid = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string code = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");

@@ -35,7 +35,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void setCmb()
         {
-            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.10:10007");
+            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             apiurl += "/api/DocStation/GetRoomList";
             string yyid = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
             string sendInfo = "";
@@ -84,7 +84,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void setYszs()
         {
-            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.10:10007");
+            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             apiurl += "/api/DocStation/GetDoctorRoomCode";
             string ygbm = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string yyid = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
@@ -124,7 +124,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void SaveYszs()
         {
-            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.10:10007");
+            string apiurl = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             apiurl += "/api/DocStation/ChangeDoctorRoomCode";
             string ygbm = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string yyid = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");

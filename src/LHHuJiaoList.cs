@@ -51,7 +51,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void jzBtn_Click(object sender, EventArgs e)
         {
-            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.12:10007");
+            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             url = url + "/api/DocStation/DoctorCallHandle";
             string doctorcode = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string hospitalcode = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
@@ -112,7 +112,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 return;
             }
 
-            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.12:10007");
+            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             url = url + "/api/DocStation/DoctorCallHandle";
             string doctorcode = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string hospitalcode = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
@@ -181,7 +181,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void GetHjbrxxlist()
         {
-            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", "http://203.0.113.12:10007");
+            string url = SystemUtil.GetSystemParameter("YS_XMLHYYJZJKURLDZ", System.Configuration.ConfigurationManager.AppSettings["XmlhyyJzjkUrl"]);
             url = url + "/api/DocStation/GetCallListByDoctor";
             string doctorcode = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string hospitalcode = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
