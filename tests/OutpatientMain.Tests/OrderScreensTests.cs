@@ -1,0 +1,126 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using com.obvivio.his.model.dto;
+using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Util;
+using Xunit;
+
+namespace OutpatientMain.Tests
+{
+    /// <summary>
+    /// The order screens' pricing and state rules, through their own code, against the back-end
+    /// stand-in: doctor 1001 of department 101 signed in, seeded patient 10001 with today's
+    /// registration 5001 current.
+    /// </summary>
+    [Collection("OrderScreens")]
+    public class OrderScreensTests : IClassFixture<HisServerFixture>
+    {
+        public OrderScreensTests()
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+            string ghh = DateTime.Now.ToString("yyyyMMdd") + "0001";
+            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Brxm00 = "王小明", Brxb00 = "男", Ybzxlb = "0" };
+            SystemUtil.setGhxx(new Vw_ys_yxgh00ExtDTO { Ghid00 = 5001, Ghh000 = ghh, Brid00 = 10001 });
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        private static CheckOperationTreatment NewExamScreen(Form host)
+        {
+            CheckOperationTreatment screen = new CheckOperationTreatment(1, () => { }, () => { }, (a, b, c) => { }, () => { });
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            return screen;
+        }
+
+        /// <summary>
+        /// An item picked into the exam grid's current row is priced at its unit price; the totals show the sum and
+        /// the self-paid part (amount × self-pay ratio).
+        /// </summary>
+        [Fact]
+        public void AddedExamItemIsTotalledWithItsSelfPaidPart()
+        {
+            using (Form host = new Form())
+            {
+                CheckOperationTreatment screen = NewExamScreen(host);
+                screen.addRow(true, 0, "胸部正位片", "3", "次", "60.00", "-1", 1, "0", 3, 0.2, "", "", "3", "1", "");
+
+                Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
+                Assert.Equal("60", Field<Control>(screen, "lblZje").Text);
+                Assert.Equal("12", Field<Control>(screen, "lblZfje").Text);
+            }
+        }
+
+        /// <summary>
+        /// Editing quantity or discount re-prices the row: quantity × unit price × discount.
+        /// </summary>
+        [Fact]
+        public void EditedQuantityAndDiscountRepriceTheRow()
+        {
+            using (Form host = new Form())
+            {
+                CheckOperationTreatment screen = NewExamScreen(host);
+                screen.addRow(true, 0, "胸部正位片", "3", "次", "60.00", "-1", 1, "0", 3, 1, "", "", "3", "1", "");
+                DataGridViewRow row = screen.dgvExam.Rows[0];
+                screen.dgvExam.CurrentCell = row.Cells["Sl0000"];
+
+                row.Cells["Sl0000"].Value = 2;
+                Call(screen, "dgvExam_CellValidated", screen.dgvExam, new DataGridViewCellEventArgs(row.Cells["Sl0000"].ColumnIndex, 0));
+                Assert.Equal(120d, Convert.ToDouble(row.Cells["Zje000"].Value));
+
+                row.Cells["clm_xmzk00"].Value = "0.7";
+                Call(screen, "dgvExam_CellValidated", screen.dgvExam, new DataGridViewCellEventArgs(row.Cells["clm_xmzk00"].ColumnIndex, 0));
+                Assert.Equal(84d, Convert.ToDouble(row.Cells["Zje000"].Value), 6);
+            }
+        }
+
+        /// <summary>
+        /// A saved item shows only the discounts offered (1, 0.2, 0.7); any other value shows as 1.
+        /// </summary>
+        [Fact]
+        public void OnlyTheOfferedDiscountsAreShown()
+        {
+            using (Form host = new Form())
+            {
+                CheckOperationTreatment screen = NewExamScreen(host);
+                Assert.Equal("0.2", Call(screen, "GetXmzk", "0.2"));
+                Assert.Equal("0.7", Call(screen, "GetXmzk", "0.7"));
+                Assert.Equal("1", Call(screen, "GetXmzk", "0.5"));
+                Assert.Equal("1", Call(screen, "GetXmzk", ""));
+            }
+        }
+
+        /// <summary>
+        /// Operation application toolbar by state: a new one can be saved but not submitted; a
+        /// submitted one can be taken back but not saved.
+        /// </summary>
+        [Fact]
+        public void OperationApplicationButtonsFollowItsState()
+        {
+            using (OperationApply form = new OperationApply(SystemUtil.patient, SystemUtil.dqghxx00))
+            {
+                Call(form, "SetBtnState", "-1");
+                Call(form, "SetEnabled", Field<int[]>(form, "list"));
+                Assert.True(Field<ToolStripButton>(form, "btnSave").Enabled);
+                Assert.False(Field<ToolStripButton>(form, "btnSend").Enabled);
+
+                Call(form, "SetBtnState", "0");
+                Call(form, "SetEnabled", Field<int[]>(form, "list"));
+                Assert.Equal("取回", Field<ToolStripButton>(form, "btnDel").Text);
+                Assert.True(Field<ToolStripButton>(form, "btnDel").Enabled);
+                Assert.False(Field<ToolStripButton>(form, "btnSave").Enabled);
+            }
+        }
+    }
+}
