@@ -1,0 +1,134 @@
+using System;
+using System.Collections;
+using System.Data.OracleClient;
+using System.Reflection;
+using System.Runtime.Serialization;
+using com.obvivio.his.model.dto;
+using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Util;
+using Xunit;
+
+namespace OutpatientMain.Tests
+{
+    /// <summary>
+    /// 挂号、候诊所依赖的规则，经由挂号/候诊界面自己的代码，对应用服务器替身：
+    /// 挂号费、候诊顺序、二次挂号判断、证件号与联系电话校验（医生 1001、科室 101 登录）
+    /// </summary>
+    public class RegistrationTests : IClassFixture<HisServerFixture>
+    {
+        public RegistrationTests()
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+        }
+
+        /// <summary>
+        /// 界面所用的内部类（Ghhandler、HouZhenManager）的方法
+        /// </summary>
+        private static object Call(object target, string typeName, string method, params object[] args)
+        {
+            Type type = typeof(BrGhForm).Assembly.GetType(typeName, true);
+            return type.GetMethod(method).Invoke(target, args);
+        }
+
+        [Fact]
+        public void RegistrationFeeFollowsTheRegistrationClass()
+        {
+            const string ghhandler = "Com.Obvivio.OutpatientEMR.OutpatientMain.Ghhandler";
+            object handler = Activator.CreateInstance(typeof(BrGhForm).Assembly.GetType(ghhandler, true), true);
+            // 普通门诊(1) 诊查费 10 元，专家门诊(2) 30 元
+            Spysghf000ExtDTO common = (Spysghf000ExtDTO)Call(handler, ghhandler, "calcGhfy", (long?)10001, (int?)1, (int?)101, "0", "N", "N", "Y", (int?)1001, null);
+            Spysghf000ExtDTO expert = (Spysghf000ExtDTO)Call(handler, ghhandler, "calcGhfy", (long?)10001, (int?)2, (int?)101, "0", "N", "N", "Y", (int?)1001, null);
+
+            Assert.Equal(10d, common.Ghfzje.Value);
+            Assert.Equal(30d, expert.Ghfzje.Value);
+        }
+
+        [Fact]
+        public void WaitingListOfTheDoctorComesInQueueOrder()
+        {
+            // 与候诊界面“当日候诊病人”相同的查询条件
+            Vw_ys_hzbr00ExtDTO dto = new Vw_ys_hzbr00ExtDTO();
+            dto.Jzks00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
+            dto.Jzys00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
+
+            const string manager = "Com.Obvivio.OutpatientEMR.OutpatientMain.manager.HouZhenManager";
+            object houZhenManager = Call(null, manager, "getInstance");
+            ArrayList list = (ArrayList)Call(houZhenManager, manager, "houZhenChuLiLeftList", dto);
+
+            Assert.NotEmpty(list);
+            for (int i = 1; i < list.Count; i++)
+            {
+                Vw_ys_hzbr00ExtDTO before = (Vw_ys_hzbr00ExtDTO)list[i - 1];
+                Vw_ys_hzbr00ExtDTO after = (Vw_ys_hzbr00ExtDTO)list[i];
+                Assert.True(before.Dlxh00 <= after.Dlxh00, "queue order " + before.Dlxh00 + " before " + after.Dlxh00);
+            }
+        }
+
+        [Fact]
+        public void SecondRegistrationNeedsAnActiveRegistrationToday()
+        {
+            // 挂号窗体的二次挂号判断：只读 brid00 与登录科室、医生
+            object form = FormatterServices.GetUninitializedObject(typeof(BrGhForm));
+            GC.SuppressFinalize(form);
+            long brid00 = 19013;
+            long ghid00 = 9130000 + DateTime.Now.Second;
+            typeof(BrGhForm).GetField("brid00", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, (long?)brid00);
+            Func<string, bool> check = name => (bool)typeof(BrGhForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            OracleParameter[] key = { new OracleParameter(":ghid00", ghid00) };
+            OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHID00=:ghid00", key);
+            try
+            {
+                Assert.False(check("ErciGhCheck"));
+                Assert.False(check("OnlyErciGhCheck"));
+
+                OracleDataAccess.ExecuteNoneQuery(
+                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, GHKS00, JZKS00, JZYS00, GHLB00, GHRQ00, THBZ00) values (:ghid00, :ghh000, :brid00, 101, 101, 1001, 1, :ghrq00, '0')",
+                    new OracleParameter[]
+                    {
+                        new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", "T" + ghid00),
+                        new OracleParameter(":brid00", brid00), new OracleParameter(":ghrq00", DateTime.Now.ToString("yyyyMMdd"))
+                    });
+                Assert.True(check("ErciGhCheck"));
+                Assert.True(check("ErciGhCheck_DQKSGH"));
+                Assert.True(check("OnlyErciGhCheck"));
+
+                // 已退号的挂号不算
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=:thrq00, THSJ00='08:00:00' where GHID00=:ghid00",
+                    new OracleParameter[] { new OracleParameter(":thrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", ghid00) });
+                Assert.False(check("ErciGhCheck"));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHID00=:ghid00", key);
+            }
+        }
+
+        [Fact]
+        public void PatientInformationChecksIdCardAndPhone()
+        {
+            // 信息登记（BrxxUpdate）保存前的校验：身份证号 0 为正确，联系电话为手机或固定电话
+            Assert.Equal(0, OtherTool.CheckIDCard("110101197503120035".Substring(0, 17) + IdCheckDigit("11010119750312003")));
+            Assert.NotEqual(0, OtherTool.CheckIDCard("11010119750312003" + (IdCheckDigit("11010119750312003") == "0" ? "1" : "0")));
+            Assert.True(OtherTool.IsTelehoneOrMobilephone("13800000001"));
+            Assert.True(OtherTool.IsTelehoneOrMobilephone("0592-5551234"));
+            Assert.False(OtherTool.IsTelehoneOrMobilephone("1380000"));
+            Assert.False(OtherTool.IsTelehoneOrMobilephone("phone"));
+        }
+
+        /// <summary>
+        /// 18 位身份证号的校验位（GB 11643）
+        /// </summary>
+        private static string IdCheckDigit(string first17)
+        {
+            int[] weights = { 7, 9, 10, 5, 8, 4, 2, 1, 6, 3, 7, 9, 10, 5, 8, 4, 2 };
+            int sum = 0;
+            for (int i = 0; i < 17; i++)
+            {
+                sum += (first17[i] - '0') * weights[i];
+            }
+            return "10X98765432".Substring(sum % 11, 1);
+        }
+    }
+}
