@@ -8,8 +8,8 @@ INSERT INTO XT_YYXX00 (YYID00) VALUES (1);
 INSERT INTO XT_YQIPD0 (WDWID0, YQMC00, YYID00) VALUES ('1', '本部院区', 1);
 
 INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, SFYX00, YYID00) VALUES
- (101, '101', '内科门诊', 'Y', 1), (102, '102', '外科门诊', 'Y', 1), (103, '103', '儿科门诊', 'Y', 1),
- (201, '201', '门诊西药房', 'Y', 1), (202, '202', '门诊中药房', 'Y', 1), (301, '301', '检验科', 'Y', 1), (302, '302', '放射科', 'Y', 1);
+ (101, '101', '内科门诊', '1', 1), (102, '102', '外科门诊', '1', 1), (103, '103', '儿科门诊', '1', 1),
+ (201, '201', '门诊西药房', '1', 1), (202, '202', '门诊中药房', '1', 1), (301, '301', '检验科', '1', 1), (302, '302', '放射科', '1', 1);
 
 INSERT INTO BM_YGBM00 (YGBH00, ZWXM00, YSLB00, ZLDJ00, WDWBH0, SFZBH0) VALUES
  (1001, '张明', '1', '1', '1', '110101198001010011'), (1002, '李红', '1', '1', '1', '110101198502020022');
@@ -22,6 +22,8 @@ INSERT INTO BM_TYZD00 (ZDMC00, BH0000, MC0000, YXBZ00, XSXH00) VALUES
  ('草药方配送方式', '0', '自取', '1', '1'), ('草药方配送方式', '1', '配送到家', '1', '2'),
  ('流行病学史', '0', '无', '1', '1'), ('流行病学史', '1', '近14天有发热病人接触史', '1', '2'),
  ('科室门诊挂号类别', '101', '1', '1', '1'),
+ ('诊疗类别', '1', '检验', '1', '1'), ('诊疗类别', '2', '检查', '1', '2'), ('诊疗类别', '3', '治疗', '1', '3'),
+ ('诊疗类别', '4', '手术', '1', '4'), ('诊疗类别', '9', '挂号', '1', '9'),
  ('血压体温范围', 'TW', '35-42', '1', '1'), ('血压体温范围', 'SSY', '60-250', '1', '2');
 
 -- system parameters: features of the plain workstation on, outside integrations off
@@ -51,10 +53,10 @@ INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) V
  ('201', 4, '0', '0', '26.80', 24, 24), ('202', 5, '0', '0', '0.12', 1, 1);
 
 -- exam, lab and treatment items with their fee items and prices
-INSERT INTO BM_ZLZD00 (ZLXMID, ZLXMBH, ZLXMJC, LBBH00, ZXKS00, SFYX00, TZRQ00) VALUES
- (1, 'JY001', '血常规', 1, '301', 'Y', '20260101'), (2, 'JY002', '肝功能', 1, '301', 'Y', '20260101'),
- (3, 'JC001', '胸部正位片', 2, '302', 'Y', '20260101'), (4, 'ZL001', '静脉输液', 3, '101', 'Y', '20260101'),
- (5, 'GH001', '普通门诊诊查', 9, '101', 'Y', '20260101'), (6, 'GH002', '专家门诊诊查', 9, '101', 'Y', '20260101');
+INSERT INTO BM_ZLZD00 (ZLXMID, ZLXMBH, ZLXMJC, PYSM00, LBBH00, ZXKS00, SFYX00, TZRQ00) VALUES
+ (1, 'JY001', '血常规', 'XCG', 1, '301', '1', '20260101'), (2, 'JY002', '肝功能', 'GGN', 1, '301', '1', '20260101'),
+ (3, 'JC001', '胸部正位片', 'XBZWP', 2, '302', '1', '20260101'), (4, 'ZL001', '静脉输液', 'JMSY', 3, '101', '1', '20260101'),
+ (5, 'GH001', '普通门诊诊查', 'PTMZZC', 9, '101', '1', '20260101'), (6, 'GH002', '专家门诊诊查', 'ZJMZZC', 9, '101', '1', '20260101');
 INSERT INTO BM_YYSFXM (SFXMID, XMMC00, DW0000, SFJE00, TZRQ00, WDWBH0) VALUES
  (1, '血细胞分析', '次', '20.00', '20260101', '1'), (2, '肝功能检测', '次', '45.00', '20260101', '1'),
  (3, 'X线摄影', '次', '60.00', '20260101', '1'), (4, '静脉输液', '次', '8.00', '20260101', '1'),
@@ -71,7 +73,8 @@ INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, B
  (10001, '王小明', '男', '19750312', '01', '110101197503120035', '13800000001', '示例市示例路1号', 'BL10001', 1, '0', '0'),
  (10002, '陈丽', '女', '19880706', '01', '110101198807060046', '13800000002', '示例市示例路2号', 'BL10002', 1, '0', '0'),
  (10003, '赵子轩', '男', '20180921', '01', '110101201809210057', '13800000003', '示例市示例路3号', 'BL10003', 1, '0', '0');
-INSERT INTO IC_YHXX00 (BRID00, ICKH00, KMH000, ZT0000) VALUES (10001, 'IC10001', 'K10001', '0'), (10002, 'IC10002', 'K10002', '0'), (10003, 'IC10003', 'K10003', '0');
+-- cards in use have ZT0000 '1'; the card reader's number (App.config IckCardNo) is ICKH00
+INSERT INTO IC_YHXX00 (BRID00, ICKH00, KMH000, ZT0000) VALUES (10001, 'IC10001', 'K10001', '1'), (10002, 'IC10002', 'K10002', '1'), (10003, 'IC10003', 'K10003', '1');
 INSERT INTO SF_BRZHXX (BRID00, ZYE000, YXQFJE, SFDJ00, TYJE00) VALUES (10001, 500, '0', '0', 0), (10002, 200, '0', '0', 0), (10003, 50, '0', '0', 0);
 
 -- today's registrations with the signed-in doctor, and their queue rows
@@ -81,3 +84,15 @@ SELECT 5000 + BRID00 - 10000, TO_CHAR(SYSDATE, 'yyyymmdd') || '000' || (BRID00 -
   FROM BM_BRXXB0;
 INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000)
 SELECT GHH000, BRID00, GHKS00, JZYS00, GHRQ00, '0', CAST(GHID00 - 5000 AS CHAR), CAST(GHID00 - 5000 AS CHAR), GHID00 FROM SF_BRXXB0;
+
+-- drugs: search codes, a default frequency and days, skin test for the antibiotic
+UPDATE BM_YD0000 SET PYSM00 = DECODE(YPNM00, 1, 'AMXLJN', 2, 'XBDPHSP', 3, 'LHNZSY', 4, 'LHQWJN', 5, 'HQ'),
+       JXBH00 = DECODE(YPNM00, 1, '01', 2, '02', 3, '03', 4, '01', 5, '09'), PCID00 = 3, YYSJ00 = 3, YYSJDW = '天',
+       SFPSYY = DECODE(YPNM00, 1, 'Y', 'N'), YBLB00 = '1', YBLBMC = '甲类', SJDJ00 = MZDJ00, DPDJ00 = ROUND(MZDJ00 / F2J000, 4);
+
+-- medical-record item, operations and their grades
+INSERT INTO YS_BLZCXM (BLXZ00, XMMC00, SFWY00, ISSINGLEPAGE) VALUES ('1', '门诊病历', '0', '1');
+INSERT INTO BM_SSDJ00 (SSDJBH, SSDJMC) VALUES ('1', '一级手术'), ('2', '二级手术'), ('3', '三级手术');
+INSERT INTO BM_SSZD00 (SSBH00, SSMC00, SSDJBH, PYSM00, WBSM00, SFYX00) VALUES
+ ('SS001', '体表肿物切除术', '1', 'TBZWQCS', 'WGEBAS', '1'), ('SS002', '清创缝合术', '1', 'QCFHS', 'IWXWS', '1'),
+ ('SS003', '腹腔镜胆囊切除术', '3', 'FQJDNQCS', 'EEQEBA', '1');
