@@ -13,6 +13,8 @@ using Com.Obvivio.PubSystem.Common.Exceptions;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.Constants;
+using com.obvivio.his.model.common;
 using System.Web;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain

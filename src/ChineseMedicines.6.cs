@@ -96,7 +96,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             ys_cfxxb0ExtDTO.Brxm00 = SystemUtil.patient.Brxm00;  
             ys_cfxxb0ExtDTO.Xb0000 = SystemUtil.patient.Brxb00; 
             ys_cfxxb0ExtDTO.Djh000 = 0;
-            Ys_dllrqxExtDTO ys_Dllrqx = nu.Invoke();
+            Ys_dllrqxExtDTO ys_Dllrqx = GetBdlry();
             // A delegated doctor and department are used only when both numbers are positive.
             // Otherwise the logged-in user fills both, and a non-numeric department code throws
             // FormatException.

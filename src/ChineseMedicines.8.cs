@@ -47,6 +47,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         }
                     }
                 }
+                listZy = list;
                 Clear();
 
                 if (SystemUtil.patient != null)

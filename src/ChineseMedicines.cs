@@ -10,6 +10,7 @@ using Com.Obvivio.PubSystem.Common.Controls.DataGridView;
 using Com.Obvivio.PubSystem.Common.Controls.DrugInput;
 using Com.Obvivio.PubSystem.Common;
 using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
 	/// <summary>

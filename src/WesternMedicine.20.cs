@@ -7,6 +7,8 @@ using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.PubSystem.Common.Exceptions;
 using System.Data.OracleClient;
 using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Handler;
+using Com.Obvivio.OutpatientEMR.Entity.Common;
 using com.obvivio.his.model.emr.ext;
 
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain
@@ -238,15 +240,36 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private bool CheckBwsjYf()
         {
+            return CheckBwsjYf(xcydmytype == "3" ? cmbLyyf_dm.SelectedValue : cmbLyyf.SelectedValue);
+        }
+
+        /// <summary>
+        /// 班外时间药房检查（西药、中药共用）。时间段格式同 YS_BWSJQJ：星期;开始,结束;...|...
+        /// </summary>
+        internal static bool CheckBwsjYf(object yfbmbh)
+        {
             string bwsjqj = SystemUtil.GetSystemParameter("YS_BWSJQJ", "N");
             string bwyf = SystemUtil.GetSystemParameter("YS_BWSJDYYF", "0");
-            object yfbmbh = xcydmytype == "3" ? cmbLyyf_dm.SelectedValue : cmbLyyf.SelectedValue;
-            if (bwsjqj == "N" || bwyf == "0" || Convert.ToString(yfbmbh) == bwyf || !pdsfbw(bwsjqj))
+            if (bwsjqj == "N" || bwyf == "0" || Convert.ToString(yfbmbh) == bwyf)
             {
                 return true;
             }
-            MessageBox.Show("当前为班外时间，请选择班外药房！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            return false;
+            NameValueEntity time = (NameValueEntity)CommonHandler.getComboxList("to_char(sysdate,'D')", "to_char(sysdate,'hh24:mi:ss')", "dual", null, null, null, -1)[0];
+            string day = time.Name == "1" ? "7" : Convert.ToString(Convert.ToInt32(time.Name) - 1);
+            string now = Convert.ToString(time.Value);
+            foreach (string qj in bwsjqj.Split('|'))
+            {
+                string[] arr = qj.Split(';');
+                for (int j = 1; arr[0].Contains(day) && j < arr.Length; j++)
+                {
+                    if (now.CompareTo(arr[j].Split(',')[0]) >= 0 && now.CompareTo(arr[j].Split(',')[1]) <= 0)
+                    {
+                        MessageBox.Show("当前为班外时间，请选择班外药房！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return false;
+                    }
+                }
+            }
+            return true;
         }
 
         /// <summary>
