@@ -551,7 +551,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             try
             {
                 string msg = string.Empty;
-                Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetJyJcXm(filter, false, out msg);
+                Com.Obvivio.PubSystem.Common.Jcjyhrjk.JcjyhrjkHandler.GetJyJcXm(filter, false, ref msg);
                 if (!string.IsNullOrEmpty(msg))
                 {
                     MessageBox.Show(msg, "检查检验互认", MessageBoxButtons.OK, MessageBoxIcon.Information);

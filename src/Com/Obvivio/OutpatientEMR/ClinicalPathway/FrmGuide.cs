@@ -24,9 +24,9 @@ namespace Com.Obvivio.OutpatientEMR.ClinicalPathway
         public List<Mj_jdyzmxDTO> jdyzmx_SQD = new List<Mj_jdyzmxDTO>();
 
         /// <summary>
-        /// 非药品医嘱（Mj_jdyzmxExtDTO）
+        /// 非药品医嘱
         /// </summary>
-        public ArrayList jdyzmx_FYP = new ArrayList();
+        public List<Mj_jdyzmxExtDTO> jdyzmx_FYP = new List<Mj_jdyzmxExtDTO>();
 
         /// <summary>
         /// 药品医嘱
