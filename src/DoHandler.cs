@@ -2854,5 +2854,40 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             DataTable dt = OracleDataAccess.ExecuteDataSet(sql).Tables[0];
             return dt;
         }
+
+        /// <summary>
+        /// 保存性病附卡症状（YS_FSZZSC），一个事务写入全部行
+        /// </summary>
+        /// <param name="list">Ys_fszzscDTO 列表</param>
+        public void AddYS_FSZZSC(ArrayList list)
+        {
+            ArrayList sqlList = new ArrayList();
+            List<Dictionary<string, object>> valueList = new List<Dictionary<string, object>>();
+            foreach (Ys_fszzscDTO dto in list)
+            {
+                sqlList.Add("insert into YS_FSZZSC(BRID00,GHID00,FRLX00,ZDMC00,ICD900,CJRQ00,CJSJ00,CJR000) values(:BRID00,:GHID00,:FRLX00,:ZDMC00,:ICD900,:CJRQ00,:CJSJ00,:CJR000)");
+                Dictionary<string, object> values = new Dictionary<string, object>();
+                values.Add(":BRID00", dto.Brid00);
+                values.Add(":GHID00", dto.Ghid00);
+                values.Add(":FRLX00", dto.Frlx00);
+                values.Add(":ZDMC00", dto.Zdmc00);
+                values.Add(":ICD900", dto.Icd900);
+                values.Add(":CJRQ00", dto.Cjrq00);
+                values.Add(":CJSJ00", dto.Cjsj00);
+                values.Add(":CJR000", dto.Cjr000);
+                valueList.Add(values);
+            }
+            OracleDataAccess.ExecuteTransaction(sqlList, valueList);
+        }
+
+        /// <summary>
+        /// 在后台线程中执行方法
+        /// </summary>
+        public void ThreadFun(System.Threading.ThreadStart fun)
+        {
+            System.Threading.Thread thread = new System.Threading.Thread(fun);
+            thread.IsBackground = true;
+            thread.Start();
+        }
     }
 }
