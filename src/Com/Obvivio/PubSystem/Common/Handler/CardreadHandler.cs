@@ -181,23 +181,23 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         #region 号别与诊室
 
         /// <summary>
-        /// 医生或科室的挂号号别（VW_SF_YSGHHB，不含停诊）
+        /// 医生或科室的挂号号别（VW_SF_YSGHHB，按 SF_YSGHHB 的医生、科室，不含停诊）
         /// </summary>
         /// <param name="ysid">医生工号，"0" 为不限医生</param>
         /// <param name="ghksbh">科室，空为不限</param>
         public ArrayList GetYsghhblist(string ysid, int? ghksbh)
         {
-            string sql = "select * from VW_SF_YSGHHB where nvl(TZBZ00,'0')<>'1'";
+            string sql = "select v.* from VW_SF_YSGHHB v, SF_YSGHHB s where v.GHHBID=s.GHHBID and nvl(s.TZBZ00,'0')<>'1'";
             List<object> args = new List<object>();
             if (ysid != "0")
             {
-                Where(ref sql, args, "GHYSBH", ysid);
+                Where(ref sql, args, "s.GHYSBH", ysid);
             }
             if (ghksbh != null)
             {
-                Where(ref sql, args, "GHKSBH", ghksbh);
+                Where(ref sql, args, "s.GHKSBH", ghksbh);
             }
-            return DtoTableHandler.ToList(DtoTableHandler.Query(sql + " order by GHHBID", args.ToArray()), typeof(Vw_sf_ysghhbDTO));
+            return DtoTableHandler.ToList(DtoTableHandler.Query(sql + " order by v.GHHBID", args.ToArray()), typeof(Vw_sf_ysghhbDTO));
         }
 
         /// <summary>
@@ -218,23 +218,23 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         }
 
         /// <summary>
-        /// 诊室窗口与工作站的对应（YS_ZSCKDY）：byIp 为 "Y" 时只取本机 IP 的对应
+        /// 诊室窗口与工作站的对应（通用字典 BM_TYZD00 的“诊室窗口工作站”：BH0000 为窗口，MC0000 为工作站 IP）：byIp 为 "Y" 时只取本机 IP 的对应
         /// </summary>
         /// <param name="ckbh00">诊室窗口</param>
         /// <param name="byIp">是否按本机 IP</param>
         public ArrayList Getckdylist(string ckbh00, string byIp)
         {
-            string sql = "select CKBH00, IP0000 from YS_ZSCKDY where CKBH00=:CKBH00";
-            List<object> args = new List<object> { "CKBH00", ckbh00 };
+            string sql = "select BH0000, MC0000 from BM_TYZD00 where ZDMC00='诊室窗口工作站' and YXBZ00='1' and BH0000=:BH0000";
+            List<object> args = new List<object> { "BH0000", ckbh00 };
             if (byIp == "Y")
             {
-                Where(ref sql, args, "IP0000", SystemUtil.IPAddress);
+                Where(ref sql, args, "MC0000", SystemUtil.IPAddress);
             }
             return ToNameValue(DtoTableHandler.Query(sql, args.ToArray()));
         }
 
         /// <summary>
-        /// 员工属于参数所列的哪些用户组（XT_YHZB00）
+        /// 员工属于参数所列的哪些用户组（通用字典 BM_TYZD00 的“用户组别成员”：BH0000 为组别，MC0000 为工号）
         /// </summary>
         /// <param name="zbbhs">用户组编号，逗号分隔</param>
         /// <param name="ygbh00">员工工号</param>
@@ -243,8 +243,8 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             ArrayList result = new ArrayList();
             foreach (string zb in zbbhs.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                result.AddRange(ToNameValue(DtoTableHandler.Query("select ZBBH00, YGBH00 from XT_YHZB00 where ZBBH00=:ZBBH00 and YGBH00=:YGBH00",
-                    "ZBBH00", zb.Trim(), "YGBH00", ygbh00)));
+                result.AddRange(ToNameValue(DtoTableHandler.Query("select BH0000, MC0000 from BM_TYZD00 where ZDMC00='用户组别成员' and YXBZ00='1' and BH0000=:BH0000 and MC0000=:MC0000",
+                    "BH0000", zb.Trim(), "MC0000", Convert.ToString(ygbh00))));
             }
             return result;
         }
@@ -299,8 +299,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             {
                 return;
             }
-            sql += " and " + column + "=:" + column;
-            args.Add(column);
+            string name = column.Substring(column.IndexOf('.') + 1);
+            sql += " and " + column + "=:" + name;
+            args.Add(name);
             args.Add(value);
         }
 

@@ -209,17 +209,17 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         #region 查询与申请单
 
         /// <summary>
-        /// 挂号下的项目（VW_YS_BMBM_ZLZD_MZDZBL）
+        /// 挂号下的项目（VW_YS_BMBM_ZLZD_MZDZBL，门诊项目按挂号ID ZYGHID 归属）
         /// </summary>
-        /// <param name="mzzybz">门诊住院标志</param>
+        /// <param name="mzzybz">门诊住院标志（本视图只有门诊项目，为 "0"）</param>
         /// <param name="ghh000">挂号号</param>
         /// <param name="yzcfid">处方ID，可空</param>
         /// <param name="lbbh00s">项目类别，逗号分隔，可空</param>
         /// <param name="sfsqd">Y 只取有申请单格式的项目</param>
         public static IEnumerable GetZlxmList(string mzzybz, string ghh000, string yzcfid, string lbbh00s, string sfsqd)
         {
-            string sql = "select * from VW_YS_BMBM_ZLZD_MZDZBL where MZZYBZ=:MZZYBZ and ZYHGHH=:ZYHGHH";
-            List<object> args = new List<object> { "MZZYBZ", mzzybz, "ZYHGHH", ghh000 };
+            string sql = "select * from VW_YS_BMBM_ZLZD_MZDZBL where ZYGHID in (select GHID00 from SF_BRXXB0 where GHH000=:GHH000)";
+            List<object> args = new List<object> { "GHH000", ghh000 };
             if (!string.IsNullOrEmpty(yzcfid))
             {
                 sql += " and YZCFID=:YZCFID";
@@ -240,7 +240,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             }
             if (sfsqd == "Y")
             {
-                sql += " and SQDID0 is not null";
+                sql += " and ZLXMID in (select ZLXMID from BM_ZLZD00 where SQDID0 is not null)";
             }
             return DtoTableHandler.ToList(DtoTableHandler.Query(sql + " order by YJDJH0", args.ToArray()), typeof(Vw_ys_bmbm_zlzd_mzdzblExtDTO));
         }
@@ -301,7 +301,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// </summary>
         public static DataTable GetRyzxDzsqdZlxmList(string ghh000)
         {
-            return DtoTableHandler.Query("select a.*, b.SQID00 RYZXSQID00 from VW_YS_BMBM_ZLZD_MZDZBL a, YS_XMSQD0 b where a.ZYHGHH=:GHH000 and b.YZMXID=a.YJDJH0 and b.RYZXBZ='1' order by a.YJDJH0",
+            return DtoTableHandler.Query("select a.*, b.SQID00 RYZXSQID00 from VW_YS_BMBM_ZLZD_MZDZBL a, YS_XMSQD0 b where a.ZYGHID in (select GHID00 from SF_BRXXB0 where GHH000=:GHH000) and b.YZMXID=a.YJDJH0 and b.RYZXBZ='1' order by a.YJDJH0",
                 "GHH000", ghh000);
         }
 

@@ -12,7 +12,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
     public class InsTemplateHandler
     {
         /// <summary>
-        /// 病历科室树的节点：bmbh00 有值时取该科室的节点，否则取 bh0000 的下级节点
+        /// 病历科室树的节点：bmbh00 有值时取该科室的节点，否则取 bh0000 的下一级节点（编号以 bh0000 开头的最短一级）
         /// </summary>
         public ArrayList GetDzblbmList(int? bmbh00, string bh0000)
         {
@@ -20,7 +20,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             {
                 return DtoTableHandler.ToList(DtoTableHandler.Query("select * from YS_DZBLBM where BMBH00=:BMBH00 order by BH0000", "BMBH00", bmbh00.Value), typeof(Ys_dzblbmExtDTO));
             }
-            return DtoTableHandler.ToList(DtoTableHandler.Query("select * from YS_DZBLBM where SJBH00=:SJBH00 order by BH0000", "SJBH00", bh0000), typeof(Ys_dzblbmExtDTO));
+            return DtoTableHandler.ToList(DtoTableHandler.Query(
+                "select * from YS_DZBLBM where BH0000 like :P and length(BH0000)=(select min(length(BH0000)) from YS_DZBLBM where BH0000 like :P) order by BH0000",
+                "P", (bh0000 ?? "") + "_%"), typeof(Ys_dzblbmExtDTO));
         }
 
         /// <summary>
@@ -55,9 +57,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// <param name="mbmc00">模板名称（模糊）</param>
         /// <param name="mblbid">模板类别</param>
         /// <param name="mbgs00">归属：0 个人，1 科室，2 全院</param>
-        /// <param name="ygbh00">个人模板的员工</param>
+        /// <param name="ygbh00">个人模板的创建人</param>
         /// <param name="pybh00">拼音编号</param>
-        /// <param name="ksbh00">科室（"0" 为全院）</param>
+        /// <param name="ksbh00">病历科室树节点（YS_DZBLBM.BH0000，"0" 为全院）</param>
         /// <param name="xmbh00">病历项目编号</param>
         /// <param name="mblbids">模板类别，逗号分隔</param>
         public ArrayList GetTemplateListAll(string syjbmc, string mbmc00, string mblbid, string mbgs00, int? ygbh00, int? pybh00, string ksbh00, string xmbh00, string mblbids)
@@ -68,9 +70,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             if (!string.IsNullOrEmpty(mbmc00)) { sql += " and MBMC00 like :MBMC00"; args.Add("MBMC00"); args.Add("%" + mbmc00 + "%"); }
             if (!string.IsNullOrEmpty(mblbid)) { sql += " and MBLBID=:MBLBID"; args.Add("MBLBID"); args.Add(mblbid); }
             if (!string.IsNullOrEmpty(mbgs00)) { sql += " and MBGS00=:MBGS00"; args.Add("MBGS00"); args.Add(mbgs00); }
-            if (ygbh00 != null) { sql += " and YGBH00=:YGBH00"; args.Add("YGBH00"); args.Add(ygbh00.Value); }
+            if (ygbh00 != null) { sql += " and CJR000=:CJR000"; args.Add("CJR000"); args.Add(ygbh00.Value); }
             if (pybh00 != null) { sql += " and PYBH00=:PYBH00"; args.Add("PYBH00"); args.Add(pybh00.Value); }
-            if (!string.IsNullOrEmpty(ksbh00)) { sql += " and KSBH00=:KSBH00"; args.Add("KSBH00"); args.Add(ksbh00); }
+            if (!string.IsNullOrEmpty(ksbh00)) { sql += " and DZBLBH=:DZBLBH"; args.Add("DZBLBH"); args.Add(ksbh00); }
             if (!string.IsNullOrEmpty(xmbh00)) { sql += " and XMBH00=:XMBH00"; args.Add("XMBH00"); args.Add(xmbh00); }
             if (!string.IsNullOrEmpty(mblbids))
             {

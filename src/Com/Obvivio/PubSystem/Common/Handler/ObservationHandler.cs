@@ -23,7 +23,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// </summary>
         public static ArrayList GetJyzyzbList()
         {
-            return DtoTableHandler.ToList(DtoTableHandler.Query("select * from BM_JYZYZB order by ZYZBID"), typeof(Bm_jyzyzbDTO));
+            return DtoTableHandler.ToList(DtoTableHandler.Query("select * from BM_JYZYZB"), typeof(Bm_jyzyzbDTO));
         }
 
         /// <summary>
@@ -66,11 +66,12 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         }
 
         /// <summary>
-        /// 挂号下的检验项目（VW_JY_YW0000）
+        /// 挂号下的检验项目（类别 4，VW_YS_BMBM_ZLZD_MZDZBL；BMMC 为执行科室名称）
         /// </summary>
         public static DataTable GetJyxmList(string ghh000)
         {
-            return DtoTableHandler.Query("select * from VW_JY_YW0000 where ZYHGHH=:ZYHGHH order by YJDJH0", "ZYHGHH", ghh000);
+            return DtoTableHandler.Query("select a.*, a.BMMC00 BMMC from VW_YS_BMBM_ZLZD_MZDZBL a where a.LBBH00=4 and a.ZYGHID in (select GHID00 from SF_BRXXB0 where GHH000=:GHH000) order by a.YJDJH0",
+                "GHH000", ghh000);
         }
 
         #endregion
@@ -127,7 +128,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         }
 
         /// <summary>
-        /// 同组（PopFlag 1：Yjdjh0 并入 Ptzfdjh 的组）或取消同组（PopFlag 2）
+        /// 同组（PopFlag 1：Yjdjh0 并入 Ptzfdjh 的组，父单据号记在 FYJDJH）或取消同组（PopFlag 2）
         /// </summary>
         public static void TzOperator(Yj_yw0000ExtDTO dto)
         {
@@ -135,11 +136,11 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             if (Convert.ToInt32(Get(dto, "PopFlag")) == 1)
             {
                 object group = Get(dto, "Ptzfdjh");
-                DtoTableHandler.Execute("update YJ_YW0000 set YJFZH0=:YJFZH0 where YJDJH0=:YJDJH0 or YJDJH0=:YJFZH0", "YJFZH0", group, "YJDJH0", yjdjh0);
+                DtoTableHandler.Execute("update YJ_YW0000 set FYJDJH=:FYJDJH where YJDJH0=:YJDJH0 or YJDJH0=:FYJDJH", "FYJDJH", group, "YJDJH0", yjdjh0);
             }
             else
             {
-                DtoTableHandler.Execute("update YJ_YW0000 set YJFZH0=null where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
+                DtoTableHandler.Execute("update YJ_YW0000 set FYJDJH=null where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
             }
         }
 
@@ -170,7 +171,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             {
                 if (dt.Rows[0][c] != DBNull.Value) values[c.ColumnName.ToUpper()] = dt.Rows[0][c];
             }
-            foreach (string cleared in new string[] { "CXDJH0", "SFDJH0", "YJFZH0", "SQID00" })
+            foreach (string cleared in new string[] { "CXDJH0", "SFDJH0", "FYJDJH", "SQID00" })
             {
                 values.Remove(cleared);
             }

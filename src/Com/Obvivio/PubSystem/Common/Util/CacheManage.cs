@@ -89,13 +89,13 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 全部煎药方式（YS_JYFS00）：每项有 Bh0000、Jyfsmc 两个字段，供下拉框绑定
+        /// 全部煎药方式（通用字典 BM_TYZD00 的“煎药方式”）：每项有 Bh0000、Jyfsmc 两个字段，供下拉框绑定
         /// </summary>
         public ArrayList getYs_jyfs00All()
         {
             if (jyfs == null)
             {
-                DataTable dt = OracleDataAccess.ExecuteDataSet("select BH0000 as \"Bh0000\", JYFSMC as \"Jyfsmc\" from YS_JYFS00 order by BH0000").Tables[0];
+                DataTable dt = OracleDataAccess.ExecuteDataSet("select BH0000 as \"Bh0000\", MC0000 as \"Jyfsmc\" from BM_TYZD00 where ZDMC00='煎药方式' and YXBZ00='1' order by XSXH00").Tables[0];
                 jyfs = new ArrayList();
                 foreach (DataRowView row in dt.DefaultView)
                 {

@@ -7,7 +7,7 @@ using Com.Obvivio.PubSystem.Common.Data;
 namespace Com.Obvivio.PubSystem.Common.Util
 {
     /// <summary>
-    /// 西医诊断选择（XT_ICD900，按拼音码或名称查找，停用的诊断不列出）
+    /// 西医诊断选择（XT_ICD900，按名称或编码查找，停用的诊断不列出；国家标准编码即 ICD 编码）
     /// </summary>
     public class FrmDiagnoses_Category : Form
     {
@@ -51,7 +51,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         {
             string key = "%" + textBoxX1.Text.Trim().ToUpper() + "%";
             dgv.DataSource = OracleDataAccess.ExecuteDataSet(
-                "select ICD900, JBMC00, GJBZBM, GJBZMC from XT_ICD900 where nvl(SYBZ00,'1')<>'0' and (upper(PYSM00) like :KEY or JBMC00 like :KEY or ICD900 like :KEY) order by ICD900",
+                "select ICD900, JBMC00, ICD900 GJBZBM, JBMC00 GJBZMC from XT_ICD900 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(ICD900) like :KEY) order by ICD900",
                 new OracleParameter[] { new OracleParameter(":KEY", key) }).Tables[0];
         }
 

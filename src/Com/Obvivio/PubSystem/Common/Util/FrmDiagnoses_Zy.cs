@@ -7,7 +7,7 @@ using Com.Obvivio.PubSystem.Common.Data;
 namespace Com.Obvivio.PubSystem.Common.Util
 {
     /// <summary>
-    /// 中医诊断选择（BM_ZYZD00，zzdbz0 为 "1" 选疾病、"2" 选证候）
+    /// 中医诊断选择（BM_ZYJB00，按名称或编号查找，停用的不列出；国家标准编码即病名编号）
     /// </summary>
     public class FrmDiagnoses_Zy : Form
     {
@@ -19,7 +19,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         private readonly DataGridView dgv = new DataGridView();
 
         /// <summary>
-        /// 中医诊断标志：1 疾病，2 证候
+        /// 中医诊断标志：1 疾病，2 证候（调用方设置，两者同在 BM_ZYJB00）
         /// </summary>
         public string zzdbz0 = "1";
 
@@ -56,8 +56,8 @@ namespace Com.Obvivio.PubSystem.Common.Util
         {
             string key = "%" + textBoxX1.Text.Trim().ToUpper() + "%";
             dgv.DataSource = OracleDataAccess.ExecuteDataSet(
-                "select JBBH00, JBMC00, GJBZBM, GJBZMC from BM_ZYZD00 where ZZDBZ0=:ZZDBZ0 and (upper(PYSM00) like :KEY or JBMC00 like :KEY) order by JBBH00",
-                new OracleParameter[] { new OracleParameter(":ZZDBZ0", zzdbz0), new OracleParameter(":KEY", key) }).Tables[0];
+                "select JBBH00, JBMC00, JBBH00 GJBZBM, JBMC00 GJBZMC from BM_ZYJB00 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(JBBH00) like :KEY) order by JBBH00",
+                new OracleParameter[] { new OracleParameter(":KEY", key) }).Tables[0];
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
