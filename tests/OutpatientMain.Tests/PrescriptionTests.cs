@@ -1,0 +1,155 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using com.obvivio.his.model.dto;
+using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Util;
+using Xunit;
+
+namespace OutpatientMain.Tests
+{
+    /// <summary>
+    /// The prescription screens' rules, through their own code, against the back-end stand-in:
+    /// doctor 1001 of department 101 signed in, seeded patient 10001 with today's registration 5001,
+    /// drugs 1 (阿莫西林胶囊, 盒) and 5 (黄芪) stocked in pharmacies 201 and 202, frequency 3 = tid.
+    /// </summary>
+    [Collection("OrderScreens")]
+    public class PrescriptionTests : IClassFixture<HisServerFixture>
+    {
+        public PrescriptionTests()
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+            string ghh = DateTime.Now.ToString("yyyyMMdd") + "0001";
+            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001, Ghh000 = ghh, Brxm00 = "王小明", Brxb00 = "男", Ybzxlb = "0" };
+            SystemUtil.setGhxx(new Vw_ys_yxgh00ExtDTO { Ghid00 = 5001, Ghh000 = ghh, Brid00 = 10001 });
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        private static WesternMedicine NewWesternScreen(Form host)
+        {
+            WesternMedicine screen = new WesternMedicine("5", () => { }, () => { }, () => { });
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            return screen;
+        }
+
+        /// <summary>
+        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit the server names;
+        /// execution count = times × days; amount = unit price × total.
+        /// </summary>
+        [Fact]
+        public void TotalQuantityIsComputedFromDoseFrequencyAndDays()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                DataGridViewRow row = screen.dgvXcy.Rows[screen.dgvXcy.Rows.Add()];
+                Call(screen, "SetDwCombox", row, "g", "", "", "盒", "", "0");
+                row.Cells["JLDW00"].Value = "JLDW00";
+                row.Cells["YPNM00"].Value = 1L;
+                row.Cells["YPMC00"].Value = "阿莫西林胶囊";
+                row.Cells["CSL000"].Value = 2d;
+                row.Cells["ZHL000"].Value = 1;
+                row.Cells["F2J000"].Value = 24;
+                row.Cells["PCID00"].Value = 3;
+                row.Cells["ZQCS00"].Value = 3;
+                row.Cells["YYSJ00"].Value = 3;
+                row.Cells["LSDJ00"].Value = 12.5d;
+
+                Call(screen, "CaluateGross", row);
+
+                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.Equal("盒", Convert.ToString(row.Cells["CFDW00"].FormattedValue));
+                Assert.Equal(9, Convert.ToInt32(row.Cells["ZXCS00"].Value));
+                Assert.Equal("225", Field<Control>(screen, "lblZje").Text);
+            }
+        }
+
+        /// <summary>
+        /// A saved prescription binds one row per line: lines of one group share the group flag, a
+        /// charged line (status not 0) is read-only, and the amount is Σ price × quantity.
+        /// </summary>
+        [Fact]
+        public void SavedPrescriptionIsBoundWithGroupsLockedChargedLinesAndItsAmount()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                ArrayList list = new ArrayList
+                {
+                    new Vw_ys_yjcfhistory_mzdzblDTO { Cflsh0 = "900001", Mxid00 = 1, Ypnm00 = 1, Cfmc00 = "阿莫西林胶囊", Zb0000 = "1", Cfzt00 = "0", Cxbz00 = "", Lsdj00 = 12.5, Ypzsl0 = 2, Yfbmbh = 201 },
+                    new Vw_ys_yjcfhistory_mzdzblDTO { Cflsh0 = "900001", Mxid00 = 2, Ypnm00 = 2, Cfmc00 = "硝苯地平缓释片", Zb0000 = "1", Cfzt00 = "1", Cxbz00 = "", Lsdj00 = 18, Ypzsl0 = 1, Yfbmbh = 201 }
+                };
+
+                screen.Bind2(list);
+
+                Assert.Equal("900001", screen.cflsh);
+                Assert.False(screen.modify);
+                Assert.False(Convert.ToBoolean(screen.dgvXcy.Rows[0].Cells["ZB0000"].Value));
+                Assert.True(Convert.ToBoolean(screen.dgvXcy.Rows[1].Cells["ZB0000"].Value));
+                Assert.False(screen.dgvXcy.Rows[0].ReadOnly);
+                Assert.True(screen.dgvXcy.Rows[1].ReadOnly);
+                Assert.Equal("43", Field<Control>(screen, "lblZje").Text);
+            }
+        }
+
+        /// <summary>
+        /// The save-time validity check names a drug entered twice and a drug without stock in the
+        /// prescribing pharmacy.
+        /// </summary>
+        [Fact]
+        public void ValidityCheckNamesDoubledDrugsAndDrugsWithoutStock()
+        {
+            Ys_cfxxb0ExtDTO head = new Ys_cfxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001, Yfbmbh = 201 };
+            ArrayList lines = new ArrayList
+            {
+                new Ys_cfmx00ExtDTO { Ypnm00 = 1, Ypmc00 = "阿莫西林胶囊" },
+                new Ys_cfmx00ExtDTO { Ypnm00 = 1, Ypmc00 = "阿莫西林胶囊" },
+                new Ys_cfmx00ExtDTO { Ypnm00 = 5, Ypmc00 = "黄芪" }
+            };
+
+            Hashtable result = new DoHandler().checkSaveYscfypValidityDate(head, lines);
+
+            Assert.Contains("阿莫西林胶囊", Convert.ToString(result["YPNMDOUBLE"]));
+            Assert.Contains("黄芪", Convert.ToString(result["YPKCMS"]));
+            Assert.DoesNotContain("阿莫西林胶囊", Convert.ToString(result["YPKCMS"]));
+        }
+
+        /// <summary>
+        /// Herbal totals: amount = Σ price × total quantity, single-dose weight = Σ dose.
+        /// </summary>
+        [Fact]
+        public void HerbalAmountAndSingleDoseWeightAreSummedOverTheLines()
+        {
+            using (ChineseMedicines screen = new ChineseMedicines("0", () => { }, () => { }))
+            {
+                DataGridView grid = screen.dgvZy;
+                foreach (double[] line in new[] { new[] { 10d, 70d, 0.12d }, new[] { 15d, 105d, 0.2d } })
+                {
+                    DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                    row.Cells["CSL000"].Value = line[0];
+                    row.Cells["YPZSL0"].Value = line[1];
+                    row.Cells["LSDJ00"].Value = line[2];
+                }
+
+                Call(screen, "CalZje");
+                Call(screen, "CalDjzl");
+
+                Assert.Equal("29.4", Field<Control>(screen, "lblZje").Text);
+                Assert.Equal("25", Field<Control>(screen, "lbldjzl").Text);
+            }
+        }
+    }
+}
