@@ -1,11 +1,12 @@
 using System;
 using System.Collections;
 using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 
 namespace Com.Obvivio.OutpatientEMR.Common.Handler
 {
     /// <summary>
-    /// 门诊病历文书（YS_MZBLWS）
+    /// 门诊病历文书（YS_MZBLWS）与医生签章（BM_ZJ0000）
     /// </summary>
     public class MedicalRecordWritHandler
     {
@@ -38,6 +39,26 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
                 list.RemoveRange(1, list.Count - 1);
             }
             return list;
+        }
+
+        /// <summary>
+        /// 保存病历（病历保存服务，新增或修改），返回保存后的本次就诊最新病历
+        /// </summary>
+        /// <param name="entry">病历</param>
+        public Ys_mzblwsExtDTO SaveMedicalRecordWrit(Ys_mzblwsExtDTO entry)
+        {
+            GetOutPutDataFromService.GetSelectObject("OE_BACK_BINGLILURU_00002", entry);
+            ArrayList list = GetMedicalRecordWritDto(entry.Ghid00, "Y");
+            return list.Count > 0 ? (Ys_mzblwsExtDTO)list[0] : entry;
+        }
+
+        /// <summary>
+        /// 医生的签章图片（按条件中的员工编号）
+        /// </summary>
+        /// <param name="example">条件（Ygbh00）</param>
+        public ArrayList GetBMZJImg(Bm_zj0000ExtDTO example)
+        {
+            return DtoTableHandler.Select(example, null);
         }
     }
 }
