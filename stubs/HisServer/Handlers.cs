@@ -30,6 +30,9 @@ namespace HisServer
                 case "registrationSave": return RegistrationSave(call);
                 case "registrationCancel": return RegistrationCancel(call);
                 case "registrationSaveAll": return RegistrationSaveAll(call);
+                case "registrationClasses": return new JObject { ["resultKind"] = "string", ["result"] = RegistrationClasses(call, Services.Example(Dto(call, null))) };
+                case "registrationInit": return RegistrationInit(call);
+                case "scheduleStop": return ScheduleStop(call);
                 case "patientFacts": return PatientFacts(call);
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
@@ -432,6 +435,59 @@ namespace HisServer
         }
 
         /// <summary>
+        /// OE_BACK_BRGH00_00024: the registration classes (BM_GHLBB0) open to the department GHKS00
+        /// and doctor GHYS00 (a class without them is open to all), as "1,2,3".
+        /// </summary>
+        static string RegistrationClasses(Call call, Dictionary<string, object> m)
+        {
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT LBBH00 FROM BM_GHLBB0 WHERE (GHKS00 IS NULL OR GHKS00 = @k) AND (GHYS00 IS NULL OR GHYS00 = @y) ORDER BY LBBH00",
+                new Dictionary<string, object> { ["k"] = Get(m, "GHKS00"), ["y"] = Get(m, "GHYS00") });
+            return string.Join(",", rows.Select(r => Convert.ToString(r["LBBH00"], CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00030: what the registration dialog opens with, under the keys of the
+        /// given DTOs: the patient's last registration with the days since it (Sf_brxxb0ExtDTO),
+        /// the patient's valid special records (Bm_brgmxxDTO, BM_BRGMXX), the fee-waiver rules of
+        /// the department/doctor (Ys_ghjmszExtDTO, YS_GHJMSZ) and the open registration classes
+        /// (Bm_ghlbb0ExtDTO).
+        /// </summary>
+        static JObject RegistrationInit(Call call)
+        {
+            JObject input = Map(call);
+            JObject reg = Dto(call, "Sf_brxxb0");
+            JObject waiver = Dto(call, "Ys_ghjmsz");
+            JObject classes = Dto(call, "Bm_ghlbb0");
+            object brid = Get(Services.Example(reg), "BRID00") ?? Get(Services.Example(classes), "BRID00");
+            JObject map = new JObject();
+            List<Dictionary<string, object>> last = Db.Rows(call.Conn, call.Tx,
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') = '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                P("b", brid));
+            if (last.Count > 0) map["Sf_brxxb0ExtDTO"] = Services.ToDto(last[0], Services.FullTypeOf(reg));
+            map["Bm_brgmxxDTO"] = Services.ToList(Db.Rows(call.Conn, call.Tx,
+                "SELECT * FROM BM_BRGMXX WHERE BRID00 = @b AND NVL(SFYX00, '1') = '1' ORDER BY LRRQ00", P("b", brid)), "com.obvivio.his.model.emr.dto.Bm_brgmxxDTO");
+            if (waiver != null)
+            {
+                map["Ys_ghjmszExtDTO"] = Services.One(call, "list", "YS_GHJMSZ", Services.Example(waiver), Services.FullTypeOf(waiver))["result"];
+            }
+            if (classes != null) map["Bm_ghlbb0ExtDTO"] = RegistrationClasses(call, Services.Example(classes));
+            return Reply(map);
+        }
+
+        /// <summary>
+        /// OE_BACK_HBHZXH_00004 (保留现场号): the number source GHHBID stops taking patients, or
+        /// takes them again when it was stopped (SF_YSGHHB.TZBZ00 '1' / '0'); its registrations stay.
+        /// </summary>
+        static JObject ScheduleStop(Call call)
+        {
+            string id = (string)Map(call)["GHHBID"];
+            int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_YSGHHB SET TZBZ00 = DECODE(NVL(TZBZ00, '0'), '1', '0', '1') WHERE GHHBID = @i", P("i", id));
+            if (n == 0) throw new ServiceFault("没有号别 " + id);
+            return Reply(new JObject());
+        }
+
+        /// <summary>
         /// Registration save (SpsfbrghprdExtDTO): a new SF_BRXXB0 row (GHID00, GHH000 from their
         /// sequences when not given) and its queue row SF_HZBR00 for the registered doctor/department.
         /// </summary>
@@ -455,12 +511,16 @@ namespace HisServer
             };
             List<string> cols = Db.Columns(call.Conn, call.Tx, "SF_BRXXB0");
             Services.Insert(call, "SF_BRXXB0", cols, row.Where(r => r.Value != null).ToDictionary(r => r.Key, r => r.Value));
+            // the number source of the day: the doctor's, else the department's
+            object ghhbid = Get(m, "GHHBID") ?? Db.Rows(call.Conn, call.Tx,
+                "SELECT GHHBID FROM SF_YSGHHB WHERE GHMZSJ = @d AND GHKSBH = @k AND NVL(TZBZ00, '0') <> '1' AND (GHYSBH = @y OR GHYSBH IS NULL) ORDER BY NVL(GHYSBH, 0) DESC, GHHBID",
+                new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks, ["y"] = ys }).Select(r => r["GHHBID"]).FirstOrDefault();
             object next = Db.Scalar(call.Conn, call.Tx, "SELECT NVL(MAX(TO_NUMBER(DLXH00)), 0) + 1 FROM SF_HZBR00 WHERE HZQSRQ = @d AND GHKS00 = @k",
                 new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks });
             string seq = Convert.ToString(Db.Number(next), CultureInfo.InvariantCulture);
             Db.Execute(call.Conn, call.Tx,
                 "INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) VALUES (@g, @b, @k, @y, @d, '0', @n, @n, @i, @h)",
-                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = Get(m, "GHHBID") });
+                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = ghhbid });
             dto["Ghid00"] = JToken.FromObject(ghid);
             dto["Ghh000"] = JToken.FromObject(ghh);
             return new JObject { ["resultKind"] = "object", ["result"] = dto };

@@ -148,6 +148,10 @@ namespace HisServer
         {
             List<string> cols = Db.Columns(call.Conn, call.Tx, table);
             if (cols.Count == 0) throw new ServiceFault("服务 " + call.Spec.Code + "：表 " + table + " 不存在");
+            if (call.Spec.Get("ignore") != null)
+            {
+                foreach (string k in call.Spec.Get("ignore").Split('+')) example.Remove(k);
+            }
             switch (op)
             {
                 case "list":
