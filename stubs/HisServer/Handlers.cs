@@ -494,9 +494,17 @@ namespace HisServer
         static JObject RegistrationSave(Call call)
         {
             JObject dto = Dto(call, "Spsfbrghprd");
-            Dictionary<string, object> m = Services.Example(dto);
-            object ghid = Get(m, "GHID00") ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
+            // the client fills fields it has no value for with "", " " or 0
+            Dictionary<string, object> m = Services.Example(dto).Where(e => !(e.Value is string v && v.Trim().Length == 0)
+                && !(e.Value is long n && n == 0)).ToDictionary(e => e.Key, e => e.Value, StringComparer.OrdinalIgnoreCase);
             object ghh = Get(m, "GHH000") ?? Today("yyyyMMdd") + Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHH000").ToString(CultureInfo.InvariantCulture);
+            // from HIS version 9.0 on the client draws the registration number from the GHID00 sequence: the two are one
+            long number;
+            object ghid = Get(m, "GHID00")
+                ?? (Convert.ToString(Db.Scalar(call.Conn, call.Tx, "SELECT VALUE0 FROM XT_XTCS00 WHERE NAME00 = 'XT_HISXTDBB'", null)) == "9.0"
+                    && long.TryParse(Convert.ToString(ghh, CultureInfo.InvariantCulture), out number) ? (object)number : null)
+                ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
+            object ghlb = Get(m, "GHLB00") ?? Db.Scalar(call.Conn, call.Tx, "SELECT MIN(LBBH00) FROM BM_GHLBB0 WHERE LBMC00 = @m", P("m", Get(m, "GHLBMC")));
             object brid = Get(m, "BRID00");
             if (brid == null) throw new ServiceFault("挂号缺少病人");
             object name = Get(m, "XM0000") ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRXM00 FROM BM_BRXXB0 WHERE BRID00 = @b", P("b", brid));
@@ -505,7 +513,7 @@ namespace HisServer
             Dictionary<string, object> row = new Dictionary<string, object>
             {
                 ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
-                ["GHLB00"] = Get(m, "GHLB00"), ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
+                ["GHLB00"] = ghlb, ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
                 ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
                 ["THBZ00"] = "0", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
             };
