@@ -498,14 +498,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// 进入可编辑单元格即开始编辑，键入内容进编辑框
+        /// 进入单元格：记下当前操作的表格（同单击）
         /// </summary>
         private void dgvExam_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgvExam.CurrentCell != null && !dgvExam.CurrentCell.ReadOnly && dgvExam.CurrentCell is DataGridViewTextBoxCell)
-            {
-                dgvExam.BeginEdit(false);
-            }
+            SystemUtil.selectDgv = dgvExam.Name;
         }
 
         /// <summary>

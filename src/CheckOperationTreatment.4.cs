@@ -919,7 +919,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // When a delegated doctor and department are both set, they become the
                         // ordering doctor and department. Otherwise the logged-in user's values
                         // are used.
-                        Ys_dllrqxExtDTO dllrqx = df.Invoke();
+                        Ys_dllrqxExtDTO dllrqx = GetBdlry();
                         if (dllrqx != null && dllrqx.Bdlys0 > 0 && dllrqx.Bdlksh > 0)
                         {
                             dto.Kdys00 = dllrqx.Bdlys0;

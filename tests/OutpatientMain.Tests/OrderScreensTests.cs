@@ -1,9 +1,11 @@
 using System;
+using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -35,6 +37,28 @@ namespace OutpatientMain.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
+        /// <summary>
+        /// Closes any message box the screen code raises (it would block the run) and keeps its text.
+        /// </summary>
+        private static Timer CloseDialogs(Form keep, Action<string> add)
+        {
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f != keep)
+                    {
+                        add(f.Text);
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         private static CheckOperationTreatment NewExamScreen(Form host)
         {
             CheckOperationTreatment screen = new CheckOperationTreatment(1, () => { }, () => { }, (a, b, c) => { }, () => { });
@@ -54,9 +78,11 @@ namespace OutpatientMain.Tests
             using (Form host = new Form())
             {
                 CheckOperationTreatment screen = NewExamScreen(host);
+                screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
                 screen.addRow(true, 0, "胸部正位片", "3", "次", "60.00", "-1", 1, "0", 3, 0.2, "", "", "3", "1", "");
 
                 Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
+                Call(screen, "CalZje");
                 Assert.Equal("60", Field<Control>(screen, "lblZje").Text);
                 Assert.Equal("12", Field<Control>(screen, "lblZfje").Text);
             }
@@ -71,6 +97,7 @@ namespace OutpatientMain.Tests
             using (Form host = new Form())
             {
                 CheckOperationTreatment screen = NewExamScreen(host);
+                screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
                 screen.addRow(true, 0, "胸部正位片", "3", "次", "60.00", "-1", 1, "0", 3, 1, "", "", "3", "1", "");
                 DataGridViewRow row = screen.dgvExam.Rows[0];
                 screen.dgvExam.CurrentCell = row.Cells["Sl0000"];
@@ -120,6 +147,32 @@ namespace OutpatientMain.Tests
                 Assert.Equal("取回", Field<ToolStripButton>(form, "btnDel").Text);
                 Assert.True(Field<ToolStripButton>(form, "btnDel").Enabled);
                 Assert.False(Field<ToolStripButton>(form, "btnSave").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Skin-test results: the query screen lists the patient's recorded results.
+        /// </summary>
+        [Fact]
+        public void SkinTestResultsOfThePatientAreListed()
+        {
+            OracleDataAccess.ExecuteNoneQuery("insert into yj_brgmjl(brid00) values(10001)");
+            try
+            {
+                string shown = "";
+                using (Timer guard = CloseDialogs(null, t => shown += t))
+                using (SkinTestQuery form = new SkinTestQuery("10001"))
+                {
+                    guard.Stop();
+                    Assert.Equal("", shown);
+                    ICollection rows = Field<Control>(form, "dgvResultList") is DataGridView grid ? grid.DataSource as ICollection : null;
+                    Assert.NotNull(rows);
+                    Assert.True(rows.Count >= 1);
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from yj_brgmjl where brid00=10001");
             }
         }
     }
