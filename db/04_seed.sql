@@ -99,3 +99,7 @@ INSERT INTO BM_SSDJ00 (SSDJBH, SSDJMC) VALUES ('1', '一级手术'), ('2', '二�
 INSERT INTO BM_SSZD00 (SSBH00, SSMC00, SSDJBH, PYSM00, WBSM00, SFYX00) VALUES
  ('SS001', '体表肿物切除术', '1', 'TBZWQCS', 'WGEBAS', '1'), ('SS002', '清创缝合术', '1', 'QCFHS', 'IWXWS', '1'),
  ('SS003', '腹腔镜胆囊切除术', '3', 'FQJDNQCS', 'EEQEBA', '1');
+
+-- a skin test of the first patient: amoxicillin, negative, recorded yesterday by the injection room
+INSERT INTO YJ_BRGMJL (BRID00, YPNM00, YPMC00, JGMS00, ZCBZ00, BGKSBH, BGRXM0, JLRQ00, JLSJ00, BZ0000)
+VALUES (10001, 1, '阿莫西林胶囊', '阴性(-)', '1', '101', '李红', TO_CHAR(SYSDATE - INTERVAL 1 DAY, 'yyyymmdd'), '09:30:00', '皮试20分钟无红肿');

@@ -152,6 +152,18 @@ namespace HisServer
             {
                 foreach (string k in call.Spec.Get("ignore").Split('+')) example.Remove(k);
             }
+            if (call.Spec.Get("rename") != null)
+            {
+                foreach (string[] r in call.Spec.Get("rename").Split('+').Select(x => x.Split(':')))
+                {
+                    object v;
+                    if (example.TryGetValue(r[0], out v))
+                    {
+                        example.Remove(r[0]);
+                        example[r[1]] = v;
+                    }
+                }
+            }
             switch (op)
             {
                 case "list":
