@@ -33,6 +33,7 @@ namespace HisServer
                 case "registrationClasses": return new JObject { ["resultKind"] = "string", ["result"] = RegistrationClasses(call, Services.Example(Dto(call, null))) };
                 case "registrationInit": return RegistrationInit(call);
                 case "scheduleStop": return ScheduleStop(call);
+                case "doctorWorkload": return DoctorWorkload(call);
                 case "patientFacts": return PatientFacts(call);
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
@@ -485,6 +486,34 @@ namespace HisServer
             int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_YSGHHB SET TZBZ00 = DECODE(NVL(TZBZ00, '0'), '1', '0', '1') WHERE GHHBID = @i", P("i", id));
             if (n == 0) throw new ServiceFault("没有号别 " + id);
             return Reply(new JObject());
+        }
+
+        /// <summary>
+        /// OE_BACK_YSGZLCX_00006: the doctor YS0000's workload over the registration dates
+        /// TJRQSTAR..TJRQEND: registrations (GZLJL1), the drugs' share of the visits' prescription
+        /// and order amounts (GZLJL2) and the share of herbal prescriptions, YPDLBH '2' (GZLJL0).
+        /// </summary>
+        static JObject DoctorWorkload(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            Dictionary<string, object> b = new Dictionary<string, object>
+            {
+                ["y"] = Get(m, "YS0000"), ["s"] = Get(m, "TJRQSTAR") ?? Today("yyyyMMdd"), ["e"] = Get(m, "TJRQEND") ?? Today("yyyyMMdd")
+            };
+            const string visits = "SELECT GHID00 FROM SF_BRXXB0 WHERE JZYS00 = @y AND GHRQ00 BETWEEN @s AND @e AND NVL(THBZ00, '0') <> '1'";
+            Dictionary<string, object> r = Db.Rows(call.Conn, call.Tx, "SELECT (SELECT COUNT(*) FROM (" + visits + ") v) GHS, "
+                + "(SELECT NVL(SUM(x.YPZSL0 * x.LSDJ00), 0) FROM YS_CFMX00 x JOIN YS_CFXXB0 h ON h.CFLSH0 = x.CFLSH0 WHERE h.GHID00 IN (" + visits + ")) YPJE, "
+                + "(SELECT NVL(SUM(o.ZJE000), 0) FROM YJ_YW0000 o WHERE o.ZYGHID IN (" + visits + ")) XMJE, "
+                + "(SELECT COUNT(*) FROM YS_CFXXB0 h WHERE h.GHID00 IN (" + visits + ")) CFS, "
+                + "(SELECT COUNT(*) FROM YS_CFXXB0 h WHERE h.YPDLBH = '2' AND h.GHID00 IN (" + visits + ")) ZYCFS FROM DUAL", b).First();
+            double ypje = Convert.ToDouble(r["YPJE"], CultureInfo.InvariantCulture);
+            double all = ypje + Convert.ToDouble(r["XMJE"], CultureInfo.InvariantCulture);
+            double cfs = Convert.ToDouble(r["CFS"], CultureInfo.InvariantCulture);
+            dto["Gzljl1"] = Convert.ToString(r["GHS"], CultureInfo.InvariantCulture);
+            dto["Gzljl2"] = (all == 0 ? 0 : ypje * 100 / all).ToString("0.00", CultureInfo.InvariantCulture) + "%";
+            dto["Gzljl0"] = (cfs == 0 ? 0 : Convert.ToDouble(r["ZYCFS"], CultureInfo.InvariantCulture) * 100 / cfs).ToString("0.00", CultureInfo.InvariantCulture) + "%";
+            return new JObject { ["resultKind"] = "object", ["result"] = Services.ToList(new JToken[] { dto }) };
         }
 
         /// <summary>
