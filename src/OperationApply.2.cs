@@ -469,9 +469,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             
             // The rows are removed one by one before DataSource is cleared. The grid is then left
             // with exactly one blank row marked "add" in Column5.
-            foreach (DataGridViewRow row in dgvList.Rows)
+            foreach (DataGridViewRow row in new ArrayList(dgvList.Rows))
             {
-                dgvList.Rows.Remove(row);
+                if (!row.IsNewRow) dgvList.Rows.Remove(row);
             }
             dgvList.DataSource = null;
             if (dgvList.Rows.Count == 0)
