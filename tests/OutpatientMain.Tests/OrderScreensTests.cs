@@ -156,7 +156,7 @@ namespace OutpatientMain.Tests
         [Fact]
         public void SkinTestResultsOfThePatientAreListed()
         {
-            OracleDataAccess.ExecuteNoneQuery("insert into yj_brgmjl(brid00) values(10001)");
+            OracleDataAccess.ExecuteNoneQuery("insert into yj_brgmjl(brid00, ypmc00, jgms00, bz0000) values(10001, '青霉素', '阴性', 'OrderScreensTests')");
             try
             {
                 string shown = "";
@@ -172,7 +172,7 @@ namespace OutpatientMain.Tests
             }
             finally
             {
-                OracleDataAccess.ExecuteNoneQuery("delete from yj_brgmjl where brid00=10001");
+                OracleDataAccess.ExecuteNoneQuery("delete from yj_brgmjl where bz0000='OrderScreensTests'");
             }
         }
     }
