@@ -7,9 +7,11 @@
 INSERT INTO XT_YYXX00 (YYID00) VALUES (1);
 INSERT INTO XT_YQIPD0 (WDWID0, YQMC00, YYID00) VALUES ('1', '本部院区', 1);
 
-INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, SFYX00, YYID00) VALUES
- (101, '101', '内科门诊', '1', 1), (102, '102', '外科门诊', '1', 1), (103, '103', '儿科门诊', '1', 1),
- (201, '201', '门诊西药房', '1', 1), (202, '202', '门诊中药房', '1', 1), (301, '301', '检验科', '1', 1), (302, '302', '放射科', '1', 1);
+-- BMXZ00 kind: 1 clinic, 3 pharmacy, J medical technology; FLAG00 '1' in use, CZBZ00 '2' cancelled
+INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, PYSM00, BMXZ00, FLAG00, CZBZ00, SFYX00, YYID00) VALUES
+ (101, '101', '内科门诊', 'NKMZ', '1', '1', '0', '1', 1), (102, '102', '外科门诊', 'WKMZ', '1', '1', '0', '1', 1), (103, '103', '儿科门诊', 'EKMZ', '1', '1', '0', '1', 1),
+ (201, '201', '门诊西药房', 'MZXYF', '3', '1', '0', '1', 1), (202, '202', '门诊中药房', 'MZZYF', '3', '1', '0', '1', 1),
+ (301, '301', '检验科', 'JYK', 'J', '1', '0', '1', 1), (302, '302', '放射科', 'FSK', 'J', '1', '0', '1', 1);
 
 INSERT INTO BM_YGBM00 (YGBH00, ZWXM00, YSLB00, ZLDJ00, WDWBH0, SFZBH0, PYSM00, XKH000, SSDJ00) VALUES
  (1001, '张明', '1', '1', '1', '110101198001010011', 'ZM', 'XK1001', '3'), (1002, '李红', '1', '1', '1', '110101198502020022', 'LH', 'XK1002', NULL);
@@ -37,12 +39,16 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES
  ('YS_HISJK', 'N'), ('YS_QYZYJKK', 'N'), ('YS_XMSQDURL', 'N'), ('XT_HISXTDBB', '9.0'), ('YS_CFIDQDSC', 'Y'),
  ('YS_XMLHYYJZJKURLDZ', 'http://127.0.0.1:17010'), ('YS_MZYSJZGNCSYYID', '0001');
 
-INSERT INTO BM_YPYF00 (YFID00, YPYFMC) VALUES (1, '口服'), (2, '静脉滴注'), (3, '肌内注射'), (4, '外用'), (5, '水煎服');
+INSERT INTO BM_YPYF00 (YFID00, YPYFMC, PYSM00, MZZYBZ, ORDER0) VALUES (1, '口服', 'KF', '0', 1), (2, '静脉滴注', 'JMDZ', '0', 2),
+ (3, '肌内注射', 'JNZS', '0', 3), (4, '外用', 'WY', '0', 4), (5, '水煎服', 'SJF', '0', 5);
+INSERT INTO BM_PS0000 (PSDM00, PSMC00, YXBZ00) VALUES ('1', '皮试', '1'), ('2', '免试', '1'), ('3', '续用', '1');
+INSERT INTO BM_YPYFSM (YFSMMC, DJLTS0) VALUES ('饭前服', '1'), ('饭后服', '1'), ('睡前服', '1');
 INSERT INTO BM_PC0000 (PCID00, PCMC00, ZQCD00, ZQDW00, ZQCS00) VALUES
  (1, 'qd 每日一次', '1', '日', '1'), (2, 'bid 每日两次', '1', '日', '2'), (3, 'tid 每日三次', '1', '日', '3'), (4, 'qn 每晚一次', '1', '日', '1');
 
--- drugs (LBBH00 0 western, 1 patent, 2 herbal), stock in the pharmacies 201 and 202
-INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F2J000, LBBH00, YPCZFL, MZDJ00, DPDJ00, SJDJ00, YFID00, TZRQ00, YPSYSM) VALUES
+-- drugs (LBBH00 0 western, 1 patent, 2 herbal; FYDJ00 the price; MZDJ00/DPDJ00/SJDJ00 narcotic, toxic and
+-- psychotropic grades, 0 for none), stock in the pharmacies 201 and 202
+INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F2J000, LBBH00, YPCZFL, FYDJ00, DPDJ00, SJDJ00, YFID00, TZRQ00, YPSYSM) VALUES
  (1, 'YP0001', '阿莫西林胶囊', '0.25g*24粒', 'g', '盒', '6', 24, 0, '0', '12.50', '0', '0', 1, '20260101', '口服，成人一次0.5g，每6～8小时1次。'),
  (2, 'YP0002', '硝苯地平缓释片', '10mg*30片', 'mg', '盒', '300', 30, 0, '0', '18.00', '0', '0', 1, '20260101', '口服，一次10～20mg，一日2次。'),
  (3, 'YP0003', '0.9%氯化钠注射液', '250ml', 'ml', '瓶', '250', 1, 0, '0', '3.20', '0', '0', 2, '20260101', '静脉滴注。'),
@@ -91,7 +97,7 @@ SELECT GHH000, BRID00, GHKS00, JZYS00, GHRQ00, '0', CAST(GHID00 - 5000 AS CHAR),
 -- drugs: search codes, a default frequency and days, skin test for the antibiotic
 UPDATE BM_YD0000 SET PYSM00 = DECODE(YPNM00, 1, 'AMXLJN', 2, 'XBDPHSP', 3, 'LHNZSY', 4, 'LHQWJN', 5, 'HQ'),
        JXBH00 = DECODE(YPNM00, 1, '01', 2, '02', 3, '03', 4, '01', 5, '09'), PCID00 = 3, YYSJ00 = 3, YYSJDW = '天',
-       SFPSYY = DECODE(YPNM00, 1, 'Y', 'N'), YBLB00 = '1', YBLBMC = '甲类', SJDJ00 = MZDJ00, DPDJ00 = ROUND(MZDJ00 / F2J000, 4);
+       SFPSYY = DECODE(YPNM00, 1, 'Y', 'N'), YBLB00 = '1', YBLBMC = '甲类', MZDJ00 = '0', CFJB00 = '1', GZDJ00 = '0';
 
 -- medical-record item, operations and their grades
 INSERT INTO YS_BLZCXM (BLXZ00, XMMC00, SFWY00, ISSINGLEPAGE) VALUES ('1', '门诊病历', '0', '1');
