@@ -71,8 +71,8 @@ INSERT INTO XT_ZLSFGX (ZLXMID, SFXMID) VALUES (1, 1), (2, 2), (3, 3), (4, 4), (5
 -- registration classes and their consultation-fee items
 INSERT INTO BM_GHXMDY (LBBH00, ZLXMID, SYBZ00) VALUES (1, 5, 'Y'), (2, 6, 'Y'), (3, 5, 'Y');
 
-INSERT INTO XT_ICD900 (ICD900, JBMC00, SYBZ00) VALUES
- ('I10.x00', '高血压病（原发性）', 'Y'), ('J06.900', '急性上呼吸道感染', 'Y'), ('E11.900', '2型糖尿病', 'Y'), ('K29.700', '胃炎', 'Y');
+INSERT INTO XT_ICD900 (ICD900, JBMC00, SYBZ00, PYSM00) VALUES
+ ('I10.x00', '高血压病（原发性）', 'Y', 'GXYB'), ('J06.900', '急性上呼吸道感染', 'Y', 'JXSHXDGR'), ('E11.900', '2型糖尿病', 'Y', '2XTNB'), ('K29.700', '胃炎', 'Y', 'WY');
 
 -- patients, cards, accounts
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRJTDZ, BRBLH0, FBBH00, SFYD00, SFJZFP) VALUES
@@ -101,6 +101,7 @@ UPDATE BM_YD0000 SET PYSM00 = DECODE(YPNM00, 1, 'AMXLJN', 2, 'XBDPHSP', 3, 'LHNZ
 
 -- medical-record item, operations and their grades
 INSERT INTO YS_BLZCXM (BLXZ00, XMMC00, SFWY00, ISSINGLEPAGE) VALUES ('1', '门诊病历', '0', '1');
+INSERT INTO VW_BM_MZZD00_ZYDZBL (MZBH00, MZMC00) VALUES ('1', '局部麻醉'), ('2', '椎管内麻醉'), ('3', '全身麻醉');
 INSERT INTO BM_SSDJ00 (SSDJBH, SSDJMC) VALUES ('1', '一级手术'), ('2', '二级手术'), ('3', '三级手术');
 INSERT INTO BM_SSZD00 (SSBH00, SSMC00, SSDJBH, PYSM00, WBSM00, SFYX00) VALUES
  ('SS001', '体表肿物切除术', '1', 'TBZWQCS', 'WGEBAS', '1'), ('SS002', '清创缝合术', '1', 'QCFHS', 'IWXWS', '1'),
