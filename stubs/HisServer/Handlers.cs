@@ -34,6 +34,7 @@ namespace HisServer
                 case "registrationInit": return RegistrationInit(call);
                 case "scheduleStop": return ScheduleStop(call);
                 case "doctorWorkload": return DoctorWorkload(call);
+                case "registrationStep": return RegistrationStep(call);
                 case "patientFacts": return PatientFacts(call);
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
@@ -433,6 +434,21 @@ namespace HisServer
                 P("b", Get(m, "BRID00")));
             if (rows.Count == 0) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
             return new JObject { ["resultKind"] = "object", ["result"] = Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00006: the patient's registration in the department JZKS00 just before
+        /// (TYPE 0) or after (TYPE 1) the registration GHID00.
+        /// </summary>
+        static JObject RegistrationStep(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            bool next = Convert.ToString(Get(m, "TYPE"), CultureInfo.InvariantCulture) == "1";
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT * FROM SF_BRXXB0 WHERE BRID00 = @b AND GHID00 " + (next ? ">" : "<") + " @g AND (@k IS NULL OR JZKS00 = @k) AND NVL(THBZ00, '0') <> '1' ORDER BY GHID00" + (next ? "" : " DESC"),
+                new Dictionary<string, object> { ["b"] = Get(m, "BRID00"), ["g"] = Get(m, "GHID00"), ["k"] = Get(m, "JZKS00") });
+            return new JObject { ["resultKind"] = "object", ["result"] = rows.Count == 0 ? (JToken)JValue.CreateNull() : Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
         }
 
         /// <summary>
