@@ -63,7 +63,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// <param name="index">附加项位置，-1 不插入</param>
         public static ArrayList getComboxList(string nameField, string valueField, string tableName, string whereClause, string firstName, string firstValue, int index)
         {
-            string sql = "select " + nameField + ", " + valueField + " from " + tableName + " " + (whereClause ?? "");
+            // 名称列与值列相同时只取一列（同名两列放不进一个 DataTable）
+            string fields = string.Equals(nameField.Trim(), valueField.Trim(), StringComparison.OrdinalIgnoreCase) ? nameField : nameField + ", " + valueField;
+            string sql = "select " + fields + " from " + tableName + " " + (whereClause ?? "");
             DataTable dt = OracleDataAccess.ExecuteDataSet(sql).Tables[0];
             ArrayList list = new ArrayList();
             foreach (DataRow row in dt.Rows)

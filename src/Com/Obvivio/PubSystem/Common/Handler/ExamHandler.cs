@@ -24,7 +24,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         #region 开立与执行
 
         /// <summary>
-        /// 按 Popflag2（1 新增，2 修改，3 删除）保存项目；返回新增、修改的单据号，不能删除的项目原因放入 msg
+        /// 按 Popflag2（1 修改，2 新增，3 删除）保存项目；返回新增、修改的单据号，不能删除的项目原因放入 msg
         /// </summary>
         public static ArrayList AddUpdDelZlxm(ArrayList list, ref string msg)
         {
@@ -34,7 +34,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 long yjdjh0 = Convert.ToInt64(Get(yw, "Yjdjh0") ?? 0L);
                 switch (yw.Popflag2)
                 {
-                    case 1:
+                    case 2:
                         if (yjdjh0 == 0)
                         {
                             yjdjh0 = CommonHandler.getSeqValue("SQ_YJ_YW0000_YJDJH0");
@@ -47,7 +47,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                         DtoTableHandler.Insert(yw);
                         ids.Add(yjdjh0);
                         break;
-                    case 2:
+                    case 1:
                         DtoTableHandler.Update(yw, "YJDJH0");
                         ids.Add(yjdjh0);
                         break;
