@@ -547,7 +547,7 @@ namespace HisServer
             long number;
             object ghid = Get(m, "GHID00")
                 ?? (Convert.ToString(Db.Scalar(call.Conn, call.Tx, "SELECT VALUE0 FROM XT_XTCS00 WHERE NAME00 = 'XT_HISXTDBB'", null)) == "9.0"
-                    && long.TryParse(Convert.ToString(ghh, CultureInfo.InvariantCulture), out number) ? (object)number : null)
+                    && long.TryParse(Convert.ToString(Get(m, "GHH000"), CultureInfo.InvariantCulture), out number) ? (object)number : null)
                 ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
             object ghlb = Get(m, "GHLB00") ?? Db.Scalar(call.Conn, call.Tx, "SELECT MIN(LBBH00) FROM BM_GHLBB0 WHERE LBMC00 = @m", P("m", Get(m, "GHLBMC")));
             object brid = Get(m, "BRID00");
