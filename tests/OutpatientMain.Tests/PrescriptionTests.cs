@@ -46,7 +46,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit the server names;
+        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit (MZFYDW, 盒) the server names;
         /// execution count = times × days; amount = unit price × total.
         /// </summary>
         [Fact]
@@ -71,7 +71,7 @@ namespace OutpatientMain.Tests
                 Call(screen, "CaluateGross", row);
 
                 Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
-                Assert.Equal("盒", Convert.ToString(row.Cells["CFDW00"].FormattedValue));
+                Assert.Equal("MZFYDW", Convert.ToString(row.Cells["CFDW00"].Value));
                 Assert.Equal(9, Convert.ToInt32(row.Cells["ZXCS00"].Value));
                 Assert.Equal("225", Field<Control>(screen, "lblZje").Text);
             }
