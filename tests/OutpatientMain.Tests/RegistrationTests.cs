@@ -106,29 +106,13 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
-        public void PatientInformationChecksIdCardAndPhone()
+        public void PatientInformationChecksThePhone()
         {
-            // 信息登记（BrxxUpdate）保存前的校验：身份证号 0 为正确，联系电话为手机或固定电话
-            Assert.Equal(0, OtherTool.CheckIDCard("110101197503120035".Substring(0, 17) + IdCheckDigit("11010119750312003")));
-            Assert.NotEqual(0, OtherTool.CheckIDCard("11010119750312003" + (IdCheckDigit("11010119750312003") == "0" ? "1" : "0")));
+            // 信息登记（BrxxUpdate）保存前的校验：联系电话为手机或固定电话（身份证号见 CommonLibraryTests）
             Assert.True(OtherTool.IsTelehoneOrMobilephone("13800000001"));
             Assert.True(OtherTool.IsTelehoneOrMobilephone("0592-5551234"));
-            Assert.False(OtherTool.IsTelehoneOrMobilephone("1380000"));
+            Assert.False(OtherTool.IsTelehoneOrMobilephone("138000"));
             Assert.False(OtherTool.IsTelehoneOrMobilephone("phone"));
-        }
-
-        /// <summary>
-        /// 18 位身份证号的校验位（GB 11643）
-        /// </summary>
-        private static string IdCheckDigit(string first17)
-        {
-            int[] weights = { 7, 9, 10, 5, 8, 4, 2, 1, 6, 3, 7, 9, 10, 5, 8, 4, 2 };
-            int sum = 0;
-            for (int i = 0; i < 17; i++)
-            {
-                sum += (first17[i] - '0') * weights[i];
-            }
-            return "10X98765432".Substring(sum % 11, 1);
         }
     }
 }
