@@ -179,7 +179,13 @@ namespace Com.Obvivio.PubSystem.Common.Sevicetransfer
             DataTable dt = new DataTable();
             foreach (JArray column in (JArray)table["columns"])
             {
-                dt.Columns.Add((string)column[0], Type.GetType((string)column[1]) ?? typeof(string));
+                // 同名列（select A, A ...）如数据适配器那样依次加序号：A、A1、A2
+                string name = (string)column[0];
+                for (int n = 1; dt.Columns.Contains(name); n++)
+                {
+                    name = (string)column[0] + n;
+                }
+                dt.Columns.Add(name, Type.GetType((string)column[1]) ?? typeof(string));
             }
             foreach (JArray row in (JArray)table["rows"])
             {
