@@ -111,8 +111,9 @@ namespace Medical.Control.DictionarySelector
         /// </summary>
         public override string Text
         {
-            get { return txtSelectBox.Text; }
-            set { txtSelectBox.Text = value; }
+            // 基类构造时（输入框还未建立）读取的是控件本身的文字
+            get { return txtSelectBox == null ? base.Text : txtSelectBox.Text; }
+            set { if (txtSelectBox == null) base.Text = value; else txtSelectBox.Text = value; }
         }
         #endregion
 
