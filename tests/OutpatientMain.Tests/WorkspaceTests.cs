@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.OracleClient;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Util;
+using Xunit;
+
+namespace OutpatientMain.Tests
+{
+    /// <summary>
+    /// The visit workspace as the main window creates it, against the running back-end stand-in:
+    /// the doctor of App.config signs in, a seed patient is found by card number and loaded, and
+    /// F3 saves. Message boxes are answered by a timer: "save the current ...?" with No, any other
+    /// one is recorded as an error.
+    /// </summary>
+    public class WorkspaceTests : IClassFixture<HisServerFixture>
+    {
+        private readonly List<string> errors = new List<string>();
+
+        [Fact]
+        public void CardNumberLoadsTheSeedPatientAndF3Saves()
+        {
+            RunSta(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    answer.Tick += delegate { AnswerDialogs(main); };
+                    answer.Start();
+                    main.Show();
+                    Application.DoEvents();
+                    var workspace = (CtrlInpatient)typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain)
+                        .GetField("CtrInpatient", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                    Assert.Same(main, workspace.FindForm());
+
+                    // 卡号读卡（db/04_seed.sql: IC10001 is patient 10001, registered today with the doctor)
+                    bool read = (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(workspace, new object[] { "IC10001" });
+                    Application.DoEvents();
+                    Assert.True(read, string.Join("\n", errors));
+                    Assert.Equal(10001L, SystemUtil.patient.Brid00);
+                    Assert.Equal(DateTime.Now.ToString("yyyyMMdd") + "0001", SystemUtil.dqghxx00.Ghh000);
+
+                    workspace.Save(); // F3
+                    Application.DoEvents();
+                    Assert.True(SystemUtil.dqghxx00.Sfbc00);
+                    DataTable gh = OracleDataAccess.ExecuteDataSet("select GHH000 from SF_BRXXB0 where BRID00=:BRID00 and GHRQ00=:GHRQ00",
+                        new OracleParameter[] { new OracleParameter(":BRID00", 10001), new OracleParameter(":GHRQ00", DateTime.Now.ToString("yyyyMMdd")) }).Tables[0];
+                    Assert.Equal(1, gh.Rows.Count);
+                    main.Close();
+                }
+            });
+            Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        /// <summary>
+        /// Closes every dialog open over the main window: a save prompt with No, anything else
+        /// recorded as an error.
+        /// </summary>
+        private void AnswerDialogs(Form main)
+        {
+            foreach (Form f in CopyOpenForms())
+            {
+                if (f == main || !f.Modal) continue;
+                FieldInfo textField = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string text = textField == null ? f.GetType().Name : (string)textField.GetValue(f);
+                if (!text.StartsWith("是否保存当前"))
+                {
+                    errors.Add(f.Text + ": " + text);
+                }
+                f.DialogResult = DialogResult.No;
+            }
+        }
+
+        private static List<Form> CopyOpenForms()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            return forms;
+        }
+
+        private static void RunSta(ThreadStart body)
+        {
+            Exception failure = null;
+            Thread t = new Thread(delegate ()
+            {
+                try { body(); }
+                catch (Exception ex) { failure = ex; }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+    }
+}
