@@ -30,6 +30,11 @@ namespace HisServer
                 case "registrationSave": return RegistrationSave(call);
                 case "registrationCancel": return RegistrationCancel(call);
                 case "registrationSaveAll": return RegistrationSaveAll(call);
+                case "registrationClasses": return new JObject { ["resultKind"] = "string", ["result"] = RegistrationClasses(call, Services.Example(Dto(call, null))) };
+                case "registrationInit": return RegistrationInit(call);
+                case "scheduleStop": return ScheduleStop(call);
+                case "doctorWorkload": return DoctorWorkload(call);
+                case "registrationStep": return RegistrationStep(call);
                 case "patientFacts": return PatientFacts(call);
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
@@ -432,15 +437,119 @@ namespace HisServer
         }
 
         /// <summary>
+        /// OE_BACK_BRGH00_00006: the patient's registration in the department JZKS00 just before
+        /// (TYPE 0) or after (TYPE 1) the registration GHID00.
+        /// </summary>
+        static JObject RegistrationStep(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            bool next = Convert.ToString(Get(m, "TYPE"), CultureInfo.InvariantCulture) == "1";
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT * FROM SF_BRXXB0 WHERE BRID00 = @b AND GHID00 " + (next ? ">" : "<") + " @g AND (@k IS NULL OR JZKS00 = @k) AND NVL(THBZ00, '0') <> '1' ORDER BY GHID00" + (next ? "" : " DESC"),
+                new Dictionary<string, object> { ["b"] = Get(m, "BRID00"), ["g"] = Get(m, "GHID00"), ["k"] = Get(m, "JZKS00") });
+            return new JObject { ["resultKind"] = "object", ["result"] = rows.Count == 0 ? (JToken)JValue.CreateNull() : Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00024: the registration classes (BM_GHLBB0) open to the department GHKS00
+        /// and doctor GHYS00 (a class without them is open to all), as "1,2,3".
+        /// </summary>
+        static string RegistrationClasses(Call call, Dictionary<string, object> m)
+        {
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT LBBH00 FROM BM_GHLBB0 WHERE (GHKS00 IS NULL OR GHKS00 = @k) AND (GHYS00 IS NULL OR GHYS00 = @y) ORDER BY LBBH00",
+                new Dictionary<string, object> { ["k"] = Get(m, "GHKS00"), ["y"] = Get(m, "GHYS00") });
+            return string.Join(",", rows.Select(r => Convert.ToString(r["LBBH00"], CultureInfo.InvariantCulture)));
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00030: what the registration dialog opens with, under the keys of the
+        /// given DTOs: the patient's last registration with the days since it (Sf_brxxb0ExtDTO),
+        /// the patient's valid special records (Bm_brgmxxDTO, BM_BRGMXX), the fee-waiver rules of
+        /// the department/doctor (Ys_ghjmszExtDTO, YS_GHJMSZ) and the open registration classes
+        /// (Bm_ghlbb0ExtDTO).
+        /// </summary>
+        static JObject RegistrationInit(Call call)
+        {
+            JObject input = Map(call);
+            JObject reg = Dto(call, "Sf_brxxb0");
+            JObject waiver = Dto(call, "Ys_ghjmsz");
+            JObject classes = Dto(call, "Bm_ghlbb0");
+            object brid = Get(Services.Example(reg), "BRID00") ?? Get(Services.Example(classes), "BRID00");
+            JObject map = new JObject();
+            List<Dictionary<string, object>> last = Db.Rows(call.Conn, call.Tx,
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') = '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                P("b", brid));
+            if (last.Count > 0) map["Sf_brxxb0ExtDTO"] = Services.ToDto(last[0], Services.FullTypeOf(reg));
+            map["Bm_brgmxxDTO"] = Services.ToList(Db.Rows(call.Conn, call.Tx,
+                "SELECT * FROM BM_BRGMXX WHERE BRID00 = @b AND NVL(SFYX00, '1') = '1' ORDER BY LRRQ00", P("b", brid)), "com.obvivio.his.model.emr.dto.Bm_brgmxxDTO");
+            if (waiver != null)
+            {
+                map["Ys_ghjmszExtDTO"] = Services.One(call, "list", "YS_GHJMSZ", Services.Example(waiver), Services.FullTypeOf(waiver))["result"];
+            }
+            if (classes != null) map["Bm_ghlbb0ExtDTO"] = RegistrationClasses(call, Services.Example(classes));
+            return Reply(map);
+        }
+
+        /// <summary>
+        /// OE_BACK_HBHZXH_00004 (保留现场号): the number source GHHBID stops taking patients, or
+        /// takes them again when it was stopped (SF_YSGHHB.TZBZ00 '1' / '0'); its registrations stay.
+        /// </summary>
+        static JObject ScheduleStop(Call call)
+        {
+            string id = (string)Map(call)["GHHBID"];
+            int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_YSGHHB SET TZBZ00 = DECODE(NVL(TZBZ00, '0'), '1', '0', '1') WHERE GHHBID = @i", P("i", id));
+            if (n == 0) throw new ServiceFault("没有号别 " + id);
+            return Reply(new JObject());
+        }
+
+        /// <summary>
+        /// OE_BACK_YSGZLCX_00006: the doctor YS0000's workload over the registration dates
+        /// TJRQSTAR..TJRQEND: registrations (GZLJL1), the drugs' share of the visits' prescription
+        /// and order amounts (GZLJL2) and the share of herbal prescriptions, YPDLBH '2' (GZLJL0).
+        /// </summary>
+        static JObject DoctorWorkload(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            Dictionary<string, object> b = new Dictionary<string, object>
+            {
+                ["y"] = Get(m, "YS0000"), ["s"] = Get(m, "TJRQSTAR") ?? Today("yyyyMMdd"), ["e"] = Get(m, "TJRQEND") ?? Today("yyyyMMdd")
+            };
+            const string visits = "SELECT GHID00 FROM SF_BRXXB0 WHERE JZYS00 = @y AND GHRQ00 BETWEEN @s AND @e AND NVL(THBZ00, '0') <> '1'";
+            Dictionary<string, object> r = Db.Rows(call.Conn, call.Tx, "SELECT (SELECT COUNT(*) FROM (" + visits + ") v) GHS, "
+                + "(SELECT NVL(SUM(x.YPZSL0 * x.LSDJ00), 0) FROM YS_CFMX00 x JOIN YS_CFXXB0 h ON h.CFLSH0 = x.CFLSH0 WHERE h.GHID00 IN (" + visits + ")) YPJE, "
+                + "(SELECT NVL(SUM(o.ZJE000), 0) FROM YJ_YW0000 o WHERE o.ZYGHID IN (" + visits + ")) XMJE, "
+                + "(SELECT COUNT(*) FROM YS_CFXXB0 h WHERE h.GHID00 IN (" + visits + ")) CFS, "
+                + "(SELECT COUNT(*) FROM YS_CFXXB0 h WHERE h.YPDLBH = '2' AND h.GHID00 IN (" + visits + ")) ZYCFS FROM DUAL", b).First();
+            double ypje = Convert.ToDouble(r["YPJE"], CultureInfo.InvariantCulture);
+            double all = ypje + Convert.ToDouble(r["XMJE"], CultureInfo.InvariantCulture);
+            double cfs = Convert.ToDouble(r["CFS"], CultureInfo.InvariantCulture);
+            dto["Gzljl1"] = Convert.ToString(r["GHS"], CultureInfo.InvariantCulture);
+            dto["Gzljl2"] = (all == 0 ? 0 : ypje * 100 / all).ToString("0.00", CultureInfo.InvariantCulture) + "%";
+            dto["Gzljl0"] = (cfs == 0 ? 0 : Convert.ToDouble(r["ZYCFS"], CultureInfo.InvariantCulture) * 100 / cfs).ToString("0.00", CultureInfo.InvariantCulture) + "%";
+            return new JObject { ["resultKind"] = "object", ["result"] = Services.ToList(new JToken[] { dto }) };
+        }
+
+        /// <summary>
         /// Registration save (SpsfbrghprdExtDTO): a new SF_BRXXB0 row (GHID00, GHH000 from their
         /// sequences when not given) and its queue row SF_HZBR00 for the registered doctor/department.
         /// </summary>
         static JObject RegistrationSave(Call call)
         {
             JObject dto = Dto(call, "Spsfbrghprd");
-            Dictionary<string, object> m = Services.Example(dto);
-            object ghid = Get(m, "GHID00") ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
+            // the client fills fields it has no value for with "", " " or 0
+            Dictionary<string, object> m = Services.Example(dto).Where(e => !(e.Value is string v && v.Trim().Length == 0)
+                && !(e.Value is long n && n == 0)).ToDictionary(e => e.Key, e => e.Value, StringComparer.OrdinalIgnoreCase);
             object ghh = Get(m, "GHH000") ?? Today("yyyyMMdd") + Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHH000").ToString(CultureInfo.InvariantCulture);
+            // from HIS version 9.0 on the client draws the registration number from the GHID00 sequence: the two are one
+            long number;
+            object ghid = Get(m, "GHID00")
+                ?? (Convert.ToString(Db.Scalar(call.Conn, call.Tx, "SELECT VALUE0 FROM XT_XTCS00 WHERE NAME00 = 'XT_HISXTDBB'", null)) == "9.0"
+                    && long.TryParse(Convert.ToString(Get(m, "GHH000"), CultureInfo.InvariantCulture), out number) ? (object)number : null)
+                ?? Db.NextVal(call.Conn, call.Tx, "SQ_SF_BRXXB0_GHID00");
+            object ghlb = Get(m, "GHLB00") ?? Db.Scalar(call.Conn, call.Tx, "SELECT MIN(LBBH00) FROM BM_GHLBB0 WHERE LBMC00 = @m", P("m", Get(m, "GHLBMC")));
             object brid = Get(m, "BRID00");
             if (brid == null) throw new ServiceFault("挂号缺少病人");
             object name = Get(m, "XM0000") ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRXM00 FROM BM_BRXXB0 WHERE BRID00 = @b", P("b", brid));
@@ -449,18 +558,22 @@ namespace HisServer
             Dictionary<string, object> row = new Dictionary<string, object>
             {
                 ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
-                ["GHLB00"] = Get(m, "GHLB00"), ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
+                ["GHLB00"] = ghlb, ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
                 ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
                 ["THBZ00"] = "0", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
             };
             List<string> cols = Db.Columns(call.Conn, call.Tx, "SF_BRXXB0");
             Services.Insert(call, "SF_BRXXB0", cols, row.Where(r => r.Value != null).ToDictionary(r => r.Key, r => r.Value));
+            // the number source of the day: the doctor's, else the department's
+            object ghhbid = Get(m, "GHHBID") ?? Db.Rows(call.Conn, call.Tx,
+                "SELECT GHHBID FROM SF_YSGHHB WHERE GHMZSJ = @d AND GHKSBH = @k AND NVL(TZBZ00, '0') <> '1' AND (GHYSBH = @y OR GHYSBH IS NULL) ORDER BY NVL(GHYSBH, 0) DESC, GHHBID",
+                new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks, ["y"] = ys }).Select(r => r["GHHBID"]).FirstOrDefault();
             object next = Db.Scalar(call.Conn, call.Tx, "SELECT NVL(MAX(TO_NUMBER(DLXH00)), 0) + 1 FROM SF_HZBR00 WHERE HZQSRQ = @d AND GHKS00 = @k",
                 new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks });
             string seq = Convert.ToString(Db.Number(next), CultureInfo.InvariantCulture);
             Db.Execute(call.Conn, call.Tx,
                 "INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) VALUES (@g, @b, @k, @y, @d, '0', @n, @n, @i, @h)",
-                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = Get(m, "GHHBID") });
+                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = ghhbid });
             dto["Ghid00"] = JToken.FromObject(ghid);
             dto["Ghh000"] = JToken.FromObject(ghh);
             return new JObject { ["resultKind"] = "object", ["result"] = dto };

@@ -148,6 +148,22 @@ namespace HisServer
         {
             List<string> cols = Db.Columns(call.Conn, call.Tx, table);
             if (cols.Count == 0) throw new ServiceFault("服务 " + call.Spec.Code + "：表 " + table + " 不存在");
+            if (call.Spec.Get("ignore") != null)
+            {
+                foreach (string k in call.Spec.Get("ignore").Split('+')) example.Remove(k);
+            }
+            if (call.Spec.Get("rename") != null)
+            {
+                foreach (string[] r in call.Spec.Get("rename").Split('+').Select(x => x.Split(':')))
+                {
+                    object v;
+                    if (example.TryGetValue(r[0], out v))
+                    {
+                        example.Remove(r[0]);
+                        example[r[1]] = v;
+                    }
+                }
+            }
             switch (op)
             {
                 case "list":

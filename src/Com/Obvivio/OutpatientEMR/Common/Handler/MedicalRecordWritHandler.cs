@@ -1,14 +1,12 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Data;
-using Com.Obvivio.PubSystem.Common.Handler;
 using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 
 namespace Com.Obvivio.OutpatientEMR.Common.Handler
 {
     /// <summary>
-    /// 门诊病历文书（YS_MZBLWS）
+    /// 门诊病历文书（YS_MZBLWS）与医生签章（BM_ZJ0000）
     /// </summary>
     public class MedicalRecordWritHandler
     {
@@ -44,57 +42,23 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         }
 
         /// <summary>
-        /// 保存本次就诊的病历（结构化病历，无文书内容的那一份）：已有则更新，没有则新增；返回保存后的病历
+        /// 保存病历（病历保存服务，新增或修改），返回保存后的本次就诊最新病历
         /// </summary>
         /// <param name="entry">病历</param>
         public Ys_mzblwsExtDTO SaveMedicalRecordWrit(Ys_mzblwsExtDTO entry)
         {
-            List<string> columns = DtoTableHandler.ColumnsOf("YS_MZBLWS");
-            Dictionary<string, object> values = DtoTableHandler.ValuesOf(entry, columns);
-            DataTable dt = DtoTableHandler.Query("select wsid00 from ys_mzblws where ghid00=:ghid00 and xmlnr0 is null order by wsid00 desc", "ghid00", entry.Ghid00);
-            long wsid00 = dt.Rows.Count > 0 ? Convert.ToInt64(dt.Rows[0][0]) : CommonHandler.getSeqValue("SQ_YS_MZBLWS_WSID00");
-            List<object> args = new List<object>();
-            string sql;
-            if (dt.Rows.Count > 0)
-            {
-                string sets = "";
-                foreach (KeyValuePair<string, object> kv in values)
-                {
-                    sets += (sets == "" ? "" : ",") + kv.Key + "=:" + kv.Key;
-                    args.Add(kv.Key);
-                    args.Add(kv.Value);
-                }
-                sql = "update ys_mzblws set " + sets + " where wsid00=:wsid00";
-            }
-            else
-            {
-                string cols = "wsid00", pars = ":wsid00";
-                foreach (KeyValuePair<string, object> kv in values)
-                {
-                    cols += "," + kv.Key;
-                    pars += ",:" + kv.Key;
-                    args.Add(kv.Key);
-                    args.Add(kv.Value);
-                }
-                sql = "insert into ys_mzblws(" + cols + ") values(" + pars + ")";
-            }
-            args.Add("wsid00");
-            args.Add(wsid00);
-            if (values.Count > 0 || dt.Rows.Count == 0)
-            {
-                DtoTableHandler.Execute(sql, args.ToArray());
-            }
-            ArrayList saved = DtoTableHandler.ToList(DtoTableHandler.Query("select * from ys_mzblws where wsid00=:wsid00", "wsid00", wsid00), typeof(Ys_mzblwsExtDTO));
-            return (Ys_mzblwsExtDTO)saved[0];
+            GetOutPutDataFromService.GetSelectObject("OE_BACK_BINGLILURU_00002", entry);
+            ArrayList list = GetMedicalRecordWritDto(entry.Ghid00, "Y");
+            return list.Count > 0 ? (Ys_mzblwsExtDTO)list[0] : entry;
         }
 
         /// <summary>
-        /// 医生的电子签名图片（BM_ZJ0000，按样例中的员工编号）
+        /// 医生的签章图片（按条件中的员工编号）
         /// </summary>
-        /// <param name="dto">样例（Ygbh00）</param>
-        public ArrayList GetBMZJImg(Bm_zj0000ExtDTO dto)
+        /// <param name="example">条件（Ygbh00）</param>
+        public ArrayList GetBMZJImg(Bm_zj0000ExtDTO example)
         {
-            return DtoTableHandler.Select(dto, null);
+            return DtoTableHandler.Select(example, null);
         }
     }
 }

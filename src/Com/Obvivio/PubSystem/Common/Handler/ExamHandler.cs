@@ -24,7 +24,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         #region 开立与执行
 
         /// <summary>
-        /// 按 Popflag2（1 新增，2 修改，3 删除）保存项目；返回新增、修改的单据号，不能删除的项目原因放入 msg
+        /// 按 Popflag2（1 修改，2 新增，3 删除）保存项目；返回新增、修改的单据号，不能删除的项目原因放入 msg
         /// </summary>
         public static ArrayList AddUpdDelZlxm(ArrayList list, ref string msg)
         {
@@ -34,7 +34,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 long yjdjh0 = Convert.ToInt64(Get(yw, "Yjdjh0") ?? 0L);
                 switch (yw.Popflag2)
                 {
-                    case 1:
+                    case 2:
                         if (yjdjh0 == 0)
                         {
                             yjdjh0 = CommonHandler.getSeqValue("SQ_YJ_YW0000_YJDJH0");
@@ -47,7 +47,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                         DtoTableHandler.Insert(yw);
                         ids.Add(yjdjh0);
                         break;
-                    case 2:
+                    case 1:
                         DtoTableHandler.Update(yw, "YJDJH0");
                         ids.Add(yjdjh0);
                         break;
@@ -209,17 +209,17 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         #region 查询与申请单
 
         /// <summary>
-        /// 挂号下的项目（VW_YS_BMBM_ZLZD_MZDZBL）
+        /// 挂号下的项目（VW_YS_BMBM_ZLZD_MZDZBL，门诊项目按挂号ID ZYGHID 归属）
         /// </summary>
-        /// <param name="mzzybz">门诊住院标志</param>
+        /// <param name="mzzybz">门诊住院标志（本视图只有门诊项目，为 "0"）</param>
         /// <param name="ghh000">挂号号</param>
         /// <param name="yzcfid">处方ID，可空</param>
         /// <param name="lbbh00s">项目类别，逗号分隔，可空</param>
         /// <param name="sfsqd">Y 只取有申请单格式的项目</param>
         public static IEnumerable GetZlxmList(string mzzybz, string ghh000, string yzcfid, string lbbh00s, string sfsqd)
         {
-            string sql = "select * from VW_YS_BMBM_ZLZD_MZDZBL where MZZYBZ=:MZZYBZ and ZYHGHH=:ZYHGHH";
-            List<object> args = new List<object> { "MZZYBZ", mzzybz, "ZYHGHH", ghh000 };
+            string sql = "select * from VW_YS_BMBM_ZLZD_MZDZBL where ZYGHID in (select GHID00 from SF_BRXXB0 where GHH000=:GHH000)";
+            List<object> args = new List<object> { "GHH000", ghh000 };
             if (!string.IsNullOrEmpty(yzcfid))
             {
                 sql += " and YZCFID=:YZCFID";
@@ -240,7 +240,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
             }
             if (sfsqd == "Y")
             {
-                sql += " and SQDID0 is not null";
+                sql += " and ZLXMID in (select ZLXMID from BM_ZLZD00 where SQDID0 is not null)";
             }
             return DtoTableHandler.ToList(DtoTableHandler.Query(sql + " order by YJDJH0", args.ToArray()), typeof(Vw_ys_bmbm_zlzd_mzdzblExtDTO));
         }
@@ -301,7 +301,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// </summary>
         public static DataTable GetRyzxDzsqdZlxmList(string ghh000)
         {
-            return DtoTableHandler.Query("select a.*, b.SQID00 RYZXSQID00 from VW_YS_BMBM_ZLZD_MZDZBL a, YS_XMSQD0 b where a.ZYHGHH=:GHH000 and b.YZMXID=a.YJDJH0 and b.RYZXBZ='1' order by a.YJDJH0",
+            return DtoTableHandler.Query("select a.*, b.SQID00 RYZXSQID00 from VW_YS_BMBM_ZLZD_MZDZBL a, YS_XMSQD0 b where a.ZYGHID in (select GHID00 from SF_BRXXB0 where GHH000=:GHH000) and b.YZMXID=a.YJDJH0 and b.RYZXBZ='1' order by a.YJDJH0",
                 "GHH000", ghh000);
         }
 
