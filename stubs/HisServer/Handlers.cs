@@ -32,6 +32,7 @@ namespace HisServer
                 case "registrationSaveAll": return RegistrationSaveAll(call);
                 case "registrationClasses": return new JObject { ["resultKind"] = "string", ["result"] = RegistrationClasses(call, Services.Example(Dto(call, null))) };
                 case "registrationInit": return RegistrationInit(call);
+                case "registrationItems": return RegistrationItems(call);
                 case "scheduleStop": return ScheduleStop(call);
                 case "doctorWorkload": return DoctorWorkload(call);
                 case "registrationStep": return RegistrationStep(call);
@@ -490,6 +491,20 @@ namespace HisServer
             }
             if (classes != null) map["Bm_ghlbb0ExtDTO"] = RegistrationClasses(call, Services.Example(classes));
             return Reply(map);
+        }
+
+        /// <summary>
+        /// OE_BACK_BRGH00_00027: the fee items of the registration class GHLBBH (BM_GHXMDY in use),
+        /// each with its fee kind CZXMMC (挂号费, 诊察费, ...) and its price SFJE00 = its fee items' prices.
+        /// </summary>
+        static JObject RegistrationItems(Call call)
+        {
+            JObject dto = Dto(call, null);
+            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
+                "SELECT z.ZLXMID, z.ZLXMJC, z.CZXMMC, z.YDJM00, z.JMHJE0, d.LBBH00 GHLBBH, (SELECT NVL(SUM(s.SFJE00), 0) FROM XT_ZLSFGX x JOIN BM_YYSFXM s ON s.SFXMID = x.SFXMID WHERE x.ZLXMID = z.ZLXMID) SFJE00"
+                + " FROM BM_GHXMDY d JOIN BM_ZLZD00 z ON z.ZLXMID = d.ZLXMID WHERE d.LBBH00 = @l AND NVL(d.SYBZ00, '1') <> '0' ORDER BY z.ZLXMID",
+                P("l", Get(Services.Example(dto), "GHLBBH")));
+            return new JObject { ["resultKind"] = "object", ["result"] = Services.ToList(rows, Services.FullTypeOf(dto)) };
         }
 
         /// <summary>
