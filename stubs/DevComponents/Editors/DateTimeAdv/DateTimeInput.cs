@@ -69,7 +69,7 @@ namespace DevComponents.Editors.DateTimeAdv
         /// text is read as a date.</summary>
         public override string Text
         {
-            get { return isEmpty ? "" : base.Text; }
+            get { return isEmpty ? "" : IsHandleCreated ? base.Text : Shown(); }
             set
             {
                 if (string.IsNullOrWhiteSpace(value))
@@ -134,6 +134,22 @@ namespace DevComponents.Editors.DateTimeAdv
             isEmpty = empty;
             ApplyFormat();
             base.OnValueChanged(EventArgs.Empty);
+        }
+
+        /// <summary>The date as the picker shows it, before the picker has a window (Mono gives "" then).</summary>
+        private string Shown()
+        {
+            switch (base.Format)
+            {
+                case DateTimePickerFormat.Short:
+                    return base.Value.ToShortDateString();
+                case DateTimePickerFormat.Time:
+                    return base.Value.ToLongTimeString();
+                case DateTimePickerFormat.Custom:
+                    return base.Value.ToString(base.CustomFormat);
+                default:
+                    return base.Value.ToLongDateString();
+            }
         }
 
         private void ApplyFormat()
