@@ -20,8 +20,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// Both IDs are read once when the form is built. Changing the current patient afterwards
         /// does not affect this form.
         /// </summary>
-        private Int64? ghid00 = SystemUtil.dqghxx00.Ghid00;
-        private Int64? brid00 = SystemUtil.patient.Brid00;
+        private Int64? ghid00 = SystemUtil.dqghxx00?.Ghid00;
+        private Int64? brid00 = SystemUtil.patient?.Brid00;
         private string feverRecordId = "";
         /// <summary>
         /// 修改时登记记录原有的病人ID、挂号ID

@@ -17,6 +17,7 @@ namespace HisServer
             string s = sql.Trim();
             s = Regex.Replace(s, @"[;/\s]+$", "");
             s = Regex.Replace(s, @"(\w+)@JHEMR\b", "JHEMR.$1", RegexOptions.IgnoreCase);
+            s = SplitGluedNumbers(s);
             s = RewriteToChar(s);
             s = RewriteDateDiff(s);
             s = RewriteDateArithmetic(s);
@@ -45,6 +46,20 @@ namespace HisServer
                 sb.Append(c);
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// A number glued to the keyword after it ("brid00=10001and rownum=1"), which Oracle reads
+        /// and MariaDB rejects, gets a space (outside string literals).
+        /// </summary>
+        static string SplitGluedNumbers(string sql)
+        {
+            string[] parts = sql.Split('\'');
+            for (int i = 0; i < parts.Length; i += 2)
+            {
+                parts[i] = Regex.Replace(parts[i], @"(?<![\w.])(\d+(?:\.\d+)?)(?=(?:and|or|order|group|union|minus|having)\b)", "$1 ", RegexOptions.IgnoreCase);
+            }
+            return string.Join("'", parts);
         }
 
         #region scanning
