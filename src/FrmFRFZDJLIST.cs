@@ -207,7 +207,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 // The row number is written into the cell each time the grid paints it, so the
                 // numbering follows the on-screen order even after the grid is re-sorted.
-                this.dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = e.RowIndex + 1;
+                // Written only when it differs: under Mono every write repaints the cell, which
+                // formats it again.
+                if (Convert.ToString(this.dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value) != Convert.ToString(e.RowIndex + 1))
+                {
+                    this.dgvList.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = e.RowIndex + 1;
+                }
             }
         }
     }
