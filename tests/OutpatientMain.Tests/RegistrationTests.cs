@@ -1,11 +1,16 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.OracleClient;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Screening = Com.Obvivio.OutpatientEMR.OutpatientMain.CoronavirusScreening;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
@@ -113,6 +118,92 @@ namespace OutpatientMain.Tests
             Assert.True(OtherTool.IsTelehoneOrMobilephone("0592-5551234"));
             Assert.False(OtherTool.IsTelehoneOrMobilephone("138000"));
             Assert.False(OtherTool.IsTelehoneOrMobilephone("phone"));
+        }
+
+        /// <summary>
+        /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
+        /// </summary>
+        private static List<string> WithPatient(Action body)
+        {
+            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10002, Ghid00 = 5002, Brxm00 = "陈丽", Brxb00 = "女", Brnl00 = "38岁", Ybzxlb = "0" };
+            SystemUtil.dqghxx00 = new Vw_ys_yxgh00ExtDTO { Brid00 = 10002, Ghid00 = 5002, Ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0002" };
+            List<string> boxes = new List<string>();
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                body();
+            }
+            return boxes;
+        }
+
+        private static T Control<T>(object screen, string name)
+        {
+            return (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(screen);
+        }
+
+        private static void Click(object screen, string handler)
+        {
+            screen.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void FeverPatientIsRegisteredAndListed()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from YS_FRFZDJ where BRID00=:brid00", new OracleParameter[] { new OracleParameter(":brid00", 10002) });
+            List<string> boxes = WithPatient(delegate
+            {
+                using (FeverPatientRegistrationForm form = new FeverPatientRegistrationForm())
+                {
+                    form.Show();
+                    Assert.Equal("陈丽", Control<System.Windows.Forms.Control>(form, "txt_xm0000").Text);
+                    Control<System.Windows.Forms.Control>(form, "txt_nl0000").Text = "38";
+                    Control<System.Windows.Forms.Control>(form, "temperatureBox").Text = "38.2";
+                    Control<System.Windows.Forms.Control>(form, "txt_zy0000").Text = "教师";
+                    Control<System.Windows.Forms.Control>(form, "workUnitBox").Text = "示例学校";
+                    Control<RadioButton>(form, "negativeResultRadio").Checked = true;
+                    Click(form, "butSave_Click");
+                }
+                using (FrmFRFZDJLIST list = new FrmFRFZDJLIST())
+                {
+                    DataGridView grid = Control<DataGridView>(list, "dgvList");
+                    Assert.Contains(((DataTable)grid.DataSource).Rows.Cast<DataRow>(), r => Convert.ToString(r["XM0000"]) == "陈丽" && Convert.ToDouble(r["JZTW00"]) == 38.2);
+                }
+            });
+            Assert.Equal(new[] { "保存成功！" }, boxes);
+        }
+
+        [Fact]
+        public void CovidScreeningIsSavedAndQueried()
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from YS_GZBDPC where GHID00=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+            List<string> boxes = WithPatient(delegate
+            {
+                using (Screening.FrmCoronavirusScreening form = new Screening.FrmCoronavirusScreening())
+                {
+                    form.Show();
+                    foreach (string group in new[] { "groupFXDQGL", "groupLHGGRY", "groupJWLYJC", "groupGWJCRY", "groupJCBQS0", "groupJCQZS0", "groupSPYSBQ", "groupSQSFQZ", "groupSFJCJKBX" })
+                    {
+                        Control<System.Windows.Forms.Control>(form, group).Controls.OfType<RadioButton>().First(r => r.Text == "否").Checked = true;
+                    }
+                    Control<System.Windows.Forms.Control>(form, "txtBrzzqt").Text = "咽痛";
+                    Click(form, "btnSave_Click");
+                }
+                using (Screening.CtrlCoronavirusScreeningQuery query = new Screening.CtrlCoronavirusScreeningQuery())
+                {
+                    ArrayList rows = (ArrayList)Control<DataGridView>(query, "dgvGzbdpc").DataSource;
+                    Assert.Contains(rows.Cast<Ys_gzbdpcExtDTO>(), r => r.Ghid00 == 5002 && r.Brxm00 == "陈丽" && r.Fxdqgl == "N");
+                }
+            });
+            Assert.Equal(new[] { "保存成功！" }, boxes);
         }
     }
 }
