@@ -205,5 +205,43 @@ namespace OutpatientMain.Tests
             });
             Assert.Equal(new[] { "保存成功！" }, boxes);
         }
+
+        [Fact]
+        public void FirstWaitingPatientIsCalledAnsweredAndSeen()
+        {
+            string ghh000 = null;
+            Func<string> state = () => Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0]);
+            try
+            {
+                WithPatient(delegate
+                {
+                    using (HouZhenForm form = new HouZhenForm())
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        DataGridView waiting = Control<DataGridView>(form, "dataGridView_dangri");
+                        Assert.NotEmpty(waiting.Rows.Cast<DataGridViewRow>());
+                        waiting.CurrentCell = waiting.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        ghh000 = ((Vw_ys_hzbr00ExtDTO)waiting.Rows[0].DataBoundItem).Ghh000;
+                        // 叫诊 4、应诊 1、诊结 3
+                        Click(form, "jzBtn_Click");
+                        Assert.Equal("4", state());
+                        Click(form, "yzBtn_Click");
+                        Assert.Equal("1", state());
+                        Click(form, "zjBtn_Click");
+                        Assert.Equal("3", state());
+                    }
+                });
+            }
+            finally
+            {
+                if (ghh000 != null)
+                {
+                    OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+                    OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set JZRQ00=null, JZSJ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+                }
+            }
+        }
     }
 }
