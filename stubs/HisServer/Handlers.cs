@@ -672,7 +672,7 @@ namespace HisServer
         {
             JObject input = Map(call);
             Dictionary<string, object> yw = Services.Example(input.Properties().Where(p => p.Name.StartsWith("Yj_yw0000")).Select(p => p.Value as JObject).FirstOrDefault());
-            if (yw.Count == 0) throw new ServiceFault("医技项目缺少业务单");
+            if (yw.Count == 0) return LinesSave(call, input);
             if (Get(yw, "YJDJH0") == null) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
             double qty = Convert.ToDouble(Get(yw, "SL0000") ?? 1, CultureInfo.InvariantCulture);
             object price = Db.Scalar(call.Conn, call.Tx,
@@ -695,6 +695,32 @@ namespace HisServer
             {
                 ["YJDJH0"] = Convert.ToString(yw["YJDJH0"], CultureInfo.InvariantCulture),
                 ["account"] = Balance(call, Get(yw, "BRID00"))
+            });
+        }
+
+        /// <summary>
+        /// OE_BACK_PINGGU_00017 without an order: fee lines of an existing order (pricing screen),
+        /// Opflag 1 changes the line ID0000, otherwise the line is added; the order's ZJE000 is
+        /// then the sum of its lines (price x quantity).
+        /// </summary>
+        static JObject LinesSave(Call call, JObject input)
+        {
+            List<string> cols = Db.Columns(call.Conn, call.Tx, "YJ_YWJJ00");
+            object yjdjh0 = null;
+            foreach (JProperty p in input.Properties().Where(x => x.Name.StartsWith("Yj_ywjj00")))
+            {
+                Dictionary<string, object> jj = Services.Example(p.Value as JObject);
+                if (Get(jj, "YJDJH0") == null) throw new ServiceFault("医技项目缺少业务单");
+                yjdjh0 = jj["YJDJH0"];
+                if (Convert.ToString(Get(jj, "OPFLAG")) == "1") Services.Update(call, "YJ_YWJJ00", cols, jj, new List<string> { "ID0000" }, true);
+                else Services.Insert(call, "YJ_YWJJ00", cols, jj);
+            }
+            if (yjdjh0 == null) throw new ServiceFault("医技项目缺少业务单");
+            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
+            return Reply(new JObject
+            {
+                ["YJDJH0"] = Convert.ToString(yjdjh0, CultureInfo.InvariantCulture),
+                ["account"] = Balance(call, Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YJ_YW0000 WHERE YJDJH0 = @d", P("d", yjdjh0)))
             });
         }
 

@@ -279,7 +279,7 @@ namespace HisServer
 
         static bool IsZero(object v)
         {
-            return v is long l && l == 0 || v is double d && d == 0 || v is decimal m && m == 0 || v is bool b && !b;
+            return v is long l && l == 0 || v is double d && d == 0 || v is decimal m && m == 0 || v is bool b && !b || v is string t && t.StartsWith("0001-01-01");
         }
 
         public static List<Dictionary<string, object>> Select(Call call, string table, List<string> cols, Dictionary<string, object> example)

@@ -45,6 +45,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                             Set(yw, "Xmzt00", "0");
                         }
                         DtoTableHandler.Insert(yw);
+                        // 计价：按诊疗项目对应的收费项目生成费用明细
+                        DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID",
+                            "YJDJH0", yjdjh0, "SL0000", yw.Sl0000 ?? 1, "CZY000", yw.Czy000, "CZYKS0", yw.Czyks0, "ZLXMID", yw.Zlxmid);
                         ids.Add(yjdjh0);
                         break;
                     case 1:
@@ -58,6 +61,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                             msg += "项目【" + dt.Rows[0]["ZLXMJC"] + "】已收费，不能删除\n";
                             continue;
                         }
+                        DtoTableHandler.Execute("delete from YJ_YWJJ00 where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
                         DtoTableHandler.Execute("delete from YJ_YW0000 where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
                         break;
                 }
