@@ -58,7 +58,7 @@ namespace Com.Obvivio.OutpatientEMR.Common.Handler
         /// </summary>
         public static DataTable GetSSList(string ssdh00)
         {
-            return DtoTableHandler.Query("select * from ss_ywmx00 where ssdh00=:ssdh00 order by id0000", "ssdh00", ssdh00);
+            return DtoTableHandler.Query("select m.*, m.ssxmjc ssmc00, decode(m.sfzss0, 0, '主', '副') zfssmc, (select d.ssdjbh from bm_ssdj00 d where d.ssdjmc = m.ssdjmc) ssdjbh from ss_ywmx00 m where m.ssdh00=:ssdh00 order by m.id0000", "ssdh00", ssdh00);
         }
 
         /// <summary>
