@@ -665,6 +665,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();
+            this.ckbKDRQ.Click += new System.EventHandler(this.ckbKDRQ_Click);
+            this.ckbKFRQ.Click += new System.EventHandler(this.ckbKFRQ_Click);
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnAddW.Click += new System.EventHandler(this.btnAddW_Click);
+            this.btnAddM.Click += new System.EventHandler(this.btnAddM_Click);
+            this.selectBox1.OnValueChanged += new System.EventHandler(this.selectBox1_OnValueChanged);
+            this.dataGridViewX1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.dataGridViewX1_MouseClick);
+            this.dataGridViewX1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewX1_CellValueChanged);
         }
 
         #endregion

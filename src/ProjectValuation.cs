@@ -333,7 +333,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     int SFCS = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["SFCS"].Value);
                     int ZXSL = Convert.ToInt32(dataGridViewX1.CurrentRow.Cells["ZXSL"].Value);
                     decimal XJZF = SFJE * SFCS * ZXSL;
-                    dataGridViewX1.CurrentRow.Cells["XJZF"].Value = XJZF;
+                    // Mono raises CellValueChanged again for an unchanged value: set it only when it changes.
+                    if (!Equals(dataGridViewX1.CurrentRow.Cells["XJZF"].Value, XJZF))
+                        dataGridViewX1.CurrentRow.Cells["XJZF"].Value = XJZF;
                 }
             }
             catch (Exception ex)

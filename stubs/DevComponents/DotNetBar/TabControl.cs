@@ -21,6 +21,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabItems(this);
             strip = new TabStripControl(this);
             Controls.Add(strip);
