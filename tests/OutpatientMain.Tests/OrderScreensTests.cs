@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
 using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -173,6 +175,133 @@ namespace OutpatientMain.Tests
             finally
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from yj_brgmjl where bz0000='OrderScreensTests'");
+            }
+        }
+
+        /// <summary>
+        /// Loads the seeded card's patient and registration the way the workspace does on a card read.
+        /// </summary>
+        private static void ReadCard()
+        {
+            CardreadHandler dlp = new CardreadHandler();
+            SystemUtil.patient = (Vw_ys_brxxb0ExtDTO)dlp.GetBrxxByid(10001, "IC10001")[0];
+            SystemUtil.setGhxx((Vw_ys_yxgh00ExtDTO)dlp.GetBryxghByid(1, 10001, SystemUtil.giSjghks, 0, false, "N", 0)[0]);
+        }
+
+        /// <summary>
+        /// An exam item picked into the grid is saved with its fee lines, listed in the visit's history and bound
+        /// back, and cancelled again.
+        /// </summary>
+        [Fact]
+        public void ExamIsOrderedSavedListedAndCancelled()
+        {
+            ReadCard();
+            string shown = "";
+            string cflsh0 = null;
+            // wide enough that the quantity cell the pick commits is on screen
+            using (Form host = new Form { Width = 1400, Height = 800 })
+            using (Timer guard = CloseDialogs(host, t => shown += t))
+            {
+                try
+                {
+                    CheckOperationTreatment screen = NewExamScreen(host);
+                    screen.GetBdlry += () => null;
+                    // the doctor types into the item cell, which opens the item selector; its pick comes back to Refleshpage
+                    screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
+                    screen.dgvExam.BeginEdit(true);
+                    DataTable item = OracleDataAccess.ExecuteDataSet("select * from VW_BM_ZLZD00 where ZLXMID=3").Tables[0];
+                    Hashtable picked = new Hashtable { ["CURRENT"] = true, ["INDEX"] = 0, ["SL0000"] = 1 };
+                    foreach (DataColumn c in item.Columns)
+                    {
+                        picked[c.ColumnName.ToUpper()] = item.Rows[0][c];
+                    }
+                    picked["SFJE00"] = picked["DJ0000"];
+                    screen.Refleshpage(new ArrayList { picked });
+                    Assert.True(screen.Save(), shown);
+
+                    ArrayList mine = new ArrayList();
+                    foreach (Vw_ys_yjcfhistory_mzdzblDTO d in new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, null, null, null))
+                    {
+                        if (d.Cfmc00 == "胸部正位片" && d.Sfyslr == "1")
+                        {
+                            mine.Clear();
+                            mine.Add(d);
+                            cflsh0 = d.Cflsh0;
+                        }
+                    }
+                    Assert.NotNull(cflsh0);
+                    Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=" + long.Parse(cflsh0)).Tables[0].Rows.Count);
+                    screen.Bind2(mine);
+                    Assert.Equal(cflsh0, Convert.ToString(screen.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
+                    Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
+
+                    screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
+                    screen.Delete();
+                    Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YW0000 where YJDJH0=" + long.Parse(cflsh0)).Tables[0].Rows.Count);
+                    Assert.Equal("", shown);
+                }
+                finally
+                {
+                    guard.Stop();
+                    if (cflsh0 != null)
+                    {
+                        OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0=" + long.Parse(cflsh0));
+                        OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=" + long.Parse(cflsh0));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// An operation application filled in and saved comes back when the screen is opened again.
+        /// </summary>
+        [Fact]
+        public void OperationApplicationIsSavedAndReopened()
+        {
+            ReadCard();
+            string shown = "";
+            long ghid00 = SystemUtil.dqghxx00.Ghid00.Value;
+            try
+            {
+                using (OperationApply form = new OperationApply(SystemUtil.patient, SystemUtil.dqghxx00))
+                using (Timer guard = CloseDialogs(form, t => shown += t))
+                {
+                    form.Show();
+                    Field<Hashtable>(form, "returnObject_selssys")["ZWXM00"] = "张明";
+                    Field<Hashtable>(form, "returnObject_selssys")["YGBH00"] = "1001";
+                    Call(form, "selssys_OnValueChanged", null, EventArgs.Empty);
+                    Field<Control>(form, "txtSQZD").Text = "急性阑尾炎";
+                    Medical.Control.DictionarySelector.SelectBox mzfs = Field<Medical.Control.DictionarySelector.SelectBox>(form, "selmzfs");
+                    mzfs.Text = "全身麻醉";
+                    mzfs.ReturnObject = new Hashtable { ["MZBH00"] = "3", ["MZMC00"] = "全身麻醉" };
+                    Field<ComboBox>(form, "cboxjz").SelectedIndex = 0;
+                    DataGridView list = Field<DataGridView>(form, "dgvList");
+                    list.CurrentCell = list.Rows[0].Cells["ssbh01"];
+                    typeof(OperationApply).GetField("returnObject_ssName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form,
+                        new Hashtable { ["SSBH00"] = "1", ["SSMC00"] = "体表肿物切除术", ["SSDJMC"] = "一级手术", ["SSDJBH"] = "1" });
+                    Call(form, "ssmcOnValueChange", "");
+                    list.Rows[0].Cells["clmzfssmc"].Value = "主";
+                    list.Rows[0].Cells["clmzfssmc"].Tag = 1;
+                    list.Rows[0].Cells["clmqkdjmc"].Value = "I";
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    guard.Stop();
+                    Assert.Equal("提示", shown);
+                }
+                using (OperationApply form = new OperationApply(SystemUtil.patient, SystemUtil.dqghxx00))
+                {
+                    form.Show();
+                    Assert.Equal("张明", Field<Control>(form, "selssys").Text);
+                    Assert.Equal("急性阑尾炎", Field<Control>(form, "txtSQZD").Text);
+                    Assert.Equal("全身麻醉", Field<Control>(form, "selmzfs").Text);
+                    DataGridView list = Field<DataGridView>(form, "dgvList");
+                    Assert.Equal("体表肿物切除术", Convert.ToString(list.Rows[0].Cells["SSMC00"].Value));
+                    Assert.Equal("主", Convert.ToString(list.Rows[0].Cells["clmzfssmc"].Value));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SS_YWMX00 where SSDH00 in (select SSDH00 from SS_YW0000 where ZYGHID=" + ghid00 + ")");
+                OracleDataAccess.ExecuteNoneQuery("delete from SS_YW0000 where ZYGHID=" + ghid00);
             }
         }
     }
