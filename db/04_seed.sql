@@ -89,6 +89,8 @@ INSERT INTO SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, G
 SELECT 5000 + BRID00 - 10000, TO_CHAR(SYSDATE, 'yyyymmdd') || '000' || (BRID00 - 10000), BRID00, BRXM00, 101, 1,
        TO_CHAR(SYSDATE, 'yyyymmdd'), '08:0' || (BRID00 - 10000) || ':00', 101, 1001, '张明', '0', '0', 10
   FROM BM_BRXXB0;
+-- registrations saved at the desk (SFBC00 1), no prescription amount yet
+UPDATE SF_BRXXB0 SET SFBC00 = '1', ZCFJE0 = 0;
 -- today's number source of the doctor (window 1), which the queue rows belong to
 INSERT INTO SF_YSGHHB (GHHBID, GHKSBH, GHYSBH, GHMZSJ, GHQSSJ, GHJSSJ, GHXHS0, TZBZ00, CKBH00, YYMC00)
 VALUES (1, '101', 1001, TO_CHAR(SYSDATE, 'yyyymmdd'), '00:00:00', '23:59:59', 50, '0', 1, '内科1诊室');
@@ -111,3 +113,16 @@ INSERT INTO BM_SSZD00 (SSBH00, SSMC00, SSDJBH, PYSM00, WBSM00, SFYX00) VALUES
 -- a skin test of the first patient: amoxicillin, negative, recorded yesterday by the injection room
 INSERT INTO YJ_BRGMJL (BRID00, YPNM00, YPMC00, JGMS00, ZCBZ00, BGKSBH, BGRXM0, JLRQ00, JLSJ00, BZ0000)
 VALUES (10001, 1, '阿莫西林胶囊', '阴性(-)', '1', '101', '李红', TO_CHAR(SYSDATE - INTERVAL 1 DAY, 'yyyymmdd'), '09:30:00', '皮试20分钟无红肿');
+
+-- the pharmacies that dispense each drug class (0 western, 1 patent, 4 other: western pharmacy; 2 herbal)
+INSERT INTO LYYFBM (BMMC00, YFBMBH, MXID00, YPLB00) VALUES
+ ('门诊西药房', 201, 1, 0), ('门诊西药房', 201, 2, 1), ('门诊西药房', 201, 3, 4), ('门诊中药房', 202, 4, 2);
+
+-- the signed-in doctor's front-end rights: the order tabs of the workspace
+INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES
+ (1001, 'OG_FRONT_BusinessManagement_xycflr', 'Y'), (1001, 'OG_FRONT_BusinessManagement_zcycflr', 'Y'),
+ (1001, 'OG_FRONT_BusinessManagement_cycflr', 'Y'), (1001, 'OG_FRONT_BusinessManagement_jyxmlr', 'Y'),
+ (1001, 'OG_FRONT_BusinessManagement_jcxmlr', 'Y'), (1001, 'OG_FRONT_BusinessManagement_zldxmlr', 'Y');
+
+-- prescription save: no restricted usages for emergency drugs
+INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_JZYFYYTSXZ', 'N');

@@ -82,7 +82,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 					{
 						this.syfghh = SystemUtil.dqghxx00.Ghh000;
 					}
-					if (SystemUtil.patient != null && SystemUtil.patient.Ghh000 != null)
+					if (SystemUtil.patient != null && SystemUtil.patient.Ghh000 != null && list != null)
 					{
 						int num = 0;
 						// Each item is read as Vw_ys_yjcfhistory_mzdzblDTO, so a list with any

@@ -16,7 +16,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
 
-        private CardreadHandler cardreadHandler;
+        private CardreadHandler cardreadHandler = new CardreadHandler();
         private bool SFSJHZ;
         private string YS_SFXMKQYY = "N";
         #region 工作域及报告单变量声明

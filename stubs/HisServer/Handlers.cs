@@ -296,7 +296,7 @@ namespace HisServer
             return Reply(new JObject
             {
                 ["CFYPNOEAT"] = "",
-                ["CYZCDM"] = "",
+                ["CYZCDM"] = new JObject { ["$type"] = Services.ArrayListType, ["$values"] = new JArray() },
                 ["YPKCMS"] = nostock.Count == 0 ? "" : string.Join(",", nostock) + " 无库存",
                 ["YPNMDOUBLE"] = string.Join(",", doubles),
                 ["xzkd"] = ""

@@ -211,7 +211,8 @@ namespace HisServer
             if (dto == null) return d;
             foreach (JProperty p in dto.Properties())
             {
-                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null) continue;
+                // a DTO's non-nullable DateTime left unset comes as 0001-01-01: no filter
+                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null || (v.Value is DateTime t && t == DateTime.MinValue)) continue;
                 d[p.Name.ToUpperInvariant()] = v.Value;
             }
             return d;
