@@ -48,6 +48,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 writDto = OtherTool.SetProperties<com.obvivio.his.model.emr.ext.Ys_mzblwsExtDTO, com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO>(writDto1);
                this.newWriteTab(writDto, null);
             }
+            else
+            {
+                // No record yet: a blank new document is opened for the visit.
+                this.newWriteTab(null, null);
+            }
+            Ghhandler gh = new Ghhandler();
+            ctrlDiagnoses.Bind(gh.getzdxxlist(Convert.ToString(SystemUtil.patient.Ghid00), 1), gh.getzdxxlist(Convert.ToString(SystemUtil.patient.Ghid00), 0));
+            eMRShowHistoryWrite.RefreshList();
             this.tabWrite.Refresh();
         }
 

@@ -22,6 +22,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         #region 工作域及报告单变量声明
         private DevComponents.DotNetBar.TabControl tabWrite;
         private Com.Obvivio.OutpatientEMR.NsOfficeEditor.WorkField workField;//普通报告单
+        private Com.Obvivio.OutpatientEMR.Diagnoses.CtrlDiagnoses ctrlDiagnoses;//本次就诊诊断（病历页签）
         private ArrayList listXy;
         private ArrayList listDm;
         private ArrayList listZcy;

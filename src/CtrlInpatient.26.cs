@@ -87,7 +87,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     editor.template = template;
                     // A new tab is named date_user_template, e.g. a document started on 5 March
                     // 2024 by "Li" with template "初诊" gets "20240305_Li_初诊".
-                    name = DateTime.Now.ToString("yyyyMMdd") + "_" + SystemUtil.userName + "_" + template.Mbmc00;
+                    name = DateTime.Now.ToString("yyyyMMdd") + "_" + SystemUtil.userName + "_" + (template == null ? "病历" : template.Mbmc00);
                 }
                 else
                 {

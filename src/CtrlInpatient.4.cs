@@ -7,6 +7,7 @@ using com.obvivio.his.model.emr.dto;
 using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.MedicalRecordCommon.Util;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
+using Com.Obvivio.OutpatientEMR.Diagnoses;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditorOutpatient;
 using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
@@ -32,6 +33,22 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
        public void iniAddTab()
        {
            MzblSystemUtil.GetUrl();
+
+           #region 病历
+           // The record tab holds the write tabs (one editor per saved document, see
+           // BindMRcord/newWriteTab), the visit's diagnoses below them and the visit's document
+           // list on the right; F3 on this tab saves the selected editor and the diagnoses.
+           tabWrite = new DevComponents.DotNetBar.TabControl();
+           tabWrite.SelectedTabChanged += new SelectedTabChangedEventHandler(tabWrite_SelectedTabChanged);
+           tabBl = AddTabPage(tabWrite, "病历(&" + xh + ")", ref hasExistsTab);
+           workField = new WorkField { Dock = DockStyle.Right, Width = 180 };
+           workField.AfterSelect += new TreeViewEventHandler(workField_AfterSelect);
+           ctrlDiagnoses = new CtrlDiagnoses { Dock = DockStyle.Bottom, Height = 150 };
+           tabBl.AttachedControl.Controls.Add(workField);
+           tabBl.AttachedControl.Controls.Add(ctrlDiagnoses);
+           tabWrite.BringToFront();
+           xh++;
+           #endregion
 
            #region 树结构 开立处方
            // When YS_WesternMedInPage is "Y", Western and patent drugs share one tab of type "1",

@@ -498,6 +498,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if (tag == tabWrite)
                 {
                     if (tabWrite.SelectedTab != null) ((EMREditorNsOfficeWrite)tabWrite.SelectedTab.Tag).Save();
+                    ctrlDiagnoses.Save();
                 }
                 else if (tag is EMREditorNsOfficeWrite) ((EMREditorNsOfficeWrite)tag).Save();
                 else if (tag == medicalrecord) medicalrecord.Save();

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Com.Obvivio.OutpatientEMR.Diagnoses;
+using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using com.obvivio.his.model.dto;
+using Com.Obvivio.PubSystem.Common.Util;
+using Xunit;
+
+namespace OutpatientMain.Tests
+{
+    /// <summary>
+    /// The record tab of the workspace against the running back-end stand-in: the seed patient is
+    /// loaded by card number, the doctor writes the record and enters a diagnosis, F3 saves both,
+    /// and loading the patient again shows them. Any message box is recorded as an error.
+    /// </summary>
+    public class MedicalRecordTests : IClassFixture<HisServerFixture>
+    {
+        private readonly List<string> errors = new List<string>();
+
+        [Fact]
+        public void RecordAndDiagnosisSavedWithF3ComeBackOnReload()
+        {
+            string text = "主诉：咳嗽三天 " + DateTime.Now.Ticks;
+            RunSta(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    answer.Tick += delegate { CloseDialogs(main); };
+                    answer.Start();
+                    main.Show();
+                    Application.DoEvents();
+                    var workspace = (CtrlInpatient)Field(main, "CtrInpatient");
+                    Load(workspace);
+
+                    // 病历页签：书写病历、录入诊断，F3 保存
+                    var tabControl = (DevComponents.DotNetBar.TabControl)Field(workspace, "tabControl");
+                    tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)Field(workspace, "tabBl");
+                    var editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                    editor.SetText(text);
+                    var grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
+                    grid.Rows.Add("1", "急性支气管炎", "J20.9", false, true, null);
+                    workspace.Save();
+                    Application.DoEvents();
+
+                    Load(workspace);
+                    editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                    Assert.Contains(text, editor.axNsoControl1.GetDocumentText());
+                    grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
+                    Assert.Contains("急性支气管炎", Convert.ToString(grid.Rows[0].Cells["Zdmc00"].Value));
+                    main.Close();
+                }
+            });
+            Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        /// <summary>
+        /// 读卡 IC10001 (seed patient 10001, registered today with the doctor)
+        /// </summary>
+        private void Load(CtrlInpatient workspace)
+        {
+            bool read = (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(workspace, new object[] { "IC10001" });
+            Application.DoEvents();
+            Assert.True(read, string.Join("\n", errors));
+            Assert.Equal(10001L, SystemUtil.patient.Brid00);
+        }
+
+        private static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private void CloseDialogs(Form main)
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            foreach (Form f in forms)
+            {
+                if (f == main || !f.Modal) continue;
+                FieldInfo textField = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string msg = textField == null ? f.GetType().Name : (string)textField.GetValue(f);
+                if (!msg.StartsWith("是否保存当前")) errors.Add(f.Text + ": " + msg);
+                f.DialogResult = DialogResult.No;
+            }
+        }
+
+        private static void RunSta(ThreadStart body)
+        {
+            Exception failure = null;
+            Thread t = new Thread(delegate ()
+            {
+                try { body(); }
+                catch (Exception ex) { failure = ex; }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (failure != null) throw new Exception(failure.Message, failure);
+        }
+    }
+}
