@@ -55,7 +55,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 // Tabs are told apart by reference equality between the tab's Tag and each editor
                 // control.
-                if (tabControl.SelectedTab.Tag == eMREditorNsOfficeWrite)
+                if (tabControl.SelectedTab.Tag == eMREditorNsOfficeWrite || (tabControl.SelectedTab.Tag == tabWrite && eMREditorNsOfficeWrite != null))
                 {
                     this.eMREditorNsOfficeWrite.SaveAsTemplae();
                 }

@@ -211,6 +211,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void Clear()
         {
             if (medicalrecord != null) medicalrecord.clear();
+            if (tabWrite != null) tabWrite.Tabs.Clear();
+            if (ctrlDiagnoses != null) ctrlDiagnoses.clear();
+            if (workField != null) workField.ReflashBlwsList(null, null);
+            if (eMRShowHistoryWrite != null) eMRShowHistoryWrite.RefreshList();
             if (westernMedicine_xy != null) westernMedicine_xy.Clear();
             if (westernMedicine_zcy != null) westernMedicine_zcy.Clear();
             if (westernMedicine_dm != null) westernMedicine_dm.Clear();

@@ -33,7 +33,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // Tabs are identified by comparing the selected tab's Tag with each panel
                 // instance. If a tab matches none of these branches, pressing the button does
                 // nothing.
-                if (tabControl.SelectedTab.Tag == eMREditorNsOfficeWrite)
+                if (tabControl.SelectedTab.Tag == eMREditorNsOfficeWrite || (tabControl.SelectedTab.Tag == tabWrite && eMREditorNsOfficeWrite != null))
                 {
                     eMREditorNsOfficeWrite.QuoteTemplate();
                 }

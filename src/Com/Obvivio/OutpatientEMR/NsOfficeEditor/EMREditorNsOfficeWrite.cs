@@ -137,8 +137,9 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             btnQianz = new ToolStripButton("签名", null, delegate { Run(Qianz, "病历签名"); });
             btnXiug = new ToolStripButton("修改", null, delegate { Run(Xiug, "修改病历"); });
             btnPrint = new ToolStripButton("打印", null, delegate { Run(Print, "打印病历"); });
+            ToolStripButton btnWsyy = new ToolStripButton("文书引用", null, delegate { Run(Wsyy, "文书引用"); });
             lblState = new ToolStripLabel();
-            toolStrip.Items.AddRange(new ToolStripItem[] { btnNew, btnSave, btnQianz, btnXiug, btnPrint, new ToolStripSeparator(), lblState });
+            toolStrip.Items.AddRange(new ToolStripItem[] { btnNew, btnSave, btnQianz, btnXiug, btnPrint, btnWsyy, new ToolStripSeparator(), lblState });
             Controls.Add(axNsoControl1);
             Controls.Add(lstKnowledge);
             Controls.Add(toolStrip);
