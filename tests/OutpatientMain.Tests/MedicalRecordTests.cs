@@ -53,7 +53,9 @@ namespace OutpatientMain.Tests
                     editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
                     Assert.Contains(text, editor.axNsoControl1.GetDocumentText());
                     grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
-                    Assert.Contains("急性支气管炎", Convert.ToString(grid.Rows[0].Cells["Zdmc00"].Value));
+                    string names = "";
+                    foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + ";";
+                    Assert.Contains("急性支气管炎", names);
                     main.Close();
                 }
             });

@@ -553,7 +553,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         private void NewDocument()
         {
             if (NewWrite2 != null) NewWrite2(this, inpatient, tabWrite, tabBl);
-            else if (CreateMeadicalRecord2 != null) CreateMeadicalRecord2(xmbh00, sflgbl);
+            else if (CreateMeadicalRecord2 != null && !string.IsNullOrEmpty(xmbh00)) CreateMeadicalRecord2(xmbh00, sflgbl);
             else if (newWrite != null) newWrite();
         }
 

@@ -25,6 +25,8 @@ namespace com.obvivio.his.model.emr.ext
         public string Sfcz00 { get; set; }
         public string Tz0000 { get; set; }
         public string Wdwbh0 { get; set; }
+        public string Wsid00 { get; set; }
+        public string Wsmc00 { get; set; }
         public string Yjs000 { get; set; }
         public string Ywgm00 { get; set; }
         public string Zs0000 { get; set; }
