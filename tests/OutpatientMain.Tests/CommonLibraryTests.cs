@@ -84,7 +84,7 @@ namespace OutpatientMain.Tests
             {
                 Assert.True(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_xycflr"));
                 Assert.False(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_zcycflr"));
-                Assert.False(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_BusinessManagement_cycflr"));
+                Assert.False(SystemUtil.HaveFrontFunctionNameById("OG_FRONT_TEST_CL_NOT_GRANTED"));
             });
         }
 
