@@ -47,12 +47,18 @@ namespace Com.Obvivio.PubSystem.Common.Util
             Shown += delegate { flage00 = ""; Query(); textBoxX1.Focus(); textBoxX1.SelectionStart = textBoxX1.Text.Length; };
         }
 
+        /// <summary>
+        /// 查找语句：列 ICD900（编码）、JBMC00、GJBZBM、GJBZMC，参数 :KEY
+        /// </summary>
+        protected virtual string Sql
+        {
+            get { return "select ICD900, JBMC00, ICD900 GJBZBM, JBMC00 GJBZMC from XT_ICD900 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(ICD900) like :KEY) order by ICD900"; }
+        }
+
         private void Query()
         {
             string key = "%" + textBoxX1.Text.Trim().ToUpper() + "%";
-            dgv.DataSource = OracleDataAccess.ExecuteDataSet(
-                "select ICD900, JBMC00, ICD900 GJBZBM, JBMC00 GJBZMC from XT_ICD900 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(ICD900) like :KEY) order by ICD900",
-                new OracleParameter[] { new OracleParameter(":KEY", key) }).Tables[0];
+            dgv.DataSource = OracleDataAccess.ExecuteDataSet(Sql, new OracleParameter[] { new OracleParameter(":KEY", key) }).Tables[0];
         }
 
         private void Form_KeyDown(object sender, KeyEventArgs e)

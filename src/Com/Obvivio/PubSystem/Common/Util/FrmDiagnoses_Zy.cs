@@ -1,85 +1,31 @@
-using System;
-using System.Data;
-using System.Data.OracleClient;
-using System.Windows.Forms;
-using Com.Obvivio.PubSystem.Common.Data;
-
 namespace Com.Obvivio.PubSystem.Common.Util
 {
     /// <summary>
     /// 中医诊断选择（BM_ZYJB00，按名称或编号查找，停用的不列出；国家标准编码即病名编号）
     /// </summary>
-    public class FrmDiagnoses_Zy : Form
+    public class FrmDiagnoses_Zy : FrmDiagnoses_Category
     {
-        /// <summary>
-        /// 查找内容
-        /// </summary>
-        public TextBox textBoxX1 = new TextBox();
-
-        private readonly DataGridView dgv = new DataGridView();
-
         /// <summary>
         /// 中医诊断标志：1 疾病，2 证候（调用方设置，两者同在 BM_ZYJB00）
         /// </summary>
         public string zzdbz0 = "1";
 
         /// <summary>
-        /// "1" 表示已选中诊断
+        /// 选中的病名编号
         /// </summary>
-        public string flage00 = "";
-        public string jbbh00 = "";
-        public string jbmc00 = "";
-        public string GJBZBM = "";
-        public string GJBZMC = "";
+        public string jbbh00
+        {
+            get { return icd900; }
+        }
 
         public FrmDiagnoses_Zy()
         {
             Text = "中医诊断选择";
-            Width = 560;
-            Height = 420;
-            StartPosition = FormStartPosition.CenterScreen;
-            KeyPreview = true;
-            textBoxX1.Dock = DockStyle.Top;
-            dgv.Dock = DockStyle.Fill;
-            dgv.ReadOnly = true;
-            dgv.AllowUserToAddRows = false;
-            dgv.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            Controls.Add(dgv);
-            Controls.Add(textBoxX1);
-            textBoxX1.TextChanged += delegate { Query(); };
-            dgv.CellDoubleClick += delegate { Choose(); };
-            KeyDown += Form_KeyDown;
-            Shown += delegate { flage00 = ""; Query(); textBoxX1.Focus(); textBoxX1.SelectionStart = textBoxX1.Text.Length; };
         }
 
-        private void Query()
+        protected override string Sql
         {
-            string key = "%" + textBoxX1.Text.Trim().ToUpper() + "%";
-            dgv.DataSource = OracleDataAccess.ExecuteDataSet(
-                "select JBBH00, JBMC00, JBBH00 GJBZBM, JBMC00 GJBZMC from BM_ZYJB00 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(JBBH00) like :KEY) order by JBBH00",
-                new OracleParameter[] { new OracleParameter(":KEY", key) }).Tables[0];
-        }
-
-        private void Form_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) Choose();
-            else if (e.KeyCode == Keys.Escape) Close();
-            else if ((e.KeyCode == Keys.Down || e.KeyCode == Keys.Up) && textBoxX1.Focused && dgv.Rows.Count > 0)
-            {
-                dgv.Focus();
-            }
-        }
-
-        private void Choose()
-        {
-            if (dgv.CurrentRow == null) return;
-            DataRowView row = (DataRowView)dgv.CurrentRow.DataBoundItem;
-            jbbh00 = Convert.ToString(row["JBBH00"]);
-            jbmc00 = Convert.ToString(row["JBMC00"]);
-            GJBZBM = Convert.ToString(row["GJBZBM"]);
-            GJBZMC = Convert.ToString(row["GJBZMC"]);
-            flage00 = "1";
-            Close();
+            get { return "select JBBH00 ICD900, JBMC00, JBBH00 GJBZBM, JBMC00 GJBZMC from BM_ZYJB00 where nvl(SYBZ00,'1')<>'0' and (JBMC00 like :KEY or upper(JBBH00) like :KEY) order by JBBH00"; }
         }
     }
 }
