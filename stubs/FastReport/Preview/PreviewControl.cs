@@ -37,6 +37,7 @@ namespace FastReport.Preview
         internal void ShowText(string text)
         {
             textBox.Text = text.Replace("\r\n", "\n").Replace("\n", "\r\n");
+            textBox.Select(0, 0);
         }
     }
 }
