@@ -45,8 +45,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     {
         /// <summary>
         /// Opens a document in the write tabs or switches to it. A non-null dto browses a saved
-        /// document; a null dto creates a new one from template, and template must then be non-null
-        /// because its Mbmc00 builds the tab name.
+        /// document; a null dto creates a new one from template (blank, named "病历", when template
+        /// is null too).
         /// </summary>
         private void newWriteTab(com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO dto, com.obvivio.his.mzbl.model.emr.ext.Ys_mzblmbExtDTO template)
         {
