@@ -16,12 +16,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     public partial class CtrlInpatient : Com.Obvivio.PubSystem.ResidentControl.ResidentControl
     {
 
-        private CardreadHandler cardreadHandler;
+        private CardreadHandler cardreadHandler = new CardreadHandler();
         private bool SFSJHZ;
         private string YS_SFXMKQYY = "N";
         #region 工作域及报告单变量声明
         private DevComponents.DotNetBar.TabControl tabWrite;
         private Com.Obvivio.OutpatientEMR.NsOfficeEditor.WorkField workField;//普通报告单
+        private Com.Obvivio.OutpatientEMR.Diagnoses.CtrlDiagnoses ctrlDiagnoses;//本次就诊诊断（病历页签）
         private ArrayList listXy;
         private ArrayList listDm;
         private ArrayList listZcy;
@@ -210,6 +211,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void Clear()
         {
             if (medicalrecord != null) medicalrecord.clear();
+            if (tabWrite != null) tabWrite.Tabs.Clear();
+            if (ctrlDiagnoses != null) ctrlDiagnoses.clear();
+            if (workField != null) workField.ReflashBlwsList(null, null);
+            if (eMRShowHistoryWrite != null) eMRShowHistoryWrite.RefreshList();
             if (westernMedicine_xy != null) westernMedicine_xy.Clear();
             if (westernMedicine_zcy != null) westernMedicine_zcy.Clear();
             if (westernMedicine_dm != null) westernMedicine_dm.Clear();
