@@ -507,6 +507,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 else if (tag == ctrlObservation) ctrlObservation.Save();
                 else if (tag == ctrlObservationNew) ctrlObservationNew.Save();
                 else if (tag == eleAapplForm) eleAapplForm.Save();
+                // 保存后刷新本次就诊的诊疗信息（处方、申请单）
+                BindDgvZlxx();
                 showBrxx();
                 UpdateBlwsZlxx();
             }

@@ -100,6 +100,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 object ypmc00 = ypxxHt["YPMC00"];
                 if (ypmc00 != null)
                 {
+                    // Under Mono a value set into the placeholder new row does not stick, so a
+                    // real row is added first and made current.
+                    if (dgvXcy.CurrentRow.IsNewRow)
+                    {
+                        dgvXcy.CancelEdit();
+                        int index = dgvXcy.Rows.Add();
+                        dgvXcy.CurrentCell = dgvXcy.Rows[index].Cells["YPMC00"];
+                    }
                     txt.Text = Convert.ToString(ypmc00);
                     dgvXcy.CurrentRow.Cells["YPMC00"].Value = Convert.ToString(ypxxHt["YPMC00"]);
                     dgvXcy.CurrentRow.Cells["YPNM00"].Value = Convert.ToString(ypxxHt["YPNM00"]);

@@ -211,8 +211,8 @@ namespace HisServer
             if (dto == null) return d;
             foreach (JProperty p in dto.Properties())
             {
-                // a DTO's non-nullable DateTime left unset comes as 0001-01-01: no filter
-                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null || (v.Value is DateTime t && t == DateTime.MinValue)) continue;
+                // a DTO's non-nullable DateTime left unset comes as 0001-01-01 (a string, dates are not parsed): no filter
+                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null || (v.Value is DateTime t && t == DateTime.MinValue) || (v.Value is string ds && ds.StartsWith("0001-01-01"))) continue;
                 d[p.Name.ToUpperInvariant()] = v.Value;
             }
             return d;

@@ -175,7 +175,8 @@ namespace Com.Obvivio.PubSystem.Common.Controls.DrugInput
             Hashtable ht = new Hashtable();
             foreach (DataColumn column in view.Row.Table.Columns)
             {
-                ht[column.ColumnName.ToUpper()] = view.Row[column];
+                // 空值记为 null：调用方以 != null 判断字段有无
+                ht[column.ColumnName.ToUpper()] = view.Row[column] == DBNull.Value ? null : view.Row[column];
             }
             if (refleshDrug != null && !refleshDrug(ht))
             {
