@@ -22,7 +22,7 @@ namespace OutpatientMain.Tests
         {
             CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
             string ghh = DateTime.Now.ToString("yyyyMMdd") + "0001";
-            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001, Ghh000 = ghh, Brxm00 = "王小明", Brxb00 = "男", Ybzxlb = "0" };
+            SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001, Ghh000 = ghh, Brxm00 = "王小明", Brxb00 = "男", Brnl00 = "51", Ybzxlb = "0" };
             SystemUtil.setGhxx(new Vw_ys_yxgh00ExtDTO { Ghid00 = 5001, Ghh000 = ghh, Brid00 = 10001 });
         }
 
@@ -34,6 +34,29 @@ namespace OutpatientMain.Tests
         private static T Field<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>
+        /// Answers the drug-entry dialog (药品录入) when it opens: types the search code and presses Enter.
+        /// </summary>
+        private static System.Windows.Forms.Timer PickDrugWhenAsked(string code)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is Com.Obvivio.PubSystem.Common.Controls.DrugInput.DrugInputForm && f.Visible && f.Tag == null)
+                    {
+                        f.Tag = code;
+                        Field<TextBox>(f, "txtSearch").Text = code;
+                        f.BeginInvoke((Action)delegate { Call(f, "DrugInputForm_KeyDown", f, new KeyEventArgs(Keys.Enter)); });
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         private static WesternMedicine NewWesternScreen(Form host)
@@ -149,6 +172,77 @@ namespace OutpatientMain.Tests
 
                 Assert.Equal("29.4", Field<Control>(screen, "lblZje").Text);
                 Assert.Equal("25", Field<Control>(screen, "lbldjzl").Text);
+            }
+        }
+
+        /// <summary>
+        /// Western job: a letter typed in the drug cell opens the drug entry, AMXLJN picks 阿莫西林胶囊
+        /// with its frequency and days, a dose of 2 gives the total, the prescription is saved, read
+        /// back from the visit's history and deleted.
+        /// </summary>
+        [Fact]
+        public void WesternLineIsSavedReadBackFromHistoryAndDeleted()
+        {
+            using (Form host = new Form())
+            using (System.Windows.Forms.Timer pick = PickDrugWhenAsked("AMXLJN"))
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.GetBdlry += delegate { return null; };
+                screen.Bind2(new ArrayList()); // the workspace binds the visit's prescription on loading the patient
+                DataGridView grid = screen.dgvXcy;
+                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                grid.BeginEdit(true);
+                Call(screen, "txt_KeyPress", Field<TextBox>(screen, "txt"), new KeyPressEventArgs('a'));
+                DataGridViewRow row = grid.Rows[0];
+                grid.CurrentCell = row.Cells["CSL000"];
+                row.Cells["CSL000"].Value = "2";
+
+                Assert.Equal("阿莫西林胶囊", Convert.ToString(row.Cells["YPMC00"].Value));
+                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.True(screen.Save());
+                ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
+                string cflsh = screen.cflsh;
+                Assert.Equal("阿莫西林胶囊", ((Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history)).Cfmc00);
+
+                screen.Bind2(history);
+                screen.DeleteAll();
+
+                Assert.Empty(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, cflsh, null, null));
+            }
+        }
+
+        /// <summary>
+        /// Herbal job: HQ picks 黄芪, 7 doses of 10 g (once a day) give 70 g, usage from the usage list; the
+        /// saved prescription is read back from the visit's history.
+        /// </summary>
+        [Fact]
+        public void HerbalPrescriptionIsSavedAndReadBack()
+        {
+            using (Form host = new Form())
+            using (System.Windows.Forms.Timer pick = PickDrugWhenAsked("HQ"))
+            using (ChineseMedicines screen = new ChineseMedicines("0", () => { }, () => { }))
+            {
+                screen.GetBdlry += delegate { return null; };
+                screen.Bind2(new ArrayList());
+                screen.Dock = DockStyle.Fill;
+                host.Controls.Add(screen);
+                host.Show();
+                DataGridView grid = screen.dgvZy;
+                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                grid.BeginEdit(true);
+                Call(screen, "txt_KeyPress", Field<TextBox>(screen, "txt"), new KeyPressEventArgs('h'));
+                Field<Control>(screen, "txtGj").Text = "7";
+                grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
+                grid.Rows[0].Cells["CSL000"].Value = "10";
+                Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
+                usage.txtSelectBox_DoubleClick(null, null);
+                Call(usage, "PickCurrent");
+
+                Assert.True(screen.Save());
+                ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
+                Vw_ys_yjcfhistory_mzdzblDTO line = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
+                Assert.Equal("黄芪", line.Cfmc00);
+                Assert.Equal(70d, Convert.ToDouble(line.Ypzsl0));
             }
         }
     }
