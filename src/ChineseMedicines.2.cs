@@ -27,6 +27,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         #region 事件
         private void ChineseMedicines_Load(object sender, EventArgs e)
         {
+            // Binding the combos below fires their change handlers, which mark the prescription
+            // modified; loading is no edit, so the flag is put back afterwards.
+            bool modified = modify;
             lblKfsj.Text = System.DateTime.Now.ToString();
 
             dtPassManager.initContextMenu(cmlDgvZy);
@@ -232,6 +235,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             cmbCfsm.DataSource = cfsms;
             cmbCfsm.DisplayMember = "name";
             cmbCfsm.ValueMember = "value";
+            modify = modified;
 
             if (ParamConstant.YS_SFSYPASSXT.Equals("Y") && SystemUtil.GetSystemParameter("YS_PASSXTBB", "0") == "4.0")
             {
