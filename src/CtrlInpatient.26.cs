@@ -45,8 +45,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
     {
         /// <summary>
         /// Opens a document in the write tabs or switches to it. A non-null dto browses a saved
-        /// document; a null dto creates a new one from template, and template must then be non-null
-        /// because its Mbmc00 builds the tab name.
+        /// document; a null dto creates a new one from template (blank, named "病历", when template
+        /// is null too).
         /// </summary>
         private void newWriteTab(com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO dto, com.obvivio.his.mzbl.model.emr.ext.Ys_mzblmbExtDTO template)
         {
@@ -87,7 +87,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     editor.template = template;
                     // A new tab is named date_user_template, e.g. a document started on 5 March
                     // 2024 by "Li" with template "初诊" gets "20240305_Li_初诊".
-                    name = DateTime.Now.ToString("yyyyMMdd") + "_" + SystemUtil.userName + "_" + template.Mbmc00;
+                    name = DateTime.Now.ToString("yyyyMMdd") + "_" + SystemUtil.userName + "_" + (template == null ? "病历" : template.Mbmc00);
                 }
                 else
                 {

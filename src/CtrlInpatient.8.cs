@@ -498,6 +498,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if (tag == tabWrite)
                 {
                     if (tabWrite.SelectedTab != null) ((EMREditorNsOfficeWrite)tabWrite.SelectedTab.Tag).Save();
+                    ctrlDiagnoses.Save();
                 }
                 else if (tag is EMREditorNsOfficeWrite) ((EMREditorNsOfficeWrite)tag).Save();
                 else if (tag == medicalrecord) medicalrecord.Save();
@@ -507,6 +508,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 else if (tag == ctrlObservation) ctrlObservation.Save();
                 else if (tag == ctrlObservationNew) ctrlObservationNew.Save();
                 else if (tag == eleAapplForm) eleAapplForm.Save();
+                // 保存后刷新本次就诊的诊疗信息（处方、申请单）
+                BindDgvZlxx();
                 showBrxx();
                 UpdateBlwsZlxx();
             }

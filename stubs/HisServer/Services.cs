@@ -211,7 +211,8 @@ namespace HisServer
             if (dto == null) return d;
             foreach (JProperty p in dto.Properties())
             {
-                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null) continue;
+                // a DTO's non-nullable DateTime left unset comes as 0001-01-01 (a string, dates are not parsed): no filter
+                if (p.Name.StartsWith("$") || !(p.Value is JValue v) || v.Value == null || (v.Value is DateTime t && t == DateTime.MinValue) || (v.Value is string ds && ds.StartsWith("0001-01-01"))) continue;
                 d[p.Name.ToUpperInvariant()] = v.Value;
             }
             return d;
@@ -279,7 +280,7 @@ namespace HisServer
 
         static bool IsZero(object v)
         {
-            return v is long l && l == 0 || v is double d && d == 0 || v is decimal m && m == 0 || v is bool b && !b;
+            return v is long l && l == 0 || v is double d && d == 0 || v is decimal m && m == 0 || v is bool b && !b || v is string t && t.StartsWith("0001-01-01");
         }
 
         public static List<Dictionary<string, object>> Select(Call call, string table, List<string> cols, Dictionary<string, object> example)

@@ -1,0 +1,44 @@
+-- Order and application screens (issue 12): what their jobs read beyond 01..04.
+
+-- The doctor's own department: the exam/lab save reads it as a number (Ysszks).
+ALTER TABLE BM_YGBM00 ADD BMBH00 NUMBER(18);
+UPDATE BM_YGBM00 SET BMBH00 = 101 WHERE YGBH00 = 1001;
+
+-- Item categories as the order screens name them: lab 4 (the lab selector and the specimen
+-- check ask for LBBH00 4), operation 6.
+UPDATE BM_TYZD00 SET BH0000 = '6' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '4';
+UPDATE BM_TYZD00 SET BH0000 = '4' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '1';
+UPDATE BM_ZLZD00 SET LBBH00 = 4 WHERE LBBH00 = 1;
+
+-- Specimens: the lab row offers the item's specimens (BM_JYXMBB) and starts on its default
+-- (BM_ZLZD00.BBID00); save refuses a lab row without one.
+ALTER TABLE BM_JYXMBB ADD BBID00 VARCHAR2(100);
+INSERT INTO BM_BBZD00 (BBID00, BBMC00, LBBH00, SFYX00) VALUES ('1', '静脉血', 4, '1'), ('2', '血清', 4, '1'), ('3', '尿液', 4, '1');
+INSERT INTO BM_JYXMBB (ZLXMID, BBID00) VALUES (1, '1'), (2, '1'), (2, '2');
+UPDATE BM_ZLZD00 SET BBID00 = '1' WHERE ZLXMID IN (1, 2);
+
+-- Operation applications: the database stamps the application date and time; the codes of the
+-- operation dictionary are numbers (SS_YWMX00.SSBH00, read with long.Parse).
+ALTER TABLE SS_YW0000 ADD SQRQ00 VARCHAR2(8) DEFAULT (DATE_FORMAT(CURRENT_TIMESTAMP, '%Y%m%d'));
+ALTER TABLE SS_YW0000 ADD SQSJ00 VARCHAR2(8) DEFAULT (DATE_FORMAT(CURRENT_TIMESTAMP, '%H:%i:%s'));
+UPDATE BM_SSZD00 SET SSBH00 = REPLACE(SSBH00, 'SS', '');
+-- (replaces 03's VW_SS_YW0000) the application list and form: names of department, doctors,
+-- status, the main operation and the patient's age
+CREATE OR REPLACE VIEW VW_SS_YW0000 AS SELECT s.*, g.GHH000,
+    (SELECT d.BMMC00 FROM BM_BMBM00 d WHERE d.BMBH00 = s.SQKS00) SQKSMC,
+    (SELECT y.ZWXM00 FROM BM_YGBM00 y WHERE y.YGBH00 = s.SQYS00) SQYSXM,
+    (SELECT y.ZWXM00 FROM BM_YGBM00 y WHERE y.YGBH00 = s.CZY000) CZYXM0,
+    (SELECT MIN(m.SSXMJC) FROM SS_YWMX00 m WHERE m.SSDH00 = s.SSDH00 AND m.SFZSS0 = 0) SSMC00,
+    DECODE(s.SSZT00, '9', '未提交', '0', '已提交', '3', '已安排', s.SSZT00) SSZTMC,
+    TIMESTAMPDIFF(YEAR, s.CSRQ00, CURDATE()) NL0000,
+    NULL YZMXID, NULL YJDJH0, NULL ECSSLY, NULL TSHSXM, NULL GYHSXM
+    FROM SS_YW0000 s LEFT JOIN SF_BRXXB0 g ON g.GHID00 = s.ZYGHID;
+
+-- Request forms: the chest film and the lab items open a request form when added to one.
+INSERT INTO YS_SQDGS0 (SQDID0, SQDH00, SQDMC0, SYBZ00, SQDLX0) VALUES (1, 'JC01', '放射检查申请单', '1', '2'), (2, 'JY01', '检验申请单', '1', '2');
+UPDATE BM_ZLZD00 SET SQDID0 = 1 WHERE ZLXMID = 3;
+UPDATE BM_ZLZD00 SET SQDID0 = 2 WHERE ZLXMID IN (1, 2);
+
+-- Fee items offered by the price-estimate screen (ProjectValuation's selector).
+DROP TABLE VW_YS_MZSFXM;
+CREATE VIEW VW_YS_MZSFXM AS SELECT s.SFXMID, s.XMMC00, s.SFJE00, s.DW0000, s.GJBM00, s.SFSX00, s.SFXX00, NULL JSXM00 FROM BM_YYSFXM s;
