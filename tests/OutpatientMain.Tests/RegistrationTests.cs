@@ -243,5 +243,21 @@ namespace OutpatientMain.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RegistrationDialogShowsTheClassFee()
+        {
+            WithPatient(delegate
+            {
+                using (BrGhForm form = new BrGhForm("挂号病人信息", "陈丽 女 38岁"))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    // 普通门诊：诊察费 10 元（OE_BACK_BRGH00_00027 的收费项目）
+                    Assert.Equal("普通门诊", Control<System.Windows.Forms.Control>(form, "cmbghlb").Text);
+                    Assert.Contains("诊查费用:10元", Control<System.Windows.Forms.Control>(form, "fylabel").Text);
+                }
+            });
+        }
     }
 }
