@@ -259,5 +259,49 @@ namespace OutpatientMain.Tests
                 }
             });
         }
+
+        [Fact]
+        public void DirectCancellationMarksTheRegistrationAndLeavesTheQueue()
+        {
+            // 本测试自己的挂号（病人 10003）与候诊行，由工作台的退号窗体“直接退号”（XT_HISXTDBB 9.0）
+            long ghid00 = 9140000 + DateTime.Now.Second;
+            string ghh000 = "T" + ghid00;
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleParameter[] key = { new OracleParameter(":ghh000", ghh000) };
+            Func<string, DataTable> query = sql => OracleDataAccess.ExecuteDataSet(sql, new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0];
+            try
+            {
+                OracleDataAccess.ExecuteNoneQuery(
+                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00) values (:ghid00, :ghh000, 10003, '赵子轩', 101, 1, :ghrq00, '09:00:00', 101, 1001, '张明', '0', '0', 10)",
+                    new OracleParameter[] { new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today) });
+                OracleDataAccess.ExecuteNoneQuery(
+                    "insert into SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) values (:ghh000, 10003, 101, 1001, :ghrq00, '0', '99', '99', :ghid00, 1)",
+                    new OracleParameter[] { new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today), new OracleParameter(":ghid00", ghid00) });
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
+                        Vw_ys_ghh000ExtDTO gh = new Vw_ys_ghh000ExtDTO { Ghh000 = ghh000, Ghid00 = ghid00, Brid00 = 10003 };
+                        using (paienttuihaoForm form = new paienttuihaoForm(workspace, gh))
+                        {
+                            form.Show();
+                            Click(form, "btnTh_Click");
+                        }
+                        main.Close();
+                    }
+                });
+                Assert.Equal(new[] { "退号成功！" }, boxes);
+                Assert.Equal("1", Convert.ToString(query("select THBZ00 from SF_BRXXB0 where GHH000=:ghh000").Rows[0][0]));
+                Assert.Equal(0, query("select GHH000 from SF_HZBR00 where GHH000=:ghh000").Rows.Count);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where GHH000=:ghh000", key);
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+            }
+        }
     }
 }
