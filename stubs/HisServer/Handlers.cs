@@ -40,6 +40,7 @@ namespace HisServer
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
                 case "orderSave": return OrderSave(call);
+                case "refundRequest": return RefundRequest(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
                 case "unsupported":
@@ -677,6 +678,29 @@ namespace HisServer
         #endregion
 
         #region med-tech orders
+
+        /// <summary>
+        /// OE_BACK_TFSQ00_00003: a refund request for CXSL00 of med-tech order YJDJH0: a copy of the
+        /// order row with a new YJDJH0, CXDJH0 the original, XMZT00 '1' (requested), negative quantity
+        /// and amount. Returns the new row's number (djh000) and amount (zje000).
+        /// </summary>
+        static JObject RefundRequest(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, "Yj_yw0000"));
+            Dictionary<string, object> yw = Db.Rows(call.Conn, call.Tx, "SELECT * FROM YJ_YW0000 WHERE YJDJH0 = @y", P("y", Get(m, "YJDJH0"))).Single();
+            double sl = Convert.ToDouble(yw["SL0000"] ?? 1, CultureInfo.InvariantCulture);
+            double cxsl = Convert.ToDouble(Get(m, "CXSL00") ?? sl, CultureInfo.InvariantCulture);
+            double zje = -Convert.ToDouble(yw["ZJE000"] ?? 0, CultureInfo.InvariantCulture) * (sl == 0 ? 1 : cxsl / sl);
+            yw["CXDJH0"] = yw["YJDJH0"];
+            yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
+            yw["SL0000"] = -cxsl;
+            yw["ZJE000"] = zje;
+            yw["XMZT00"] = "1";
+            yw["CZY000"] = Get(m, "CZY000");
+            yw["CZYKS0"] = Get(m, "CZYKS0");
+            Services.Insert(call, "YJ_YW0000", Db.Columns(call.Conn, call.Tx, "YJ_YW0000"), yw.Where(p => p.Value != null).ToDictionary(p => p.Key, p => p.Value));
+            return Reply(new JObject { ["djh000"] = Convert.ToInt64(yw["YJDJH0"]), ["zje000"] = zje });
+        }
 
         /// <summary>
         /// OE_BACK_PINGGU_00017: a med-tech order (YJ_YW0000, YJDJH0 from its sequence when not

@@ -1,6 +1,15 @@
 using System;
+using System.Collections;
+using System.Configuration;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using com.obvivio.his.model.dto;
+using com.obvivio.his.model.emr.ext;
+using Com.Obvivio.OutpatientEMR.Brzysq;
+using Com.Obvivio.OutpatientEMR.RefundRequest;
+using Com.Obvivio.OutpatientEMR.SXZhuanZhen;
+using Com.Obvivio.PubSystem.Common.Util;
 using Com.Obvivio.OutpatientEMR.Common.Handler;
 using Com.Obvivio.OutpatientEMR.ReadCardControl;
 using Com.Obvivio.PubSystem.Common.Data;
@@ -122,6 +131,153 @@ namespace OutpatientMain.Tests
             finally
             {
                 Sql("delete from bm_tyzd00 where zdmc00='医嘱自动审核T8'");
+            }
+        }
+
+        /// <summary>
+        /// Runs body on an STA thread while a timer answers every message box with OK; returns the
+        /// texts of the boxes answered.
+        /// </summary>
+        private static string RunAnswering(Action body)
+        {
+            string texts = "";
+            Exception failure = null;
+            Thread t = new Thread(delegate ()
+            {
+                try
+                {
+                    using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        answer.Tick += delegate
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                                texts += (field == null ? f.Text : (string)field.GetValue(f)) + "\n";
+                                f.DialogResult = DialogResult.OK;
+                            }
+                        };
+                        answer.Start();
+                        body();
+                    }
+                }
+                catch (Exception ex) { failure = ex; }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (failure != null) throw new Exception(failure.Message + "\n" + texts, failure);
+            return texts;
+        }
+
+        /// <summary>
+        /// Referral: the patient's referral row of today (YS_BRZZB0 by ID number) is found and its
+        /// contents are listed in the referral dialog.
+        /// </summary>
+        [Fact]
+        public void ReferralOfTodayIsFoundByIdNumberAndShown()
+        {
+            string zjh = "T8" + DateTime.Now.Ticks % 100000000;
+            try
+            {
+                Sql("insert into ys_brzzb0(brzjh0,yyrq00,zzlb00) values('" + zjh + "','" + DateTime.Now.ToString("yyyyMMdd") + "',1)");
+                ArrayList list = new SxZhuanZhenHandler().GetZzbr(new Ys_brzzb0ExtDTO { Brzjh0 = zjh, Yyrq00 = DateTime.Now.ToString("yyyyMMdd") });
+
+                Assert.Single(list);
+                Ys_brzzb0ExtDTO zzbr = (Ys_brzzb0ExtDTO)list[0];
+                Assert.Equal(1L, (long)zzbr.Zzlb00);
+                using (var frm = new FrmZzbrxx((int)zzbr.Zzlb00, zzbr))
+                {
+                    DataGridView dgv = frm.Controls.OfType<DataGridView>().Single();
+                    Assert.Contains(dgv.Rows.Cast<DataGridViewRow>(), r => zjh.Equals(r.Cells[1].Value));
+                }
+            }
+            finally
+            {
+                Sql("delete from ys_brzzb0 where brzjh0='" + zjh + "'");
+            }
+        }
+
+        /// <summary>
+        /// Admission request: the screen saves the chosen ward and diagnosis of the visit to
+        /// YS_ZYSQ00 as an open request (ZT0000 '0').
+        /// </summary>
+        [Fact]
+        public void AdmissionRequestIsSavedForTheVisit()
+        {
+            string ghh = "T8" + DateTime.Now.Ticks % 100000000;
+            try
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Brxm00 = "T8" };
+                string texts = RunAnswering(delegate
+                {
+                    using (var form = new Form())
+                    {
+                        var ctrl = new BrzysqControl("10001", ghh, "B10001");
+                        form.Controls.Add(ctrl);
+                        form.Show();
+                        Application.DoEvents();
+                        FlowLayoutPanel panel = ctrl.Controls.OfType<FlowLayoutPanel>().Single();
+                        ComboBox ks = panel.Controls.OfType<ComboBox>().Single();
+                        if (ks.SelectedIndex < 0) ks.SelectedIndex = 0;
+                        panel.Controls.OfType<TextBox>().First().Text = "T8 诊断";
+                        panel.Controls.OfType<Button>().First(b => b.Text == "保存").PerformClick();
+                    }
+                });
+                Assert.Contains("住院申请已保存", texts);
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select ryzd00,zt0000 from ys_zysq00 where ghh000='" + ghh + "'").Tables[0];
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("T8 诊断", Convert.ToString(dt.Rows[0][0]));
+                Assert.Equal("0", Convert.ToString(dt.Rows[0][1]));
+            }
+            finally
+            {
+                Sql("delete from ys_zysq00 where ghh000='" + ghh + "'");
+            }
+        }
+
+        /// <summary>
+        /// Refund request: a paid exam of the visit is listed, and applying for it adds a refund
+        /// row (XMZT00 '1') pointing at it, after which it is no longer listed.
+        /// </summary>
+        [Fact]
+        public void RefundRequestAddsARefundRowForAPaidExam()
+        {
+            long id = 910000000 + DateTime.Now.Ticks % 10000000;
+            string ghh = "T8" + id;
+            Vw_ys_yxgh00ExtDTO saved = SystemUtil.dqghxx00;
+            try
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                Sql("insert into yj_yw0000(yjdjh0,brid00,zyhghh,mzzybz,xmzt00,sl0000,zje000,zlxmjc) values(" + id + ",10001,'" + ghh + "','0','2',1,25,'T8')");
+                SystemUtil.dqghxx00 = new Vw_ys_yxgh00ExtDTO { Ghh000 = ghh };
+                int before = -1, after = -1;
+                string texts = RunAnswering(delegate
+                {
+                    using (var frm = new RefundRequestWinForm())
+                    {
+                        frm.Show();
+                        Application.DoEvents();
+                        DataGridView dgv = frm.Controls.OfType<DataGridView>().Single();
+                        before = dgv.Rows.Count;
+                        dgv.Rows[0].Cells["XZ"].Value = true;
+                        frm.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().First(b => b.Text == "申请退费").PerformClick();
+                        after = dgv.Rows.Count;
+                    }
+                });
+                Assert.Equal(1, before);
+                Assert.Equal(0, after);
+                Assert.Contains("已申请退费 1 项", texts);
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select xmzt00,sl0000,zje000 from yj_yw0000 where cxdjh0=" + id).Tables[0];
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("1", Convert.ToString(dt.Rows[0][0]));
+                Assert.Equal(-25m, Convert.ToDecimal(dt.Rows[0][2]));
+            }
+            finally
+            {
+                SystemUtil.dqghxx00 = saved;
+                Sql("delete from yj_yw0000 where zyhghh='" + ghh + "'");
             }
         }
     }
