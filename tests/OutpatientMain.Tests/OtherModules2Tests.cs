@@ -280,5 +280,44 @@ namespace OutpatientMain.Tests
                 Sql("delete from yj_yw0000 where zyhghh='" + ghh + "'");
             }
         }
+
+        /// <summary>
+        /// Referral request (YS_YLZSXZZJK path): the dialog submits an outgoing request (LB0000 '0',
+        /// ZT0000 '0') for the patient and visit to YS_BRZZSQ.
+        /// </summary>
+        [Fact]
+        public void ReferralRequestIsSubmittedForTheVisit()
+        {
+            string jg = "T8" + DateTime.Now.Ticks % 100000000;
+            Vw_ys_yxgh00ExtDTO saved = SystemUtil.dqghxx00;
+            try
+            {
+                SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Brxm00 = "T8" };
+                SystemUtil.dqghxx00 = new Vw_ys_yxgh00ExtDTO { Ghid00 = 990001 };
+                DialogResult result = DialogResult.None;
+                RunAnswering(delegate
+                {
+                    using (var zzsq = new Com.Obvivio.OutpatientEMR.SXZhuanZhen.newsxzz.Zzsq())
+                    {
+                        zzsq.Show();
+                        FlowLayoutPanel panel = zzsq.Controls.OfType<FlowLayoutPanel>().Single();
+                        TextBox[] boxes = panel.Controls.OfType<TextBox>().ToArray();
+                        boxes[0].Text = jg;
+                        boxes[1].Text = "T8 原因";
+                        panel.Controls.OfType<Button>().Single().PerformClick();
+                        result = zzsq.DialogResult;
+                    }
+                });
+                Assert.Equal(DialogResult.OK, result);
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select brid00,ghid00,lb0000,zt0000 from ys_brzzsq where zrjgmc='" + jg + "'").Tables[0];
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("10001|990001|0|0", string.Join("|", dt.Rows[0].ItemArray.Select(Convert.ToString)));
+            }
+            finally
+            {
+                SystemUtil.dqghxx00 = saved;
+                Sql("delete from ys_brzzsq where zrjgmc='" + jg + "'");
+            }
+        }
     }
 }
