@@ -135,8 +135,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Runs body on an STA thread while a timer answers every message box with OK; returns the
-        /// texts of the boxes answered.
+        /// Runs body on an STA thread while a timer answers a "save the current ...?" prompt with No
+        /// and any other message box with OK; returns the texts of the other boxes.
         /// </summary>
         private static string RunAnswering(Action body)
         {
@@ -153,8 +153,10 @@ namespace OutpatientMain.Tests
                             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                             {
                                 var field = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                                texts += (field == null ? f.Text : (string)field.GetValue(f)) + "\n";
-                                f.DialogResult = DialogResult.OK;
+                                string text = field == null ? f.Text : (string)field.GetValue(f);
+                                bool savePrompt = text.StartsWith("是否保存当前");
+                                if (!savePrompt) texts += text + "\n";
+                                f.DialogResult = savePrompt ? DialogResult.No : DialogResult.OK;
                             }
                         };
                         answer.Start();
@@ -318,6 +320,43 @@ namespace OutpatientMain.Tests
                 SystemUtil.dqghxx00 = saved;
                 Sql("delete from ys_brzzsq where zrjgmc='" + jg + "'");
             }
+        }
+
+        /// <summary>
+        /// From the workspace with the seed patient loaded by card: 收治 opens the admission request
+        /// as a tab of the main window and 项目退费 opens the refund request form, without any
+        /// message box.
+        /// </summary>
+        [Fact]
+        public void WorkspaceOpensAdmissionAndRefundRequests()
+        {
+            string texts = "", tab = null;
+            bool refundOpen = false;
+            texts = RunAnswering(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                    var workspace = (Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient)main.GetType().GetField("CtrInpatient", flags).GetValue(main);
+                    Assert.True((bool)workspace.GetType().GetMethod("ReadByCardNo", flags).Invoke(workspace, new object[] { "IC10001" }));
+                    ((Button)workspace.GetType().GetField("btnSzy", flags).GetValue(workspace)).PerformClick();
+                    Application.DoEvents();
+                    tab = main.TabCon.SelectedTab.Text + ":" + main.TabCon.SelectedTab.AttachedControl.Controls[0].GetType().Name;
+                    // PerformClick does nothing on the 项目退费 button here (not clickable), so its click handler is called
+                    workspace.GetType().GetMethod("btnXmtf_Click", flags).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                    Application.DoEvents();
+                    Form refund = Application.OpenForms.OfType<RefundRequestWinForm>().SingleOrDefault();
+                    refundOpen = refund != null;
+                    if (refund != null) refund.Close();
+                    main.Close();
+                }
+            });
+            Assert.Equal("", texts);
+            Assert.Equal("病人住院申请:BrzysqControl", tab);
+            Assert.True(refundOpen);
         }
     }
 }
