@@ -17,8 +17,8 @@ namespace OutpatientMain.Tests
     /// <summary>
     /// The visit workspace as the main window creates it, against the running back-end stand-in:
     /// the doctor of App.config signs in, a seed patient is found by card number and loaded, and
-    /// F3 saves. Message boxes are answered by a timer: "save the current ...?" with No, any other
-    /// one is recorded as an error.
+    /// F3 saves, F4 ends the visit. Dialogs are answered by a timer: the visit list with OK,
+    /// "save the current ...?" with No, any other one is recorded as an error.
     /// </summary>
     public class WorkspaceTests : IClassFixture<HisServerFixture>
     {
@@ -26,6 +26,57 @@ namespace OutpatientMain.Tests
 
         [Fact]
         public void CardNumberLoadsTheSeedPatientAndF3Saves()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                Assert.Same(main, workspace.FindForm());
+                Assert.Equal(10001L, SystemUtil.patient.Brid00);
+                Assert.Equal(DateTime.Now.ToString("yyyyMMdd") + "0001", SystemUtil.dqghxx00.Ghh000);
+
+                Press(main, Keys.F3);
+                Assert.True(SystemUtil.dqghxx00.Sfbc00);
+                DataTable gh = OracleDataAccess.ExecuteDataSet("select GHH000 from SF_BRXXB0 where BRID00=:BRID00 and GHRQ00=:GHRQ00",
+                    new OracleParameter[] { new OracleParameter(":BRID00", 10001), new OracleParameter(":GHRQ00", DateTime.Now.ToString("yyyyMMdd")) }).Tables[0];
+                Assert.Equal(1, gh.Rows.Count);
+            });
+        }
+
+        /// <summary>
+        /// F4 ends the visit where the hospital turns the key on (system parameter YS_SFXMKQYY
+        /// "Y"; the seed keeps "N", where the 诊治结束 button does the same): the visit list is
+        /// confirmed, the queue row becomes 诊结 (HZZT00 3) and the workspace lets the patient go.
+        /// </summary>
+        [Fact]
+        public void F4EndsTheVisitWhereTheParameterTurnsTheKeyOn()
+        {
+            string ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0001";
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y')");
+            cache.SetValue(null, null);
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    Press(main, Keys.F4);
+                    Assert.Null(SystemUtil.patient.Brid00);
+                });
+                Assert.Equal("3", Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where GHH000=:GHH000",
+                    new OracleParameter[] { new OracleParameter(":GHH000", ghh000) }).Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_SFXMKQYY'");
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where GHH000=:GHH000", new OracleParameter[] { new OracleParameter(":GHH000", ghh000) });
+                cache.SetValue(null, null);
+            }
+        }
+
+        /// <summary>
+        /// Signs in the doctor of App.config, opens the main window and reads card IC10001
+        /// (db/04_seed.sql: patient 10001, registered today with the doctor) into the workspace;
+        /// no dialog but a save prompt may have been shown by the end.
+        /// </summary>
+        private void WithSeedPatientLoaded(Action<Form, CtrlInpatient> body)
         {
             RunSta(delegate
             {
@@ -39,26 +90,25 @@ namespace OutpatientMain.Tests
                     Application.DoEvents();
                     var workspace = (CtrlInpatient)typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain)
                         .GetField("CtrInpatient", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-                    Assert.Same(main, workspace.FindForm());
-
-                    // 卡号读卡（db/04_seed.sql: IC10001 is patient 10001, registered today with the doctor)
                     bool read = (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(workspace, new object[] { "IC10001" });
                     Application.DoEvents();
                     Assert.True(read, string.Join("\n", errors));
-                    Assert.Equal(10001L, SystemUtil.patient.Brid00);
-                    Assert.Equal(DateTime.Now.ToString("yyyyMMdd") + "0001", SystemUtil.dqghxx00.Ghh000);
-
-                    workspace.Save(); // F3
-                    Application.DoEvents();
-                    Assert.True(SystemUtil.dqghxx00.Sfbc00);
-                    DataTable gh = OracleDataAccess.ExecuteDataSet("select GHH000 from SF_BRXXB0 where BRID00=:BRID00 and GHRQ00=:GHRQ00",
-                        new OracleParameter[] { new OracleParameter(":BRID00", 10001), new OracleParameter(":GHRQ00", DateTime.Now.ToString("yyyyMMdd")) }).Tables[0];
-                    Assert.Equal(1, gh.Rows.Count);
+                    body(main, workspace);
                     main.Close();
                 }
             });
             Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        /// <summary>
+        /// A key pressed on the main window, which previews keys before its controls.
+        /// </summary>
+        private static void Press(Form main, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(main, new object[] { new KeyEventArgs(key) });
+            Application.DoEvents();
         }
 
         /// <summary>
@@ -72,6 +122,11 @@ namespace OutpatientMain.Tests
                 if (f == main || !f.Modal) continue;
                 FieldInfo textField = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 string text = textField == null ? f.GetType().Name : (string)textField.GetValue(f);
+                if (f is ZhenJieShowFrom)
+                {
+                    f.DialogResult = DialogResult.OK;
+                    continue;
+                }
                 if (!text.StartsWith("是否保存当前"))
                 {
                     errors.Add(f.Text + ": " + text);
