@@ -433,9 +433,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
         }
 
+        /// <summary>
+        /// A diagnosis picked from the list changes the text, which cmbJbzd_TextChanged marks as
+        /// modified; BindZdmc rebinding the list raises this event and leaves the order unmodified.
+        /// </summary>
         private void cmbJbzd_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cmbJbzd_TextChanged(sender, e);
         }
 
         /// <summary>

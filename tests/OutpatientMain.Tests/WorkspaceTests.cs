@@ -17,8 +17,8 @@ namespace OutpatientMain.Tests
     /// <summary>
     /// The visit workspace as the main window creates it, against the running back-end stand-in:
     /// the doctor of App.config signs in, a seed patient is found by card number and loaded, and
-    /// F3 saves, F4 ends the visit. Dialogs are answered by a timer: the visit list with OK,
-    /// "save the current ...?" with No, any other one is recorded as an error.
+    /// F3 saves, F4 ends the visit. Dialogs are answered by a timer: the visit list with OK, any
+    /// other one with No and recorded as an error.
     /// </summary>
     public class WorkspaceTests : IClassFixture<HisServerFixture>
     {
@@ -74,7 +74,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// Signs in the doctor of App.config, opens the main window and reads card IC10001
         /// (db/04_seed.sql: patient 10001, registered today with the doctor) into the workspace;
-        /// no dialog but a save prompt may have been shown by the end.
+        /// no other dialog may have been shown by the end.
         /// </summary>
         private void WithSeedPatientLoaded(Action<Form, CtrlInpatient> body)
         {
@@ -112,8 +112,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Closes every dialog open over the main window: a save prompt with No, anything else
-        /// recorded as an error.
+        /// Closes every dialog open over the main window: the visit list with OK, anything else
+        /// with No, recorded as an error.
         /// </summary>
         private void AnswerDialogs(Form main)
         {
@@ -127,10 +127,7 @@ namespace OutpatientMain.Tests
                     f.DialogResult = DialogResult.OK;
                     continue;
                 }
-                if (!text.StartsWith("是否保存当前"))
-                {
-                    errors.Add(f.Text + ": " + text);
-                }
+                errors.Add(f.Text + ": " + text);
                 f.DialogResult = DialogResult.No;
             }
         }

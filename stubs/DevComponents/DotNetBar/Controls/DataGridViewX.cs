@@ -1,5 +1,6 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): DataGridViewX, a
-// WinForms DataGridView, and the two DataGridView column types the screens use.
+// WinForms DataGridView that also shows text in rows too short for Mono, and the two DataGridView
+// column types the screens use.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -18,6 +19,30 @@ namespace DevComponents.DotNetBar.Controls
         public void EndInit()
         {
             ((ISupportInitialize)this).EndInit();
+        }
+
+        /// <summary>
+        /// Mono's grid leaves a cell blank when its text is less than 4 pixels shorter than the
+        /// row; the screens size rows for Windows fonts (e.g. font size + 7), so such text is
+        /// drawn here, clipped to the cell.
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            string text = e.FormattedValue as string;
+            if (e.Handled || e.RowIndex < 0 || string.IsNullOrEmpty(text) || e.CellStyle.Font == null
+                || TextRenderer.MeasureText(text, e.CellStyle.Font).Height <= e.CellBounds.Height - 4)
+            {
+                return;
+            }
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            TextFormatFlags flags = TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter;
+            string alignment = e.CellStyle.Alignment.ToString();
+            if (alignment.EndsWith("Right")) flags |= TextFormatFlags.Right;
+            else if (alignment.EndsWith("Center")) flags |= TextFormatFlags.HorizontalCenter;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, e.CellBounds, selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, flags);
+            e.Handled = true;
         }
     }
 
