@@ -641,19 +641,27 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void btnNextPatient_Click(object sender, EventArgs e)
         {
             // The button rests until the next tick of timer, so a double click does not call two
-            // patients.
-            btnNextPatient.Enabled = false;
-            timer.Start();
+            // patients; timer_Tick is hooked to timer only in the appointment-queue mode.
+            if (YS_SFXMKQYY == "Y")
+            {
+                btnNextPatient.Enabled = false;
+                timer.Start();
+            }
             if (sfbmmz == "Y" && !string.IsNullOrEmpty(ckbh00))
             {
                 BmmzShunhu(ckbh00);
                 return;
             }
+            // 号别（SetYsghh）未取时候诊病人无从查询
+            if (ysGhhbid == null && ksGhhbid == null)
+            {
+                SetYsghh();
+            }
             BindTvHzbr();
             foreach (TreeNode node in tvHzbr.Nodes)
             {
                 Vw_ys_hzbr00ExtDTO hz = node.Tag as Vw_ys_hzbr00ExtDTO;
-                if (hz != null && hz.Id0000 != -1 && !string.IsNullOrEmpty(hz.Hzzt00))
+                if (hz != null && hz.Id0000 != -1 && hz.Hzzt00 == "0")
                 {
                     tvHzbr.SelectedNode = node;
                     menuJiaoZhen_Click(null, null);

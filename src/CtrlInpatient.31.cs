@@ -561,6 +561,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 SetEnable(false);
                 if (YS_SFXMKQYY == "Y")
                 {
+                    SetYsghh();
                     BindTvHzbr();
                 }
             }

@@ -354,6 +354,8 @@ namespace HisServer
             object ghh = Get(m, "GHH000");
             if (ghh == null && Get(m, "ID0000") != null)
                 ghh = Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM VW_YS_HZBR00 WHERE ID0000 = @i", P("i", Get(m, "ID0000")));
+            if (ghh == null && Get(m, "PBRID00") != null)
+                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT MAX(GHH000) FROM VW_YS_HZBR00 WHERE BRID00 = @b", P("b", Get(m, "PBRID00")));
             if (ghh == null) throw new ServiceFault("候诊病人未指定挂号号");
             return Convert.ToString(ghh, CultureInfo.InvariantCulture);
         }

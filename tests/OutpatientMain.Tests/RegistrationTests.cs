@@ -245,6 +245,53 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void NextPatientCallsTheWaitingPatientsInTurnAndRecalls()
+        {
+            // 工作台的顺呼、重呼（候诊列表面板不显示的默认模式）：两次顺呼叫两个候诊病人
+            Func<string, string> state = ghh000 => Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0]);
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
+                        Click(workspace, "btnNextPatient_Click");
+                        Click(workspace, "btnNextPatient_Click");
+                        Click(workspace, "btnAgain_Click");
+                        Assert.True(Control<System.Windows.Forms.Control>(workspace, "btnNextPatient").Enabled);
+                        main.Close();
+                    }
+                });
+                Assert.Equal(new[] { "正在呼叫:王小明(1号)！", "正在呼叫:陈丽(2号)！" }, boxes);
+                Assert.Equal("4", state(today + "0001"));
+                Assert.Equal("4", state(today + "0002"));
+                Assert.Equal("0", state(today + "0003"));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where HZZT00='4'");
+            }
+        }
+
+        [Fact]
+        public void ReferredPatientsListOpens()
+        {
+            // 接诊：本医生接收的转诊挂号列表（VW_YS_YXGH00_MZDZBL，按挂号日期时间排序）
+            WithPatient(delegate
+            {
+                using (JiezhenForm form = new JiezhenForm())
+                {
+                    Assert.Empty(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                }
+            });
+        }
+
+        [Fact]
         public void RegistrationDialogShowsTheClassFee()
         {
             WithPatient(delegate
