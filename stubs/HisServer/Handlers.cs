@@ -434,7 +434,7 @@ namespace HisServer
             JObject dto = Dto(call, null);
             Dictionary<string, object> m = Services.Example(dto);
             List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
-                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') = '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
                 P("b", Get(m, "BRID00")));
             if (rows.Count == 0) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
             return new JObject { ["resultKind"] = "object", ["result"] = Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
@@ -483,7 +483,7 @@ namespace HisServer
             object brid = Get(Services.Example(reg), "BRID00") ?? Get(Services.Example(classes), "BRID00");
             JObject map = new JObject();
             List<Dictionary<string, object>> last = Db.Rows(call.Conn, call.Tx,
-                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') = '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
                 P("b", brid));
             if (last.Count > 0) map["Sf_brxxb0ExtDTO"] = Services.ToDto(last[0], Services.FullTypeOf(reg));
             map["Bm_brgmxxDTO"] = Services.ToList(Db.Rows(call.Conn, call.Tx,

@@ -292,6 +292,52 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void PatientRegisteredAtTheWorkstationIsFoundAgainByCard()
+        {
+            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体确认），F3 保存挂号，再读卡即为本次挂号
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=:thrq00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":thrq00", today), new OracleParameter(":ghh000", today + "0003") });
+            List<string> boxes = new List<string>();
+            try
+            {
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                using (Timer timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (o, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag == null).ToList())
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                            f.Tag = "answered";
+                            if (f is BrGhForm) f.BeginInvoke((Action)(() => Click(f, "confirmBtn_Click")));
+                            else f.DialogResult = DialogResult.Yes;
+                        }
+                    };
+                    timer.Start();
+                    main.Show();
+                    Application.DoEvents();
+                    CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
+                    Func<bool> read = () => (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(workspace, new object[] { "IC10003" });
+                    read();
+                    string ghh000 = SystemUtil.dqghxx00.Ghh000;
+                    workspace.Save();
+                    Assert.True(read());
+                    Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
+                    main.Close();
+                }
+                Assert.Equal(new[] { "病人未挂号，是否要为病人挂号？", "挂号" }, boxes);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+            }
+        }
+
+        [Fact]
         public void RegistrationDialogShowsTheClassFee()
         {
             WithPatient(delegate
