@@ -28,6 +28,9 @@ INSERT INTO BM_TYZD00 (ZDMC00, BH0000, MC0000, YXBZ00, XSXH00) VALUES
  ('诊疗类别', '1', '检验', '1', '1'), ('诊疗类别', '2', '检查', '1', '2'), ('诊疗类别', '3', '治疗', '1', '3'),
  ('诊疗类别', '4', '手术', '1', '4'), ('诊疗类别', '9', '挂号', '1', '9'),
  ('血压体温范围', 'TW', '35-42', '1', '1'), ('血压体温范围', 'SSY', '60-250', '1', '2');
+-- the patient information form shows the short name of the document type (BZ0000) and the marital statuses (XT_ZD0000 HYZK00)
+UPDATE BM_TYZD00 SET BZ0000 = DECODE(BH0000, '01', '身份证', MC0000) WHERE ZDMC00 = '证件类型';
+INSERT INTO XT_ZD0000 (ZDBM00, DM0000, VALUE0, YXBZ00) VALUES ('HYZK00', '1', '未婚', '1'), ('HYZK00', '2', '已婚', '1');
 
 -- system parameters: features of the plain workstation on, outside integrations off
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES
@@ -77,9 +80,9 @@ INSERT INTO XT_ICD900 (ICD900, JBMC00, SYBZ00, PYSM00) VALUES
 
 -- patients, cards, accounts
 INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRJTDZ, BRBLH0, FBBH00, SFYD00, SFJZFP) VALUES
- (10001, '王小明', '男', '19750312', '01', '110101197503120035', '13800000001', '示例市示例路1号', 'BL10001', 1, '0', '0'),
- (10002, '陈丽', '女', '19880706', '01', '110101198807060046', '13800000002', '示例市示例路2号', 'BL10002', 1, '0', '0'),
- (10003, '赵子轩', '男', '20180921', '01', '110101201809210057', '13800000003', '示例市示例路3号', 'BL10003', 1, '0', '0');
+ (10001, '王小明', '男', '19750312', '01', '110101197503120039', '13800000001', '示例市示例路1号', 'BL10001', 1, '0', '0'),
+ (10002, '陈丽', '女', '19880706', '01', '110101198807060041', '13800000002', '示例市示例路2号', 'BL10002', 1, '0', '0'),
+ (10003, '赵子轩', '男', '20180921', '01', '110101201809210052', '13800000003', '示例市示例路3号', 'BL10003', 1, '0', '0');
 -- cards in use have ZT0000 '1'; the card reader's number (App.config IckCardNo) is ICKH00
 INSERT INTO IC_YHXX00 (BRID00, ICKH00, KMH000, ZT0000) VALUES (10001, 'IC10001', 'K10001', '1'), (10002, 'IC10002', 'K10002', '1'), (10003, 'IC10003', 'K10003', '1');
 INSERT INTO SF_BRZHXX (BRID00, ZYE000, YXQFJE, SFDJ00, TYJE00) VALUES (10001, 500, '0', '0', 0), (10002, 200, '0', '0', 0), (10003, 50, '0', '0', 0);

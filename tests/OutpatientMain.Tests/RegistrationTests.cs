@@ -120,6 +120,32 @@ namespace OutpatientMain.Tests
             Assert.False(OtherTool.IsTelehoneOrMobilephone("phone"));
         }
 
+        [Fact]
+        public void PatientInformationIsSavedFromTheDialog()
+        {
+            // 信息登记：证件类型取自字典（BM_TYZD00 的简称 BZ0000），身份证号通过校验，补填病人电话后保存
+            OracleParameter[] key = { new OracleParameter(":brid00", 10002) };
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (BrxxUpdate form = new BrxxUpdate(10002))
+                    {
+                        form.Show();
+                        Assert.Equal("身份证", Control<System.Windows.Forms.Control>(form, "cmbZJLX").Text);
+                        Control<System.Windows.Forms.Control>(form, "txtLxdh2").Text = "13900000002";
+                        Click(form, "btnOk_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                Assert.Equal("13900000002", Convert.ToString(OracleDataAccess.ExecuteDataSet("select BRDH00 from BM_BRXXB0 where BRID00=:brid00", key).Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update BM_BRXXB0 set BRDH00=null, BRZJLX='01' where BRID00=:brid00", new OracleParameter[] { new OracleParameter(":brid00", 10002) });
+            }
+        }
+
         /// <summary>
         /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
         /// </summary>
