@@ -34,6 +34,8 @@ namespace HisServer
                 case "registrationInit": return RegistrationInit(call);
                 case "registrationItems": return RegistrationItems(call);
                 case "scheduleStop": return ScheduleStop(call);
+                case "appointmentNotice": return AppointmentNotice(call);
+                case "appointmentBook": return AppointmentBook(call);
                 case "doctorWorkload": return DoctorWorkload(call);
                 case "registrationStep": return RegistrationStep(call);
                 case "patientFacts": return PatientFacts(call);
@@ -519,6 +521,43 @@ namespace HisServer
             string id = (string)Map(call)["GHHBID"];
             int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_YSGHHB SET TZBZ00 = DECODE(NVL(TZBZ00, '0'), '1', '0', '1') WHERE GHHBID = @i", P("i", id));
             if (n == 0) throw new ServiceFault("没有号别 " + id);
+            return Reply(new JObject());
+        }
+
+        /// <summary>
+        /// OE_BACK_HBHZXH_00002: the appointment notice of a patient (by BRID00, else by name and
+        /// ID number): the earlier appointments not attended (SF_YYBRB0 YYZT00 '0' before today).
+        /// </summary>
+        static JObject AppointmentNotice(Call call)
+        {
+            JObject dto = Dto(call, null);
+            Dictionary<string, object> m = Services.Example(dto);
+            object brid = Get(m, "BRID00");
+            if (brid == null || Convert.ToInt64(brid, CultureInfo.InvariantCulture) == 0)
+                brid = Db.Scalar(call.Conn, call.Tx, "SELECT MAX(BRID00) FROM BM_BRXXB0 WHERE BRXM00 = @x AND BRZJBH = @z", new Dictionary<string, object> { ["x"] = Get(m, "BRXM00"), ["z"] = Get(m, "BRZJBH") });
+            long missed = Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, "SELECT COUNT(*) FROM SF_YYBRB0 WHERE BRID00 = @b AND NVL(YYZT00, '0') = '0' AND YYRQ00 < @d",
+                new Dictionary<string, object> { ["b"] = brid, ["d"] = Today("yyyyMMdd") }) ?? 0, CultureInfo.InvariantCulture);
+            return Reply(new JObject { ["Ys_hbhzxhExtDTO"] = missed == 0 ? "" : "该病人有" + missed + "次预约未就诊" });
+        }
+
+        /// <summary>
+        /// OE_BACK_HBHZXH_00003 (SP_YY_INSERT_SF_YYBRB0): the number YYH000 of the number source
+        /// GHHBID is booked for the patient (YS_HBHZXH YYBZ00 '1') and the appointment is written to
+        /// SF_YYBRB0, both under a new YYID00.
+        /// </summary>
+        static JObject AppointmentBook(Call call)
+        {
+            Dictionary<string, object> m = Services.Example(Dto(call, null));
+            Dictionary<string, object> b = new Dictionary<string, object>
+            {
+                ["g"] = Get(m, "GHHBID"), ["h"] = Get(m, "YYH000"), ["b"] = Get(m, "BRID00"), ["x"] = Get(m, "BRXM00"), ["t"] = Get(m, "BRDH00"),
+                ["z"] = Get(m, "BRZJBH"), ["k"] = Get(m, "ICKH00"), ["r"] = Get(m, "YYRQ00"), ["s"] = Get(m, "YYSJ00"), ["y"] = Get(m, "YYYGBH"), ["l"] = Get(m, "YYLB00"),
+                ["i"] = Db.NextVal(call.Conn, call.Tx, "SQ_SF_YYBRB0_YYID00")
+            };
+            int n = Db.Execute(call.Conn, call.Tx, "UPDATE YS_HBHZXH SET YYBZ00 = '1', YYBZMC = '已预约', BRID00 = @b, BRXM00 = @x, BRDH00 = @t, BRZJBH = @z, ICKH00 = @k, "
+                + "YYRQ00 = @r, YYSJ00 = @s, YYYGBH = @y, YYLB00 = @l, YYZT00 = '0', YYID00 = @i WHERE GHHBID = @g AND YYH000 = @h AND NVL(YYBZ00, '0') <> '1'", b);
+            if (n == 0) throw new ServiceFault("预约号 " + b["h"] + " 不可预约");
+            Db.Execute(call.Conn, call.Tx, "INSERT INTO SF_YYBRB0 (YYID00, BRID00, YYH000, YYRQ00, YYYSBH, YYZT00) VALUES (@i, @b, @h, @r, @y, '0')", b);
             return Reply(new JObject());
         }
 

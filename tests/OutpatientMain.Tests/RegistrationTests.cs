@@ -146,6 +146,38 @@ namespace OutpatientMain.Tests
             }
         }
 
+        [Fact]
+        public void AppointmentIsBookedForTheCurrentPatient()
+        {
+            // 预约：当前病人预约医生明日的 2 号（db/04_seed.sql 号源 2），号被占用并写入预约病人表
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    SystemUtil.patient.Ickh00 = "IC10002";
+                    using (FrmYuyue form = new FrmYuyue())
+                    {
+                        form.afterReadCard(SystemUtil.patient);
+                        form.Show();
+                        DataGridView slots = Control<DataGridView>(form, "dgv");
+                        Assert.Equal(3, slots.Rows.Count);
+                        slots.CurrentCell = slots.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Control<System.Windows.Forms.Control>(form, "txtDhhm").Text = "13800000002";
+                        Click(form, "btnYy_Click");
+                    }
+                });
+                Assert.Equal(new[] { "预约成功！" }, boxes);
+                DataTable booked = OracleDataAccess.ExecuteDataSet("select h.BRXM00, b.YYH000 from YS_HBHZXH h, SF_YYBRB0 b where h.YYID00=b.YYID00 and b.BRID00=10002").Tables[0];
+                Assert.Equal("陈丽", Convert.ToString(booked.Rows.Cast<DataRow>().Single()["BRXM00"]));
+                Assert.Equal(2L, Convert.ToInt64(booked.Rows[0]["YYH000"]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_YYBRB0 where BRID00=10002");
+                OracleDataAccess.ExecuteNoneQuery("update YS_HBHZXH set YYBZ00='0', YYBZMC='可预约', BRID00=null, BRXM00=null, BRDH00=null, BRZJBH=null, ICKH00=null, YYRQ00=null, YYSJ00=null, YYYGBH=null, YYLB00=null, YYZT00=null, YYID00=null where GHHBID=2");
+            }
+        }
+
         /// <summary>
         /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
         /// </summary>
