@@ -557,7 +557,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 iniAddTab();
                 initDlys();
                 initYhzb();
-                // Nothing can be written before a patient is read.
+                // Nothing can be written before a patient is read; the workspace starts with no
+                // patient, as clearBrxx leaves it (the 接诊 list reads SystemUtil.patient.Brid00).
+                clearBrxx();
                 SetEnable(false);
                 if (YS_SFXMKQYY == "Y")
                 {

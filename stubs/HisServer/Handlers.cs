@@ -35,6 +35,7 @@ namespace HisServer
                 case "registrationItems": return RegistrationItems(call);
                 case "scheduleStop": return ScheduleStop(call);
                 case "appointmentNotice": return AppointmentNotice(call);
+                case "registrationTransfer": return RegistrationTransfer(call);
                 case "appointmentBook": return AppointmentBook(call);
                 case "doctorWorkload": return DoctorWorkload(call);
                 case "registrationStep": return RegistrationStep(call);
@@ -521,6 +522,23 @@ namespace HisServer
             string id = (string)Map(call)["GHHBID"];
             int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_YSGHHB SET TZBZ00 = DECODE(NVL(TZBZ00, '0'), '1', '0', '1') WHERE GHHBID = @i", P("i", id));
             if (n == 0) throw new ServiceFault("没有号别 " + id);
+            return Reply(new JObject());
+        }
+
+        /// <summary>
+        /// OE_BACK_ZHUANGUAHAO_00001 (转挂号, 接诊): the registration GHID00 takes the given columns
+        /// of Sf_brxxb0 (department, doctor, referral flag) and its queue row the given department
+        /// and doctor of Sf_hzbr00.
+        /// </summary>
+        static JObject RegistrationTransfer(Call call)
+        {
+            Dictionary<string, object> reg = Services.Example(Dto(call, "Sf_brxxb0"));
+            object ghid = Get(reg, "GHID00");
+            if (ghid == null) throw new ServiceFault("转挂号缺少挂号 ID");
+            Services.Update(call, "SF_BRXXB0", Db.Columns(call.Conn, call.Tx, "SF_BRXXB0"), reg, new List<string> { "GHID00" }, true);
+            Dictionary<string, object> queue = Services.Example(Dto(call, "Sf_hzbr00"));
+            queue["GHH000"] = Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM SF_BRXXB0 WHERE GHID00 = @g", P("g", ghid));
+            Services.Update(call, "SF_HZBR00", Db.Columns(call.Conn, call.Tx, "SF_HZBR00"), queue, new List<string> { "GHH000" }, false);
             return Reply(new JObject());
         }
 

@@ -337,16 +337,33 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
-        public void ReferredPatientsListOpens()
+        public void ReferredPatientIsReceived()
         {
-            // 接诊：本医生接收的转诊挂号列表（VW_YS_YXGH00_MZDZBL，按挂号日期时间排序）
-            WithPatient(delegate
+            // 接诊：李红(1002)转给本医生的陈丽挂号 5002，列出（VW_YS_YXGH00_MZDZBL）并接诊（OE_BACK_ZHUANGUAHAO_00001）
+            OracleParameter[] key = { new OracleParameter(":ghid00", 5002) };
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00='1', ZZYSBH=1001, ZZKSBH=101, ZCRQ00=:zcrq00, ZCYSBH=1002, JZYS00=1002, JZYSXM='李红' where GHID00=:ghid00",
+                new OracleParameter[] { new OracleParameter(":zcrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", 5002) });
+            try
             {
-                using (JiezhenForm form = new JiezhenForm())
+                List<string> boxes = WithPatient(delegate
                 {
-                    Assert.Empty(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
-                }
-            });
+                    using (JiezhenForm form = new JiezhenForm())
+                    {
+                        form.Show();
+                        Assert.Single(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                        Click(form, "jzBtn_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                DataRow gh = OracleDataAccess.ExecuteDataSet("select JZYS00, SFZZ00 from SF_BRXXB0 where GHID00=:ghid00", key).Tables[0].Rows[0];
+                Assert.Equal(1001, Convert.ToInt32(gh["JZYS00"]));
+                Assert.Equal("0", Convert.ToString(gh["SFZZ00"]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00=null, ZZYSBH=null, ZZKSBH=null, ZCRQ00=null, ZCYSBH=null, JZYS00=1001, JZYSXM='张明' where GHID00=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set JZKS00=null, JZKSMC=null, GHYSXM=null where ID0000=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+            }
         }
 
         [Fact]
