@@ -46,6 +46,11 @@ namespace OutpatientMain.Tests
                     editor.SetText(text);
                     var grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
                     grid.Rows.Add("1", "急性支气管炎", "J20.9", false, true, null);
+                    // 录入诊断名称的开头，按 XT_ICD900 补全名称与 ICD
+                    grid.CurrentCell = grid.Rows[grid.Rows.Add("1", "", "", false, false, null)].Cells["Zdmc00"];
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = "高血压";
+                    grid.EndEdit();
                     workspace.Save();
                     Application.DoEvents();
 
@@ -54,8 +59,9 @@ namespace OutpatientMain.Tests
                     Assert.Contains(text, editor.axNsoControl1.GetDocumentText());
                     grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
                     string names = "";
-                    foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + ";";
+                    foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + "," + Convert.ToString(row.Cells["Icd900"].Value) + ";";
                     Assert.Contains("急性支气管炎", names);
+                    Assert.True(names.Contains("高血压病（原发性）,I10.x00"), names);
                     main.Close();
                 }
             });

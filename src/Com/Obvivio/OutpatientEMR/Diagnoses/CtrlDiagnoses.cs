@@ -86,7 +86,7 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             DataGridViewRow row = dgv.Rows[e.RowIndex];
             string name = Convert.ToString(row.Cells["Zdmc00"].Value);
             if (dgv.Columns[e.ColumnIndex].Name != "Zdmc00" || name == "") return;
-            DataTable dt = DtoTableHandler.Query("select icd900,jbmc00 from xt_icd900 where jbmc00 like :jbmc00 and sybz00='1' order by icd900", "jbmc00", name + "%");
+            DataTable dt = DtoTableHandler.Query("select icd900,jbmc00 from xt_icd900 where jbmc00 like :jbmc00 and nvl(sybz00,'1')<>'0' order by icd900", "jbmc00", name + "%");
             if (dt.Rows.Count > 0)
             {
                 row.Cells["Icd900"].Value = Convert.ToString(dt.Rows[0]["ICD900"]);
