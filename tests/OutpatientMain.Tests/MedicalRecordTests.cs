@@ -69,6 +69,31 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 健康信息 with the network switched off says only that (YS_JKXXDZ_NEW), no error
+        /// </summary>
+        [Fact]
+        public void HealthInformationSwitchedOffSaysSo()
+        {
+            RunSta(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    answer.Tick += delegate { CloseDialogs(main); };
+                    answer.Start();
+                    main.Show();
+                    Application.DoEvents();
+                    var workspace = (CtrlInpatient)Field(main, "CtrInpatient");
+                    Load(workspace);
+                    ((Button)Field(workspace, "bynJkxx")).PerformClick();
+                    main.Close();
+                }
+            });
+            Assert.Equal(new[] { "提示: YS_JKXXDZ_NEW参数未开启！" }, errors);
+        }
+
+        /// <summary>
         /// 读卡 IC10001 (seed patient 10001, registered today with the doctor)
         /// </summary>
         private void Load(CtrlInpatient workspace)
