@@ -58,8 +58,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     EMREditorNsOfficeWrite editor2 = (EMREditorNsOfficeWrite)tabWrite.Tabs[i].Tag;
                     // A saved document already open in a tab is reselected by Wsid00, not opened
-                    // twice. New documents (dto null) always get a fresh tab.
-                    if (dto != null && editor2.entry.Wsid00 == dto.Wsid00)
+                    // twice; tabs of unsaved documents (entry null) are passed over. New documents
+                    // (dto null) always get a fresh tab.
+                    if (dto != null && editor2.entry != null && editor2.entry.Wsid00 == dto.Wsid00)
                     {
                         tabWrite.SelectedTabIndex = i;
                         eMREditorNsOfficeWrite = editor2;

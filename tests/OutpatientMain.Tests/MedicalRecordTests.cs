@@ -62,6 +62,19 @@ namespace OutpatientMain.Tests
                     foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + "," + Convert.ToString(row.Cells["Icd900"].Value) + ";";
                     Assert.Contains("急性支气管炎", names);
                     Assert.True(names.Contains("高血压病（原发性）,I10.x00"), names);
+
+                    // 新建（模板确定）并保存第二份；重新读卡后再新建一份不保存，在右侧列表打开未在页签中的那份
+                    ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
+                    workspace.Save();
+                    Load(workspace);
+                    editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                    ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
+                    TreeView list = (TreeView)((Control)Field(workspace, "workField")).Controls[0];
+                    foreach (TreeNode node in list.Nodes)
+                    {
+                        if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != editor.entry.Wsid00) list.SelectedNode = node;
+                    }
+                    Application.DoEvents();
                     main.Close();
                 }
             });
@@ -119,6 +132,11 @@ namespace OutpatientMain.Tests
                 if (f == main || !f.Modal) continue;
                 FieldInfo textField = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 string msg = textField == null ? f.GetType().Name : (string)textField.GetValue(f);
+                if (f is FrmSelectRecordTemplate)
+                {
+                    typeof(FrmSelectRecordTemplate).GetMethod("btnOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                    continue;
+                }
                 if (!msg.StartsWith("是否保存当前")) errors.Add(f.Text + ": " + msg);
                 f.DialogResult = DialogResult.No;
             }
