@@ -167,11 +167,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
                 ArrayList arr = cardreadhandler.GetBrxxByid(ghInfo.Brid00.Value, null);
-                // Only the first patient record returned for the visit's Brid00 is used. Its visit
-                // id and number are overwritten with the selected visit's values.
+                // Only the first patient record returned for the visit's Brid00 is used, copied into
+                // the editor's DTO type. Its visit id and number are overwritten with the selected
+                // visit's values.
                 if (arr != null && arr.Count > 0)
                 {
-                    com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO inpatient = (com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO)arr[0];
+                    com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO inpatient = OtherTool.SetProperties<com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO, com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO>((com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO)arr[0]);
                     inpatient.Ghid00 = ghInfo.Ghid00;
                     inpatient.Ghh000 = ghInfo.Ghh000;
 

@@ -75,6 +75,12 @@ namespace OutpatientMain.Tests
                         if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != editor.entry.Wsid00) list.SelectedNode = node;
                     }
                     Application.DoEvents();
+
+                    // 就诊树右键“病历”：该次就诊的病历在新页签中打开
+                    TreeView visits = (TreeView)Field(workspace, "trvOutPatient");
+                    visits.SelectedNode = visits.Nodes[0];
+                    ((ToolStripMenuItem)Field(workspace, "MenuBl")).PerformClick();
+                    Assert.StartsWith("病历-", tabControl.Tabs[tabControl.Tabs.Count - 1].Text);
                     main.Close();
                 }
             });
