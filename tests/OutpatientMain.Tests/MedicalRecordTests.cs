@@ -16,7 +16,8 @@ namespace OutpatientMain.Tests
     /// <summary>
     /// The record tab of the workspace against the running back-end stand-in: the seed patient is
     /// loaded by card number, the doctor writes the record and enters a diagnosis, F3 saves both,
-    /// and loading the patient again shows them. Any message box is recorded as an error.
+    /// and loading the patient again shows them; a new record beside a saved one, a record opened
+    /// from the list and the visit tree's 病历 open cleanly. Any message box is recorded as an error.
     /// </summary>
     public class MedicalRecordTests : IClassFixture<HisServerFixture>
     {
@@ -68,11 +69,12 @@ namespace OutpatientMain.Tests
                     workspace.Save();
                     Load(workspace);
                     editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                    string shown = editor.entry.Wsid00;
                     ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
                     TreeView list = (TreeView)((Control)Field(workspace, "workField")).Controls[0];
                     foreach (TreeNode node in list.Nodes)
                     {
-                        if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != editor.entry.Wsid00) list.SelectedNode = node;
+                        if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != shown) list.SelectedNode = node;
                     }
                     Application.DoEvents();
 
