@@ -178,7 +178,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// Western job: a letter typed in the drug cell opens the drug entry, AMXLJN picks 阿莫西林胶囊
         /// with its frequency and days, a dose of 2 gives the total, the prescription is saved, read
-        /// back from the visit's history and deleted.
+        /// back from the visit's history with its amount, doctor, units and grades, and deleted.
         /// </summary>
         [Fact]
         public void WesternLineIsSavedReadBackFromHistoryAndDeleted()
@@ -202,7 +202,10 @@ namespace OutpatientMain.Tests
                 Assert.True(screen.Save());
                 ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
                 string cflsh = screen.cflsh;
-                Assert.Equal("阿莫西林胶囊", ((Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history)).Cfmc00);
+                Vw_ys_yjcfhistory_mzdzblDTO saved = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
+                Assert.Equal("阿莫西林胶囊", saved.Cfmc00);
+                // the order list's amount and doctor, the units that quoting needs, the grade 上一方 filters on
+                Assert.Equal(new object[] { 225d, "张明", "g", "盒", "0" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00 });
 
                 screen.Bind2(history);
                 screen.DeleteAll();
