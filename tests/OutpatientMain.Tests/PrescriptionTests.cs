@@ -215,6 +215,36 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 模板引用 as the western screen calls it: the template's drug comes in, and the prescription
+        /// note (说明) stays empty, the category code "0" given to the dialog being no note.
+        /// </summary>
+        [Fact]
+        public void TemplateIsQuotedWithoutTheCategoryCodeAsNote()
+        {
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("insert into XT_YZMB00 (MBID00, MBMC00, MBLX00, MBFL00, CZY000, YXBZ00) values (900001, '感冒', '6', '00', 1001, '1')");
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("insert into XT_YPMBMX (MXID00, MBID00, YPNM00, YPMC00, JL0000, PCID00, YYSJ00) values (900001, 900001, 1, '阿莫西林胶囊', 2, 3, 3)");
+            try
+            {
+                using (Form host = new Form())
+                using (var quote = new Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager.FrmPrescriptionTemplateQuote("6", 201, "00", "0"))
+                {
+                    WesternMedicine screen = NewWesternScreen(host);
+                    quote.BindDrugTemplate("900001");
+                    quote.btnOk_Click(null, null);
+                    screen.QuoteTemplate(quote.listSelect, quote.bz0000);
+
+                    Assert.Equal("阿莫西林胶囊", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+                    Assert.Equal("", Field<Control>(screen, "cmbCfsm").Text);
+                }
+            }
+            finally
+            {
+                Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from XT_YPMBMX where MBID00 = 900001");
+                Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from XT_YZMB00 where MBID00 = 900001");
+            }
+        }
+
+        /// <summary>
         /// Herbal job: HQ picks 黄芪, 7 doses of 10 g (once a day) give 70 g, usage from the usage list; the
         /// saved prescription is read back from the visit's history.
         /// </summary>

@@ -39,7 +39,7 @@ namespace Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager
         public ArrayList listSelect = new ArrayList();
 
         /// <summary>
-        /// 处方类别标志（0 西药、1 中成药、2 中药……），确定后为所选模板的标志
+        /// 处方类别标志（0 西药、1 中成药、2 中药……）；确定后为所选模板的 BZ0000，引用方把它填入处方说明
         /// </summary>
         public string bz0000;
 
@@ -220,10 +220,7 @@ namespace Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager
                 if (Convert.ToBoolean(dgvMx.Rows[i].Cells["XZ"].Value ?? false)) chosen.ImportRow(details.Rows[i]);
             }
             listSelect = DtoTableHandler.ToList(chosen, details.Columns.Contains("YPMC00") ? typeof(Vw_xt_ypmbmxExtDTO) : typeof(Vw_xt_zlmbmxDTO));
-            if (selected != null && selected.Table.Columns.Contains("BZ0000") && selected["BZ0000"] != DBNull.Value)
-            {
-                bz0000 = Convert.ToString(selected["BZ0000"]);
-            }
+            bz0000 = selected != null && selected.Table.Columns.Contains("BZ0000") ? selected["BZ0000"] as string : null;
             if (sender != null) DialogResult = DialogResult.OK;
         }
 
