@@ -243,28 +243,31 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_MZCF_CALCUGROSS: total quantity of a drug line. Doses = times per cycle (BM_PC0000
-        /// ZQCS00 per ZQCD00 days) over the days (Yysj00); smallest units = dose (Csl000) x conversion
-        /// (Zhl000, 1 when absent) x doses; packs = that / pack size (F2j000), rounded up.
+        /// ZQCS00 per ZQCD00 days) over the days (Yysj00); dose units = dose (Csl000) x the dose
+        /// unit's factor (F2j000, 1 when absent) x doses; total = that / the factor of the unit
+        /// chosen by the doctor (Zhl000, named Cfdw00), else of the dispensing unit (BM_YD0000
+        /// M2J000, MZFYDW), rounded up.
         /// </summary>
         static JObject CalcGross(Call call)
         {
             Dictionary<string, object> m = Services.Example(Dto(call, "Ys_cfmx00"));
             double dose = Convert.ToDouble(Get(m, "CSL000") ?? 0, CultureInfo.InvariantCulture);
-            double zhl = Convert.ToDouble(Get(m, "ZHL000") ?? 1, CultureInfo.InvariantCulture);
             double f2j = Convert.ToDouble(Get(m, "F2J000") ?? 1, CultureInfo.InvariantCulture);
             double days = Convert.ToDouble(Get(m, "YYSJ00") ?? 1, CultureInfo.InvariantCulture);
             List<Dictionary<string, object>> pc = Db.Rows(call.Conn, call.Tx, "SELECT ZQCS00, ZQCD00 FROM BM_PC0000 WHERE PCID00 = @p", P("p", Get(m, "PCID00")));
             double times = pc.Count == 0 ? 1 : Convert.ToDouble(pc[0]["ZQCS00"] ?? 1, CultureInfo.InvariantCulture);
             double cycle = pc.Count == 0 ? 1 : Math.Max(1, Convert.ToDouble(pc[0]["ZQCD00"] ?? 1, CultureInfo.InvariantCulture));
-            double units = dose * (zhl <= 0 ? 1 : zhl) * times * Math.Ceiling(days / cycle);
-            double packs = Math.Ceiling(units / (f2j <= 0 ? 1 : f2j));
-            object unit = Db.Scalar(call.Conn, call.Tx, "SELECT MZFYDW FROM BM_YD0000 WHERE YPNM00 = @y", P("y", Get(m, "YPNM00")));
+            double units = dose * (f2j <= 0 ? 1 : f2j) * times * Math.Ceiling(days / cycle);
+            List<Dictionary<string, object>> yd = Db.Rows(call.Conn, call.Tx, "SELECT MZFYDW, M2J000 FROM BM_YD0000 WHERE YPNM00 = @y", P("y", Get(m, "YPNM00")));
+            object unit = Get(m, "ZHL000") != null ? Get(m, "CFDW00") : yd.Count == 0 ? null : yd[0]["MZFYDW"];
+            double zhl = Convert.ToDouble(Get(m, "ZHL000") ?? (yd.Count == 0 ? null : yd[0]["M2J000"]) ?? 1, CultureInfo.InvariantCulture);
+            double packs = Math.Ceiling(Math.Round(units / (zhl <= 0 ? 1 : zhl), 6));
             JObject res = new JObject
             {
                 ["$type"] = Services.HashtableType,
                 ["p_zsl000"] = packs,
                 ["p_zldw00"] = Convert.ToString(unit, CultureInfo.InvariantCulture) ?? "",
-                ["p_zlzhl0"] = f2j
+                ["p_zlzhl0"] = zhl
             };
             return Reply(new JObject { ["RESOBJECT"] = res });
         }

@@ -69,7 +69,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit (MZFYDW, 盒) the server names;
+        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit (MZFYDW, 盒, 6 g) the server names;
         /// execution count = times × days; amount = unit price × total.
         /// </summary>
         [Fact]
@@ -93,10 +93,10 @@ namespace OutpatientMain.Tests
 
                 Call(screen, "CaluateGross", row);
 
-                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.Equal(3d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
                 Assert.Equal("MZFYDW", Convert.ToString(row.Cells["CFDW00"].Value));
                 Assert.Equal(9, Convert.ToInt32(row.Cells["ZXCS00"].Value));
-                Assert.Equal("225", Field<Control>(screen, "lblZje").Text);
+                Assert.Equal("37.5", Field<Control>(screen, "lblZje").Text);
             }
         }
 
@@ -198,14 +198,14 @@ namespace OutpatientMain.Tests
                 row.Cells["CSL000"].Value = "2";
 
                 Assert.Equal("阿莫西林胶囊", Convert.ToString(row.Cells["YPMC00"].Value));
-                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.Equal(3d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
                 Assert.True(screen.Save());
                 ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
                 string cflsh = screen.cflsh;
                 Vw_ys_yjcfhistory_mzdzblDTO saved = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
                 Assert.Equal("阿莫西林胶囊", saved.Cfmc00);
                 // the order list's amount and doctor, the units that quoting needs, the grade 上一方 filters on
-                Assert.Equal(new object[] { 225d, "张明", "g", "盒", "0" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00 });
+                Assert.Equal(new object[] { 37.5d, "张明", "g", "盒", "0" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00 });
 
                 screen.Bind2(history);
                 screen.DeleteAll();
