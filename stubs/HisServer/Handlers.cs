@@ -246,7 +246,7 @@ namespace HisServer
         /// ZQCS00 per ZQCD00 days) over the days (Yysj00); dose units = dose (Csl000) x the dose
         /// unit's factor (F2j000, 1 when absent) x doses; total = that / the factor of the unit
         /// chosen by the doctor (Zhl000, named Cfdw00), else of the dispensing unit (BM_YD0000
-        /// M2J000, MZFYDW), rounded up.
+        /// M2J000, MZFYDW), rounded up. A herb takes its packets (Yysj00) as the doses.
         /// </summary>
         static JObject CalcGross(Call call)
         {
@@ -254,11 +254,13 @@ namespace HisServer
             double dose = Convert.ToDouble(Get(m, "CSL000") ?? 0, CultureInfo.InvariantCulture);
             double f2j = Convert.ToDouble(Get(m, "F2J000") ?? 1, CultureInfo.InvariantCulture);
             double days = Convert.ToDouble(Get(m, "YYSJ00") ?? 1, CultureInfo.InvariantCulture);
-            List<Dictionary<string, object>> pc = Db.Rows(call.Conn, call.Tx, "SELECT ZQCS00, ZQCD00 FROM BM_PC0000 WHERE PCID00 = @p", P("p", Get(m, "PCID00")));
+            List<Dictionary<string, object>> yd = Db.Rows(call.Conn, call.Tx, "SELECT MZFYDW, M2J000, LBBH00 FROM BM_YD0000 WHERE YPNM00 = @y", P("y", Get(m, "YPNM00")));
+            // a herb (LBBH00 2) is weighed per packet: its screen sends the packets as days and the times a day it is taken as PCID00
+            bool herb = yd.Count > 0 && Convert.ToString(yd[0]["LBBH00"], CultureInfo.InvariantCulture) == "2";
+            List<Dictionary<string, object>> pc = herb ? new List<Dictionary<string, object>>() : Db.Rows(call.Conn, call.Tx, "SELECT ZQCS00, ZQCD00 FROM BM_PC0000 WHERE PCID00 = @p", P("p", Get(m, "PCID00")));
             double times = pc.Count == 0 ? 1 : Convert.ToDouble(pc[0]["ZQCS00"] ?? 1, CultureInfo.InvariantCulture);
             double cycle = pc.Count == 0 ? 1 : Math.Max(1, Convert.ToDouble(pc[0]["ZQCD00"] ?? 1, CultureInfo.InvariantCulture));
             double units = dose * (f2j <= 0 ? 1 : f2j) * times * Math.Ceiling(days / cycle);
-            List<Dictionary<string, object>> yd = Db.Rows(call.Conn, call.Tx, "SELECT MZFYDW, M2J000 FROM BM_YD0000 WHERE YPNM00 = @y", P("y", Get(m, "YPNM00")));
             object unit = Get(m, "ZHL000") != null ? Get(m, "CFDW00") : yd.Count == 0 ? null : yd[0]["MZFYDW"];
             double zhl = Convert.ToDouble(Get(m, "ZHL000") ?? (yd.Count == 0 ? null : yd[0]["M2J000"]) ?? 1, CultureInfo.InvariantCulture);
             double packs = Math.Ceiling(Math.Round(units / (zhl <= 0 ? 1 : zhl), 6));

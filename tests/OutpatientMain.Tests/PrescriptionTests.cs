@@ -245,7 +245,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Herbal job: HQ picks 黄芪, 7 doses of 10 g (once a day) give 70 g, usage from the usage list; the
+        /// Herbal job: HQ picks 黄芪, 7 packets of 10 g (taken twice a day) give 70 g, usage from the usage list; the
         /// saved prescription is read back from the visit's history.
         /// </summary>
         [Fact]
@@ -265,6 +265,7 @@ namespace OutpatientMain.Tests
                 grid.BeginEdit(true);
                 Call(screen, "txt_KeyPress", Field<TextBox>(screen, "txt"), new KeyPressEventArgs('h'));
                 Field<Control>(screen, "txtGj").Text = "7";
+                Field<Control>(screen, "cmbMrjc").Text = "2";
                 grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
                 grid.Rows[0].Cells["CSL000"].Value = "10";
                 Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
