@@ -215,7 +215,7 @@ namespace HisServer
 
         #region prescriptions
 
-        /// <summary>OE_BACK_MZCF_DELETE: deletes the given lines; Count is the lines left on their prescriptions.</summary>
+        /// <summary>OE_BACK_MZCF_DELETE: deletes the given lines, and a prescription left without lines; Count is the lines left on their prescriptions.</summary>
         static JObject PrescriptionDelete(Call call)
         {
             HashSet<string> heads = new HashSet<string>();
@@ -235,8 +235,10 @@ namespace HisServer
             object brid00 = null;
             foreach (string h in heads)
             {
-                left += Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, "SELECT COUNT(*) FROM YS_CFMX00 WHERE CFLSH0 = @c", P("c", h)));
+                long n = Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, "SELECT COUNT(*) FROM YS_CFMX00 WHERE CFLSH0 = @c", P("c", h)));
+                left += n;
                 brid00 = brid00 ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YS_CFXXB0 WHERE CFLSH0 = @c", P("c", h));
+                if (n == 0) Db.Execute(call.Conn, call.Tx, "DELETE FROM YS_CFXXB0 WHERE CFLSH0 = @c", P("c", h));
             }
             return Reply(new JObject { ["account"] = Balance(call, brid00), ["Count"] = left.ToString(CultureInfo.InvariantCulture) });
         }

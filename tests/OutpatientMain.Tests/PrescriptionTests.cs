@@ -178,7 +178,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// Western job: a letter typed in the drug cell opens the drug entry, AMXLJN picks 阿莫西林胶囊
         /// with its frequency and days, a dose of 2 gives the total, the prescription is saved, read
-        /// back from the visit's history with its amount, doctor, units and grades, and deleted.
+        /// back from the visit's history with its amount, doctor, units and grades, and deleted with its head.
         /// </summary>
         [Fact]
         public void WesternLineIsSavedReadBackFromHistoryAndDeleted()
@@ -211,6 +211,7 @@ namespace OutpatientMain.Tests
                 screen.DeleteAll();
 
                 Assert.Empty(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, cflsh, null, null));
+                Assert.Equal(0, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select CFLSH0 from YS_CFXXB0 where CFLSH0 = :CFLSH0", new[] { new System.Data.OracleClient.OracleParameter(":CFLSH0", cflsh) }).Tables[0].Rows.Count);
             }
         }
 
