@@ -204,8 +204,8 @@ namespace OutpatientMain.Tests
                 string cflsh = screen.cflsh;
                 Vw_ys_yjcfhistory_mzdzblDTO saved = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
                 Assert.Equal("阿莫西林胶囊", saved.Cfmc00);
-                // the order list's amount and doctor, the units that quoting needs, the grade 上一方 filters on
-                Assert.Equal(new object[] { 37.5d, "张明", "g", "盒", "0" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00 });
+                // the order list's amount and doctor, the units that quoting needs, the grade 上一方 filters on, the status text
+                Assert.Equal(new object[] { 37.5d, "张明", "g", "盒", "0", "未收费" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00, saved.Zt0000 });
 
                 screen.Bind2(history);
                 screen.DeleteAll();
