@@ -9,6 +9,12 @@ UPDATE BM_YGBM00 SET BMBH00 = 101 WHERE YGBH00 = 1001;
 UPDATE BM_TYZD00 SET BH0000 = '6' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '4';
 UPDATE BM_TYZD00 SET BH0000 = '4' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '1';
 UPDATE BM_ZLZD00 SET LBBH00 = 4 WHERE LBBH00 = 1;
+-- Exam 3 and treatment 1: the exam tab lists, quotes and prices body sites of LBBH00 3, the
+-- treatment tab takes 1, 2, 5, 7...
+UPDATE BM_TYZD00 SET BH0000 = '1' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '3';
+UPDATE BM_TYZD00 SET BH0000 = '3' WHERE ZDMC00 = '诊疗类别' AND BH0000 = '2';
+UPDATE BM_ZLZD00 SET LBBH00 = 1 WHERE LBBH00 = 3;
+UPDATE BM_ZLZD00 SET LBBH00 = 3 WHERE LBBH00 = 2;
 
 -- Specimens: the lab row offers the item's specimens (BM_JYXMBB) and starts on its default
 -- (BM_ZLZD00.BBID00); save refuses a lab row without one.

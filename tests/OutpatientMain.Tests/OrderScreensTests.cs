@@ -189,8 +189,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// An exam item picked into the grid is saved with its fee lines, listed in the visit's history and bound
-        /// back, and cancelled again.
+        /// An exam item picked into the grid is saved with its fee lines, listed in the visit's history, quoted by
+        /// 上一方, bound back, and cancelled again.
         /// </summary>
         [Fact]
         public void ExamIsOrderedSavedListedAndCancelled()
@@ -231,7 +231,14 @@ namespace OutpatientMain.Tests
                     }
                     Assert.NotNull(cflsh0);
                     Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=" + long.Parse(cflsh0)).Tables[0].Rows.Count);
+                    // 上一方 quotes the order just saved into a new one, priced again
+                    screen.SyfXyf(0);
+                    Assert.Equal("胸部正位片", Convert.ToString(screen.dgvExam.Rows[0].Cells["Zlxmjc"].Value));
+                    Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
                     screen.Bind2(mine);
+                    // binding over the unsaved quote asked whether to save it (closed: not saved)
+                    Assert.Equal("提示", shown);
+                    shown = "";
                     Assert.Equal(cflsh0, Convert.ToString(screen.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
                     Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
 
