@@ -120,6 +120,32 @@ namespace OutpatientMain.Tests
             Assert.False(OtherTool.IsTelehoneOrMobilephone("phone"));
         }
 
+        [Fact]
+        public void PatientInformationIsSavedFromTheDialog()
+        {
+            // 信息登记：证件类型取自字典（BM_TYZD00 的简称 BZ0000），身份证号通过校验，补填病人电话后保存
+            OracleParameter[] key = { new OracleParameter(":brid00", 10002) };
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (BrxxUpdate form = new BrxxUpdate(10002))
+                    {
+                        form.Show();
+                        Assert.Equal("身份证", Control<System.Windows.Forms.Control>(form, "cmbZJLX").Text);
+                        Control<System.Windows.Forms.Control>(form, "txtLxdh2").Text = "13900000002";
+                        Click(form, "btnOk_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                Assert.Equal("13900000002", Convert.ToString(OracleDataAccess.ExecuteDataSet("select BRDH00 from BM_BRXXB0 where BRID00=:brid00", key).Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update BM_BRXXB0 set BRDH00=null, BRZJLX='01' where BRID00=:brid00", new OracleParameter[] { new OracleParameter(":brid00", 10002) });
+            }
+        }
+
         /// <summary>
         /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
         /// </summary>
@@ -241,6 +267,99 @@ namespace OutpatientMain.Tests
                     OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
                     OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set JZRQ00=null, JZSJ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
                 }
+            }
+        }
+
+        [Fact]
+        public void NextPatientCallsTheWaitingPatientsInTurnAndRecalls()
+        {
+            // 工作台的顺呼、重呼（候诊列表面板不显示的默认模式）：两次顺呼叫两个候诊病人
+            Func<string, string> state = ghh000 => Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0]);
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
+                        Click(workspace, "btnNextPatient_Click");
+                        Click(workspace, "btnNextPatient_Click");
+                        Click(workspace, "btnAgain_Click");
+                        Assert.True(Control<System.Windows.Forms.Control>(workspace, "btnNextPatient").Enabled);
+                        main.Close();
+                    }
+                });
+                Assert.Equal(new[] { "正在呼叫:王小明(1号)！", "正在呼叫:陈丽(2号)！" }, boxes);
+                Assert.Equal("4", state(today + "0001"));
+                Assert.Equal("4", state(today + "0002"));
+                Assert.Equal("0", state(today + "0003"));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where HZZT00='4'");
+            }
+        }
+
+        [Fact]
+        public void ReferredPatientsListOpens()
+        {
+            // 接诊：本医生接收的转诊挂号列表（VW_YS_YXGH00_MZDZBL，按挂号日期时间排序）
+            WithPatient(delegate
+            {
+                using (JiezhenForm form = new JiezhenForm())
+                {
+                    Assert.Empty(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                }
+            });
+        }
+
+        [Fact]
+        public void PatientRegisteredAtTheWorkstationIsFoundAgainByCard()
+        {
+            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体确认），F3 保存挂号，再读卡即为本次挂号
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=:thrq00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":thrq00", today), new OracleParameter(":ghh000", today + "0003") });
+            List<string> boxes = new List<string>();
+            try
+            {
+                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                using (Timer timer = new Timer { Interval = 300 })
+                {
+                    timer.Tick += (o, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag == null).ToList())
+                        {
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                            boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                            f.Tag = "answered";
+                            if (f is BrGhForm) f.BeginInvoke((Action)(() => Click(f, "confirmBtn_Click")));
+                            else f.DialogResult = DialogResult.Yes;
+                        }
+                    };
+                    timer.Start();
+                    main.Show();
+                    Application.DoEvents();
+                    CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
+                    Func<bool> read = () => (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(workspace, new object[] { "IC10003" });
+                    read();
+                    string ghh000 = SystemUtil.dqghxx00.Ghh000;
+                    workspace.Save();
+                    Assert.True(read());
+                    Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
+                    main.Close();
+                }
+                Assert.Equal(new[] { "病人未挂号，是否要为病人挂号？", "挂号" }, boxes);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
             }
         }
 
