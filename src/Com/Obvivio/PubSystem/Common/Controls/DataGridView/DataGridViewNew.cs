@@ -7,9 +7,9 @@ using System.Windows.Forms;
 namespace Com.Obvivio.PubSystem.Common.Controls.DataGridView
 {
     /// <summary>
-    /// 公用表格：DataGridView，可高亮当前单元格所在列的列头。
+    /// 公用表格：DataGridViewX，可高亮当前单元格所在列的列头。
     /// </summary>
-    public class DataGridViewNew : System.Windows.Forms.DataGridView
+    public class DataGridViewNew : DevComponents.DotNetBar.Controls.DataGridViewX
     {
         private bool highlightSelectedColumnHeaders;
         private int highlightedColumn = -1;
@@ -17,7 +17,7 @@ namespace Com.Obvivio.PubSystem.Common.Controls.DataGridView
         /// <summary>
         /// 是否高亮当前列的列头
         /// </summary>
-        public bool HighlightSelectedColumnHeaders
+        public new bool HighlightSelectedColumnHeaders
         {
             get { return highlightSelectedColumnHeaders; }
             set
