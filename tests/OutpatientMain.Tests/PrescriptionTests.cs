@@ -69,7 +69,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit (MZFYDW, 盒) the server names;
+        /// Total quantity = dose × times a day (tid) × days, in the dispensing unit (MZFYDW, 盒, 6 g) the server names;
         /// execution count = times × days; amount = unit price × total.
         /// </summary>
         [Fact]
@@ -93,10 +93,10 @@ namespace OutpatientMain.Tests
 
                 Call(screen, "CaluateGross", row);
 
-                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.Equal(3d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
                 Assert.Equal("MZFYDW", Convert.ToString(row.Cells["CFDW00"].Value));
                 Assert.Equal(9, Convert.ToInt32(row.Cells["ZXCS00"].Value));
-                Assert.Equal("225", Field<Control>(screen, "lblZje").Text);
+                Assert.Equal("37.5", Field<Control>(screen, "lblZje").Text);
             }
         }
 
@@ -178,7 +178,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// Western job: a letter typed in the drug cell opens the drug entry, AMXLJN picks 阿莫西林胶囊
         /// with its frequency and days, a dose of 2 gives the total, the prescription is saved, read
-        /// back from the visit's history and deleted.
+        /// back from the visit's history with its amount, doctor, units and grades, and deleted with its head.
         /// </summary>
         [Fact]
         public void WesternLineIsSavedReadBackFromHistoryAndDeleted()
@@ -198,21 +198,55 @@ namespace OutpatientMain.Tests
                 row.Cells["CSL000"].Value = "2";
 
                 Assert.Equal("阿莫西林胶囊", Convert.ToString(row.Cells["YPMC00"].Value));
-                Assert.Equal(18d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
+                Assert.Equal(3d, Convert.ToDouble(row.Cells["YPZSL0"].Value));
                 Assert.True(screen.Save());
                 ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
                 string cflsh = screen.cflsh;
-                Assert.Equal("阿莫西林胶囊", ((Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history)).Cfmc00);
+                Vw_ys_yjcfhistory_mzdzblDTO saved = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
+                Assert.Equal("阿莫西林胶囊", saved.Cfmc00);
+                // the order list's amount and doctor, the units that quoting needs, the grade 上一方 filters on, the status text
+                Assert.Equal(new object[] { 37.5d, "张明", "g", "盒", "0", "未收费" }, new object[] { saved.Hjje00, saved.Ysxm00, saved.Ydjldw, saved.Mzfydw, saved.Mzdj00, saved.Zt0000 });
 
                 screen.Bind2(history);
                 screen.DeleteAll();
 
                 Assert.Empty(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, cflsh, null, null));
+                Assert.Equal(0, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select CFLSH0 from YS_CFXXB0 where CFLSH0 = :CFLSH0", new[] { new System.Data.OracleClient.OracleParameter(":CFLSH0", cflsh) }).Tables[0].Rows.Count);
             }
         }
 
         /// <summary>
-        /// Herbal job: HQ picks 黄芪, 7 doses of 10 g (once a day) give 70 g, usage from the usage list; the
+        /// 模板引用 as the western screen calls it: the template's drug comes in, and the prescription
+        /// note (说明) stays empty, the category code "0" given to the dialog being no note.
+        /// </summary>
+        [Fact]
+        public void TemplateIsQuotedWithoutTheCategoryCodeAsNote()
+        {
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("insert into XT_YZMB00 (MBID00, MBMC00, MBLX00, MBFL00, CZY000, YXBZ00) values (900001, '感冒', '6', '00', 1001, '1')");
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("insert into XT_YPMBMX (MXID00, MBID00, YPNM00, YPMC00, JL0000, PCID00, YYSJ00) values (900001, 900001, 1, '阿莫西林胶囊', 2, 3, 3)");
+            try
+            {
+                using (Form host = new Form())
+                using (var quote = new Com.Obvivio.OutpatientEMR.PrescriptionTemplateManager.FrmPrescriptionTemplateQuote("6", 201, "00", "0"))
+                {
+                    WesternMedicine screen = NewWesternScreen(host);
+                    quote.BindDrugTemplate("900001");
+                    quote.btnOk_Click(null, null);
+                    screen.QuoteTemplate(quote.listSelect, quote.bz0000);
+
+                    Assert.Equal("阿莫西林胶囊", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+                    Assert.Equal("", Field<Control>(screen, "cmbCfsm").Text);
+                }
+            }
+            finally
+            {
+                Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from XT_YPMBMX where MBID00 = 900001");
+                Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery("delete from XT_YZMB00 where MBID00 = 900001");
+            }
+        }
+
+        /// <summary>
+        /// Herbal job: HQ picks 黄芪, 7 packets of 10 g (taken twice a day) give 70 g, usage from the usage list; the
         /// saved prescription is read back from the visit's history.
         /// </summary>
         [Fact]
@@ -232,6 +266,7 @@ namespace OutpatientMain.Tests
                 grid.BeginEdit(true);
                 Call(screen, "txt_KeyPress", Field<TextBox>(screen, "txt"), new KeyPressEventArgs('h'));
                 Field<Control>(screen, "txtGj").Text = "7";
+                Field<Control>(screen, "cmbMrjc").Text = "2";
                 grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
                 grid.Rows[0].Cells["CSL000"].Value = "10";
                 Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
