@@ -48,3 +48,7 @@ UPDATE BM_ZLZD00 SET SQDID0 = 2 WHERE ZLXMID IN (1, 2);
 -- Fee items offered by the price-estimate screen (ProjectValuation's selector).
 DROP TABLE VW_YS_MZSFXM;
 CREATE VIEW VW_YS_MZSFXM AS SELECT s.SFXMID, s.XMMC00, s.SFJE00, s.DW0000, s.GJBM00, s.SFSX00, s.SFXX00, NULL JSXM00 FROM BM_YYSFXM s;
+
+-- 输血申请 opens the blood bank's request page for the visit: its address with the visit's
+-- placeholders (no blood bank system here: an address on this machine).
+INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_SXSQURL', 'http://127.0.0.1:17010/sxsq?brid00=[BRID00]&ghid00=[GHID00]&ksbh00=[BMBH00]&ygbh00=[YGBH00]&ghh000=[GHH000]');

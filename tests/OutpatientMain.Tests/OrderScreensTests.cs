@@ -260,6 +260,22 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 输血申请 in the workspace opens the blood bank's request page for the loaded visit in a tab.
+        /// </summary>
+        [Fact]
+        public void TransfusionRequestOpensThePageOfTheVisit()
+        {
+            ReadCard();
+            SystemUtil.patient.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+            using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            {
+                main.Show();
+                Call(Field<CtrlInpatient>(main, "CtrInpatient"), "btnSxsq_Click", null, EventArgs.Empty);
+                Assert.Equal("输血申请", main.TabCon.SelectedTab.Text);
+            }
+        }
+
+        /// <summary>
         /// An operation application filled in and saved comes back when the screen is opened again.
         /// </summary>
         [Fact]
