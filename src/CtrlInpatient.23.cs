@@ -167,11 +167,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     return;
                 }
                 ArrayList arr = cardreadhandler.GetBrxxByid(ghInfo.Brid00.Value, null);
-                // Only the first patient record returned for the visit's Brid00 is used. Its visit
-                // id and number are overwritten with the selected visit's values.
+                // Only the first patient record returned for the visit's Brid00 is used, copied into
+                // the editor's DTO type. Its visit id and number are overwritten with the selected
+                // visit's values.
                 if (arr != null && arr.Count > 0)
                 {
-                    com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO inpatient = (com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO)arr[0];
+                    com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO inpatient = OtherTool.SetProperties<com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO, com.obvivio.his.mzbl.model.emr.ext.Vw_ys_brxxb0ExtDTO>((com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO)arr[0]);
                     inpatient.Ghid00 = ghInfo.Ghid00;
                     inpatient.Ghh000 = ghInfo.Ghh000;
 
@@ -641,19 +642,27 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void btnNextPatient_Click(object sender, EventArgs e)
         {
             // The button rests until the next tick of timer, so a double click does not call two
-            // patients.
-            btnNextPatient.Enabled = false;
-            timer.Start();
+            // patients; timer_Tick is hooked to timer only in the appointment-queue mode.
+            if (YS_SFXMKQYY == "Y")
+            {
+                btnNextPatient.Enabled = false;
+                timer.Start();
+            }
             if (sfbmmz == "Y" && !string.IsNullOrEmpty(ckbh00))
             {
                 BmmzShunhu(ckbh00);
                 return;
             }
+            // 号别（SetYsghh）未取时候诊病人无从查询
+            if (ysGhhbid == null && ksGhhbid == null)
+            {
+                SetYsghh();
+            }
             BindTvHzbr();
             foreach (TreeNode node in tvHzbr.Nodes)
             {
                 Vw_ys_hzbr00ExtDTO hz = node.Tag as Vw_ys_hzbr00ExtDTO;
-                if (hz != null && hz.Id0000 != -1 && !string.IsNullOrEmpty(hz.Hzzt00))
+                if (hz != null && hz.Id0000 != -1 && hz.Hzzt00 == "0")
                 {
                     tvHzbr.SelectedNode = node;
                     menuJiaoZhen_Click(null, null);
