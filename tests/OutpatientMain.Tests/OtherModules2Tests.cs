@@ -358,5 +358,31 @@ namespace OutpatientMain.Tests
             Assert.Equal("病人住院申请:BrzysqControl", tab);
             Assert.True(refundOpen);
         }
+
+        /// <summary>
+        /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 western, 1 TCM) are read as
+        /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.25) and as Ys_brzdxxDTO by the drug
+        /// checks (Dorsalix).
+        /// </summary>
+        [Fact]
+        public void VisitDiagnosesReadAsEitherDiagnosisType()
+        {
+            long ghid = 930000000 + DateTime.Now.Ticks % 10000000;
+            try
+            {
+                Sql("insert into ys_brzdxx(zdxxid,ghid00,zdmc00,sfxyzd) values(" + ghid + "," + ghid + ",'T8 西医','1')");
+                Sql("insert into ys_brzdxx(zdxxid,ghid00,zdmc00,sfxyzd) values(" + (ghid + 1) + "," + ghid + ",'T8 中医','0')");
+                object handler = Activator.CreateInstance(typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Ghhandler"));
+                System.Reflection.MethodInfo getzdxxlist = handler.GetType().GetMethod("getzdxxlist");
+                string names = "";
+                foreach (Ys_brzdxxExtDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 0 })) names += dto.Zdmc00 + ";";
+                foreach (com.obvivio.his.model.emr.dto.Ys_brzdxxDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 1 })) names += dto.Zdmc00 + ";";
+                Assert.Equal("T8 西医;T8 中医;", names);
+            }
+            finally
+            {
+                Sql("delete from ys_brzdxx where ghid00=" + ghid);
+            }
+        }
     }
 }

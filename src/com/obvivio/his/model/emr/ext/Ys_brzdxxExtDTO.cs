@@ -3,24 +3,12 @@ namespace com.obvivio.his.model.emr.ext
     /// <summary>
     /// 表 YS_BRZDXX 的数据对象（扩展）
     /// </summary>
-    public class Ys_brzdxxExtDTO
+    public class Ys_brzdxxExtDTO : com.obvivio.his.model.emr.dto.Ys_brzdxxDTO
     {
         public long? Brid00 { get; set; }
         public string Dqghh0 { get; set; }
-        public string Ghh000 { get; set; }
-        public long? Ghid00 { get; set; }
-        public string Icd900 { get; set; }
-        public int? Jzks00 { get; set; }
-        public int? Jzys00 { get; set; }
-        public string Jzysxm { get; set; }
-        public string Sfxyzd { get; set; }
-        public string Sfyz00 { get; set; }
         public string Wdwbh0_ys { get; set; }
-        public string Zdmc00 { get; set; }
-        public string Zdmsmc { get; set; }
-        public string Zdrq00 { get; set; }
         public string ZdrqEnd { get; set; }
         public string ZdrqStart { get; set; }
-        public string Zzdbz0 { get; set; }
     }
 }
