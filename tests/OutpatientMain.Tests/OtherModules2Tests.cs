@@ -360,6 +360,58 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// Signs in the doctor of App.config, opens the main window and reads card IC10001 into the
+        /// workspace, then runs body with both.
+        /// </summary>
+        private static void WithSeedPatient(Action<Form, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient> body)
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+            using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            {
+                main.Show();
+                Application.DoEvents();
+                var workspace = (Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient)main.GetType().GetField("CtrInpatient", Flags).GetValue(main);
+                Assert.True(ReadCard(workspace));
+                body(main, workspace);
+                main.Close();
+            }
+        }
+
+        private const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        private static bool ReadCard(Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+        {
+            return (bool)workspace.GetType().GetMethod("ReadByCardNo", Flags).Invoke(workspace, new object[] { "IC10001" });
+        }
+
+        /// <summary>
+        /// 住院医嘱: the workspace lists the patient's earlier stays (db/05_inpatient.sql: one stay of
+        /// 10001) with 长嘱 and 临嘱 under each; choosing 长嘱 shows that stay's long-term orders.
+        /// </summary>
+        [Fact]
+        public void WorkspaceShowsTheOrdersOfAnEarlierStay()
+        {
+            int stays = -1;
+            string orders = null;
+            string texts = RunAnswering(delegate
+            {
+                WithSeedPatient(delegate (Form main, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+                {
+                    TreeView tree = (TreeView)workspace.GetType().GetField("trvInHospital", Flags).GetValue(workspace);
+                    stays = tree.Nodes.Count;
+                    if (stays == 0) return;
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                    Application.DoEvents();
+                    DataGridView dgv = (DataGridView)workspace.GetType().GetField("dgvAdvice", Flags).GetValue(workspace);
+                    orders = string.Join("|", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvAdvice_Yzxx00"].Value));
+                });
+            });
+            Assert.Equal("", texts);
+            Assert.Equal(1, stays);
+            Assert.Equal("阿莫西林胶囊 0.5g 口服 tid", orders);
+        }
+
+        /// <summary>
         /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 western, 1 TCM) are read as
         /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.25) and as Ys_brzdxxDTO by the drug
         /// checks (Dorsalix).
