@@ -51,3 +51,5 @@ CREATE VIEW VW_YS_YWJJ00_YYSFXM_MZDZBL AS SELECT j.ID0000, j.YJDJH0, j.SFXMID, j
 -- Diagnoses of a registration split as OE_BACK_BLLRXG_00002 (西医, SFXYZD 1 or unset) and _00003 (中医, SFXYZD 0) return them.
 CREATE VIEW VW_YS_BRZDXX_XY AS SELECT * FROM YS_BRZDXX WHERE NVL(SFXYZD, '1') <> '0';
 CREATE VIEW VW_YS_BRZDXX_ZY AS SELECT * FROM YS_BRZDXX WHERE SFXYZD = '0';
+-- Referral requests (YS_BRZZSQ) as the card-read check finds incoming ones (LB0000 1) and the receiving dialog marks them (ZT0000 3).
+CREATE VIEW VW_YS_BRZZSQ_MZDZBL AS SELECT * FROM YS_BRZZSQ;

@@ -135,8 +135,9 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Runs body on an STA thread while a timer answers a "save the current ...?" prompt with No
-        /// and any other message box with OK; returns the texts of the other boxes.
+        /// Runs body on an STA thread while a timer answers a "save the current ...?" prompt with No,
+        /// a dialog with a 接收 button with that button and any other message box with OK; returns
+        /// the texts of the boxes other than the prompt.
         /// </summary>
         private static string RunAnswering(Action body)
         {
@@ -156,7 +157,9 @@ namespace OutpatientMain.Tests
                                 string text = field == null ? f.Text : (string)field.GetValue(f);
                                 bool savePrompt = text.StartsWith("是否保存当前");
                                 if (!savePrompt) texts += text + "\n";
-                                f.DialogResult = savePrompt ? DialogResult.No : DialogResult.OK;
+                                Button receive = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "接收");
+                                if (receive != null) receive.PerformClick();
+                                else f.DialogResult = savePrompt ? DialogResult.No : DialogResult.OK;
                             }
                         };
                         answer.Start();
@@ -409,6 +412,41 @@ namespace OutpatientMain.Tests
             Assert.Equal("", texts);
             Assert.Equal(1, stays);
             Assert.Equal("阿莫西林胶囊 0.5g 口服 tid", orders);
+        }
+
+        /// <summary>
+        /// Incoming referral (YS_YLZSXZZJK "Y"): reading the card of a patient whom another hospital
+        /// referred to this department (YS_BRZZSQ LB0000 '1', matched by name and ID number) shows
+        /// the receiving dialog; once received (ZT0000 '3', tied to the visit) it is not shown again.
+        /// </summary>
+        [Fact]
+        public void IncomingReferralIsReceivedOnceOnCardRead()
+        {
+            long id = 920000000 + DateTime.Now.Ticks % 10000000;
+            System.Reflection.FieldInfo cache = typeof(SystemUtil).GetField("xtcs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            try
+            {
+                Sql("update xt_xtcs00 set value0='Y' where name00='YS_YLZSXZZJK'");
+                cache.SetValue(null, null);
+                Sql("insert into ys_brzzsq(id0000,lb0000,zt0000,brxm00,sfzh00,fzksbh) values(" + id + ",'1','0','王小明','110101197503120039','101')");
+                string texts = RunAnswering(delegate
+                {
+                    WithSeedPatient(delegate (Form main, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+                    {
+                        Assert.True(ReadCard(workspace));
+                    });
+                });
+                Assert.Equal("转诊接收\n", texts);
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select zt0000,ghid00 from ys_brzzsq where id0000=" + id).Tables[0];
+                Assert.Equal("3", Convert.ToString(dt.Rows[0][0]));
+                Assert.NotEqual("", Convert.ToString(dt.Rows[0][1]));
+            }
+            finally
+            {
+                Sql("update xt_xtcs00 set value0='N' where name00='YS_YLZSXZZJK'");
+                cache.SetValue(null, null);
+                Sql("delete from ys_brzzsq where id0000=" + id);
+            }
         }
 
         /// <summary>
