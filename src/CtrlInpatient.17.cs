@@ -18,7 +18,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private CardreadHandler cardreadHandler = new CardreadHandler();
         private bool SFSJHZ;
-        private string YS_SFXMKQYY = "N";
         #region 工作域及报告单变量声明
         private DevComponents.DotNetBar.TabControl tabWrite;
         private Com.Obvivio.OutpatientEMR.NsOfficeEditor.WorkField workField;//普通报告单

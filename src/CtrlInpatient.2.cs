@@ -107,6 +107,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
 
         #region 配置变量
+        private string YS_SFXMKQYY = SystemUtil.GetSystemParameter("YS_SFXMKQYY", "N");
         private string YS_SFKQZJCZ = SystemUtil.GetSystemParameter("YS_SFKQZJCZ", "N");
         private string YS_SFKQZJJS = SystemUtil.GetSystemParameter("YS_SFKQZJJS", "N");
         private string YS_SFKQZJJD = SystemUtil.GetSystemParameter("YS_SFKQZJJD", "N");

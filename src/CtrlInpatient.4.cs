@@ -47,6 +47,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
            tabBl.AttachedControl.Controls.Add(workField);
            tabBl.AttachedControl.Controls.Add(ctrlDiagnoses);
            tabWrite.BringToFront();
+           // With item appointments on (YS_SFXMKQYY "Y") the structured record (Medicalrecord)
+           // stands in front of the write tabs: card reading saves it and F3 on this tab saves it.
+           if (YS_SFXMKQYY == "Y")
+           {
+               medicalrecord = new Medicalrecord(new RefreshHandler(SetButtonEnable), ctrlDiagnoses) { Dock = DockStyle.Fill };
+               tabBl.AttachedControl.Controls.Add(medicalrecord);
+               medicalrecord.BringToFront();
+               tabBl.Tag = medicalrecord;
+           }
            xh++;
            #endregion
 

@@ -116,14 +116,14 @@ namespace Com.Obvivio.PubSystem.Common.Util
         #region 当前病人与挂号
 
         /// <summary>
-        /// 当前病人
+        /// 当前病人；未读卡时为空对象，与工作台清空病人（clearBrxx）后相同
         /// </summary>
-        public static Vw_ys_brxxb0ExtDTO patient;
+        public static Vw_ys_brxxb0ExtDTO patient = new Vw_ys_brxxb0ExtDTO();
 
         /// <summary>
-        /// 当前挂号
+        /// 当前挂号；未读卡时为空对象
         /// </summary>
-        public static Vw_ys_yxgh00ExtDTO dqghxx00;
+        public static Vw_ys_yxgh00ExtDTO dqghxx00 = new Vw_ys_yxgh00ExtDTO();
 
         /// <summary>
         /// 候诊界面读卡的病人
