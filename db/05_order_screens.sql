@@ -52,3 +52,6 @@ CREATE VIEW VW_YS_MZSFXM AS SELECT s.SFXMID, s.XMMC00, s.SFJE00, s.DW0000, s.GJB
 -- 输血申请 opens the blood bank's request page for the visit: its address with the visit's
 -- placeholders (no blood bank system here: an address on this machine).
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_SXSQURL', 'http://127.0.0.1:17010/sxsq?brid00=[BRID00]&ghid00=[GHID00]&ksbh00=[BMBH00]&ygbh00=[YGBH00]&ghh000=[GHH000]');
+
+-- Day-surgery registration: the ward the patient is admitted to (an inpatient department, BMXZ00 0).
+INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, PYSM00, BMXZ00, FLAG00, CZBZ00, SFYX00, YYID00) VALUES (401, '401', '内科病区', 'NKBQ', '0', '1', '0', '1', 1);

@@ -111,9 +111,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr
                     return;
                 }
                 // A duplicate is any ys_rjssbr row dated today by the database clock (yyyymmdd)
-                // whose visit belongs to this patient, so a second visit of the same patient on
-                // the same day is refused too.
-                string sql = "select 1 from ys_rjssbr a,sf_brxxb0 b where a.ghid00=b.ghid00 and a.czrq00=to_char(sysdate,'yyyymmdd') and b.brid00=" + SystemUtil.dqghxx00.Brid00;
+                // whose visit belongs to this patient (the one whose visit is picked), so a second
+                // visit of the same patient on the same day is refused too.
+                string sql = "select 1 from ys_rjssbr a,sf_brxxb0 b where a.ghid00=b.ghid00 and a.czrq00=to_char(sysdate,'yyyymmdd') and b.brid00=" + ((comboBoxEx1.SelectedItem as ComboItem).Tag as Vw_ys_yxgh00ExtDTO).Brid00;
                 DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                 if (dt.Rows.Count > 0)
                 {

@@ -276,6 +276,39 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// Day surgery 登记, opened from the host menu with no visit in the workspace: the card's patient is
+        /// registered for the visit picked, to the ward picked.
+        /// </summary>
+        [Fact]
+        public void DaySurgeryPatientIsRegisteredForThePickedVisit()
+        {
+            ReadCard();
+            long ghid00 = SystemUtil.dqghxx00.Ghid00.Value;
+            SystemUtil.setGhxx(null);
+            string shown = "";
+            try
+            {
+                using (var form = new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrdjFrm(null))
+                using (Timer guard = CloseDialogs(form, t => shown += t))
+                {
+                    form.Show();
+                    Call(form, "afterReadCard", SystemUtil.patient);
+                    Field<Hashtable>(form, "htZyks")["BMBH00"] = 401;
+                    Field<Hashtable>(form, "htZyks")["BMMC00"] = "内科病区";
+                    Field<Control>(form, "selZyks").Text = "内科病区";
+                    Call(form, "btnQd_Click", null, EventArgs.Empty);
+                    guard.Stop();
+                    Assert.Equal("提示", shown);
+                }
+                Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YS_RJSSBR where ZYKS00=401 and GHID00=" + ghid00).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_RJSSBR where GHID00=" + ghid00);
+            }
+        }
+
+        /// <summary>
         /// An operation application filled in and saved comes back when the screen is opened again.
         /// </summary>
         [Fact]
