@@ -277,7 +277,7 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// Day surgery 登记, opened from the host menu with no visit in the workspace: the card's patient is
-        /// registered for the visit picked, to the ward picked.
+        /// registered for the visit picked, to the ward picked, and listed at its first stage.
         /// </summary>
         [Fact]
         public void DaySurgeryPatientIsRegisteredForThePickedVisit()
@@ -301,6 +301,10 @@ namespace OutpatientMain.Tests
                     Assert.Equal("提示", shown);
                 }
                 Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YS_RJSSBR where ZYKS00=401 and GHID00=" + ghid00).Tables[0].Rows.Count);
+                // the day-surgery list shows the visit and its first stage
+                Ys_rjssbrExtDTO listed = (Ys_rjssbrExtDTO)new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrHandler().GetList(new Ys_rjssbrExtDTO { Czks00 = 101 })[0];
+                Assert.Equal("登记", listed.Ztmc00);
+                Assert.Equal(SystemUtil.patient.Ghh000, listed.Ghh000);
             }
             finally
             {
