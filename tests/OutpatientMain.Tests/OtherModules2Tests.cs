@@ -135,8 +135,9 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Runs body on an STA thread while a timer answers a "save the current ...?" prompt with No
-        /// and any other message box with OK; returns the texts of the other boxes.
+        /// Runs body on an STA thread while a timer answers a "save the current ...?" prompt with No,
+        /// a dialog with a 接收 button with that button and any other message box with OK; returns
+        /// the texts of the boxes other than the prompt.
         /// </summary>
         private static string RunAnswering(Action body)
         {
@@ -156,7 +157,9 @@ namespace OutpatientMain.Tests
                                 string text = field == null ? f.Text : (string)field.GetValue(f);
                                 bool savePrompt = text.StartsWith("是否保存当前");
                                 if (!savePrompt) texts += text + "\n";
-                                f.DialogResult = savePrompt ? DialogResult.No : DialogResult.OK;
+                                Button receive = f.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == "接收");
+                                if (receive != null) receive.PerformClick();
+                                else f.DialogResult = savePrompt ? DialogResult.No : DialogResult.OK;
                             }
                         };
                         answer.Start();
@@ -357,6 +360,119 @@ namespace OutpatientMain.Tests
             Assert.Equal("", texts);
             Assert.Equal("病人住院申请:BrzysqControl", tab);
             Assert.True(refundOpen);
+        }
+
+        /// <summary>
+        /// Signs in the doctor of App.config, opens the main window and reads card IC10001 into the
+        /// workspace, then runs body with both.
+        /// </summary>
+        private static void WithSeedPatient(Action<Form, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient> body)
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+            using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            {
+                main.Show();
+                Application.DoEvents();
+                var workspace = (Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient)main.GetType().GetField("CtrInpatient", Flags).GetValue(main);
+                Assert.True(ReadCard(workspace));
+                body(main, workspace);
+                main.Close();
+            }
+        }
+
+        private const System.Reflection.BindingFlags Flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        private static bool ReadCard(Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+        {
+            return (bool)workspace.GetType().GetMethod("ReadByCardNo", Flags).Invoke(workspace, new object[] { "IC10001" });
+        }
+
+        /// <summary>
+        /// 住院医嘱: the workspace lists the patient's earlier stays (db/05_inpatient.sql: one stay of
+        /// 10001) with 长嘱 and 临嘱 under each; choosing 长嘱 shows that stay's long-term orders.
+        /// </summary>
+        [Fact]
+        public void WorkspaceShowsTheOrdersOfAnEarlierStay()
+        {
+            int stays = -1;
+            string orders = null;
+            string texts = RunAnswering(delegate
+            {
+                WithSeedPatient(delegate (Form main, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+                {
+                    TreeView tree = (TreeView)workspace.GetType().GetField("trvInHospital", Flags).GetValue(workspace);
+                    stays = tree.Nodes.Count;
+                    if (stays == 0) return;
+                    tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                    Application.DoEvents();
+                    DataGridView dgv = (DataGridView)workspace.GetType().GetField("dgvAdvice", Flags).GetValue(workspace);
+                    orders = string.Join("|", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["dgvAdvice_Yzxx00"].Value));
+                });
+            });
+            Assert.Equal("", texts);
+            Assert.Equal(1, stays);
+            Assert.Equal("阿莫西林胶囊 0.5g 口服 tid", orders);
+        }
+
+        /// <summary>
+        /// Incoming referral (YS_YLZSXZZJK "Y"): reading the card of a patient whom another hospital
+        /// referred to this department (YS_BRZZSQ LB0000 '1', matched by name and ID number) shows
+        /// the receiving dialog; once received (ZT0000 '3', tied to the visit) it is not shown again.
+        /// </summary>
+        [Fact]
+        public void IncomingReferralIsReceivedOnceOnCardRead()
+        {
+            long id = 920000000 + DateTime.Now.Ticks % 10000000;
+            System.Reflection.FieldInfo cache = typeof(SystemUtil).GetField("xtcs", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            try
+            {
+                Sql("update xt_xtcs00 set value0='Y' where name00='YS_YLZSXZZJK'");
+                cache.SetValue(null, null);
+                Sql("insert into ys_brzzsq(id0000,lb0000,zt0000,brxm00,sfzh00,fzksbh) values(" + id + ",'1','0','王小明','110101197503120039','101')");
+                string texts = RunAnswering(delegate
+                {
+                    WithSeedPatient(delegate (Form main, Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient workspace)
+                    {
+                        Assert.True(ReadCard(workspace));
+                    });
+                });
+                Assert.Equal("转诊接收\n", texts);
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select zt0000,ghid00 from ys_brzzsq where id0000=" + id).Tables[0];
+                Assert.Equal("3", Convert.ToString(dt.Rows[0][0]));
+                Assert.NotEqual("", Convert.ToString(dt.Rows[0][1]));
+            }
+            finally
+            {
+                Sql("update xt_xtcs00 set value0='N' where name00='YS_YLZSXZZJK'");
+                cache.SetValue(null, null);
+                Sql("delete from ys_brzzsq where id0000=" + id);
+            }
+        }
+
+        /// <summary>
+        /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 western, 1 TCM) are read as
+        /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.25) and as Ys_brzdxxDTO by the drug
+        /// checks (Dorsalix).
+        /// </summary>
+        [Fact]
+        public void VisitDiagnosesReadAsEitherDiagnosisType()
+        {
+            long ghid = 930000000 + DateTime.Now.Ticks % 10000000;
+            try
+            {
+                Sql("insert into ys_brzdxx(zdxxid,ghid00,zdmc00,sfxyzd) values(" + ghid + "," + ghid + ",'T8 西医','1')");
+                Sql("insert into ys_brzdxx(zdxxid,ghid00,zdmc00,sfxyzd) values(" + (ghid + 1) + "," + ghid + ",'T8 中医','0')");
+                object handler = Activator.CreateInstance(typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Ghhandler"));
+                System.Reflection.MethodInfo getzdxxlist = handler.GetType().GetMethod("getzdxxlist");
+                string names = "";
+                foreach (Ys_brzdxxExtDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 0 })) names += dto.Zdmc00 + ";";
+                foreach (com.obvivio.his.model.emr.dto.Ys_brzdxxDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 1 })) names += dto.Zdmc00 + ";";
+                Assert.Equal("T8 西医;T8 中医;", names);
+            }
+            finally
+            {
+                Sql("delete from ys_brzdxx where ghid00=" + ghid);
+            }
         }
     }
 }
