@@ -265,12 +265,16 @@ namespace OutpatientMain.Tests
         [Fact]
         public void TransfusionRequestOpensThePageOfTheVisit()
         {
-            ReadCard();
-            SystemUtil.patient.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+            string shown = "";
             using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            using (Timer guard = CloseDialogs(main, t => shown += t))
             {
                 main.Show();
+                ReadCard();
+                SystemUtil.patient.Ghh000 = SystemUtil.dqghxx00.Ghh000;
                 Call(Field<CtrlInpatient>(main, "CtrInpatient"), "btnSxsq_Click", null, EventArgs.Empty);
+                guard.Stop();
+                Assert.Equal("", shown);
                 Assert.Equal("输血申请", main.TabCon.SelectedTab.Text);
             }
         }
