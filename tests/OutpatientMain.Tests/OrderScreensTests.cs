@@ -265,13 +265,54 @@ namespace OutpatientMain.Tests
         [Fact]
         public void TransfusionRequestOpensThePageOfTheVisit()
         {
-            ReadCard();
-            SystemUtil.patient.Ghh000 = SystemUtil.dqghxx00.Ghh000;
+            string shown = "";
             using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            using (Timer guard = CloseDialogs(main, t => shown += t))
             {
                 main.Show();
+                ReadCard();
+                SystemUtil.patient.Ghh000 = SystemUtil.dqghxx00.Ghh000;
                 Call(Field<CtrlInpatient>(main, "CtrInpatient"), "btnSxsq_Click", null, EventArgs.Empty);
+                guard.Stop();
+                Assert.Equal("", shown);
                 Assert.Equal("输血申请", main.TabCon.SelectedTab.Text);
+            }
+        }
+
+        /// <summary>
+        /// Day surgery 登记, opened from the host menu with no visit in the workspace: the card's patient is
+        /// registered for the visit picked, to the ward picked, and listed at its first stage.
+        /// </summary>
+        [Fact]
+        public void DaySurgeryPatientIsRegisteredForThePickedVisit()
+        {
+            ReadCard();
+            long ghid00 = SystemUtil.dqghxx00.Ghid00.Value;
+            SystemUtil.setGhxx(null);
+            string shown = "";
+            try
+            {
+                using (var form = new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrdjFrm(null))
+                using (Timer guard = CloseDialogs(form, t => shown += t))
+                {
+                    form.Show();
+                    Call(form, "afterReadCard", SystemUtil.patient);
+                    Field<Hashtable>(form, "htZyks")["BMBH00"] = 401;
+                    Field<Hashtable>(form, "htZyks")["BMMC00"] = "内科病区";
+                    Field<Control>(form, "selZyks").Text = "内科病区";
+                    Call(form, "btnQd_Click", null, EventArgs.Empty);
+                    guard.Stop();
+                    Assert.Equal("提示", shown);
+                }
+                Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YS_RJSSBR where ZYKS00=401 and GHID00=" + ghid00).Tables[0].Rows.Count);
+                // the day-surgery list shows the visit and its first stage
+                Ys_rjssbrExtDTO listed = (Ys_rjssbrExtDTO)new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrHandler().GetList(new Ys_rjssbrExtDTO { Czks00 = 101 })[0];
+                Assert.Equal("登记", listed.Ztmc00);
+                Assert.Equal(SystemUtil.patient.Ghh000, listed.Ghh000);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_RJSSBR where GHID00=" + ghid00);
             }
         }
 
