@@ -68,7 +68,7 @@ namespace DevComponents.DotNetBar
         }
 
         /// <summary>Index of the selected tab, -1 for none. An index with no tab yet is kept and taken when
-        /// that tab is added.</summary>
+        /// that tab is added; with -1 the first tab added is selected, as when nothing was set.</summary>
         public int SelectedTabIndex
         {
             get { return selectedTab == null ? -1 : Tabs.IndexOf(selectedTab); }
@@ -179,7 +179,7 @@ namespace DevComponents.DotNetBar
                 }
                 tab.AttachedControl.Visible = false;
             }
-            if (selectedTab == null && index == pendingIndex)
+            if (selectedTab == null && index == Math.Max(pendingIndex, 0))
             {
                 Select(tab, true);
             }
