@@ -748,7 +748,7 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_PINGGU_00017 without an order: fee lines of an existing order (pricing screen),
-        /// Opflag 1 changes the line ID0000, otherwise the line is added; the order's ZJE000 is
+        /// Opflag 1 changes the line ID0000, Opflag 3 removes it, otherwise the line is added; the order's ZJE000 is
         /// then the sum of its lines (price x quantity).
         /// </summary>
         static JObject LinesSave(Call call, JObject input)
@@ -761,6 +761,7 @@ namespace HisServer
                 if (Get(jj, "YJDJH0") == null) throw new ServiceFault("医技项目缺少业务单");
                 yjdjh0 = jj["YJDJH0"];
                 if (Convert.ToString(Get(jj, "OPFLAG")) == "1") Services.Update(call, "YJ_YWJJ00", cols, jj, new List<string> { "ID0000" }, true);
+                else if (Convert.ToString(Get(jj, "OPFLAG")) == "3") Db.Execute(call.Conn, call.Tx, "DELETE FROM YJ_YWJJ00 WHERE ID0000 = @i", P("i", Get(jj, "ID0000")));
                 else Services.Insert(call, "YJ_YWJJ00", cols, jj);
             }
             if (yjdjh0 == null) throw new ServiceFault("医技项目缺少业务单");

@@ -1,10 +1,17 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml;
+using com.obvivio.his.model.dto;
 using Com.Obvivio.OutpatientEMR.NsOfficeEditor;
+using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
 namespace OutpatientMain.Tests
 {
-    public class OtherModules1Tests
+    public class OtherModules1Tests : IClassFixture<HisServerFixture>
     {
         private const string Record = "【主诉】\r\n头痛三天\r\n【现病史】\r\n三天前受凉后头痛，无发热。\r\n【诊断】\r\n偏头痛\r\n";
 
@@ -45,6 +52,45 @@ namespace OutpatientMain.Tests
             Assert.Equal("紧张型头痛", EmrDocument.GetRegion(updated, "诊断"));
             Assert.Equal("头痛三天", EmrDocument.GetRegion(updated, "主诉"));
             Assert.Equal(3, EmrDocument.Regions(updated).Count);
+        }
+
+        /// <summary>
+        /// 项目估价 (the pricing dialog of an exam order): 删除 on a fee line removes it from the order.
+        /// </summary>
+        [Fact]
+        public void PricingDeleteRemovesTheFeeLine()
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+            SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10001 };
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZLXMID, SL0000) values (990001, 10001, 3, 1)");
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) values (990001, 990001, 3, 1)");
+            string shown = "";
+            try
+            {
+                using (ProjectPricing pricing = new ProjectPricing(990001, 0))
+                using (Timer answer = new Timer { Interval = 200 })
+                {
+                    answer.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f != pricing) { shown += f.Text + (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f); f.Close(); break; }
+                        }
+                    };
+                    answer.Start();
+                    pricing.Show();
+                    DataGridView grid = (DataGridView)typeof(ProjectPricing).GetField("dgvList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pricing);
+                    grid.CurrentCell = grid.Rows[0].Cells["XMMC00"];
+                    typeof(ProjectPricing).GetMethod("btnDelete_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pricing, new object[] { null, EventArgs.Empty });
+                }
+                Assert.Equal("", shown);
+                Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=990001").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0=990001");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=990001");
+            }
         }
     }
 }
