@@ -40,6 +40,7 @@ namespace HisServer
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
                 case "orderSave": return OrderSave(call);
+                case "pricingRestore": return PricingRestore(call);
                 case "refundRequest": return RefundRequest(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
@@ -771,6 +772,19 @@ namespace HisServer
                 ["YJDJH0"] = Convert.ToString(yjdjh0, CultureInfo.InvariantCulture),
                 ["account"] = Balance(call, Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YJ_YW0000 WHERE YJDJH0 = @d", P("d", yjdjh0)))
             });
+        }
+
+        /// <summary>
+        /// OE_BACK_PINGGU_00003 (pricing screen 恢复): the order's fee lines go back to its item's
+        /// standard ones (XT_ZLSFGX) at the order's quantity, and ZJE000 to their sum.
+        /// </summary>
+        static JObject PricingRestore(Call call)
+        {
+            object yjdjh0 = Get(Services.Example(Dto(call, null)), "YJDJH0");
+            Db.Execute(call.Conn, call.Tx, "DELETE FROM YJ_YWJJ00 WHERE YJDJH0 = @d", P("d", yjdjh0));
+            Db.Execute(call.Conn, call.Tx, "INSERT INTO YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) SELECT SQ_YJ_YWJJ00_ID0000.NEXTVAL, y.YJDJH0, x.SFXMID, NVL(y.SL0000, 1) FROM YJ_YW0000 y JOIN XT_ZLSFGX x ON x.ZLXMID = y.ZLXMID WHERE y.YJDJH0 = @d", P("d", yjdjh0));
+            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
+            return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
         }
 
         #endregion

@@ -55,10 +55,11 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// 项目估价 (the pricing dialog of an exam order): 删除 on a fee line removes it from the order.
+        /// 项目估价 (the pricing dialog of an exam order): 删除 on a fee line removes it from the order,
+        /// 恢复 puts the item's standard line back.
         /// </summary>
         [Fact]
-        public void PricingDeleteRemovesTheFeeLine()
+        public void PricingDeleteRemovesAndRestorePutsBackTheFeeLine()
         {
             CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
             SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10001 };
@@ -74,6 +75,8 @@ namespace OutpatientMain.Tests
                     {
                         foreach (Form f in Application.OpenForms)
                         {
+                            // 恢复 asks whether to price again: yes; any other box is kept as shown
+                            if (f != pricing && f.Text == "询问") { f.DialogResult = DialogResult.Yes; break; }
                             if (f != pricing) { shown += f.Text + (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f); f.Close(); break; }
                         }
                     };
@@ -82,9 +85,13 @@ namespace OutpatientMain.Tests
                     DataGridView grid = (DataGridView)typeof(ProjectPricing).GetField("dgvList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pricing);
                     grid.CurrentCell = grid.Rows[0].Cells["XMMC00"];
                     typeof(ProjectPricing).GetMethod("btnDelete_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pricing, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=990001").Tables[0].Rows.Count);
+                    // 恢复 brings back the item's standard fee line
+                    typeof(ProjectPricing).GetMethod("buttonX1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pricing, new object[] { null, EventArgs.Empty });
+                    Assert.Equal("X线摄影", Convert.ToString(grid.Rows[0].Cells["XMMC00"].Value));
                 }
                 Assert.Equal("", shown);
-                Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=990001").Tables[0].Rows.Count);
+                Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=990001 and SFXMID=3").Tables[0].Rows.Count);
             }
             finally
             {
