@@ -714,7 +714,7 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_PINGGU_00017: a med-tech order (YJ_YW0000, YJDJH0 from its sequence when not
-        /// given) with its fee line (YJ_YWJJ00); ZJE000 = item price (XT_ZLSFGX, BM_YYSFXM) x quantity.
+        /// given or 0) with its fee line (YJ_YWJJ00); ZJE000 = item price (XT_ZLSFGX, BM_YYSFXM) x quantity.
         /// Returns YJDJH0 and the patient's available balance.
         /// </summary>
         static JObject OrderSave(Call call)
@@ -722,7 +722,7 @@ namespace HisServer
             JObject input = Map(call);
             Dictionary<string, object> yw = Services.Example(input.Properties().Where(p => p.Name.StartsWith("Yj_yw0000")).Select(p => p.Value as JObject).FirstOrDefault());
             if (yw.Count == 0) return LinesSave(call, input);
-            if (Get(yw, "YJDJH0") == null) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
+            if (Convert.ToInt64(Get(yw, "YJDJH0") ?? 0L) == 0) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
             double qty = Convert.ToDouble(Get(yw, "SL0000") ?? 1, CultureInfo.InvariantCulture);
             object price = Db.Scalar(call.Conn, call.Tx,
                 "SELECT NVL(SUM(s.SFJE00), 0) FROM XT_ZLSFGX x JOIN BM_YYSFXM s ON s.SFXMID = x.SFXMID WHERE x.ZLXMID = @z", P("z", Get(yw, "ZLXMID")));

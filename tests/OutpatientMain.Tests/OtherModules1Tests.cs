@@ -61,33 +61,22 @@ namespace OutpatientMain.Tests
         [Fact]
         public void PricingDeleteRemovesAndRestorePutsBackTheFeeLine()
         {
-            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
-            SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10001 };
+            SignInWithPatient();
             OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZLXMID, SL0000) values (990001, 10001, 3, 1)");
             OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) values (990001, 990001, 3, 1)");
             string shown = "";
             try
             {
                 using (ProjectPricing pricing = new ProjectPricing(990001, 0))
-                using (Timer answer = new Timer { Interval = 200 })
+                using (Timer answer = AnswerBoxes(pricing, t => shown += t))
                 {
-                    answer.Tick += delegate
-                    {
-                        foreach (Form f in Application.OpenForms)
-                        {
-                            // 恢复 asks whether to price again: yes; any other box is kept as shown
-                            if (f != pricing && f.Text == "询问") { f.DialogResult = DialogResult.Yes; break; }
-                            if (f != pricing) { shown += f.Text + (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f); f.Close(); break; }
-                        }
-                    };
-                    answer.Start();
                     pricing.Show();
-                    DataGridView grid = (DataGridView)typeof(ProjectPricing).GetField("dgvList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pricing);
+                    DataGridView grid = Field<DataGridView>(pricing, "dgvList");
                     grid.CurrentCell = grid.Rows[0].Cells["XMMC00"];
-                    typeof(ProjectPricing).GetMethod("btnDelete_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pricing, new object[] { null, EventArgs.Empty });
+                    Click(pricing, "btnDelete_Click");
                     Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YWJJ00 where YJDJH0=990001").Tables[0].Rows.Count);
                     // 恢复 brings back the item's standard fee line
-                    typeof(ProjectPricing).GetMethod("buttonX1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pricing, new object[] { null, EventArgs.Empty });
+                    Click(pricing, "buttonX1_Click");
                     Assert.Equal("X线摄影", Convert.ToString(grid.Rows[0].Cells["XMMC00"].Value));
                 }
                 Assert.Equal("", shown);
@@ -98,6 +87,79 @@ namespace OutpatientMain.Tests
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0=990001");
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=990001");
             }
+        }
+
+        /// <summary>
+        /// 项目估价 with no saved order (a new row of the exam tab): a fee item added and 定价 make a new
+        /// order of the visit that holds the line.
+        /// </summary>
+        [Fact]
+        public void FreePricingSavesANewOrderWithTheAddedLine()
+        {
+            SignInWithPatient();
+            long before = Convert.ToInt64(OracleDataAccess.ExecuteDataSet("select NVL(max(YJDJH0), 0) from YJ_YW0000").Tables[0].Rows[0][0]);
+            string shown = "";
+            try
+            {
+                using (ProjectPricing pricing = new ProjectPricing(0, 0))
+                using (Timer answer = AnswerBoxes(pricing, t => shown += t))
+                {
+                    pricing.Show();
+                    Click(pricing, "btnAdd_Click");
+                    Field<DataGridView>(pricing, "dgvList").BeginEdit(true);
+                    // the fee item picked in the selector
+                    Field<System.Collections.Hashtable>(pricing, "returnhash")["XMMC00"] = "血细胞分析";
+                    Field<System.Collections.Hashtable>(pricing, "returnhash")["SFXMID"] = 1;
+                    Click(pricing, "selectBox1_OnValueChanged");
+                    Click(pricing, "buttonX2_Click");
+                }
+                Assert.Equal("提示完成定价", shown);
+                Assert.Equal("1", Convert.ToString(OracleDataAccess.ExecuteDataSet("select j.SFXMID from YJ_YW0000 y join YJ_YWJJ00 j on j.YJDJH0 = y.YJDJH0 where y.GHID00 = 5001 and y.YJDJH0 > " + before).Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 > " + before);
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0 > " + before);
+            }
+        }
+
+        /// <summary>
+        /// The seed doctor signed in with patient 10001 and today's visit 5001 current.
+        /// </summary>
+        private static void SignInWithPatient()
+        {
+            CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+            SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001 };
+            SystemUtil.setGhxx(new com.obvivio.his.model.emr.ext.Vw_ys_yxgh00ExtDTO { Ghid00 = 5001, Brid00 = 10001, Ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0001" });
+        }
+
+        /// <summary>
+        /// Answers the boxes raised over the dialog: 询问 (price again?) with yes, any other one is
+        /// closed and its title and text kept.
+        /// </summary>
+        private static Timer AnswerBoxes(Form dialog, Action<string> shown)
+        {
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f != dialog && f.Text == "询问") { f.DialogResult = DialogResult.Yes; break; }
+                    if (f != dialog) { shown(f.Text + (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)); f.Close(); break; }
+                }
+            };
+            answer.Start();
+            return answer;
+        }
+
+        private static void Click(object target, string handler)
+        {
+            target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
         }
     }
 }
