@@ -124,6 +124,45 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// The workspace's fee labels under the visit's order list: with no insurance here, an order
+        /// of the loaded visit counts as self-paid (自费) and nothing as insurance (医保).
+        /// </summary>
+        [Fact]
+        public void FeeLabelsShowTheVisitOrdersAsSelfPaid()
+        {
+            string ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0001";
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, GHID00, ZYHGHH, ZLXMID, SL0000, ZJE000, XMZT00) values (990003, 10001, 5001, '" + ghh000 + "', 3, 1, 60, '0')");
+            string[] labels = null;
+            Exception failure = null;
+            System.Threading.Thread t = new System.Threading.Thread(delegate ()
+            {
+                try
+                {
+                    CommonUIUtil.SetCurUserContext(UserContext.Load("1001", "101"));
+                    using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                    {
+                        main.Show();
+                        CtrlInpatient workspace = Field<CtrlInpatient>(main, "CtrInpatient");
+                        typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workspace, new object[] { "IC10001" });
+                        Application.DoEvents();
+                        labels = new[] { Field<Label>(workspace, "lblHjje").Text, Field<Label>(workspace, "lblGfje").Text, Field<Label>(workspace, "lblYbje").Text };
+                        main.Close();
+                    }
+                }
+                catch (Exception ex) { failure = ex; }
+            });
+            t.SetApartmentState(System.Threading.ApartmentState.STA);
+            t.Start();
+            t.Join();
+            OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=990003");
+            Assert.Null(failure);
+            // 总金额 (60 and whatever else the visit holds), all of it 自费, no 医保
+            Assert.True(decimal.Parse(labels[0]) >= 60, labels[0]);
+            Assert.Equal(labels[0], labels[1]);
+            Assert.Equal(0m, decimal.Parse(labels[2]));
+        }
+
+        /// <summary>
         /// The seed doctor signed in with patient 10001 and today's visit 5001 current.
         /// </summary>
         private static void SignInWithPatient()

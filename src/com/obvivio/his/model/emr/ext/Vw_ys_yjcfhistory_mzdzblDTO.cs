@@ -50,6 +50,7 @@ namespace com.obvivio.his.model.emr.ext
         public string Fjbzys { get; set; }
         public string Fjdjbz { get; set; }
         public int? Fjfdjh { get; set; }
+        public double? Gfje00 { get; set; }
         public string Ghh000 { get; set; }
         public string Ghh000s { get; set; }
         public long? Ghid00 { get; set; }
