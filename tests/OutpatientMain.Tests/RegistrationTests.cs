@@ -146,6 +146,38 @@ namespace OutpatientMain.Tests
             }
         }
 
+        [Fact]
+        public void AppointmentIsBookedForTheCurrentPatient()
+        {
+            // 预约：当前病人预约医生明日的 2 号（db/04_seed.sql 号源 2），号被占用并写入预约病人表
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    SystemUtil.patient.Ickh00 = "IC10002";
+                    using (FrmYuyue form = new FrmYuyue())
+                    {
+                        form.afterReadCard(SystemUtil.patient);
+                        form.Show();
+                        DataGridView slots = Control<DataGridView>(form, "dgv");
+                        Assert.Equal(3, slots.Rows.Count);
+                        slots.CurrentCell = slots.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Control<System.Windows.Forms.Control>(form, "txtDhhm").Text = "13800000002";
+                        Click(form, "btnYy_Click");
+                    }
+                });
+                Assert.Equal(new[] { "预约成功！" }, boxes);
+                DataTable booked = OracleDataAccess.ExecuteDataSet("select h.BRXM00, b.YYH000 from YS_HBHZXH h, SF_YYBRB0 b where h.YYID00=b.YYID00 and b.BRID00=10002").Tables[0];
+                Assert.Equal("陈丽", Convert.ToString(booked.Rows.Cast<DataRow>().Single()["BRXM00"]));
+                Assert.Equal(2L, Convert.ToInt64(booked.Rows[0]["YYH000"]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_YYBRB0 where BRID00=10002");
+                OracleDataAccess.ExecuteNoneQuery("update YS_HBHZXH set YYBZ00='0', YYBZMC='可预约', BRID00=null, BRXM00=null, BRDH00=null, BRZJBH=null, ICKH00=null, YYRQ00=null, YYSJ00=null, YYYGBH=null, YYLB00=null, YYZT00=null, YYID00=null where GHHBID=2");
+            }
+        }
+
         /// <summary>
         /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
         /// </summary>
@@ -305,16 +337,33 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
-        public void ReferredPatientsListOpens()
+        public void ReferredPatientIsReceived()
         {
-            // 接诊：本医生接收的转诊挂号列表（VW_YS_YXGH00_MZDZBL，按挂号日期时间排序）
-            WithPatient(delegate
+            // 接诊：李红(1002)转给本医生的陈丽挂号 5002，列出（VW_YS_YXGH00_MZDZBL）并接诊（OE_BACK_ZHUANGUAHAO_00001）
+            OracleParameter[] key = { new OracleParameter(":ghid00", 5002) };
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00='1', ZZYSBH=1001, ZZKSBH=101, ZCRQ00=:zcrq00, ZCYSBH=1002, JZYS00=1002, JZYSXM='李红' where GHID00=:ghid00",
+                new OracleParameter[] { new OracleParameter(":zcrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", 5002) });
+            try
             {
-                using (JiezhenForm form = new JiezhenForm())
+                List<string> boxes = WithPatient(delegate
                 {
-                    Assert.Empty(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
-                }
-            });
+                    using (JiezhenForm form = new JiezhenForm())
+                    {
+                        form.Show();
+                        Assert.Single(Control<DataGridView>(form, "dgvList").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                        Click(form, "jzBtn_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                DataRow gh = OracleDataAccess.ExecuteDataSet("select JZYS00, SFZZ00 from SF_BRXXB0 where GHID00=:ghid00", key).Tables[0].Rows[0];
+                Assert.Equal(1001, Convert.ToInt32(gh["JZYS00"]));
+                Assert.Equal("0", Convert.ToString(gh["SFZZ00"]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00=null, ZZYSBH=null, ZZKSBH=null, ZCRQ00=null, ZCYSBH=null, JZYS00=1001, JZYSXM='张明' where GHID00=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set JZKS00=null, JZKSMC=null, GHYSXM=null where ID0000=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+            }
         }
 
         [Fact]
