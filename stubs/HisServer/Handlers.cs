@@ -43,6 +43,7 @@ namespace HisServer
                 case "rekey": return Rekey(call);
                 case "categoryFee": return CategoryFee(call);
                 case "orderSave": return OrderSave(call);
+                case "pricingRestore": return PricingRestore(call);
                 case "refundRequest": return RefundRequest(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
@@ -770,7 +771,7 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_PINGGU_00017: a med-tech order (YJ_YW0000, YJDJH0 from its sequence when not
-        /// given) with its fee line (YJ_YWJJ00); ZJE000 = item price (XT_ZLSFGX, BM_YYSFXM) x quantity.
+        /// given or 0) with its fee line (YJ_YWJJ00); ZJE000 = item price (XT_ZLSFGX, BM_YYSFXM) x quantity.
         /// Returns YJDJH0 and the patient's available balance.
         /// </summary>
         static JObject OrderSave(Call call)
@@ -778,7 +779,7 @@ namespace HisServer
             JObject input = Map(call);
             Dictionary<string, object> yw = Services.Example(input.Properties().Where(p => p.Name.StartsWith("Yj_yw0000")).Select(p => p.Value as JObject).FirstOrDefault());
             if (yw.Count == 0) return LinesSave(call, input);
-            if (Get(yw, "YJDJH0") == null) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
+            if (Convert.ToInt64(Get(yw, "YJDJH0") ?? 0L) == 0) yw["YJDJH0"] = Db.NextVal(call.Conn, call.Tx, "SQ_YJ_YW0000_YJDJH0");
             double qty = Convert.ToDouble(Get(yw, "SL0000") ?? 1, CultureInfo.InvariantCulture);
             object price = Db.Scalar(call.Conn, call.Tx,
                 "SELECT NVL(SUM(s.SFJE00), 0) FROM XT_ZLSFGX x JOIN BM_YYSFXM s ON s.SFXMID = x.SFXMID WHERE x.ZLXMID = @z", P("z", Get(yw, "ZLXMID")));
@@ -805,7 +806,7 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_PINGGU_00017 without an order: fee lines of an existing order (pricing screen),
-        /// Opflag 1 changes the line ID0000, otherwise the line is added; the order's ZJE000 is
+        /// Opflag 1 changes the line ID0000, Opflag 3 removes it, otherwise the line is added; the order's ZJE000 is
         /// then the sum of its lines (price x quantity).
         /// </summary>
         static JObject LinesSave(Call call, JObject input)
@@ -818,6 +819,7 @@ namespace HisServer
                 if (Get(jj, "YJDJH0") == null) throw new ServiceFault("医技项目缺少业务单");
                 yjdjh0 = jj["YJDJH0"];
                 if (Convert.ToString(Get(jj, "OPFLAG")) == "1") Services.Update(call, "YJ_YWJJ00", cols, jj, new List<string> { "ID0000" }, true);
+                else if (Convert.ToString(Get(jj, "OPFLAG")) == "3") Db.Execute(call.Conn, call.Tx, "DELETE FROM YJ_YWJJ00 WHERE ID0000 = @i", P("i", Get(jj, "ID0000")));
                 else Services.Insert(call, "YJ_YWJJ00", cols, jj);
             }
             if (yjdjh0 == null) throw new ServiceFault("医技项目缺少业务单");
@@ -827,6 +829,19 @@ namespace HisServer
                 ["YJDJH0"] = Convert.ToString(yjdjh0, CultureInfo.InvariantCulture),
                 ["account"] = Balance(call, Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YJ_YW0000 WHERE YJDJH0 = @d", P("d", yjdjh0)))
             });
+        }
+
+        /// <summary>
+        /// OE_BACK_PINGGU_00003 (pricing screen 恢复): the order's fee lines go back to its item's
+        /// standard ones (XT_ZLSFGX) at the order's quantity, and ZJE000 to their sum.
+        /// </summary>
+        static JObject PricingRestore(Call call)
+        {
+            object yjdjh0 = Get(Services.Example(Dto(call, null)), "YJDJH0");
+            Db.Execute(call.Conn, call.Tx, "DELETE FROM YJ_YWJJ00 WHERE YJDJH0 = @d", P("d", yjdjh0));
+            Db.Execute(call.Conn, call.Tx, "INSERT INTO YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) SELECT SQ_YJ_YWJJ00_ID0000.NEXTVAL, y.YJDJH0, x.SFXMID, NVL(y.SL0000, 1) FROM YJ_YW0000 y JOIN XT_ZLSFGX x ON x.ZLXMID = y.ZLXMID WHERE y.YJDJH0 = @d", P("d", yjdjh0));
+            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
+            return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
         }
 
         #endregion
