@@ -27,64 +27,51 @@ namespace OutpatientMain.Tests
         public void RecordAndDiagnosisSavedWithF3ComeBackOnReload()
         {
             string text = "主诉：咳嗽三天 " + DateTime.Now.Ticks;
-            RunSta(delegate
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
             {
-                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
-                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
-                using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                // 病历页签：书写病历、录入诊断，F3 保存
+                var tabControl = (DevComponents.DotNetBar.TabControl)Field(workspace, "tabControl");
+                tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)Field(workspace, "tabBl");
+                var editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                editor.SetText(text);
+                var grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
+                grid.Rows.Add("1", "急性支气管炎", "J20.9", false, true, null);
+                // 录入诊断名称的开头，按 XT_ICD900 补全名称与 ICD
+                grid.CurrentCell = grid.Rows[grid.Rows.Add("1", "", "", false, false, null)].Cells["Zdmc00"];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "高血压";
+                grid.EndEdit();
+                workspace.Save();
+                Application.DoEvents();
+
+                Load(workspace);
+                editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                Assert.Contains(text, editor.axNsoControl1.GetDocumentText());
+                grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
+                string names = "";
+                foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + "," + Convert.ToString(row.Cells["Icd900"].Value) + ";";
+                Assert.Contains("急性支气管炎", names);
+                Assert.True(names.Contains("高血压病（原发性）,I10.x00"), names);
+
+                // 新建（模板确定）并保存第二份；重新读卡后再新建一份不保存，在右侧列表打开未在页签中的那份
+                ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
+                workspace.Save();
+                Load(workspace);
+                editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
+                string shown = editor.entry.Wsid00;
+                ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
+                TreeView list = (TreeView)((Control)Field(workspace, "workField")).Controls[0];
+                foreach (TreeNode node in list.Nodes)
                 {
-                    answer.Tick += delegate { CloseDialogs(main); };
-                    answer.Start();
-                    main.Show();
-                    Application.DoEvents();
-                    var workspace = (CtrlInpatient)Field(main, "CtrInpatient");
-                    Load(workspace);
-
-                    // 病历页签：书写病历、录入诊断，F3 保存
-                    var tabControl = (DevComponents.DotNetBar.TabControl)Field(workspace, "tabControl");
-                    tabControl.SelectedTab = (DevComponents.DotNetBar.TabItem)Field(workspace, "tabBl");
-                    var editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
-                    editor.SetText(text);
-                    var grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
-                    grid.Rows.Add("1", "急性支气管炎", "J20.9", false, true, null);
-                    // 录入诊断名称的开头，按 XT_ICD900 补全名称与 ICD
-                    grid.CurrentCell = grid.Rows[grid.Rows.Add("1", "", "", false, false, null)].Cells["Zdmc00"];
-                    grid.BeginEdit(false);
-                    grid.EditingControl.Text = "高血压";
-                    grid.EndEdit();
-                    workspace.Save();
-                    Application.DoEvents();
-
-                    Load(workspace);
-                    editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
-                    Assert.Contains(text, editor.axNsoControl1.GetDocumentText());
-                    grid = (DataGridView)((CtrlDiagnoses)Field(workspace, "ctrlDiagnoses")).Controls[0];
-                    string names = "";
-                    foreach (DataGridViewRow row in grid.Rows) names += Convert.ToString(row.Cells["Zdmc00"].Value) + "," + Convert.ToString(row.Cells["Icd900"].Value) + ";";
-                    Assert.Contains("急性支气管炎", names);
-                    Assert.True(names.Contains("高血压病（原发性）,I10.x00"), names);
-
-                    // 新建（模板确定）并保存第二份；重新读卡后再新建一份不保存，在右侧列表打开未在页签中的那份
-                    ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
-                    workspace.Save();
-                    Load(workspace);
-                    editor = (EMREditorNsOfficeWrite)Field(workspace, "eMREditorNsOfficeWrite");
-                    string shown = editor.entry.Wsid00;
-                    ((ToolStrip)editor.Controls[2]).Items[0].PerformClick();
-                    TreeView list = (TreeView)((Control)Field(workspace, "workField")).Controls[0];
-                    foreach (TreeNode node in list.Nodes)
-                    {
-                        if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != shown) list.SelectedNode = node;
-                    }
-                    Application.DoEvents();
-
-                    // 就诊树右键“病历”：该次就诊的病历在新页签中打开
-                    TreeView visits = (TreeView)Field(workspace, "trvOutPatient");
-                    visits.SelectedNode = visits.Nodes[0];
-                    ((ToolStripMenuItem)Field(workspace, "MenuBl")).PerformClick();
-                    Assert.StartsWith("病历-", tabControl.Tabs[tabControl.Tabs.Count - 1].Text);
-                    main.Close();
+                    if (((com.obvivio.his.mzbl.model.emr.ext.Ys_mzblwsExtDTO)node.Tag).Wsid00 != shown) list.SelectedNode = node;
                 }
+                Application.DoEvents();
+
+                // 就诊树右键“病历”：该次就诊的病历在新页签中打开
+                TreeView visits = (TreeView)Field(workspace, "trvOutPatient");
+                visits.SelectedNode = visits.Nodes[0];
+                ((ToolStripMenuItem)Field(workspace, "MenuBl")).PerformClick();
+                Assert.StartsWith("病历-", tabControl.Tabs[tabControl.Tabs.Count - 1].Text);
             });
             Assert.True(errors.Count == 0, string.Join("\n", errors));
         }
@@ -94,6 +81,18 @@ namespace OutpatientMain.Tests
         /// </summary>
         [Fact]
         public void HealthInformationSwitchedOffSaysSo()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                ((Button)Field(workspace, "bynJkxx")).PerformClick();
+            });
+            Assert.Equal(new[] { "提示: YS_JKXXDZ_NEW参数未开启！" }, errors);
+        }
+
+        /// <summary>
+        /// Signs in the doctor of App.config, opens the main window and loads the seed patient.
+        /// </summary>
+        private void WithSeedPatientLoaded(Action<Form, CtrlInpatient> body)
         {
             RunSta(delegate
             {
@@ -107,11 +106,10 @@ namespace OutpatientMain.Tests
                     Application.DoEvents();
                     var workspace = (CtrlInpatient)Field(main, "CtrInpatient");
                     Load(workspace);
-                    ((Button)Field(workspace, "bynJkxx")).PerformClick();
+                    body(main, workspace);
                     main.Close();
                 }
             });
-            Assert.Equal(new[] { "提示: YS_JKXXDZ_NEW参数未开启！" }, errors);
         }
 
         /// <summary>
