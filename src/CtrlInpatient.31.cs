@@ -557,9 +557,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 iniAddTab();
                 initDlys();
                 initYhzb();
-                // Nothing can be written before a patient is read; the workspace starts with no
-                // patient, as clearBrxx leaves it (the 接诊 list reads SystemUtil.patient.Brid00).
-                clearBrxx();
+                // Nothing can be written before a patient is read.
                 SetEnable(false);
                 if (YS_SFXMKQYY == "Y")
                 {
