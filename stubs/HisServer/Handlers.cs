@@ -439,14 +439,20 @@ namespace HisServer
             return new JObject { ["resultKind"] = "object", ["result"] = dto };
         }
 
+        /// <summary>The patient's registrations not refunded (THBZ00 '1'), the last first, with the days since each (SJCZ00).</summary>
+        static List<Dictionary<string, object>> Registrations(Call call, object brid00)
+        {
+            return Db.Rows(call.Conn, call.Tx,
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                P("b", brid00));
+        }
+
         /// <summary>OE_BACK_BRGH00_00005: the patient's last registration and the days since it (Sjcz00).</summary>
         static JObject RegistrationSince(Call call)
         {
             JObject dto = Dto(call, null);
             Dictionary<string, object> m = Services.Example(dto);
-            List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
-                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
-                P("b", Get(m, "BRID00")));
+            List<Dictionary<string, object>> rows = Registrations(call, Get(m, "BRID00"));
             if (rows.Count == 0) return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
             return new JObject { ["resultKind"] = "object", ["result"] = Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
         }
@@ -493,9 +499,7 @@ namespace HisServer
             JObject classes = Dto(call, "Bm_ghlbb0");
             object brid = Get(Services.Example(reg), "BRID00") ?? Get(Services.Example(classes), "BRID00");
             JObject map = new JObject();
-            List<Dictionary<string, object>> last = Db.Rows(call.Conn, call.Tx,
-                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
-                P("b", brid));
+            List<Dictionary<string, object>> last = Registrations(call, brid);
             if (last.Count > 0) map["Sf_brxxb0ExtDTO"] = Services.ToDto(last[0], Services.FullTypeOf(reg));
             map["Bm_brgmxxDTO"] = Services.ToList(Db.Rows(call.Conn, call.Tx,
                 "SELECT * FROM BM_BRGMXX WHERE BRID00 = @b AND NVL(SFYX00, '1') = '1' ORDER BY LRRQ00", P("b", brid)), "com.obvivio.his.model.emr.dto.Bm_brgmxxDTO");
@@ -823,12 +827,18 @@ namespace HisServer
                 else Services.Insert(call, "YJ_YWJJ00", cols, jj);
             }
             if (yjdjh0 == null) throw new ServiceFault("医技项目缺少业务单");
-            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
+            OrderTotal(call, yjdjh0);
             return Reply(new JObject
             {
                 ["YJDJH0"] = Convert.ToString(yjdjh0, CultureInfo.InvariantCulture),
                 ["account"] = Balance(call, Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YJ_YW0000 WHERE YJDJH0 = @d", P("d", yjdjh0)))
             });
+        }
+
+        /// <summary>The order's ZJE000 becomes the sum of its fee lines (price x quantity).</summary>
+        static void OrderTotal(Call call, object yjdjh0)
+        {
+            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
         }
 
         /// <summary>
@@ -840,7 +850,7 @@ namespace HisServer
             object yjdjh0 = Get(Services.Example(Dto(call, null)), "YJDJH0");
             Db.Execute(call.Conn, call.Tx, "DELETE FROM YJ_YWJJ00 WHERE YJDJH0 = @d", P("d", yjdjh0));
             Db.Execute(call.Conn, call.Tx, "INSERT INTO YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) SELECT SQ_YJ_YWJJ00_ID0000.NEXTVAL, y.YJDJH0, x.SFXMID, NVL(y.SL0000, 1) FROM YJ_YW0000 y JOIN XT_ZLSFGX x ON x.ZLXMID = y.ZLXMID WHERE y.YJDJH0 = @d", P("d", yjdjh0));
-            Db.Execute(call.Conn, call.Tx, "UPDATE YJ_YW0000 SET ZJE000 = (SELECT NVL(SUM(s.SFJE00 * j.SL0000), 0) FROM YJ_YWJJ00 j JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID WHERE j.YJDJH0 = @d) WHERE YJDJH0 = @d", P("d", yjdjh0));
+            OrderTotal(call, yjdjh0);
             return new JObject { ["resultKind"] = "object", ["result"] = JValue.CreateNull() };
         }
 
