@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 namespace HisServer
 {
-    public static class Handlers
+    public static partial class Handlers
     {
         public static JObject Run(Call call)
         {
