@@ -395,10 +395,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 SetButtonEnable ();
                 if ( e.Control is TextBox )
                 {
-                    // The editing TextBox is reused by the grid. The handler is attached only once
-                    // per cached control, and removing it before adding it again prevents a double
-                    // subscription.
-                    if ( txt == null )
+                    // The handler is attached to each new editing TextBox (Mono gives every edit its
+                    // own), and removing it before adding it again prevents a double subscription.
+                    if ( txt != e.Control )
                     {
                         txt = e.Control as TextBox;
                         txt.KeyPress -= new KeyPressEventHandler ( txt_KeyPress );

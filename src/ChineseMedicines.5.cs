@@ -389,10 +389,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             SetButtonEnable.Invoke();
             if (e.Control is TextBox)
             {
-                // The grid reuses its text editing control, so KeyPress is attached only when txt
-                // is first set. After a non-text editor, txt is cleared and the next text editor
-                // is hooked again.
-                if (txt == null)
+                // KeyPress is attached to each new text editing control (Mono gives every edit its
+                // own); a reused control keeps the one handler it already has.
+                if (txt != e.Control)
                 {
                     txt = e.Control as TextBox;
                     txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txt_KeyPress);

@@ -463,9 +463,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             SetButtonEnable();
             if (e.Control is TextBox)
             {
-                // The KeyPress handler is attached only once, to the first reused TextBox.
-                // Clearing txt for other editors means a later TextBox gets its own handler.
-                if (txt == null)
+                // The KeyPress handler is attached to each new editing TextBox (Mono gives every
+                // edit its own); a reused TextBox keeps the one handler it already has.
+                if (txt != e.Control)
                 {
                     txt = e.Control as TextBox;
                     txt.KeyPress += new KeyPressEventHandler(txt_KeyPress);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
@@ -46,7 +47,7 @@ namespace OutpatientMain.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is Com.Obvivio.PubSystem.Common.Controls.DrugInput.DrugInputForm && f.Visible && f.Tag == null)
+                    if (f is Com.Obvivio.PubSystem.Common.Controls.DrugInput.DrugInputForm && f.Visible && !Equals(f.Tag, code))
                     {
                         f.Tag = code;
                         Field<TextBox>(f, "txtSearch").Text = code;
@@ -59,9 +60,30 @@ namespace OutpatientMain.Tests
             return timer;
         }
 
-        private static WesternMedicine NewWesternScreen(Form host)
+        /// <summary>
+        /// Types a letter in the drug cell of the grid's last row, as the keyboard does: into the edit box the
+        /// grid shows for that edit; the drug-entry dialog is answered with the search code.
+        /// </summary>
+        private static void TypeDrug(DataGridView grid, string code)
         {
-            WesternMedicine screen = new WesternMedicine("5", () => { }, () => { }, () => { });
+            using (PickDrugWhenAsked(code))
+            {
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["YPMC00"];
+                grid.BeginEdit(true);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.EditingControl, new object[] { new KeyPressEventArgs('a') });
+            }
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 2].Cells["CSL000"];
+            grid.CurrentCell.Value = "1";
+        }
+
+        private static void Sql(string sql)
+        {
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery(sql);
+        }
+
+        private static WesternMedicine NewWesternScreen(Form host, string type = "5")
+        {
+            WesternMedicine screen = new WesternMedicine(type, () => { }, () => { }, () => { });
             screen.Dock = DockStyle.Fill;
             host.Controls.Add(screen);
             host.Show();
@@ -280,5 +302,25 @@ namespace OutpatientMain.Tests
                 Assert.Equal(70d, Convert.ToDouble(line.Ypzsl0));
             }
         }
+
+        /// <summary>
+        /// Western job with two drugs: the second typed code opens the drug entry as the first did (Mono gives
+        /// each edit its own edit box, which the key hook must follow).
+        /// </summary>
+        [Fact]
+        public void SecondDrugIsSearchedAsTheFirst()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "AMXLJN");
+                TypeDrug(screen.dgvXcy, "XBDPHSP");
+
+                Assert.Equal("阿莫西林胶囊", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+                Assert.Equal("硝苯地平缓释片", Convert.ToString(screen.dgvXcy.Rows[1].Cells["YPMC00"].Value));
+            }
+        }
+
     }
 }
