@@ -322,5 +322,20 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// A right click on the drug grid before anything was copied offers no paste (the copied list starts empty).
+        /// </summary>
+        [Fact]
+        public void RightClickBeforeAnyCopyOffersNoPaste()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen.dgvXcy, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+
+                Assert.False(Field<ToolStripItem>(screen, "menuPaste").Enabled);
+            }
+        }
+
     }
 }

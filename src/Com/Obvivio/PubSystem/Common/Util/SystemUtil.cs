@@ -168,7 +168,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
         /// <summary>
         /// 复制的处方
         /// </summary>
-        public static List<Vw_ys_yjcfhistory_mzdzblDTO> listCopy;
+        public static List<Vw_ys_yjcfhistory_mzdzblDTO> listCopy = new List<Vw_ys_yjcfhistory_mzdzblDTO>();
 
         /// <summary>
         /// 复制的医嘱
