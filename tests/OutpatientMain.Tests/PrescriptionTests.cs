@@ -337,5 +337,23 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// Narcotic tab (毒麻): its pharmacy list holds the pharmacy of drug class 3, and a typed code finds the
+        /// narcotic drug stocked there.
+        /// </summary>
+        [Fact]
+        public void NarcoticDrugIsFoundInTheNarcoticPharmacy()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host, "3");
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "YSMFP");
+
+                Assert.Equal(201, Convert.ToInt32(screen.cmbLyyf_dm.SelectedValue));
+                Assert.Equal("盐酸吗啡片", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+            }
+        }
+
     }
 }

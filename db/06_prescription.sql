@@ -1,0 +1,9 @@
+-- Prescription jobs (issue 21): what the narcotic, herbal, family-planning, order-print and reading jobs read beyond 01..05.
+
+-- the narcotic tab (毒麻) for the signed-in doctor, its pharmacy (drug class 3) and a narcotic drug (MZDJ00 1) stocked there
+INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES (1001, 'OG_FRONT_BusinessManagement_dmcflr', 'Y');
+INSERT INTO LYYFBM (BMMC00, YFBMBH, MXID00, YPLB00) VALUES ('门诊西药房', 201, 5, 3);
+INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F2J000, LBBH00, YPCZFL, FYDJ00, DPDJ00, SJDJ00, MZDJ00, YFID00, PCID00, YYSJ00, YYSJDW,
+ TZRQ00, PYSM00, JXBH00, SFPSYY, YBLB00, YBLBMC, CFJB00, GZDJ00, ZJJL2J) VALUES
+ (2101, 'YP2101', '盐酸吗啡片', '10mg*10片', 'mg', '盒', '100', 10, 0, '0', '5.00', '0', '0', '1', 1, 3, 3, '天', '20260101', 'YSMFP', '02', 'N', '1', '甲类', '1', '0', 1);
+INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('201', 2101, '0', '0', '5.00', 10, 10);
