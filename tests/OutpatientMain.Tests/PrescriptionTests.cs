@@ -294,12 +294,15 @@ namespace OutpatientMain.Tests
                 Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
                 usage.txtSelectBox_DoubleClick(null, null);
                 Call(usage, "PickCurrent");
+                Field<ComboBox>(screen, "cmbJyfs").SelectedIndex = 1;
 
+                Assert.Equal("代煎", Field<ComboBox>(screen, "cmbJyfs").Text);
                 Assert.True(screen.Save());
                 ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
                 Vw_ys_yjcfhistory_mzdzblDTO line = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
                 Assert.Equal("黄芪", line.Cfmc00);
                 Assert.Equal(70d, Convert.ToDouble(line.Ypzsl0));
+                Assert.Equal("2", line.Jyfs00); // 煎药方式 代煎, stored as its code
             }
         }
 

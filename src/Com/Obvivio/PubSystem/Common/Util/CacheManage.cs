@@ -96,11 +96,7 @@ namespace Com.Obvivio.PubSystem.Common.Util
             if (jyfs == null)
             {
                 DataTable dt = OracleDataAccess.ExecuteDataSet("select BH0000 as \"Bh0000\", MC0000 as \"Jyfsmc\" from BM_TYZD00 where ZDMC00='煎药方式' and YXBZ00='1' order by XSXH00").Tables[0];
-                jyfs = new ArrayList();
-                foreach (DataRowView row in dt.DefaultView)
-                {
-                    jyfs.Add(row);
-                }
+                jyfs = DtoTableHandler.ToList(dt, typeof(Ys_jyfs00DTO));
             }
             return jyfs;
         }
