@@ -7,3 +7,11 @@ INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F
  TZRQ00, PYSM00, JXBH00, SFPSYY, YBLB00, YBLBMC, CFJB00, GZDJ00, ZJJL2J) VALUES
  (2101, 'YP2101', '盐酸吗啡片', '10mg*10片', 'mg', '盒', '100', 10, 0, '0', '5.00', '0', '0', '1', 1, 3, 3, '天', '20260101', 'YSMFP', '02', 'N', '1', '甲类', '1', '0', 1);
 INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('201', 2101, '0', '0', '5.00', 10, 10);
+
+-- herbs of the herbal tab are of processing kind 0 (饮片); 甘草, and a second 黄芪 of another grade, stocked in the herbal pharmacy
+UPDATE BM_YD0000 SET YPCZFL = '0' WHERE YPNM00 = 5;
+INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F2J000, LBBH00, YPCZFL, FYDJ00, DPDJ00, SJDJ00, MZDJ00, YFID00, TZRQ00, PYSM00, JXBH00,
+ SFPSYY, YBLB00, YBLBMC, CFJB00, GZDJ00, ZJJL2J) VALUES
+ (2102, 'YP2102', '甘草', '饮片', 'g', 'g', '1', 1, 2, '0', '0.08', '0', '0', '0', 5, '20260101', 'GC', '09', 'N', '1', '甲类', '1', '0', 1),
+ (2103, 'YP2103', '黄芪', '精选饮片', 'g', 'g', '1', 1, 2, '0', '0.20', '0', '0', '0', 5, '20260101', 'HQ', '09', 'N', '1', '甲类', '1', '0', 1);
+INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('202', 2102, '0', '0', '0.08', 1, 1), ('202', 2103, '0', '0', '0.20', 1, 1);

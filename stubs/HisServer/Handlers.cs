@@ -317,8 +317,8 @@ namespace HisServer
         }
 
         /// <summary>
-        /// OE_BACK_MZCF_ZYYPTRANSQUERY: herbal drug names resolved to drugs stocked in the pharmacy
-        /// YFBMBH (BM_YD0000 with YF_YPKCXX, of processing kind ypczfl when given); names with no
+        /// OE_BACK_MZCF_ZYYPTRANSQUERY: herbal drug names resolved to every drug of that name stocked in
+        /// the pharmacy YFBMBH (VW_YS_FDMYPSR_MZDZBL, of processing kind ypczfl when given); names with no
         /// stock are listed in MESSAGE.
         /// </summary>
         static JObject HerbalResolve(Call call)
@@ -334,20 +334,17 @@ namespace HisServer
                     JObject dto = (JObject)item;
                     string name = (string)dto["Ypmc00"];
                     List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
-                        "SELECT y.YPNM00, y.YPMC00, y.YPGG00, k.YFBMBH, k.LSDJ00 FYDJ00 FROM BM_YD0000 y JOIN YF_YPKCXX k ON k.YPNM00 = y.YPNM00 "
-                        + "WHERE y.YPMC00 = @m AND k.YFBMBH = @f AND (@c IS NULL OR y.YPCZFL = @c) ORDER BY y.YPNM00",
+                        "SELECT * FROM VW_YS_FDMYPSR_MZDZBL WHERE YPMC00 = @m AND YFBMBH = @f AND (@c IS NULL OR YPCZFL = @c) ORDER BY YPNM00",
                         new Dictionary<string, object> { ["m"] = name, ["f"] = (string)input["YFBMBH"], ["c"] = (string)input["ypczfl"] });
                     if (rows.Count == 0)
                     {
                         missing.Add(name);
                         continue;
                     }
-                    foreach (KeyValuePair<string, object> c in rows[0])
+                    foreach (Dictionary<string, object> row in rows)
                     {
-                        string prop = c.Key.Substring(0, 1) + c.Key.Substring(1).ToLowerInvariant();
-                        dto[prop] = c.Value == null ? JValue.CreateNull() : JToken.FromObject(c.Value);
+                        found.Add(Services.ToDto(row, (string)dto["$type"]));
                     }
-                    found.Add(dto);
                 }
             }
             JObject map = new JObject { ["MESSAGE"] = missing.Count == 0 ? null : string.Join(",", missing) + " 在药房无库存" };

@@ -358,5 +358,50 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// Paste by name (粘贴(根据名称)) of 甘草 and 黄芪, the latter stocked as two drugs: the doctor picks one
+        /// 黄芪 in the choice dialog, and both herbs fill their rows.
+        /// </summary>
+        [Fact]
+        public void HerbNamesArePastedWithTheDrugTheDoctorChose()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1200, 800) })
+            using (ChineseMedicines screen = new ChineseMedicines("0", () => { }, () => { }))
+            using (System.Windows.Forms.Timer choose = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                screen.Bind2(new ArrayList());
+                screen.Dock = DockStyle.Fill;
+                host.Controls.Add(screen);
+                host.Show();
+                choose.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is FrmChineseMedicineList && f.Visible)
+                        {
+                            DataGridView list = Field<DataGridView>(f, "grdList");
+                            foreach (DataGridViewRow row in list.Rows)
+                            {
+                                row.Cells["Select"].Value = Convert.ToString(row.Cells["YPGG00"].Value) == "精选饮片";
+                            }
+                            Call(f, "buttonX1_Click", null, EventArgs.Empty);
+                            return;
+                        }
+                        if (f.Modal)
+                        {
+                            f.Close(); // a message instead of the choice: the paste failed
+                            return;
+                        }
+                    }
+                };
+                choose.Start();
+                SystemUtil.zyYpmcList = new ArrayList { new com.obvivio.his.model.emr.Vw_ys_fdmypsr_mzdzblDTO { Ypmc00 = "甘草" }, new com.obvivio.his.model.emr.Vw_ys_fdmypsr_mzdzblDTO { Ypmc00 = "黄芪" } };
+                Call(screen, "PasteByName");
+
+                Assert.Equal("甘草", Convert.ToString(screen.dgvZy.Rows[0].Cells["YPMC00"].Value));
+                Assert.Equal("黄芪 精选饮片", screen.dgvZy.Rows[1].Cells["YPMC00"].Value + " " + screen.dgvZy.Rows[1].Cells["YPGG00"].Value);
+            }
+        }
+
     }
 }

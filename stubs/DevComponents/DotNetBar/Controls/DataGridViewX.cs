@@ -22,6 +22,21 @@ namespace DevComponents.DotNetBar.Controls
         }
 
         /// <summary>
+        /// Windows lets a bound row be hidden while the binding of its list is suspended
+        /// (CurrencyManager.SuspendBinding); Mono refuses the row at the list's position even then.
+        /// While the grid's list is suspended it answers no binding context, which Mono's check reads.
+        /// </summary>
+        public override BindingContext BindingContext
+        {
+            get
+            {
+                BindingContext context = base.BindingContext;
+                return context != null && DataSource != null && context[DataSource, DataMember ?? ""].IsBindingSuspended ? null : context;
+            }
+            set { base.BindingContext = value; }
+        }
+
+        /// <summary>
         /// Mono's grid leaves a cell blank when its text is less than 4 pixels shorter than the
         /// row; the screens size rows for Windows fonts (e.g. font size + 7), so such text is
         /// drawn here, clipped to the cell.
