@@ -15,3 +15,10 @@ INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F
  (2102, 'YP2102', '甘草', '饮片', 'g', 'g', '1', 1, 2, '0', '0.08', '0', '0', '0', 5, '20260101', 'GC', '09', 'N', '1', '甲类', '1', '0', 1),
  (2103, 'YP2103', '黄芪', '精选饮片', 'g', 'g', '1', 1, 2, '0', '0.20', '0', '0', '0', 5, '20260101', 'HQ', '09', 'N', '1', '甲类', '1', '0', 1);
 INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('202', 2102, '0', '0', '0.08', 1, 1), ('202', 2103, '0', '0', '0.20', 1, 1);
+
+-- a family-planning drug (SFJSYY 1), whose saved line offers the 计生药品处方笺 (the menu YS_JSYPCFJ shows)
+INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F2J000, LBBH00, YPCZFL, FYDJ00, DPDJ00, SJDJ00, MZDJ00, YFID00, PCID00, YYSJ00, YYSJDW,
+ TZRQ00, PYSM00, JXBH00, SFPSYY, YBLB00, YBLBMC, CFJB00, GZDJ00, ZJJL2J, SFJSYY) VALUES
+ (2104, 'YP2104', '左炔诺孕酮片', '0.75mg*2片', 'mg', '盒', '1.5', 2, 0, '0', '15.00', '0', '0', '0', 1, 1, 1, '天', '20260101', 'ZQNYTP', '02', 'N', '1', '甲类', '1', '0', 1, '1');
+INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('201', 2104, '0', '0', '15.00', 2, 2);
+INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_JSYPCFJ', 'Y');

@@ -502,7 +502,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 else if (tag is EMREditorNsOfficeWrite) ((EMREditorNsOfficeWrite)tag).Save();
                 else if (tag == medicalrecord) medicalrecord.Save();
-                else if (tag is WesternMedicine) ((WesternMedicine)tag).Save();
+                else if (tag is WesternMedicine)
+                {
+                    // 保存后重新绑定该处方，明细行带上处方明细ID（CFID00），计生药品处方笺等按行取数
+                    WesternMedicine western = (WesternMedicine)tag;
+                    if (western.Save() && !string.IsNullOrEmpty(western.cflsh))
+                    {
+                        western.Bind2(doHandler.GetZlList(new com.obvivio.his.model.emr.ext.Vw_ys_yjcfhistory_mzdzblDTO { Brid00 = SystemUtil.patient.Brid00, Ghh000 = SystemUtil.dqghxx00.Ghh000, Cflsh0 = western.cflsh }));
+                    }
+                }
                 else if (tag is ChineseMedicines) ((ChineseMedicines)tag).Save();
                 else if (tag is CheckOperationTreatment) ((CheckOperationTreatment)tag).Save();
                 else if (tag == ctrlObservation) ctrlObservation.Save();

@@ -119,6 +119,7 @@ namespace HisServer
                     Services.Insert(keyed, "YS_CFMX00", mcols, m);
                 }
             }
+            PharmacyCopy(call, cflsh0);
             Dictionary<string, object> saved = Db.Rows(call.Conn, call.Tx, "SELECT * FROM YS_CFXXB0 WHERE CFLSH0 = @c",
                 new Dictionary<string, object> { ["c"] = cflsh0 }).First();
             object account = h.ContainsKey("BRID00")
@@ -243,6 +244,7 @@ namespace HisServer
                 left += n;
                 brid00 = brid00 ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM YS_CFXXB0 WHERE CFLSH0 = @c", P("c", h));
                 if (n == 0) Db.Execute(call.Conn, call.Tx, "DELETE FROM YS_CFXXB0 WHERE CFLSH0 = @c", P("c", h));
+                PharmacyCopy(call, h);
             }
             return Reply(new JObject { ["account"] = Balance(call, brid00), ["Count"] = left.ToString(CultureInfo.InvariantCulture) });
         }

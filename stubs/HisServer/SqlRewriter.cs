@@ -1,7 +1,7 @@
 // Stand-in for the hospital's application server (outside code): the small rewrite of Oracle SQL
 // into what MariaDB's sql_mode=ORACLE runs. Only what that mode lacks is touched: (+) outer joins,
 // date plus or minus days, the to_date difference in days, to_char of a number or with 'D', the
-// @JHEMR database link, ':name' binds, and a trailing ';/'.
+// @JHEMR database link, ':name' binds, a trailing ';/', and '--' line comments (MariaDB wants a space after '--').
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,6 +17,7 @@ namespace HisServer
             string s = sql.Trim();
             s = Regex.Replace(s, @"[;/\s]+$", "");
             s = Regex.Replace(s, @"(\w+)@JHEMR\b", "JHEMR.$1", RegexOptions.IgnoreCase);
+            s = DropComments(s);
             s = SplitGluedNumbers(s);
             s = RewriteToChar(s);
             s = RewriteDateDiff(s);
@@ -58,6 +59,17 @@ namespace HisServer
             for (int i = 0; i < parts.Length; i += 2)
             {
                 parts[i] = Regex.Replace(parts[i], @"(?<![\w.])(\d+(?:\.\d+)?)(?=(?:and|or|order|group|union|minus|having)\b)", "$1 ", RegexOptions.IgnoreCase);
+            }
+            return string.Join("'", parts);
+        }
+
+        /// <summary>'--' line comments are dropped (outside string literals).</summary>
+        static string DropComments(string sql)
+        {
+            string[] parts = sql.Split('\'');
+            for (int i = 0; i < parts.Length; i += 2)
+            {
+                parts[i] = Regex.Replace(parts[i], "--[^\n]*", "");
             }
             return string.Join("'", parts);
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.OracleClient;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -69,6 +70,40 @@ namespace OutpatientMain.Tests
                 OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where GHH000=:GHH000", new OracleParameter[] { new OracleParameter(":GHH000", ghh000) });
                 cache.SetValue(null, null);
             }
+        }
+
+        /// <summary>
+        /// 计生药品处方笺: after 保存 the western tab holds the saved lines, and the slip of the family-planning
+        /// drug opens with its line.
+        /// </summary>
+        [Fact]
+        public void SavedFamilyPlanningDrugOpensItsSlip()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                var western = (WesternMedicine)typeof(CtrlInpatient).GetField("westernMedicine_xy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                var tabs = (DevComponents.DotNetBar.TabControl)typeof(CtrlInpatient).GetField("tabControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                foreach (DevComponents.DotNetBar.TabItem tab in tabs.Tabs) if (tab.Tag == western) tabs.SelectedTab = tab;
+                DataRow drug = OracleDataAccess.ExecuteDataSet("select * from VW_YS_FDMYPSR_MZDZBL where YPNM00 = 2104").Tables[0].Rows[0];
+                System.Collections.Hashtable picked = new System.Collections.Hashtable();
+                foreach (DataColumn c in drug.Table.Columns) picked[c.ColumnName.ToUpper()] = drug[c] == DBNull.Value ? null : drug[c];
+                DataGridView grid = western.dgvXcy;
+                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                grid.BeginEdit(true);
+                western.RefleshDrug(picked);
+                grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
+                grid.CurrentCell.Value = "1";
+
+                workspace.Save();
+                Assert.NotNull(grid.Rows[0].Cells["CFID00"].Value);
+                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+                FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
+                Assert.Contains("左炔诺孕酮片", slip.yznr00);
+                slip.Close();
+                western.DeleteAll();
+            });
         }
 
         /// <summary>
