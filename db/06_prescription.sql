@@ -22,3 +22,6 @@ INSERT INTO BM_YD0000 (YPNM00, YPBM00, YPMC00, YPGG00, JLDW00, MZFYDW, M2J000, F
  (2104, 'YP2104', '左炔诺孕酮片', '0.75mg*2片', 'mg', '盒', '1.5', 2, 0, '0', '15.00', '0', '0', '0', 1, 1, 1, '天', '20260101', 'ZQNYTP', '02', 'N', '1', '甲类', '1', '0', 1, '1');
 INSERT INTO YF_YPKCXX (YFBMBH, YPNM00, ZTBZ00, PDXH00, LSDJ00, ZHL000, F2J000) VALUES ('201', 2104, '0', '0', '15.00', 2, 2);
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_JSYPCFJ', 'Y');
+
+-- the order list's 打印处方 (the visit's prescriptions printed as orders)
+INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_CFLBYJDYCF', 'Y');

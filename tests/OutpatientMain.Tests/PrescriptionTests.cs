@@ -403,5 +403,43 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// 打印处方 of the visit: the visit's prescription lines go to the order print.
+        /// </summary>
+        [Fact]
+        public void VisitOrdersArePrinted()
+        {
+            string ghh = SystemUtil.dqghxx00.Ghh000;
+            Sql("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, GHH000, SRRQ00, SRSJ00, YSGZH0) values ('921001', 10001, 5001, '" + ghh + "', '20260101', '09:00:00', 1001)");
+            Sql("insert into YS_CFMX00 (CFID00, CFLSH0, YPNM00, YPMC00, CSL000, YPZSL0) values (921001, '921001', 1, '阿莫西林胶囊', 2, 3)");
+            string printed = null;
+            try
+            {
+                using (System.Windows.Forms.Timer read = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    read.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f.Modal)
+                            {
+                                printed = f is Com.Obvivio.OutpatientEMR.QualityControl.frxprintXD ? f.Controls.Find("previewControl1", true)[0].Controls[0].Text : f.Text;
+                                f.Close();
+                                return;
+                            }
+                        }
+                    };
+                    read.Start();
+                    new DoHandler().PrintOrder(ghh);
+                }
+                Assert.Contains("阿莫西林胶囊", printed);
+            }
+            finally
+            {
+                Sql("delete from YS_CFMX00 where CFLSH0 = '921001'");
+                Sql("delete from YS_CFXXB0 where CFLSH0 = '921001'");
+            }
+        }
+
     }
 }
