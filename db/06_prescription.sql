@@ -25,3 +25,6 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_JSYPCFJ', 'Y');
 
 -- the order list's 打印处方 (the visit's prescriptions printed as orders)
 INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_CFLBYJDYCF', 'Y');
+
+-- the blood-pressure drug (GXYTNB 1), for which YS_XTXYXZ Y asks for a reading on saving
+UPDATE BM_YD0000 SET GXYTNB = '1' WHERE YPNM00 = 2;

@@ -80,10 +80,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             txtXl.Text = dto.Xl0000.ToString();
                         }
                     }
-                    // When a patient id is given, the dialog only shows the latest stored
-                    // readings; hiding the submit button leaves no way to save, so the fields are
-                    // effectively read-only.
-                    btnQd.Visible = false;
                 }
             }
             catch (ServiceException ex)

@@ -441,5 +441,32 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// 血糖血压录入 as the card read and the prescription save open it (for the patient): 确定 stores the
+        /// reading, dated today.
+        /// </summary>
+        [Fact]
+        public void ReadingIsStoredFromTheEntryDialog()
+        {
+            try
+            {
+                using (FrmXtxy form = new FrmXtxy(true, true, 10001L))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtSsy").Text = "135";
+                    Field<Control>(form, "txtSzy").Text = "85";
+                    Field<Button>(form, "btnQd").PerformClick();
+
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Equal(1, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select BRJLID from YS_BRXTXY where BRID00 = 10001 and SSY000 = 135 and SZY000 = 85 and CZRQ00 = '"
+                    + DateTime.Now.ToString("yyyyMMdd") + "'").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Sql("delete from YS_BRXTXY where BRID00 = 10001");
+            }
+        }
+
     }
 }
