@@ -22,6 +22,7 @@ namespace HisServer
                 case "calcGross": return CalcGross(call);
                 case "drugCheck": return DrugCheck(call);
                 case "herbalResolve": return HerbalResolve(call);
+                case "readings": return Readings(call);
                 case "queueState": return QueueState(call);
                 case "queueNext": return QueueNext(call);
                 case "queueRow": return QueueRow(call);

@@ -468,5 +468,29 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// 血糖血压查询 shows the patient's readings of the dates asked for (today by default), not older ones.
+        /// </summary>
+        [Fact]
+        public void ReadingsAreQueriedInTheDateRange()
+        {
+            Sql("insert into YS_BRXTXY (BRJLID, BRID00, BRXM00, CZRQ00, SSY000, SZY000) values ('921001', 10001, '王小明', '" + DateTime.Now.ToString("yyyyMMdd") + "', 128, 80)");
+            Sql("insert into YS_BRXTXY (BRJLID, BRID00, BRXM00, CZRQ00, SSY000, SZY000) values ('921002', 10001, '王小明', '20200101', 150, 95)");
+            try
+            {
+                using (FrmXtxycx form = new FrmXtxycx(null, "王小明"))
+                {
+                    form.Show();
+                    ArrayList shown = (ArrayList)Field<DataGridView>(form, "dgv").DataSource;
+
+                    Assert.Equal(128, ((Ys_brxtxyExtDTO)Assert.Single(shown)).Ssy000);
+                }
+            }
+            finally
+            {
+                Sql("delete from YS_BRXTXY where BRJLID in ('921001', '921002')");
+            }
+        }
+
     }
 }
