@@ -1,5 +1,5 @@
 // Stand-in for the hospital's application server (outside code): the pharmacy's copy of a saved
-// prescription and the blood-pressure/glucose readings query.
+// prescription, the pre-review state of a prescription and the blood-pressure/glucose readings query.
 // Each computes from its input and the tables.
 using System;
 using System.Collections.Generic;
@@ -25,6 +25,18 @@ namespace HisServer
                 + "CXBZ00, ZCXSL0, CZY000, CZYKS0, GHH000, JZJE00, ZFJE00) SELECT m.CFID00, m.CFLSH0, m.YPNM00, m.YPMC00, m.YPGG00, m.CSL000, m.JLDW00, m.PCMC00, m.YPYFMC, "
                 + "m.YYSJ00, m.YPZSL0, m.CFDW00, m.ZHL000, m.CXBZ00, '0', m.CZY000, m.CZYKS0, h.GHH000, '0', m.LSDJ00 * m.YPZSL0 "
                 + "FROM YS_CFMX00 m JOIN YS_CFXXB0 h ON h.CFLSH0 = m.CFLSH0 WHERE m.CFLSH0 = @c", c);
+        }
+
+        /// <summary>
+        /// OE_BACK_MZCF_SQSFZT (SP_SQSF_SQSFZT): whether a double signature may be requested for prescription
+        /// CFLSH0 after the pharmacists' pre-review; SQSFXX says why not (one was requested already: a line
+        /// has its reason SQLY00), empty when it may.
+        /// </summary>
+        static JObject PrereviewState(Call call)
+        {
+            string cflsh0 = (string)Map(call)["CFLSH0"];
+            long asked = Convert.ToInt64(Db.Scalar(call.Conn, call.Tx, "SELECT COUNT(*) FROM YS_CFMX00 WHERE CFLSH0 = @c AND SQLY00 IS NOT NULL", P("c", cflsh0)));
+            return Reply(new JObject { ["SQSFXX"] = asked > 0 ? "处方 " + cflsh0 + " 已申请双签" : "" });
         }
 
         /// <summary>

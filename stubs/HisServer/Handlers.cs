@@ -23,6 +23,7 @@ namespace HisServer
                 case "drugCheck": return DrugCheck(call);
                 case "herbalResolve": return HerbalResolve(call);
                 case "readings": return Readings(call);
+                case "prereviewState": return PrereviewState(call);
                 case "queueState": return QueueState(call);
                 case "queueNext": return QueueNext(call);
                 case "queueRow": return QueueRow(call);

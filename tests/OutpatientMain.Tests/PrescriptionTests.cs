@@ -492,5 +492,30 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// 事前审方再次确认: a prescription of the visit that the pharmacists challenged (THBZ00 1) is listed with
+        /// their note.
+        /// </summary>
+        [Fact]
+        public void ChallengedPrescriptionIsListedForThePreReview()
+        {
+            Sql("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, THBZ00, THYY00) values ('921002', 10001, 5001, '1', 'T01||剂量偏大')");
+            Sql("insert into YS_CFMX00 (CFID00, CFLSH0, YPNM00, YPMC00) values (921002, '921002', 2, '硝苯地平缓释片')");
+            try
+            {
+                using (System.Windows.Forms.Timer answer = OrderScreensTests.CloseDialogs(null, text => { }))
+                using (FrmPrompt form = new FrmPrompt("921002"))
+                {
+                    DataGridViewRow row = Assert.Single(Field<DataGridView>(form, "dgv2").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                    Assert.Equal("硝苯地平缓释片 剂量偏大", row.Cells["YZNR01"].Value + " " + row.Cells["GYXX00"].Value);
+                }
+            }
+            finally
+            {
+                Sql("delete from YS_CFMX00 where CFLSH0 = '921002'");
+                Sql("delete from YS_CFXXB0 where CFLSH0 = '921002'");
+            }
+        }
+
     }
 }
