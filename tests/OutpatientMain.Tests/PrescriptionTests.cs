@@ -517,5 +517,39 @@ namespace OutpatientMain.Tests
             }
         }
 
+        /// <summary>
+        /// With the 逸曜 review switched on (YS_HZYYJK, here an address of this machine where nothing answers),
+        /// the western save reads its lines back and goes on to the review, which reports it cannot be reached.
+        /// </summary>
+        [Fact]
+        public void WesternSaveGoesOnToTheReviewWhenSwitchedOn()
+        {
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.GetBdlry += delegate { return null; };
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "AMXLJN");
+                Sql("update XT_XTCS00 set VALUE0 = 'http://127.0.0.1:1/' where NAME00 = 'YS_HZYYJK'");
+                cache.SetValue(null, null);
+                string shown = "";
+                try
+                {
+                    using (System.Windows.Forms.Timer answer = OrderScreensTests.CloseDialogs(host, text => shown += text))
+                    {
+                        Assert.True(screen.Save());
+                    }
+                }
+                finally
+                {
+                    Sql("update XT_XTCS00 set VALUE0 = 'N' where NAME00 = 'YS_HZYYJK'");
+                    cache.SetValue(null, null);
+                }
+                Assert.Contains("逸曜合理用药", shown);
+                screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
+                screen.DeleteAll();
+            }
+        }
     }
 }

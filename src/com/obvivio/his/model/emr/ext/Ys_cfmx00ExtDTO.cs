@@ -3,14 +3,13 @@ namespace com.obvivio.his.model.emr.ext
     /// <summary>
     /// 表 YS_CFMX00 的数据对象（扩展）
     /// </summary>
-    public class Ys_cfmx00ExtDTO
+    public class Ys_cfmx00ExtDTO : com.obvivio.his.model.emr.dto.Ys_cfmx00DTO
     {
         public long? Brid00 { get; set; }
         public long? Brzxjd { get; set; }
         public string Cdtsyy { get; set; }
         public string Cdzlyy { get; set; }
         public string Cfdw00 { get; set; }
-        public long? Cfid00 { get; set; }
         public string Cflsh0 { get; set; }
         public string Cqly00 { get; set; }
         public double? Csl000 { get; set; }
