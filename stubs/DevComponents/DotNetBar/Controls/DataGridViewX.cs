@@ -24,14 +24,16 @@ namespace DevComponents.DotNetBar.Controls
         /// <summary>
         /// Windows lets a bound row be hidden while the binding of its list is suspended
         /// (CurrencyManager.SuspendBinding); Mono refuses the row at the list's position even then.
-        /// While the grid's list is suspended it answers no binding context, which Mono's check reads.
+        /// While the grid's list is suspended it answers no binding context, which Mono's check reads
+        /// (Mono also calls an empty list suspended: that one keeps its context).
         /// </summary>
         public override BindingContext BindingContext
         {
             get
             {
                 BindingContext context = base.BindingContext;
-                return context != null && DataSource != null && context[DataSource, DataMember ?? ""].IsBindingSuspended ? null : context;
+                BindingManagerBase list = context == null || DataSource == null ? null : context[DataSource, DataMember ?? ""];
+                return list != null && list.Count > 0 && list.IsBindingSuspended ? null : context;
             }
             set { base.BindingContext = value; }
         }
