@@ -45,6 +45,13 @@ namespace HisServer
                 case "orderSave": return OrderSave(call);
                 case "pricingRestore": return PricingRestore(call);
                 case "refundRequest": return RefundRequest(call);
+                case "prescriptionDispense": return PrescriptionDispense(call);
+                case "queueOrder": return QueueOrder(call);
+                case "deptCall": return DeptCall(call);
+                case "deptRecall": return DeptRecall(call);
+                case "orderPacks": return OrderPacks(call);
+                case "auditRemind": return AuditRemind(call);
+                case "referralEncrypt": return ReferralEncrypt(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
                 case "unsupported":
