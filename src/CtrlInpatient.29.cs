@@ -381,9 +381,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     System.Windows.Forms.MessageBox.Show("尚未选择病人，请先读卡！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     return;
                 }
-                // Ghh000 is matched against the ghid00 column, so it is quoted and escaped as
-                // text.
-                string sql = " select * from ys_cfxxb0 where ghid00='" + EscapeSqlText((SystemUtil.dqghxx00).Ghh000) + "' ";
+                string sql = " select * from ys_cfxxb0 where ghid00='" + EscapeSqlText(Convert.ToString((SystemUtil.dqghxx00).Ghid00)) + "' ";
                 DataTable dtzxtab = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                 DoHandler dohandler = new DoHandler();
                 if (dtzxtab != null && dtzxtab.Rows.Count > 0)
