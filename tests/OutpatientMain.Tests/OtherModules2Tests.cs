@@ -139,7 +139,7 @@ namespace OutpatientMain.Tests
         /// a dialog with a 接收 button with that button and any other message box with OK; returns
         /// the texts of the boxes other than the prompt.
         /// </summary>
-        private static string RunAnswering(Action body)
+        internal static string RunAnswering(Action body)
         {
             string texts = "";
             Exception failure = null;
