@@ -497,8 +497,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // The viewer path is built from the startup folder plus the ini directory and file
                 // name; the working directory is set to that folder so the program finds its own
                 // files.
-                myProcess.StartInfo.FileName = Application.StartupPath + "\\" + mzdzblDir + "\\" + mzdzblEXE;
-                myProcess.StartInfo.WorkingDirectory = Application.StartupPath + "\\" + mzdzblDir;
+                myProcess.StartInfo.FileName = System.IO.Path.Combine(Application.StartupPath, mzdzblDir, mzdzblEXE);
+                myProcess.StartInfo.WorkingDirectory = System.IO.Path.Combine(Application.StartupPath, mzdzblDir);
                 // Arguments are space separated and positional: patient id, user code, department
                 // code, department name, quoted patient name, registration id, quoted registration
                 // time, sex, age. Quotes are stripped from the name so it stays one argument; the

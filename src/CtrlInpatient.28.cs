@@ -579,14 +579,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // The client folder under the startup path defaults to "jallaliaCbjsClient" when
                 // YS_LRQML0 is empty. For example, with YS_LRQML0 = "abc", the file started is
                 // <StartupPath>\abc\Jallalia.Client.exe.
-                YS_LRQML0 = String.IsNullOrEmpty(YS_LRQML0) ? "\\jallaliaCbjsClient" : "\\" + YS_LRQML0;
-                string execpath = Application.StartupPath + YS_LRQML0;
+                YS_LRQML0 = String.IsNullOrEmpty(YS_LRQML0) ? "jallaliaCbjsClient" : YS_LRQML0;
+                string execpath = System.IO.Path.Combine(Application.StartupPath, YS_LRQML0);
                 System.Diagnostics.ProcessStartInfo p = new System.Diagnostics.ProcessStartInfo();
                 p.UseShellExecute = true;
                 // The client is started minimized, with its own folder as the working directory.
                 // The full URL is passed as its command-line argument.
                 p.WindowStyle = System.Diagnostics.ProcessWindowStyle.Minimized;
-                p.FileName = execpath + "\\Jallalia.Client.exe";
+                p.FileName = System.IO.Path.Combine(execpath, "Jallalia.Client.exe");
                 p.WorkingDirectory = execpath;
                 p.Arguments = url;
                 System.Diagnostics.Process.Start(p);

@@ -157,14 +157,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             LogHelper.Info("建档url返回：" + url.ToString());
             // The client executable and its working directory both come from the fixed sub-folder
             // under the application start folder.
-            string dir = System.Windows.Forms.Application.StartupPath + "\\jallaliaCbjsClient";
+            string dir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "jallaliaCbjsClient");
             NbBlowserCon nbbrowser = new NbBlowserCon();
             var wa = System.Windows.Forms.Screen.GetBounds(this);
             int width = wa.Width - 800;
             int height = wa.Height - 300;
 
             System.Diagnostics.Process p = new System.Diagnostics.Process();
-            p.StartInfo.FileName = dir + "\\Jallalia.Client.exe";
+            p.StartInfo.FileName = System.IO.Path.Combine(dir, "Jallalia.Client.exe");
             LogHelper.Info("建档浏览器目录FileName" + dir + "\\Jallalia.Client.exe");
             p.StartInfo.Arguments = url;
             p.StartInfo.WorkingDirectory = dir;

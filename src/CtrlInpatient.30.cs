@@ -532,14 +532,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                     // The client is launched minimized from its own folder under the program
                     // directory, with that folder as its working directory.
-                    string path1 = Application.StartupPath + "\\jallaliaCbjsClient";
+                    string path1 = System.IO.Path.Combine(Application.StartupPath, "jallaliaCbjsClient");
 
 
                     Process.Start(new ProcessStartInfo
                     {
                         UseShellExecute = true,
                         WindowStyle = ProcessWindowStyle.Minimized,
-                        FileName = path1 + "\\Jallalia.Client.exe",
+                        FileName = System.IO.Path.Combine(path1, "Jallalia.Client.exe"),
                         WorkingDirectory = path1,
                         Arguments = ryjk
                     });
