@@ -356,7 +356,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             para.GenerateExecutable = false;
             para.GenerateInMemory = true;
             para.ReferencedAssemblies.Add("System.dll");
-            para.ReferencedAssemblies.Add("System.XML.dll");
+            para.ReferencedAssemblies.Add("System.Xml.dll");
             para.ReferencedAssemblies.Add("System.Web.Services.dll");
             para.ReferencedAssemblies.Add("System.Data.dll");
             // Compilation runs again on every call, so each request pays the cost of fetching the

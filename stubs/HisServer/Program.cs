@@ -49,6 +49,11 @@ namespace HisServer
 
         static void Answer(HttpListenerContext ctx)
         {
+            if (ctx.Request.Url.AbsolutePath != "/")
+            {
+                Handlers.Outside(ctx);
+                return;
+            }
             JObject reply;
             string body = "";
             try

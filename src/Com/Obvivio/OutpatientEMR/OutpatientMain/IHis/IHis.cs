@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Description;
@@ -7,15 +8,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.IHis
 {
     /// <summary>
     /// 检查检验互认平台 SOAP 客户端。地址取系统参数 YS_HRZLXXFW（由调用方设置），否则取 App.config 的 IHisUrl。
-    /// The platform itself is a host outside this project; the default address points at this
-    /// machine, where nothing answers, so a call fails and the caller treats it as a timeout.
+    /// The platform itself is a host outside this project; a relative address is taken from
+    /// HisServerUrl, whose application server stand-in answers it.
     /// </summary>
     [WebServiceBinding(Name = "IHisSoap", Namespace = "http://tempuri.org/")]
     public class IHis : SoapHttpClientProtocol
     {
         public IHis()
         {
-            Url = ConfigurationManager.AppSettings["IHisUrl"];
+            Url = new Uri(new Uri(ConfigurationManager.AppSettings["HisServerUrl"]), ConfigurationManager.AppSettings["IHisUrl"]).AbsoluteUri;
         }
 
         /// <summary>

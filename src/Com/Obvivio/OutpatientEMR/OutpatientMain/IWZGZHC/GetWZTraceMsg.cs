@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Description;
@@ -7,15 +8,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.IWZGZHC
 {
     /// <summary>
     /// 物资高值耗材追溯 SOAP 客户端：按条码查耗材。地址取 App.config 的 IWZGZHCUrl。
-    /// The materials system is a host outside this project; the default address points at this
-    /// machine, where nothing answers.
+    /// The materials system is a host outside this project; a relative address is taken from
+    /// HisServerUrl, whose application server stand-in answers it.
     /// </summary>
     [WebServiceBinding(Name = "GetWZTraceMsgSoap", Namespace = "http://tempuri.org/")]
     public class GetWZTraceMsg : SoapHttpClientProtocol
     {
         public GetWZTraceMsg()
         {
-            Url = ConfigurationManager.AppSettings["IWZGZHCUrl"];
+            Url = new Uri(new Uri(ConfigurationManager.AppSettings["HisServerUrl"]), ConfigurationManager.AppSettings["IWZGZHCUrl"]).AbsoluteUri;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Web.Services;
 using System.Web.Services.Description;
@@ -7,15 +8,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.WCHISService
 {
     /// <summary>
     /// 区域卫生平台 SOAP 客户端：上传就诊健康数据。地址取 App.config 的 WCHISServiceUrl。
-    /// The platform is a host outside this project; the default address points at this machine,
-    /// where nothing answers, so an upload fails and the reading stays unmarked.
+    /// The platform is a host outside this project; a relative address is taken from HisServerUrl,
+    /// whose application server stand-in answers it.
     /// </summary>
     [WebServiceBinding(Name = "WCHISServiceSoap", Namespace = "http://tempuri.org/")]
     public class WCHISService : SoapHttpClientProtocol
     {
         public WCHISService()
         {
-            Url = ConfigurationManager.AppSettings["WCHISServiceUrl"];
+            Url = new Uri(new Uri(ConfigurationManager.AppSettings["HisServerUrl"]), ConfigurationManager.AppSettings["WCHISServiceUrl"]).AbsoluteUri;
         }
 
         /// <summary>

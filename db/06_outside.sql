@@ -1,0 +1,34 @@
+-- Outside platforms that the HisServer stand-in answers for (stubs/HisServer/Handlers.Outside.cs),
+-- and the seed rows their jobs look up.
+
+-- high-value consumables trace (IWZGZHC): what the barcode on a package stands for
+CREATE TABLE WZ_GZHCZS (TXM000 VARCHAR2(100), HISCODE VARCHAR2(100), YQMC00 VARCHAR2(100), BMMC00 VARCHAR2(100), WZBH00 VARCHAR2(100),
+  WZBM00 VARCHAR2(100), WZMC00 VARCHAR2(100), GG0000 VARCHAR2(100), DJ0000 NUMBER(18,4), DW0000 VARCHAR2(100), KSKC00 NUMBER(18,4), PH0000 VARCHAR2(100));
+-- exam and lab results held by the regional platform, by ID number (IHis, mutual recognition)
+CREATE TABLE WLPT_JCJYJG (SFZH00 VARCHAR2(100), JCJYBZ VARCHAR2(10), ZLXMID NUMBER(18), XMMC00 VARCHAR2(100), YYMC00 VARCHAR2(100), BGRQ00 VARCHAR2(100));
+CREATE SEQUENCE SQ_WLPT_HRJG00_BCHRID START WITH 1000 INCREMENT BY 1 NOCACHE;
+-- visit health readings uploaded to the regional health platform (WCHISService)
+CREATE TABLE WLPT_JKSC00 (ORGCODE VARCHAR2(100), VISITNO VARCHAR2(100), DATATYPE VARCHAR2(10), DATA00 CLOB, KEY000 CLOB, SCSJ00 VARCHAR2(100));
+-- pregnancy-risk portraits of the maternal-child service, by ID number
+CREATE TABLE WLPT_RSFX00 (SFZH00 VARCHAR2(100), HXURL0 VARCHAR2(200), DAURL0 VARCHAR2(200));
+
+-- a coronary stent, charged as its own fee item, on the shelf of 内科门诊
+INSERT INTO BM_YYSFXM (SFXMID, XMMC00, DW0000, SFJE00, TZRQ00, WDWBH0) VALUES (25001, '冠脉支架', '个', '6800.00', '20260101', 'HC25001');
+INSERT INTO WZ_GZHCZS (TXM000, HISCODE, YQMC00, BMMC00, WZBH00, WZBM00, WZMC00, GG0000, DJ0000, DW0000, KSKC00, PH0000) VALUES
+ ('6925001000017', 'HC25001', '本部院区', '内科门诊', 'WZ0001', 'GZ25001', '冠脉支架', '3.0x18mm', 6800, '个', 4, 'B2026001');
+
+-- 陈丽 (10002) has results at another hospital and a pregnancy-risk portrait
+INSERT INTO WLPT_JCJYJG (SFZH00, JCJYBZ, ZLXMID, XMMC00, YYMC00, BGRQ00) VALUES
+ ('110101198807060041', 'jy', 1, '血常规', '示例市第二医院', '2026-01-05'),
+ ('110101198807060041', 'jc', 3, '胸部正位片', '示例市第二医院', '2026-01-05'),
+ ('110101199003150028', 'jy', 2, '肝功能', '示例市第二医院', '2026-02-10');
+INSERT INTO WLPT_RSFX00 (SFZH00, HXURL0, DAURL0) VALUES
+ ('110101198807060041', 'http://127.0.0.1/fybj/portrait?sfzh=110101198807060041', 'http://127.0.0.1/fybj/sehr?sfzh=110101198807060041');
+-- 林芳 (10004), insured, not registered today, with a result at another hospital (above)
+INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, BRJTDZ, BRBLH0, FBBH00, YBKH00, SFYD00, SFJZFP) VALUES
+ (10004, '林芳', '女', '19900315', '01', '110101199003150028', '13800000004', '示例市示例路4号', 'BL10004', 1, 'YB10004', '0', '0');
+INSERT INTO IC_YHXX00 (BRID00, ICKH00, KMH000, ZT0000) VALUES (10004, 'IC10004', 'K10004', '1');
+INSERT INTO SF_BRZHXX (BRID00, ZYE000, YXQFJE, SFDJ00, TYJE00) VALUES (10004, 100, '0', '0', 0);
+-- 陈丽's blood pressure, measured in the clinic and not yet uploaded
+INSERT INTO YS_BRXTXY (BRID00, BRJLID, CZRQ00, SSY000, SZY000, XL0000, BRXM00, CZY000, SFCXDN, SFCXDT, SFCXSC, SJLY00) VALUES
+ (10002, 'XY10002', '20260105', 128, 82, 76, '陈丽', 1001, '1', '0', '0', '1');
