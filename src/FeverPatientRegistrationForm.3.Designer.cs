@@ -199,7 +199,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // nucleicAcidResultOption3Radio
             this.nucleicAcidResultOption3Radio.AutoSize = true;
             this.nucleicAcidResultOption3Radio.Location = new System.Drawing.Point(179, 4);
-            this.nucleicAcidResultOption3Radio.Name = "nucleicAcidResultOption3Radio";
+            this.nucleicAcidResultOption3Radio.Name = "ckb_hsjcjg_3";
             this.nucleicAcidResultOption3Radio.Size = new System.Drawing.Size(59, 16);
             this.nucleicAcidResultOption3Radio.TabIndex = 6;
             this.nucleicAcidResultOption3Radio.Text = "未检测";
