@@ -276,6 +276,8 @@ namespace OutpatientMain.Tests
                 guard.Stop();
                 Assert.Equal("", shown);
                 Assert.Equal("输血申请", main.TabCon.SelectedTab.Text);
+                // the whole address with the visit's number at its end (XT_XTCS00.VALUE0 holds more than 100 characters)
+                Assert.EndsWith("&ghh000=" + SystemUtil.dqghxx00.Ghh000, main.TabCon.SelectedTab.AttachedControl.Controls[0].Controls[0].Text);
             }
         }
 
