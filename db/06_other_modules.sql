@@ -1,5 +1,18 @@
 -- Fever, reports, fees and pharmacy screens (issue 24): what their jobs read beyond 01..05.
 
+-- 理疗登记本: the rehabilitation/physiotherapy orders (items coded Z009019..., as the order check
+-- names them) with the patient, the visit's diagnoses and the ordering doctor.
+INSERT INTO BM_ZLZD00 (ZLXMID, ZLXMBH, ZLXMJC, PYSM00, LBBH00, ZXKS00, SFYX00, TZRQ00) VALUES
+ (7, 'Z009019001', '中频脉冲电治疗', 'ZPMCDZL', 1, '101', '1', '20260101');
+INSERT INTO BM_YYSFXM (SFXMID, XMMC00, DW0000, SFJE00, TZRQ00, WDWBH0) VALUES (7, '中频脉冲电治疗', '次', '25.00', '20260101', '1');
+INSERT INTO XT_ZLSFGX (ZLXMID, SFXMID) VALUES (7, 7);
+CREATE VIEW VW_YS_LLDJB0 AS
+SELECT y.YJDJH0, y.KDRQ00, y.ZYHGHH GHH000, y.KDYS00, y.KDYSXM,
+       b.BRXM00, b.YBID00, (SELECT GROUP_CONCAT(d.ZDMC00 SEPARATOR ',') FROM YS_BRZDXX d WHERE d.GHID00 = NVL(y.GHID00, y.ZYGHID)) JBMC00,
+       z.ZLXMJC || '×' || CAST(y.SL0000 AS DOUBLE) XMMCSL, y.BWMC00 JTBWMD, NULL HZQM00
+  FROM YJ_YW0000 y JOIN BM_ZLZD00 z ON z.ZLXMID = y.ZLXMID LEFT JOIN BM_BRXXB0 b ON b.BRID00 = y.BRID00
+ WHERE z.ZLXMBH LIKE 'Z009019%' AND NVL(y.XMZT00, '0') <> '6';
+
 -- 发热症状上报: the fever symptoms of the 通用 panel (group 1) and their diagnosis codes.
 INSERT INTO BM_TYZD00 (BZ0000, XSXH00, ZDMC00, BH0000, YXBZ00) VALUES
  ('发热诊断编码', '1', '头痛', 'R51', '1'), ('发热诊断编码', '1', '头晕', 'R42', '1'), ('发热诊断编码', '1', '心悸', 'R00.2', '1'),
