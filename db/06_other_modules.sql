@@ -1,5 +1,20 @@
 -- Fever, reports, fees and pharmacy screens (issue 24): what their jobs read beyond 01..05.
 
+-- 收费清单: the fee lines of the patient's visits (prescription lines at their price, order fee
+-- lines at their fee item's price); 明细账 lists them all, 收费项目汇总 sums them per item.
+CREATE VIEW VW_SF_RQDMX0 AS
+SELECT h.BRID00, h.GHH000, h.SRRQ00 SFRQ00, m.YPMC00 XMMC00, m.YPGG00 GG0000, m.CFDW00 DW0000,
+       m.YPZSL0 SL0000, m.LSDJ00 DJ0000, m.LSDJ00 * m.YPZSL0 JE0000
+  FROM YS_CFXXB0 h JOIN YS_CFMX00 m ON m.CFLSH0 = h.CFLSH0
+ WHERE NVL(h.CFZT00, '0') <> '6'
+UNION ALL
+SELECT y.BRID00, y.ZYHGHH, y.KDRQ00, NVL(j.XMMC00, s.XMMC00), NULL, s.DW0000, j.SL0000, s.SFJE00, s.SFJE00 * j.SL0000
+  FROM YJ_YW0000 y JOIN YJ_YWJJ00 j ON j.YJDJH0 = y.YJDJH0 LEFT JOIN BM_YYSFXM s ON s.SFXMID = j.SFXMID
+ WHERE NVL(y.XMZT00, '0') <> '6';
+CREATE VIEW VW_SF_RQD000_MZDZBL AS SELECT * FROM VW_SF_RQDMX0;
+CREATE VIEW VW_SF_RQDMX0_MZDZBL AS
+SELECT BRID00, XMMC00, DW0000, DJ0000, SUM(SL0000) SL0000, SUM(JE0000) JE0000 FROM VW_SF_RQDMX0 GROUP BY BRID00, XMMC00, DW0000, DJ0000;
+
 -- 理疗登记本: the rehabilitation/physiotherapy orders (items coded Z009019..., as the order check
 -- names them) with the patient, the visit's diagnoses and the ordering doctor.
 INSERT INTO BM_ZLZD00 (ZLXMID, ZLXMBH, ZLXMJC, PYSM00, LBBH00, ZXKS00, SFYX00, TZRQ00) VALUES
