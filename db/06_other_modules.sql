@@ -40,3 +40,15 @@ INSERT INTO BM_TYZD00 (BZ0000, XSXH00, ZDMC00, BH0000, YXBZ00) VALUES
  ('发热诊断编码', '1', '耳鸣', 'H93.1', '1'), ('发热诊断编码', '1', '发热', 'R50.9', '1'), ('发热诊断编码', '1', '鼻衄', 'R04.0', '1'),
  ('发热诊断编码', '1', '浮肿', 'R60.9', '1'), ('发热诊断编码', '1', '多食', 'R63.2', '1'), ('发热诊断编码', '1', '皮疹', 'R21', '1'),
  ('发热诊断编码', '1', '其他', 'R69', '1');
+
+-- the pharmacy's copy of today's prescriptions of the first two visits (not yet charged), which
+-- 处方发送 sends and 药品不良反应报告 offers as suspect drugs
+INSERT INTO YF_MZCF00 (CFLSH0, CFZJE0, BRID00, GHID00, GHH000, SRRQ00, CFZT00, YSXM00)
+SELECT '50011', 39.30, BRID00, GHID00, GHH000, GHRQ00, '0', '张明' FROM SF_BRXXB0 WHERE GHID00 = 5001 UNION ALL
+SELECT '50012', 9.60, BRID00, GHID00, GHH000, GHRQ00, '0', '张明' FROM SF_BRXXB0 WHERE GHID00 = 5001 UNION ALL
+SELECT '50021', 18.00, BRID00, GHID00, GHH000, GHRQ00, '0', '张明' FROM SF_BRXXB0 WHERE GHID00 = 5002;
+INSERT INTO YF_MZCFMX (CFID00, CFLSH0, YPNM00, YPMC00, YPGG00, CSL000, JLDW00, YPYFMC, PCMC00, YPZSL0, CFDW00)
+VALUES (500111, '50011', 1, '阿莫西林胶囊', '0.25g*24粒', 0.5, 'g', '口服', 'tid 每日三次', 1, '盒'),
+ (500112, '50011', 4, '连花清瘟胶囊', '0.35g*24粒', 1.4, 'g', '口服', 'tid 每日三次', 1, '盒'),
+ (500121, '50012', 3, '0.9%氯化钠注射液', '250ml', 250, 'ml', '静脉滴注', 'qd 每日一次', 3, '瓶'),
+ (500211, '50021', 2, '硝苯地平缓释片', '10mg*30片', 10, 'mg', '口服', 'bid 每日两次', 1, '盒');

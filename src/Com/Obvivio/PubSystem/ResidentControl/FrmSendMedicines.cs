@@ -110,6 +110,9 @@ namespace Com.Obvivio.PubSystem.ResidentControl
                 {
                     Yf_mzcf00DTO send = new Yf_mzcf00DTO();
                     send.Cflsh0 = cf.Cflsh0;
+                    // 处理标志 1：已送药房；发送人
+                    send.Clbz00 = "1";
+                    send.Czy000 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
                     list.Add(send);
                 }
             }

@@ -6,5 +6,7 @@ namespace com.obvivio.his.model.dto
     public class Yf_mzcf00DTO
     {
         public string Cflsh0 { get; set; }
+        public string Clbz00 { get; set; }
+        public int? Czy000 { get; set; }
     }
 }

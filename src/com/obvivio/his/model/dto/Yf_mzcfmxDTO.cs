@@ -6,5 +6,13 @@ namespace com.obvivio.his.model.dto
     public class Yf_mzcfmxDTO
     {
         public string Cflsh0 { get; set; }
+        public string Ypmc00 { get; set; }
+        public string Ypgg00 { get; set; }
+        public decimal? Csl000 { get; set; }
+        public string Jldw00 { get; set; }
+        public string Ypyfmc { get; set; }
+        public string Pcmc00 { get; set; }
+        public decimal? Ypzsl0 { get; set; }
+        public string Cfdw00 { get; set; }
     }
 }
