@@ -16,7 +16,7 @@ namespace Com.Obvivio.OutpatientEMR.DeathReport
     public abstract class ReportCardForm : Form
     {
         private readonly string tableName;
-        private readonly TextBox txtBgnr = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
+        protected readonly TextBox txtBgnr = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
         protected long? brid00;
         protected long? ghid00;
 
