@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -163,6 +164,261 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 发热登记: 未检测 is stored as result 3, which the fever list shows and a reopened record
+        /// checks again.
+        /// </summary>
+        [Fact]
+        public void FeverRegistrationStoresNotTestedAndReopensWithIt()
+        {
+            SignInWithPatient();
+            SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10003, Ghid00 = 5003 };
+            string shown = "", id = null;
+            try
+            {
+                using (FeverPatientRegistrationForm form = new FeverPatientRegistrationForm())
+                using (Timer answer = AnswerBoxes(form, t => shown += t))
+                {
+                    form.Show();
+                    Field<Control>(form, "txt_nl0000").Text = "51";
+                    Field<Control>(form, "temperatureBox").Text = "38.5";
+                    Field<Control>(form, "txt_zy0000").Text = "T24";
+                    Field<RadioButton>(form, "nucleicAcidResultOption3Radio").Checked = true;
+                    Click(form, "butSave_Click");
+                }
+                System.Data.DataTable dt = OracleDataAccess.ExecuteDataSet("select FRFZID, HSJCJG from YS_FRFZDJ where ZY0000='T24'").Tables[0];
+                id = Convert.ToString(dt.Rows[0][0]);
+                Assert.Equal("3", Convert.ToString(dt.Rows[0][1]));
+                using (FeverPatientRegistrationForm form = new FeverPatientRegistrationForm(id))
+                {
+                    form.Show();
+                    Assert.True(Field<RadioButton>(form, "nucleicAcidResultOption3Radio").Checked);
+                }
+                Assert.Equal("提示保存成功！", shown);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_FRFZDJ where ZY0000='T24'");
+            }
+        }
+
+        /// <summary>
+        /// 药品不良反应报告: a drug of the visit double-clicked is recorded as the suspect drug, and the
+        /// report is stored with the reaction written under it.
+        /// </summary>
+        [Fact]
+        public void AdverseReactionReportStoresTheSuspectDrugAndTheReaction()
+        {
+            SignInWithPatient();
+            string shown = "";
+            try
+            {
+                using (PubSystem.Common.Frm.FrmYpblfybg form = new PubSystem.Common.Frm.FrmYpblfybg(new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 10001, Ghid00 = 5001 }))
+                using (Timer answer = AnswerBoxes(form, t => shown += t))
+                {
+                    form.Show();
+                    Call(form, "dgvYp_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Field<TextBox>(form, "txtBgnr").AppendText("T24 皮疹");
+                    Call(form, "SaveCard");
+                }
+                string report = Convert.ToString(OracleDataAccess.ExecuteDataSet("select BGNR00 from YS_JBBGK0 where BRID00=10001 and BGKMC0='药品不良反应报告'").Tables[0].Rows[0][0]);
+                Assert.StartsWith("可疑药品：阿莫西林胶囊 0.25g*24粒", report);
+                Assert.EndsWith("T24 皮疹", report);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_JBBGK0 where BRID00=10001 and BGKMC0='药品不良反应报告'");
+            }
+        }
+
+        /// <summary>
+        /// 收费清单: 明细账 lists the patient's fee lines, 收费项目汇总 sums them per item, and 清单打印
+        /// prints the visit's lines through the report.
+        /// </summary>
+        [Fact]
+        public void FeeListShowsLinesAndSumsAndPrintsThem()
+        {
+            WithOrder(990240, 3, delegate
+            {
+                using (Form form = new Form())
+                {
+                    Outpatient.Print.InventoryCost.InventoryCost list = new Outpatient.Print.InventoryCost.InventoryCost();
+                    form.Controls.Add(list);
+                    form.Show();
+                    Assert.Equal(2, Field<DataGridView>(list, "dgvMxz").Rows.Count);
+                    DataGridViewRow sum = Field<DataGridView>(list, "dgvHz").Rows[0];
+                    Assert.Equal("X线摄影 3 180", sum.Cells["Xmmc00"].Value + " " + Convert.ToDouble(sum.Cells["Sl0000"].Value) + " " + Convert.ToDouble(sum.Cells["Je0000"].Value));
+                }
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "FrxOutput");
+                DateTime before = DateTime.Now.AddSeconds(-1);
+                using (Com.Obvivio.PubSystem.ResidentControl.FrmDetailListQuery form = new Com.Obvivio.PubSystem.ResidentControl.FrmDetailListQuery())
+                {
+                    form.Show();
+                    Click(form, "btnPrint_Click");
+                }
+                string printed = System.IO.Directory.GetFiles(folder, "门诊收费清单_*.txt").Where(f => System.IO.File.GetLastWriteTime(f) >= before).Select(System.IO.File.ReadAllText).Single();
+                Assert.Contains("[tableMain] 2 行", printed);
+            });
+        }
+
+        /// <summary>
+        /// 体征信息: two readings of a patient are stored and listed by their date and time.
+        /// </summary>
+        [Fact]
+        public void VitalSignsStoresTwoReadingsAndListsThem()
+        {
+            SignInWithPatient();
+            string shown = "";
+            try
+            {
+                using (PatientVitalSignsForm form = new PatientVitalSignsForm(990024))
+                using (Timer answer = AnswerBoxes(form, t => shown += t))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtTw").Text = "36.8";
+                    Field<Control>(form, "txtSsy").Text = "120";
+                    Click(form, "btnQd_Click");
+                    Click(form, "btnAdd_Click");
+                    Field<Control>(form, "txtTw").Text = "37.5";
+                    Click(form, "btnQd_Click");
+                    Assert.Equal(2, Field<TreeView>(form, "trvHistory").Nodes.Count);
+                }
+                Assert.Equal("36.8|37.5", string.Join("|", OracleDataAccess.ExecuteDataSet("select TW0000 from YS_BRTZXX where BRID00=990024 order by ID0000").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDouble(r[0]))));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRTZXX where BRID00=990024");
+            }
+        }
+
+        /// <summary>
+        /// 诊治结束: the visit's list shows its orders.
+        /// </summary>
+        [Fact]
+        public void VisitEndListShowsTheOrdersOfTheVisit()
+        {
+            WithOrder(990250, 1, delegate
+            {
+                using (ZhenJieShowFrom form = new ZhenJieShowFrom())
+                {
+                    form.Show();
+                    Assert.Equal("胸部正位片", Convert.ToString(Field<DataGridView>(form, "dgv").Rows[0].Cells["CFMC00"].Value));
+                }
+            });
+        }
+
+        /// <summary>
+        /// 理疗登记本 查询: the doctor's physiotherapy orders of the day are listed with the patient
+        /// and the item and number.
+        /// </summary>
+        [Fact]
+        public void PhysiotherapyRegisterListsTheDoctorsOrders()
+        {
+            SignInWithPatient();
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYHGHH, ZLXMID, SL0000, KDYS00) values (990260, 10001, 'T24990260', 7, 2, 1001)");
+            try
+            {
+                using (Form form = new Form())
+                {
+                    FrmPhysiotherapy register = new FrmPhysiotherapy();
+                    form.Controls.Add(register);
+                    form.Show();
+                    Field<Control>(register, "txtGhh").Text = "T24990260";
+                    Click(register, "btnStatistics_Click");
+                    DataGridViewRow row = Field<DataGridView>(register, "dgvList").Rows[0];
+                    Assert.Equal("王小明 中频脉冲电治疗×2", row.Cells["dgvList_BRXM00"].Value + " " + row.Cells["dgvList_zlxmsl"].Value);
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=990260");
+            }
+        }
+
+        /// <summary>
+        /// 处方发送: the visit's prescriptions are listed with their drugs, and the ticked one is
+        /// marked as sent (CLBZ00 1) by the doctor.
+        /// </summary>
+        [Fact]
+        public void PrescriptionSendingMarksTheTickedPrescription()
+        {
+            SignInWithPatient();
+            OracleDataAccess.ExecuteNoneQuery("insert into YF_MZCF00 (CFLSH0, GHH000, CFZT00) values ('T24A', 'T24990270', '0')");
+            OracleDataAccess.ExecuteNoneQuery("insert into YF_MZCFMX (CFID00, CFLSH0, YPMC00) values (990270, 'T24A', '阿莫西林胶囊')");
+            string shown = "";
+            try
+            {
+                SystemUtil.setGhxx(new com.obvivio.his.model.emr.ext.Vw_ys_yxgh00ExtDTO { Ghh000 = "T24990270" });
+                using (Com.Obvivio.PubSystem.ResidentControl.FrmSendMedicines form = new Com.Obvivio.PubSystem.ResidentControl.FrmSendMedicines())
+                using (Timer answer = AnswerBoxes(form, t => shown += t))
+                {
+                    form.Show();
+                    Assert.Equal("阿莫西林胶囊", Convert.ToString(Field<DataGridView>(form, "dgvCfmx").Rows[0].Cells["Ypmc00"].Value));
+                    Field<DataGridView>(form, "dgvCf").Rows[0].Cells["select"].Value = true;
+                    Click(form, "btnSend_Click");
+                }
+                Assert.Equal("处方发送已发送 1 张处方。", shown);
+                Assert.Equal("1|1001", string.Join("|", OracleDataAccess.ExecuteDataSet("select CLBZ00, CZY000 from YF_MZCF00 where CFLSH0='T24A'").Tables[0].Rows[0].ItemArray.Select(Convert.ToString)));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YF_MZCFMX where CFLSH0='T24A'");
+                OracleDataAccess.ExecuteNoneQuery("delete from YF_MZCF00 where CFLSH0='T24A'");
+            }
+        }
+
+        /// <summary>
+        /// 发热症状上报: a ticked symptom is stored with its fever diagnosis code, after which the
+        /// window may close.
+        /// </summary>
+        [Fact]
+        public void FeverSymptomReportStoresTheSymptomsCode()
+        {
+            SignInWithPatient();
+            SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 990024, Ghh000 = "990024280" };
+            string shown = "";
+            try
+            {
+                FrmFRZZSC form = new FrmFRZZSC(990024280, 990024);
+                using (Timer answer = AnswerBoxes(form, t => shown += t))
+                {
+                    form.Show();
+                    Field<CheckBox>(form, "checkBoxX1").Checked = true;
+                    Click(form, "butSave_Click");
+                    Assert.True(form.IsDisposed);
+                }
+                Assert.Equal("保存保存成功！", shown);
+                Assert.Equal("头痛 R51", string.Join(" ", OracleDataAccess.ExecuteDataSet("select ZDMC00, ICD900 from YS_FSZZSC where BRID00=990024").Tables[0].Rows[0].ItemArray));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_FSZZSC where BRID00=990024");
+            }
+        }
+
+        /// <summary>
+        /// Runs body with patient 990024 and its visit T24 + id current, which holds an X-ray order
+        /// (胸部正位片) of two fee lines: 1 and count - 1 X线摄影.
+        /// </summary>
+        private static void WithOrder(long id, int count, Action body)
+        {
+            SignInWithPatient();
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYHGHH, ZLXMID, SL0000, ZJE000, DCBZ00, FJDJBZ) values (" + id + ", 990024, 'T24" + id + "', 3, 1, 60, '0', '0')");
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) values (" + id + ", " + id + ", 3, 1)");
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) values (" + (id + 1) + ", " + id + ", 3, " + (count - 1) + ")");
+            try
+            {
+                SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 990024 };
+                SystemUtil.setGhxx(new com.obvivio.his.model.emr.ext.Vw_ys_yxgh00ExtDTO { Ghh000 = "T24" + id });
+                body();
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0=" + id);
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=" + id);
+            }
+        }
+
+        /// <summary>
         /// The seed doctor signed in with patient 10001 and today's visit 5001 current.
         /// </summary>
         private static void SignInWithPatient()
@@ -194,6 +450,23 @@ namespace OutpatientMain.Tests
         private static void Click(object target, string handler)
         {
             target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Calls a non-public method of the target's class or of a class it derives from.
+        /// </summary>
+        private static void Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null)
+                {
+                    m.Invoke(target, args);
+                    return;
+                }
+            }
+            throw new MissingMethodException(target.GetType().Name, method);
         }
 
         private static T Field<T>(object target, string name)
