@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.OracleClient;
+using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -69,6 +70,45 @@ namespace OutpatientMain.Tests
                 OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0' where GHH000=:GHH000", new OracleParameter[] { new OracleParameter(":GHH000", ghh000) });
                 cache.SetValue(null, null);
             }
+        }
+
+        /// <summary>
+        /// At 1600x1000 the left column (a bar in the left dock site) reaches down to the bottom of
+        /// the workspace: the inpatient tree and the 挂号 button lie inside it.
+        /// </summary>
+        [Fact]
+        public void LeftColumnShowsTheInpatientTreeAndRegistration()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                main.Bounds = new Rectangle(0, 0, 1600, 1000);
+                Application.DoEvents();
+                foreach (string name in new[] { "trvInHospital", "btnBrgh" })
+                {
+                    Control c = (Control)typeof(CtrlInpatient).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                    Rectangle r = workspace.RectangleToClient(c.RectangleToScreen(c.ClientRectangle));
+                    Assert.True(r.Bottom <= workspace.ClientSize.Height, name + " ends at " + r.Bottom + " below " + workspace.ClientSize.Height);
+                }
+            });
+        }
+
+        /// <summary>
+        /// At 1600x1000 the bottom button strip holds every button whole: the forms are measured
+        /// with the fonts they were laid out with (fonts.conf), not scaled up by 7/6.
+        /// </summary>
+        [Fact]
+        public void BottomStripShowsEveryButtonWhole()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                main.Bounds = new Rectangle(0, 0, 1600, 1000);
+                Application.DoEvents();
+                Control strip = (Control)typeof(CtrlInpatient).GetField("panelEx3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                foreach (Control c in strip.Controls)
+                {
+                    Assert.True(!c.Visible || c.Right <= strip.ClientSize.Width, c.Name + " ends at " + c.Right + " past " + strip.ClientSize.Width);
+                }
+            });
         }
 
         /// <summary>

@@ -1,8 +1,9 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): the docking pieces.
-// DockSite and PanelDockContainer are plain containers that show their controls, DotNetBarManager and
-// the document containers only hold what the form gives them.
+// DockSite lays out the bar docked in it, PanelDockContainer is a plain container that shows
+// its controls, DotNetBarManager and the document containers only hold what the form gives them.
 using System.Collections;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -12,6 +13,30 @@ namespace DevComponents.DotNetBar
         public eBackgroundImagePosition BackgroundImagePosition { get; set; }
 
         public DocumentDockContainer DocumentDockContainer { get; set; }
+
+        /// <summary>The bar docked in the site fills it, but for the 3-pixel splitter on its inner edge.</summary>
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            Rectangle area = ClientRectangle;
+            if (Dock == DockStyle.Left || Dock == DockStyle.Right)
+            {
+                area.Width -= 3;
+                area.X = Dock == DockStyle.Right ? 3 : 0;
+            }
+            else
+            {
+                area.Height -= 3;
+                area.Y = Dock == DockStyle.Bottom ? 3 : 0;
+            }
+            foreach (Control bar in Controls)
+            {
+                if (bar is Bar && bar.Dock == DockStyle.None)
+                {
+                    bar.Bounds = area;
+                }
+            }
+        }
     }
 
     public class PanelDockContainer : PanelEx
