@@ -121,9 +121,14 @@ namespace DevComponents.DotNetBar
             base.OnLayout(levent);
         }
 
+        /// <summary>Controls the form puts on the tab control (a button beside the tabs) lie over the tab strip.</summary>
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
+            if (e.Control != strip)
+            {
+                strip.SendToBack();
+            }
             TabControlPanel panel = e.Control as TabControlPanel;
             if (panel != null)
             {
