@@ -240,6 +240,8 @@ namespace OutpatientMain.Tests
                     Assert.Equal("提示", shown);
                     shown = "";
                     Assert.Equal(cflsh0, Convert.ToString(screen.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
+                    // the state's drop-down cell shows its name, not its code
+                    Assert.Equal("申请", screen.dgvExam.Rows[0].Cells["Xmzt00"].FormattedValue);
                     Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
 
                     screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];

@@ -1,6 +1,8 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): DataGridViewX, a
-// WinForms DataGridView that also shows text in rows too short for Mono, and the two DataGridView
-// column types the screens use.
+// WinForms DataGridView that also shows text in rows too short for Mono and the display text of its
+// drop-down cells, and the two DataGridView column types the screens use.
+using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -43,6 +45,33 @@ namespace DevComponents.DotNetBar.Controls
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, e.CellBounds, selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, flags);
             e.Handled = true;
+        }
+
+        /// <summary>
+        /// A drop-down cell shows the display text (DisplayMember) of the item its value (ValueMember)
+        /// names, as on Windows: Mono's drop-down cell formats the bare value.
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataGridViewComboBoxCell cell = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell : null;
+            IList items = cell == null || string.IsNullOrEmpty(cell.ValueMember) || string.IsNullOrEmpty(cell.DisplayMember) ? null : cell.DataSource as IList;
+            if (items == null || e.Value == null)
+            {
+                return;
+            }
+            foreach (object item in items)
+            {
+                PropertyDescriptorCollection props = TypeDescriptor.GetProperties(item);
+                PropertyDescriptor value = props.Find(cell.ValueMember, true);
+                PropertyDescriptor display = props.Find(cell.DisplayMember, true);
+                if (value != null && display != null && Convert.ToString(value.GetValue(item)) == Convert.ToString(e.Value))
+                {
+                    e.Value = display.GetValue(item);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
         }
     }
 
