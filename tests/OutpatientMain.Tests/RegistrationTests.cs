@@ -367,6 +367,46 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void SecondOfTwoReferredRowsTickedWithTheMouseIsReceived()
+        {
+            // 接诊：陈丽的两条转诊挂号（5002 与复制的 990002，接诊标志 0）都列出，不预先勾选；鼠标勾 990002，接诊只转它
+            Func<long, OracleParameter[]> key = ghid => new OracleParameter[] { new OracleParameter(":ghid00", ghid) };
+            Func<long, string> sfzz = ghid => Convert.ToString(OracleDataAccess.ExecuteDataSet("select SFZZ00 from SF_BRXXB0 where GHID00=:ghid00", key(ghid)).Tables[0].Rows[0][0]);
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00='1', SFJZ00=0, ZZYSBH=1001, ZZKSBH=101, ZCRQ00=:zcrq00, ZCYSBH=1002, JZYS00=1002, JZYSXM='李红' where GHID00=:ghid00",
+                new OracleParameter[] { new OracleParameter(":zcrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", 5002) });
+            OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, BRID00, GHH000, GHRQ00, GHSJ00, GHKS00, JZKS00, GHLB00, THBZ00, SFZZ00, SFJZ00, ZZYSBH, ZZKSBH, ZCRQ00, ZCYSBH, JZYS00, JZYSXM)"
+                + " select :ghid00, BRID00, :ghid00, GHRQ00, GHSJ00, GHKS00, JZKS00, GHLB00, THBZ00, SFZZ00, SFJZ00, ZZYSBH, ZZKSBH, ZCRQ00, ZCYSBH, JZYS00, JZYSXM from SF_BRXXB0 where GHID00=5002", key(990002));
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (JiezhenForm form = new JiezhenForm())
+                    {
+                        form.Show();
+                        DataGridView grid = Control<DataGridView>(form, "dgvList");
+                        int row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ghid00"].Value) == "990002").Index;
+                        System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(grid.Columns["sfjz00"].Index, row, false);
+                        MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+                        foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        {
+                            typeof(DataGridView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { click });
+                        }
+                        Click(form, "jzBtn_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                Assert.Equal("0", sfzz(990002));
+                Assert.Equal("1", sfzz(5002));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHID00=:ghid00", key(990002));
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00=null, SFJZ00=null, ZZYSBH=null, ZZKSBH=null, ZCRQ00=null, ZCYSBH=null, JZYS00=1001, JZYSXM='张明' where GHID00=:ghid00", key(5002));
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set JZKS00=null, JZKSMC=null, GHYSXM=null where ID0000=:ghid00", key(5002));
+            }
+        }
+
+        [Fact]
         public void PatientRegisteredAtTheWorkstationIsFoundAgainByCard()
         {
             // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体确认），F3 保存挂号，再读卡即为本次挂号

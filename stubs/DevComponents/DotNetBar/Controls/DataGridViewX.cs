@@ -1,11 +1,13 @@
 // Stands in for the DevComponents DotNetBar library (DevComponents.DotNetBar2.dll): DataGridViewX, a
 // WinForms DataGridView that also shows text in rows too short for Mono and the display text of its
-// drop-down cells, and the two DataGridView column types the screens use.
+// drop-down cells, ticks check boxes with text values ("1"/"0") as Windows does, and the two
+// DataGridView column types the screens use.
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Windows.Forms.VisualStyles;
 
 namespace DevComponents.DotNetBar.Controls
 {
@@ -26,11 +28,22 @@ namespace DevComponents.DotNetBar.Controls
         /// <summary>
         /// Mono's grid leaves a cell blank when its text is less than 4 pixels shorter than the
         /// row; the screens size rows for Windows fonts (e.g. font size + 7), so such text is
-        /// drawn here, clipped to the cell.
+        /// drawn here, clipped to the cell. A check box cell with TrueValue and FalseValue shows its
+        /// value (see OnCellBeginEdit) outside an edit.
         /// </summary>
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             base.OnCellPainting(e);
+            DataGridViewCheckBoxCell tick = e.Handled ? null : TickCell(e.RowIndex, e.ColumnIndex);
+            if (tick != null && !((IDataGridViewEditingCell)tick).EditingCellValueChanged)
+            {
+                e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                bool on = Convert.ToString(e.Value) == Convert.ToString(tick.TrueValue);
+                CheckBoxRenderer.DrawCheckBox(e.Graphics, new Point(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2),
+                    on ? CheckBoxState.CheckedNormal : CheckBoxState.UncheckedNormal);
+                e.Handled = true;
+                return;
+            }
             string text = e.FormattedValue as string;
             if (e.Handled || e.RowIndex < 0 || string.IsNullOrEmpty(text) || e.CellStyle.Font == null
                 || TextRenderer.MeasureText(text, e.CellStyle.Font).Height <= e.CellBounds.Height - 4)
@@ -72,6 +85,43 @@ namespace DevComponents.DotNetBar.Controls
                     return;
                 }
             }
+        }
+
+        /// <summary>
+        /// A check box cell whose column has a TrueValue and a FalseValue (text such as "1"/"0") is
+        /// ticked and stored as on Windows: Mono's check box cell draws and toggles such a value as unticked and
+        /// commits the bare true or false, which a text property refuses. The edit starts from the
+        /// value, is committed as text and is then stored as TrueValue or FalseValue.
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = TickCell(e.RowIndex, e.ColumnIndex);
+            if (cell != null)
+            {
+                IDataGridViewEditingCell tick = cell;
+                cell.ValueType = cell.TrueValue.GetType();
+                tick.EditingCellFormattedValue = Convert.ToString(cell.Value) == Convert.ToString(cell.TrueValue);
+                tick.EditingCellValueChanged = true;
+            }
+            base.OnCellBeginEdit(e);
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            DataGridViewCheckBoxCell cell = TickCell(e.RowIndex, e.ColumnIndex);
+            IDataGridViewEditingCell tick = cell;
+            if (cell != null && tick.EditingCellFormattedValue is bool)
+            {
+                cell.Value = (bool)tick.EditingCellFormattedValue ? cell.TrueValue : cell.FalseValue;
+            }
+            base.OnCellEndEdit(e);
+        }
+
+        /// <summary>The check box cell of a column with TrueValue and FalseValue at the place, or null.</summary>
+        private DataGridViewCheckBoxCell TickCell(int rowIndex, int columnIndex)
+        {
+            DataGridViewCheckBoxColumn column = columnIndex >= 0 ? Columns[columnIndex] as DataGridViewCheckBoxColumn : null;
+            return rowIndex < 0 || column == null || column.TrueValue == null || column.FalseValue == null ? null : Rows[rowIndex].Cells[columnIndex] as DataGridViewCheckBoxCell;
         }
     }
 
