@@ -112,6 +112,26 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// The 候诊 window (已诊) shows its 读卡 button where it stands, beside the tabs on the tab strip.
+        /// </summary>
+        [Fact]
+        public void WaitingListShowsItsCardButtonOnTheTabStrip()
+        {
+            RunSta(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (HouZhenForm form = new HouZhenForm())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    var tabs = (DevComponents.DotNetBar.TabControl)typeof(HouZhenForm).GetField("tabControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    Control button = (Control)typeof(HouZhenForm).GetField("buttonX2", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    Assert.True(button.Visible && tabs.Controls.GetChildIndex(button) < tabs.Controls.GetChildIndex(tabs.TabStrip), "读卡 lies under the tab strip");
+                }
+            });
+        }
+
+        /// <summary>
         /// Signs in the doctor of App.config, opens the main window and reads card IC10001
         /// (db/04_seed.sql: patient 10001, registered today with the doctor) into the workspace;
         /// no other dialog may have been shown by the end.
