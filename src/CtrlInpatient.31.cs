@@ -548,12 +548,20 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             base.Dispose(disposing);
         }
         /// <summary>
-        /// 加载：建立开单页签、代理录入医生和员工组，候诊模式下刷新候诊病人
+        /// 加载：登录医生与科室，初始化各接口，建立开单页签、代理录入医生和员工组，候诊模式下刷新候诊病人
         /// </summary>
         private void CtrlInpatient_Load(object sender, EventArgs e)
         {
             try
             {
+                userId = SystemUtil.userId;
+                deptId = SystemUtil.deptId;
+                // 各接口按自己的开关（BM_TYZD00）读设置，开单页签建立前完成
+                manager.ZgwHandler.Init();
+                manager.Dorsalix.Init();
+                manager.Xmyb.Init();
+                manager.ZkySxzz.Init();
+                manager.WnjkSxzz.Init();
                 iniAddTab();
                 initDlys();
                 initYhzb();
