@@ -100,6 +100,11 @@ namespace com.obvivio.his.model.dto
         /// </summary>
         internal string getLoginYyid00() { return Get(login, "YYID00"); }
 
+        /// <summary>
+        /// 登录科室的接口编码（BM_BMBM00.JKBH01）
+        /// </summary>
+        internal string getLoginJkbh01() { return Get(login, "JKBH01"); }
+
         #endregion
 
         public string getSys_session_id() { return SysSessionId; }

@@ -1,0 +1,11 @@
+-- What the host's sign-in reads besides the doctor (src/Program.cs): the departments' interface codes
+-- (JKBH01 of the login department, passed to outside programs), and the doctors for whom the signed-in
+-- doctor enters orders (YS_DLLRQX, the 医生 list of the workspace): first the empty entry that stands
+-- for no proxy, then each doctor and department as "doctor,department".
+
+UPDATE BM_BMBM00 SET JKBH01 = 'KS' || BH0000;
+
+INSERT INTO YS_DLLRQX (YGBH00, BDLYS0, BDLKSH, BDLYSXM, YSKSBH, YSKSMC, YSSZKS, YSLB00, XKH000, CFJB00, MZDJ00, DPDJ00, SJDJ00, GZDJ00, KSSJB0) VALUES
+ (1001, NULL, NULL, NULL, '0,0', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
+ (1001, 1001, 101, '张明', '1001,101', '张明 内科门诊', 101, '1', 'XK1001', '1', '0', '0', '0', '0', NULL),
+ (1001, 1002, 102, '李红', '1002,102', '李红 外科门诊', 102, '1', 'XK1002', '1', '0', '0', '0', '0', NULL);
