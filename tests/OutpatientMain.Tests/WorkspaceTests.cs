@@ -1,14 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Data.OracleClient;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using com.obvivio.his.model.dto;
+using com.obvivio.his.model.emr.ext;
 using Com.Obvivio.OutpatientEMR.OutpatientMain;
+using Com.Obvivio.OutpatientEMR.OutpatientMain.manager;
 using Com.Obvivio.PubSystem.Common.Data;
+using Com.Obvivio.PubSystem.Common.MedicalSystemCode;
 using Com.Obvivio.PubSystem.Common.Util;
 using Xunit;
 
@@ -16,13 +17,15 @@ namespace OutpatientMain.Tests
 {
     /// <summary>
     /// The visit workspace as the main window creates it, against the running back-end stand-in:
-    /// the doctor of App.config signs in, a seed patient is found by card number and loaded, and
-    /// F3 saves, F4 ends the visit. Dialogs are answered by a timer: the visit list with OK, any
-    /// other one with No and recorded as an error.
+    /// the start signs the doctor of App.config in, a seed patient is found by card number and
+    /// loaded, and F3 saves, F4 ends the visit. Dialogs are answered by a timer: the valid
+    /// registrations with 确定 (the first row), the visit list with OK, any other one with No and
+    /// recorded as an error.
     /// </summary>
     public class WorkspaceTests : IClassFixture<HisServerFixture>
     {
         private readonly List<string> errors = new List<string>();
+        private readonly List<int> pickerRows = new List<int>();
 
         [Fact]
         public void CardNumberLoadsTheSeedPatientAndF3Saves()
@@ -72,30 +75,122 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Signs in the doctor of App.config, opens the main window and reads card IC10001
-        /// (db/04_seed.sql: patient 10001, registered today with the doctor) into the workspace;
-        /// no other dialog may have been shown by the end.
+        /// 执行 on the visit's items runs the one the signed-in department (101) executes and
+        /// refuses the 放射科 one: the workspace holds the signed-in doctor and department.
+        /// </summary>
+        [Fact]
+        public void ExecuteRunsTheSignedInDepartmentsItemAndRefusesAnotherDepartments()
+        {
+            string ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0001";
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYGHID, ZYHGHH, ZLXMID, ZLXMJC, YJKSBH, KDYS00, XMZT00, SL0000) values "
+                + "(900001, 10001, 5001, :G1, 4, '静脉输液', 101, 1001, '0', 1), (900002, 10001, 5001, :G2, 3, '胸部正位片', 302, 1001, '0', 1)",
+                new OracleParameter[] { new OracleParameter(":G1", ghh000), new OracleParameter(":G2", ghh000) });
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    ((DataGridView)typeof(CtrlInpatient).GetField("dgvZlxx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace)).SelectAll();
+                    typeof(CtrlInpatient).GetMethod("ExuteMenuData_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(new[] { "提示信息: 项目'胸部正位片'不是本科室执行的诊疗申请单，不能执行！" }, errors);
+                    errors.Clear();
+                });
+                DataTable yw = OracleDataAccess.ExecuteDataSet("select XMZT00 from YJ_YW0000 where YJDJH0 in (900001, 900002) order by YJDJH0").Tables[0];
+                Assert.Equal("2", Convert.ToString(yw.Rows[0][0]));
+                Assert.Equal("0", Convert.ToString(yw.Rows[1][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0 in (900001, 900002)");
+            }
+        }
+
+        /// <summary>
+        /// With a second valid registration today (外科, 李红, for whom the doctor enters orders),
+        /// reading the card offers both; the one chosen (the latest, 李红's) becomes the visit and
+        /// its doctor the selected entry of the workspace's 医生 list.
+        /// </summary>
+        [Fact]
+        public void ThePickerOffersBothValidRegistrationsAndTheProxyListTakesTheChosenOnesDoctor()
+        {
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, SFBC00) "
+                + "values (5101, :GHH000, 10001, '王小明', 102, 1, :GHRQ00, '09:00:00', 102, 1002, '李红', '0', '0', 1)",
+                new OracleParameter[] { new OracleParameter(":GHH000", today + "0101"), new OracleParameter(":GHRQ00", today) });
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    Assert.Equal(new[] { 2 }, pickerRows);
+                    Assert.Equal(today + "0101", SystemUtil.dqghxx00.Ghh000);
+                    Assert.Equal("1002,102", ((Ys_dllrqxExtDTO)workspace.cmDlys.SelectedItem).Ysksbh);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHID00=5101");
+            }
+        }
+
+        /// <summary>
+        /// The drug-safety SDK switched on (BM_TYZD00 快马合理用药 open Y) is initialised where the
+        /// workspace starts, so its western prescription tab offers 药品说明书.
+        /// </summary>
+        [Fact]
+        public void TheDrugSafetySdkSwitchedOnIsInitialisedWhereTheWorkspaceStarts()
+        {
+            OracleDataAccess.ExecuteNoneQuery("insert into BM_TYZD00 (ZDMC00, BH0000, MC0000) values ('快马合理用药', 'open', 'Y'), ('快马合理用药', 'ip', '127.0.0.1')");
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    object western = typeof(CtrlInpatient).GetField("westernMedicine_xy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                    Assert.True(((ToolStripItem)western.GetType().GetField("menuYpsms", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(western)).Available);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from BM_TYZD00 where ZDMC00='快马合理用药'");
+                Dorsalix.open = null;
+            }
+        }
+
+        /// <summary>
+        /// Signs in as the start does (the doctor of App.config and what the host sets), opens the
+        /// main window and reads card IC10001 (db/04_seed.sql: patient 10001, registered today with
+        /// the doctor) into the workspace; no other dialog may have been shown by the end. What the
+        /// start set is taken back afterwards, for the tests that sign in without it.
         /// </summary>
         private void WithSeedPatientLoaded(Action<Form, CtrlInpatient> body)
         {
             RunSta(delegate
             {
-                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
-                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
-                using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                typeof(CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Program")
+                    .GetMethod("SignIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                try
                 {
-                    answer.Tick += delegate { AnswerDialogs(main); };
-                    answer.Start();
-                    main.Show();
-                    Application.DoEvents();
-                    var workspace = (CtrlInpatient)typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain)
-                        .GetField("CtrInpatient", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-                    bool read = (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(workspace, new object[] { "IC10001" });
-                    Application.DoEvents();
-                    Assert.True(read, string.Join("\n", errors));
-                    body(main, workspace);
-                    main.Close();
+                    using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+                    using (var answer = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        answer.Tick += delegate { AnswerDialogs(main); };
+                        answer.Start();
+                        main.Show();
+                        Application.DoEvents();
+                        var workspace = (CtrlInpatient)typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain)
+                            .GetField("CtrInpatient", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+                        bool read = (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(workspace, new object[] { "IC10001" });
+                        Application.DoEvents();
+                        Assert.True(read, string.Join("\n", errors));
+                        body(main, workspace);
+                        main.Close();
+                    }
+                }
+                finally
+                {
+                    AllSystemCode.SYS_Code = "";
+                    SystemUtil.yqxx = null;
+                    SystemUtil.giSjghks = 0;
+                    SystemUtil.giSjghys = 0;
                 }
             });
             Assert.True(errors.Count == 0, string.Join("\n", errors));
@@ -112,8 +207,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Closes every dialog open over the main window: the visit list with OK, anything else
-        /// with No, recorded as an error.
+        /// Closes every dialog open over the main window: the valid registrations with 确定 (rows
+        /// counted), the visit list with OK, anything else with No, recorded as an error.
         /// </summary>
         private void AnswerDialogs(Form main)
         {
@@ -125,6 +220,12 @@ namespace OutpatientMain.Tests
                 if (f is ZhenJieShowFrom)
                 {
                     f.DialogResult = DialogResult.OK;
+                    continue;
+                }
+                if (f is YxghctForm)
+                {
+                    pickerRows.Add(((DataGridView)typeof(YxghctForm).GetField("yxghDgv", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Rows.Count);
+                    ((Button)typeof(YxghctForm).GetField("btnOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
                     continue;
                 }
                 errors.Add(f.Text + ": " + text);
