@@ -45,6 +45,7 @@ namespace HisServer
                 case "orderSave": return OrderSave(call);
                 case "pricingRestore": return PricingRestore(call);
                 case "refundRequest": return RefundRequest(call);
+                case "opflagSave": return OpflagSave(call);
                 case "prescriptionDispense": return PrescriptionDispense(call);
                 case "queueOrder": return QueueOrder(call);
                 case "deptCall": return DeptCall(call);
