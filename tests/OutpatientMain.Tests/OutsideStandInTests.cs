@@ -142,6 +142,8 @@ namespace OutpatientMain.Tests
         /// Health network (J118): reading the card of an insured patient not registered today asks
         /// the card plug-in (HeathPrompt.dll) and the exam-sharing platform (IHis), which holds her
         /// results, and the 健康信息 tab opens her record's address (YS_JKXXWTSFS 1: without asking).
+        /// Signed in as here, without the start's system code OG, under which such a card read
+        /// stops before the check (未找到代理医生的有效挂号).
         /// </summary>
         [Fact]
         public void HealthRecordOpensForAPatientTheNetworkHoldsResultsOf()
