@@ -240,6 +240,8 @@ namespace OutpatientMain.Tests
                     Assert.Equal("提示", shown);
                     shown = "";
                     Assert.Equal(cflsh0, Convert.ToString(screen.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
+                    // the state's drop-down cell shows its name, not its code
+                    Assert.Equal("申请", screen.dgvExam.Rows[0].Cells["Xmzt00"].FormattedValue);
                     Assert.Equal(60d, Convert.ToDouble(screen.dgvExam.Rows[0].Cells["Zje000"].Value));
 
                     screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
@@ -276,6 +278,8 @@ namespace OutpatientMain.Tests
                 guard.Stop();
                 Assert.Equal("", shown);
                 Assert.Equal("输血申请", main.TabCon.SelectedTab.Text);
+                // the whole address with the visit's number at its end (XT_XTCS00.VALUE0 holds more than 100 characters)
+                Assert.EndsWith("&ghh000=" + SystemUtil.dqghxx00.Ghh000, main.TabCon.SelectedTab.AttachedControl.Controls[0].Controls[0].Text);
             }
         }
 
