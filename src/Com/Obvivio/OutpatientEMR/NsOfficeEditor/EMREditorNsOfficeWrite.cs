@@ -558,12 +558,19 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         }
 
         /// <summary>
-        /// 在文书末尾插入文字
+        /// 插入文字：“【区域名】”标题下的内容接在本文书同名区域之后（没有该区域时新加），无标题的文字接在文书末尾
         /// </summary>
         public void SetText(string text)
         {
             if (IsProtectedMode() || string.IsNullOrEmpty(text)) return;
-            WriteText(DocText.TrimEnd() + "\r\n" + text + "\r\n");
+            string doc = DocText;
+            foreach (KeyValuePair<string, string> r in EmrDocument.Regions(text))
+            {
+                if (r.Value == "") continue;
+                string old = EmrDocument.GetRegion(doc, r.Key);
+                doc = r.Key == "" ? doc.TrimEnd() + "\r\n" + r.Value + "\r\n" : EmrDocument.SetRegion(doc, r.Key, (old == "" ? "" : old + "\r\n") + r.Value);
+            }
+            WriteText(doc);
         }
 
         /// <summary>
@@ -677,7 +684,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
             if (history == null || history.RegionName == null || IsProtectedMode()) return;
             string old = EmrDocument.GetRegion(DocText, history.RegionName);
-            WriteText(EmrDocument.SetRegion(DocText, history.RegionName, (old == "" ? "" : old + "\r\n") + history.Str1));
+            WriteText(EmrDocument.SetRegion(DocText, history.RegionName, (old == "" ? "" : old + "\r\n") + EmrDocument.GetRegion(history.Str1, history.RegionName)));
         }
 
         /// <summary>
@@ -688,7 +695,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
             if (history != null && history.RegionName != null && !IsProtectedMode())
             {
-                WriteText(EmrDocument.SetRegion(DocText, history.RegionName, Convert.ToString(history.Str1)));
+                WriteText(EmrDocument.SetRegion(DocText, history.RegionName, EmrDocument.GetRegion(history.Str1, history.RegionName)));
             }
         }
 

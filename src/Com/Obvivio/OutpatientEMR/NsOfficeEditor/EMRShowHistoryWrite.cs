@@ -10,7 +10,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
 {
     /// <summary>
     /// 历史病历引用：列出当前病人已存的门诊文书（YS_MZBLWS）及其区域，
-    /// 双击区域或按“引用”把内容（Str1）交给书写中的病历。
+    /// 双击区域或按“引用”把内容（Str1，区域带其“【区域名】”标题）交给书写中的病历。
     /// </summary>
     public class EMRShowHistoryWrite : UserControl
     {
@@ -89,7 +89,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
                 node.Tag = text;
                 foreach (KeyValuePair<string, string> r in EmrDocument.Regions(text))
                 {
-                    node.Nodes.Add(r.Key).Tag = r.Value;
+                    node.Nodes.Add(r.Key).Tag = (r.Key == "" ? "" : "【" + r.Key + "】\r\n") + r.Value;
                 }
             }
         }

@@ -30,7 +30,8 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         };
 
         /// <summary>
-        /// 正文拆成区域（顺序保留）；第一个区域标题之前的文字归入空名区域
+        /// 正文拆成区域（顺序保留）；第一个区域标题之前的文字归入空名区域。
+        /// 以“【区域名】”开头的行是区域标题，同一行标题之后的文字是该区域的第一行
         /// </summary>
         public static List<KeyValuePair<string, string>> Regions(string text)
         {
@@ -40,11 +41,13 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             foreach (string raw in (text ?? "").Replace("\r\n", "\n").Split('\n'))
             {
                 string line = raw.Trim();
-                if (line.StartsWith("【") && line.EndsWith("】") && line.Length > 2)
+                int end = line.IndexOf('】');
+                if (line.StartsWith("【") && end > 1)
                 {
                     if (name != "" || sb.ToString().Trim() != "") list.Add(new KeyValuePair<string, string>(name, sb.ToString().Trim()));
-                    name = line.Substring(1, line.Length - 2);
+                    name = line.Substring(1, end - 1);
                     sb.Length = 0;
+                    if (end < line.Length - 1) sb.AppendLine(line.Substring(end + 1));
                 }
                 else
                 {
