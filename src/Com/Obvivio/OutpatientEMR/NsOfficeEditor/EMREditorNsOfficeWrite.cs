@@ -606,15 +606,19 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         }
 
         /// <summary>
-        /// 另存为个人模板（YS_MZBLMB）
+        /// 另存为个人模板（YS_MZBLMB，归属 MBGS00 '0'）：模板类别取文书所用模板的类别（没有模板时为初诊 '1'），
+        /// 病历科室取本科室在病历科室树（YS_DZBLBM）中的节点，模板选择按这些列列出
         /// </summary>
         public void SaveAsTemplae()
         {
             string name = InputName("模板名称", template == null ? "" : template.Mbmc00);
             if (string.IsNullOrEmpty(name)) return;
-            DtoTableHandler.Execute("insert into ys_mzblmb(mbid00,mbmc00,xmbh00,xmlnr0,mbgs00,cjr000,ksbh00,cjrq00) values(:mbid00,:mbmc00,:xmbh00,:xmlnr0,'1',:cjr000,:ksbh00,:cjrq00)",
+            bool hasLb = template != null && !string.IsNullOrEmpty(template.Mblbid);
+            ArrayList ks = new InsTemplateHandler().GetDzblbmList(Convert.ToInt32(deptId), null);
+            DtoTableHandler.Execute("insert into ys_mzblmb(mbid00,mbmc00,xmbh00,xmlnr0,mbgs00,cjr000,ksbh00,cjrq00,mblbid,mblbmc,dzblbh) values(:mbid00,:mbmc00,:xmbh00,:xmlnr0,'0',:cjr000,:ksbh00,:cjrq00,:mblbid,:mblbmc,:dzblbh)",
                 "mbid00", CommonHandler.getSeqValue("SQ_YS_MZBLMB_MBID00"), "mbmc00", name, "xmbh00", xmbh00, "xmlnr0", EmrDocument.ToXml(DocText),
-                "cjr000", userId, "ksbh00", deptId, "cjrq00", DateTime.Now.ToString("yyyyMMdd"));
+                "cjr000", userId, "ksbh00", deptId, "cjrq00", DateTime.Now.ToString("yyyyMMdd"), "mblbid", hasLb ? template.Mblbid : "1",
+                "mblbmc", hasLb ? template.Mblbmc : "初诊", "dzblbh", ks.Count > 0 ? ((com.obvivio.his.model.emr.ext.Ys_dzblbmExtDTO)ks[0]).Bh0000 : null);
             MessageBox.Show("模板已保存", "另存模板", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
