@@ -45,6 +45,7 @@ namespace HisServer
                 case "orderSave": return OrderSave(call);
                 case "pricingRestore": return PricingRestore(call);
                 case "refundRequest": return RefundRequest(call);
+                case "diagnosisHistory": return DiagnosisHistory(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
                 case "unsupported":

@@ -13,6 +13,7 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
     /// <summary>
     /// 本次就诊的诊断（YS_BRZDXX）：中医、西医诊断的录入与保存，以及按诊断的上报、提醒检查。
     /// 诊断名称录入后按 XT_ICD900 补上 ICD 编码；提醒所用的诊断范围取通用字典 BM_TYZD00（ZDMC00 为字典名，BH0000 为 ICD 前缀）。
+    /// 诊断类别 ZZDBZ0：1 中医疾病、2 中医证型、3 西医主要诊断、4 西医其他诊断（“主诊断”勾选为 1、3）。
     /// </summary>
     public class CtrlDiagnoses : UserControl
     {
@@ -43,23 +44,23 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
         #region 绑定
 
         /// <summary>
-        /// 显示诊断（中医、西医两个列表，元素为 Ys_brzdxxDTO）
+        /// 显示诊断（西医、中医两个列表，元素为 Ys_brzdxxDTO）；其他就诊的诊断作为本次的新诊断显示
         /// </summary>
-        public void Bind(ArrayList entryZY, ArrayList entryWS)
+        public void Bind(ArrayList entryXY, ArrayList entryZY)
         {
-            clear();
+            dgv.Rows.Clear();
+            AddRows(entryXY, "1", true);
             AddRows(entryZY, "0", true);
-            AddRows(entryWS, "1", true);
         }
 
         /// <summary>
         /// 取上次（或下次）就诊的诊断作为本次的新诊断
         /// </summary>
-        public void BindPreNext(ArrayList entryZY, ArrayList entryWS)
+        public void BindPreNext(ArrayList entryXY, ArrayList entryZY)
         {
-            clear();
+            dgv.Rows.Clear();
+            AddRows(entryXY, "1", false);
             AddRows(entryZY, "0", false);
-            AddRows(entryWS, "1", false);
         }
 
         private void AddRows(ArrayList list, string sfxyzd, bool keepId)
@@ -67,8 +68,9 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             if (list == null) return;
             foreach (Ys_brzdxxDTO dto in list)
             {
-                dgv.Rows.Add(dto.Sfxyzd ?? sfxyzd, dto.Zdmc00, dto.Icd900, dto.Sfyz00 == "1", dto.Zzdbz0 == "1", keepId ? dto.Zdxxid : null);
-                if (keepId && dto.Zdxxid != null) loadedIds.Add(dto.Zdxxid);
+                bool own = keepId && dto.Zdxxid != null && SystemUtil.dqghxx00 != null && dto.Ghid00 == SystemUtil.dqghxx00.Ghid00;
+                dgv.Rows.Add(dto.Sfxyzd ?? sfxyzd, dto.Zdmc00, dto.Icd900, dto.Sfyz00 == "1", dto.Zzdbz0 == "1" || dto.Zzdbz0 == "3", own ? dto.Zdxxid : null);
+                if (own && !loadedIds.Contains(dto.Zdxxid)) loadedIds.Add(dto.Zdxxid);
             }
         }
 
@@ -108,20 +110,21 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             foreach (DataGridViewRow row in dgv.Rows)
             {
                 if (row.IsNewRow || Convert.ToString(row.Cells["Zdmc00"].Value) == "") continue;
-                Ys_brzdxxDTO dto = new Ys_brzdxxDTO();
+                com.obvivio.his.model.emr.ext.Ys_brzdxxExtDTO dto = new com.obvivio.his.model.emr.ext.Ys_brzdxxExtDTO();
                 dto.Zdxxid = Convert.ToString(row.Cells["Zdxxid"].Value);
                 dto.Sfxyzd = Convert.ToString(row.Cells["Sfxyzd"].Value ?? "1");
                 dto.Zdmc00 = Convert.ToString(row.Cells["Zdmc00"].Value);
                 dto.Icd900 = Convert.ToString(row.Cells["Icd900"].Value);
                 dto.Sfyz00 = Convert.ToBoolean(row.Cells["Sfyz00"].Value ?? false) ? "1" : "0";
-                dto.Zzdbz0 = Convert.ToBoolean(row.Cells["Zzd"].Value ?? false) ? "1" : "0";
+                bool zzd = Convert.ToBoolean(row.Cells["Zzd"].Value ?? false);
+                dto.Zzdbz0 = dto.Sfxyzd == "0" ? (zzd ? "1" : "2") : (zzd ? "3" : "4");
                 list.Add(dto);
             }
             return list;
         }
 
         /// <summary>
-        /// 保存本次就诊的诊断：删去移除的，新增、更新其余的
+        /// 保存本次就诊的诊断：删去本次就诊中已显示又移除的，新增、更新其余的
         /// </summary>
         public bool Save()
         {
@@ -132,11 +135,12 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             }
             ArrayList list = GetList();
             List<string> kept = new List<string>();
-            foreach (Ys_brzdxxDTO dto in list)
+            foreach (com.obvivio.his.model.emr.ext.Ys_brzdxxExtDTO dto in list)
             {
                 if (string.IsNullOrEmpty(dto.Zdxxid)) dto.Zdxxid = Convert.ToString(CommonHandler.getSeqValue("SQ_YS_BRZDXX_ZDXXID"));
                 else kept.Add(dto.Zdxxid);
                 dto.Ghid00 = Convert.ToInt64(SystemUtil.dqghxx00.Ghid00);
+                dto.Brid00 = SystemUtil.dqghxx00.Brid00;
                 dto.Ghh000 = SystemUtil.dqghxx00.Ghh000;
                 dto.Jzks00 = SystemUtil.deptId;
                 dto.Jzys00 = SystemUtil.userId;
@@ -146,7 +150,7 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             }
             foreach (string id in loadedIds)
             {
-                if (!kept.Contains(id)) DtoTableHandler.Execute("delete from ys_brzdxx where zdxxid=:zdxxid", "zdxxid", id);
+                if (!kept.Contains(id)) DtoTableHandler.Execute("delete from ys_brzdxx where zdxxid=:zdxxid and ghid00=:ghid00", "zdxxid", id, "ghid00", Convert.ToInt64(SystemUtil.dqghxx00.Ghid00));
             }
             new DiagnosesHandler().SaveDiagnoses(list);
             loadedIds.Clear();

@@ -21,7 +21,7 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
             Size = new System.Drawing.Size(640, 360);
             StartPosition = FormStartPosition.CenterParent;
             ArrayList entryWS = SystemUtil.dqghxx00 == null ? null : new DiagnosesHandler().GetDiagnosesList_xy(SystemUtil.dqghxx00.Ghid00);
-            ctrlDiagnoses.Bind(entryZY, entryWS);
+            ctrlDiagnoses.Bind(entryWS, entryZY);
             Button btnSave = new Button { Text = "保存", Dock = DockStyle.Bottom };
             btnSave.Click += delegate
             {
