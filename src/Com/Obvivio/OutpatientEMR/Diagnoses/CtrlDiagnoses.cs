@@ -85,9 +85,22 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
 
         private void dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            DataGridViewRow row = dgv.Rows[e.RowIndex];
+            if (dgv.Columns[e.ColumnIndex].Name != "Zdmc00") return;
+            // Mono 在新行上结束编辑后才把键入的名称写入单元格：此时名称还空，稍后再补
+            if (Convert.ToString(dgv.Rows[e.RowIndex].Cells["Zdmc00"].Value) == "" && IsHandleCreated)
+            {
+                BeginInvoke((MethodInvoker)delegate { FillIcd(e.RowIndex); });
+                return;
+            }
+            FillIcd(e.RowIndex);
+        }
+
+        private void FillIcd(int rowIndex)
+        {
+            if (rowIndex >= dgv.Rows.Count) return;
+            DataGridViewRow row = dgv.Rows[rowIndex];
             string name = Convert.ToString(row.Cells["Zdmc00"].Value);
-            if (dgv.Columns[e.ColumnIndex].Name != "Zdmc00" || name == "") return;
+            if (name == "") return;
             DataTable dt = DtoTableHandler.Query("select icd900,jbmc00 from xt_icd900 where jbmc00 like :jbmc00 and nvl(sybz00,'1')<>'0' order by icd900", "jbmc00", name + "%");
             if (dt.Rows.Count > 0)
             {
@@ -133,6 +146,7 @@ namespace Com.Obvivio.OutpatientEMR.Diagnoses
                 MessageBox.Show("挂号信息不能为空", "诊断", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
+            dgv.EndEdit();
             ArrayList list = GetList();
             List<string> kept = new List<string>();
             foreach (com.obvivio.his.model.emr.ext.Ys_brzdxxExtDTO dto in list)
