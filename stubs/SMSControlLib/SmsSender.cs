@@ -1,6 +1,6 @@
 // Stand-in for SMSControlLib.SmsSender (the SMS partner library's send panel). The doctor types
-// the number and the message; "发送" records it through SmsLog (no gateway here), sets IFSENDED
-// and asks the host form to close.
+// the number and the message; "发送" records it through SmsLog (no gateway here; the send is also
+// recorded in YS_DXFSJL), sets IFSENDED and asks the host form to close.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -78,6 +78,7 @@ namespace SMSControlLib
                 " ZLXMID=" + ZLXMID + " ZLXMIDLISTSTR=" + ZLXMIDLISTSTR;
             if (SmsLog.Send(txtPhone.Text.Trim(), txtMessage.Text, info))
             {
+                SmsLog.Record(KDYS00, BRID00);
                 IFSENDED = true;
                 OnNeedCloseMe();
             }
