@@ -450,7 +450,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 western, 1 TCM) are read as
+        /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 TCM, 1 western) are read as
         /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.25) and as Ys_brzdxxDTO by the drug
         /// checks (Dorsalix).
         /// </summary>
@@ -467,7 +467,7 @@ namespace OutpatientMain.Tests
                 string names = "";
                 foreach (Ys_brzdxxExtDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 0 })) names += dto.Zdmc00 + ";";
                 foreach (com.obvivio.his.model.emr.dto.Ys_brzdxxDTO dto in (ArrayList)getzdxxlist.Invoke(handler, new object[] { ghid.ToString(), 1 })) names += dto.Zdmc00 + ";";
-                Assert.Equal("T8 西医;T8 中医;", names);
+                Assert.Equal("T8 中医;T8 西医;", names);
             }
             finally
             {
