@@ -157,14 +157,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             LogHelper.Info("建档url返回：" + url.ToString());
             // The client executable and its working directory both come from the fixed sub-folder
             // under the application start folder.
-            string dir = System.Windows.Forms.Application.StartupPath + "\\jallaliaCbjsClient";
+            string dir = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "jallaliaCbjsClient");
             NbBlowserCon nbbrowser = new NbBlowserCon();
             var wa = System.Windows.Forms.Screen.GetBounds(this);
             int width = wa.Width - 800;
             int height = wa.Height - 300;
 
             System.Diagnostics.Process p = new System.Diagnostics.Process();
-            p.StartInfo.FileName = dir + "\\Jallalia.Client.exe";
+            p.StartInfo.FileName = System.IO.Path.Combine(dir, "Jallalia.Client.exe");
             LogHelper.Info("建档浏览器目录FileName" + dir + "\\Jallalia.Client.exe");
             p.StartInfo.Arguments = url;
             p.StartInfo.WorkingDirectory = dir;
@@ -381,9 +381,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     System.Windows.Forms.MessageBox.Show("尚未选择病人，请先读卡！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
                     return;
                 }
-                // Ghh000 is matched against the ghid00 column, so it is quoted and escaped as
-                // text.
-                string sql = " select * from ys_cfxxb0 where ghid00='" + EscapeSqlText((SystemUtil.dqghxx00).Ghh000) + "' ";
+                string sql = " select * from ys_cfxxb0 where ghid00='" + EscapeSqlText(Convert.ToString((SystemUtil.dqghxx00).Ghid00)) + "' ";
                 DataTable dtzxtab = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                 DoHandler dohandler = new DoHandler();
                 if (dtzxtab != null && dtzxtab.Rows.Count > 0)
