@@ -53,6 +53,7 @@ namespace HisServer
                 case "orderPacks": return OrderPacks(call);
                 case "auditRemind": return AuditRemind(call);
                 case "referralEncrypt": return ReferralEncrypt(call);
+                case "diagnosisHistory": return DiagnosisHistory(call);
                 case "unpaid":
                     throw new ServiceFault("收费/支付平台不在本环境：未支付（" + call.Spec.Code + "）");
                 case "unsupported":

@@ -558,12 +558,19 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         }
 
         /// <summary>
-        /// 在文书末尾插入文字
+        /// 插入文字：“【区域名】”标题下的内容接在本文书同名区域之后（没有该区域时新加），无标题的文字接在文书末尾
         /// </summary>
         public void SetText(string text)
         {
             if (IsProtectedMode() || string.IsNullOrEmpty(text)) return;
-            WriteText(DocText.TrimEnd() + "\r\n" + text + "\r\n");
+            string doc = DocText;
+            foreach (KeyValuePair<string, string> r in EmrDocument.Regions(text))
+            {
+                if (r.Value == "") continue;
+                string old = EmrDocument.GetRegion(doc, r.Key);
+                doc = r.Key == "" ? doc.TrimEnd() + "\r\n" + r.Value + "\r\n" : EmrDocument.SetRegion(doc, r.Key, (old == "" ? "" : old + "\r\n") + r.Value);
+            }
+            WriteText(doc);
         }
 
         /// <summary>
@@ -599,15 +606,19 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
         }
 
         /// <summary>
-        /// 另存为个人模板（YS_MZBLMB）
+        /// 另存为个人模板（YS_MZBLMB，归属 MBGS00 '0'）：模板类别取文书所用模板的类别（没有模板时为初诊 '1'），
+        /// 病历科室取本科室在病历科室树（YS_DZBLBM）中的节点，模板选择按这些列列出
         /// </summary>
         public void SaveAsTemplae()
         {
             string name = InputName("模板名称", template == null ? "" : template.Mbmc00);
             if (string.IsNullOrEmpty(name)) return;
-            DtoTableHandler.Execute("insert into ys_mzblmb(mbid00,mbmc00,xmbh00,xmlnr0,mbgs00,cjr000,ksbh00,cjrq00) values(:mbid00,:mbmc00,:xmbh00,:xmlnr0,'1',:cjr000,:ksbh00,:cjrq00)",
+            bool hasLb = template != null && !string.IsNullOrEmpty(template.Mblbid);
+            ArrayList ks = new InsTemplateHandler().GetDzblbmList(Convert.ToInt32(deptId), null);
+            DtoTableHandler.Execute("insert into ys_mzblmb(mbid00,mbmc00,xmbh00,xmlnr0,mbgs00,cjr000,ksbh00,cjrq00,mblbid,mblbmc,dzblbh) values(:mbid00,:mbmc00,:xmbh00,:xmlnr0,'0',:cjr000,:ksbh00,:cjrq00,:mblbid,:mblbmc,:dzblbh)",
                 "mbid00", CommonHandler.getSeqValue("SQ_YS_MZBLMB_MBID00"), "mbmc00", name, "xmbh00", xmbh00, "xmlnr0", EmrDocument.ToXml(DocText),
-                "cjr000", userId, "ksbh00", deptId, "cjrq00", DateTime.Now.ToString("yyyyMMdd"));
+                "cjr000", userId, "ksbh00", deptId, "cjrq00", DateTime.Now.ToString("yyyyMMdd"), "mblbid", hasLb ? template.Mblbid : "1",
+                "mblbmc", hasLb ? template.Mblbmc : "初诊", "dzblbh", ks.Count > 0 ? ((com.obvivio.his.model.emr.ext.Ys_dzblbmExtDTO)ks[0]).Bh0000 : null);
             MessageBox.Show("模板已保存", "另存模板", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -677,7 +688,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
             if (history == null || history.RegionName == null || IsProtectedMode()) return;
             string old = EmrDocument.GetRegion(DocText, history.RegionName);
-            WriteText(EmrDocument.SetRegion(DocText, history.RegionName, (old == "" ? "" : old + "\r\n") + history.Str1));
+            WriteText(EmrDocument.SetRegion(DocText, history.RegionName, (old == "" ? "" : old + "\r\n") + EmrDocument.GetRegion(history.Str1, history.RegionName)));
         }
 
         /// <summary>
@@ -688,7 +699,7 @@ namespace Com.Obvivio.OutpatientEMR.NsOfficeEditor
             EMRShowHistoryWrite history = sender as EMRShowHistoryWrite;
             if (history != null && history.RegionName != null && !IsProtectedMode())
             {
-                WriteText(EmrDocument.SetRegion(DocText, history.RegionName, Convert.ToString(history.Str1)));
+                WriteText(EmrDocument.SetRegion(DocText, history.RegionName, EmrDocument.GetRegion(history.Str1, history.RegionName)));
             }
         }
 
