@@ -42,7 +42,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// Closes any message box the screen code raises (it would block the run) and keeps its text.
         /// </summary>
-        internal static Timer CloseDialogs(Form keep, Action<string> add)
+        private static Timer CloseDialogs(Form keep, Action<string> add)
         {
             Timer timer = new Timer { Interval = 300 };
             timer.Tick += (o, e) =>

@@ -76,6 +76,28 @@ namespace OutpatientMain.Tests
             grid.CurrentCell.Value = "1";
         }
 
+        /// <summary>
+        /// Closes each message box (a modal form) the screen code raises, which would block the run, and keeps its title.
+        /// </summary>
+        private static System.Windows.Forms.Timer CloseMessages(Action<string> add)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal)
+                    {
+                        add(f.Text);
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         private static void Sql(string sql)
         {
             Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery(sql);
@@ -303,6 +325,8 @@ namespace OutpatientMain.Tests
                 Assert.Equal("黄芪", line.Cfmc00);
                 Assert.Equal(70d, Convert.ToDouble(line.Ypzsl0));
                 Assert.Equal("2", line.Jyfs00); // 煎药方式 代煎, stored as its code
+                screen.Bind2(history);
+                screen.DeleteAll();
             }
         }
 
@@ -503,7 +527,7 @@ namespace OutpatientMain.Tests
             Sql("insert into YS_CFMX00 (CFID00, CFLSH0, YPNM00, YPMC00) values (921002, '921002', 2, '硝苯地平缓释片')");
             try
             {
-                using (System.Windows.Forms.Timer answer = OrderScreensTests.CloseDialogs(null, text => { }))
+                using (System.Windows.Forms.Timer answer = CloseMessages(text => { }))
                 using (FrmPrompt form = new FrmPrompt("921002"))
                 {
                     DataGridViewRow row = Assert.Single(Field<DataGridView>(form, "dgv2").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
@@ -524,27 +548,26 @@ namespace OutpatientMain.Tests
         [Fact]
         public void WesternSaveGoesOnToTheReviewWhenSwitchedOn()
         {
-            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            SystemUtil.GetSystemParameter("YS_HZYYJK");
+            var cache = (System.Collections.Generic.Dictionary<string, string>)typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             using (Form host = new Form())
             {
                 WesternMedicine screen = NewWesternScreen(host);
                 screen.GetBdlry += delegate { return null; };
                 screen.Bind2(new ArrayList());
                 TypeDrug(screen.dgvXcy, "AMXLJN");
-                Sql("update XT_XTCS00 set VALUE0 = 'http://127.0.0.1:1/' where NAME00 = 'YS_HZYYJK'");
-                cache.SetValue(null, null);
                 string shown = "";
+                cache["YS_HZYYJK"] = "http://127.0.0.1:1/";
                 try
                 {
-                    using (System.Windows.Forms.Timer answer = OrderScreensTests.CloseDialogs(host, text => shown += text))
+                    using (System.Windows.Forms.Timer answer = CloseMessages(text => shown += text))
                     {
                         Assert.True(screen.Save());
                     }
                 }
                 finally
                 {
-                    Sql("update XT_XTCS00 set VALUE0 = 'N' where NAME00 = 'YS_HZYYJK'");
-                    cache.SetValue(null, null);
+                    cache["YS_HZYYJK"] = "N";
                 }
                 Assert.Contains("逸曜合理用药", shown);
                 screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
