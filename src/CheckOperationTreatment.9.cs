@@ -295,7 +295,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     if (dgvExam.CurrentRow.Cells["Sl0000"].Value != null && dgvExam.CurrentRow.Cells["Sfje00"].Value != null)
                     {
-                        double count1 = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sl0000"].Value);
+                        double count1 = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sl0000"].EditedFormattedValue);
                         double dj = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sfje00"].Value);
                         double zk = 1;
                         zk = dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value == null ? 1 : Convert.ToDouble(dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value);
