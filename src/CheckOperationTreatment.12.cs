@@ -245,6 +245,25 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             QZFKSZDZF();
             modify = true;
         }
+
+        /// <summary>
+        /// 本次就诊的诊疗信息中属于本页签类别(lbbh00s)的医技项目，即本页签刷新后重绑的 listZl
+        /// </summary>
+        public ArrayList GetOwnList(ArrayList zlxx)
+        {
+            listZl = new ArrayList();
+            if (zlxx != null)
+            {
+                foreach (Vw_ys_yjcfhistory_mzdzblDTO dto in zlxx)
+                {
+                    if (dto.Cfbz00 == "2" && ("," + lbbh00s + ",").Contains("," + dto.Cflb00 + ","))
+                    {
+                        listZl.Add(dto);
+                    }
+                }
+            }
+            return listZl;
+        }
         #endregion
 
         #region 按钮

@@ -412,10 +412,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 		}
 
 		/// <summary>
-		/// 本次诊疗信息(SystemUtil.listCurrentZlxx)重取后，刷新病人信息栏中的本次费用
+		/// 本次诊疗信息(SystemUtil.listCurrentZlxx)重取后，按页签类别分出各医技页签的项目、重列检验页签，并刷新病人信息栏中的本次费用
 		/// </summary>
 		private void GetData()
 		{
+			if (userCheckOperationTreatment_jc != null) listJc = userCheckOperationTreatment_jc.GetOwnList(SystemUtil.listCurrentZlxx);
+			if (userCheckOperationTreatment_jy != null) listJy = userCheckOperationTreatment_jy.GetOwnList(SystemUtil.listCurrentZlxx);
+			if (userCheckOperationTreatment_ss != null) listSs = userCheckOperationTreatment_ss.GetOwnList(SystemUtil.listCurrentZlxx);
+			if (userCheckOperationTreatment_zl != null) listZl = userCheckOperationTreatment_zl.GetOwnList(SystemUtil.listCurrentZlxx);
+			if (userCheckOperationTreatment_wc != null) listWc = userCheckOperationTreatment_wc.GetOwnList(SystemUtil.listCurrentZlxx);
+			if (ctrlObservationNew != null) ctrlObservationNew.Bind();
 			if (SystemUtil.dqghxx00 != null && SystemUtil.dqghxx00.Ghh000 != null)
 			{
 				showBrxx();

@@ -45,9 +45,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                             Set(yw, "Xmzt00", "0");
                         }
                         DtoTableHandler.Insert(yw);
-                        // 计价：按诊疗项目对应的收费项目生成费用明细
-                        DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID",
-                            "YJDJH0", yjdjh0, "SL0000", yw.Sl0000 ?? 1, "CZY000", yw.Czy000, "CZYKS0", yw.Czyks0, "ZLXMID", yw.Zlxmid);
+                        AddFees(yjdjh0, yw.Zlxmid, yw.Sl0000 ?? 1, yw.Czy000, yw.Czyks0);
                         ids.Add(yjdjh0);
                         break;
                     case 1:
@@ -95,6 +93,16 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 throw new ServiceException("项目已收费或不存在，不能作废", "YJDJH0=" + yjdjh0);
             }
             DtoTableHandler.Execute("update YJ_YW0000 set XMZT00='6' where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
+        }
+
+        /// <summary>
+        /// 新开项目计价：按诊疗项目对应的收费项目生成费用明细；项目类别(LBBH00)随诊疗项目，各页签按它列出项目
+        /// </summary>
+        internal static void AddFees(long yjdjh0, object zlxmid, object sl0000, object czy000, object czyks0)
+        {
+            DtoTableHandler.Execute("update YJ_YW0000 set LBBH00=(select LBBH00 from BM_ZLZD00 where ZLXMID=:ZLXMID) where YJDJH0=:YJDJH0", "ZLXMID", zlxmid, "YJDJH0", yjdjh0);
+            DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID",
+                "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, "ZLXMID", zlxmid);
         }
 
         private static bool IsUncharged(object xmzt00)
