@@ -146,6 +146,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
+                // Mono raises this while a new DataSource replaces the rows, before any row is current.
+                if (dgvList.CurrentRow == null) return;
                 cmbJyk.DataSource = ObservationHandler.GetZlzd00List(Convert.ToInt32(dgvList.CurrentRow.Cells["dgvList_Zlxmid"].Value), CommonUIUtil.GetCurUserContext().getLoginBmmc00(), int.Parse(CommonUIUtil.GetCurUserContext().getLoginBmbh00()));
                 cmbJyk.DisplayMember = "Bmmc00";
                 cmbJyk.ValueMember = "Bmbh00";

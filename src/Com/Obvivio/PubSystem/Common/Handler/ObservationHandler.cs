@@ -104,6 +104,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 {
                     throw new ServiceException("项目已收费，不能删除", "YJDJH0=" + yjdjh0);
                 }
+                DtoTableHandler.Execute("delete from YJ_YWJJ00 where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
                 DtoTableHandler.Execute("delete from YJ_YW0000 where YJDJH0=:YJDJH0", "YJDJH0", yjdjh0);
                 return;
             }
@@ -124,7 +125,15 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 values["ZYHGHH"] = SystemUtil.dqghxx00.Ghh000;
                 values["BRID00"] = SystemUtil.dqghxx00.Brid00;
             }
+            // 项目名称与金额（数量 × 项目单价）随诊疗项目
+            DataTable item = DtoTableHandler.Query("select ZLXMJC, DJ0000 from VW_BM_ZLZD00 where ZLXMID=:ZLXMID", "ZLXMID", values["ZLXMID"]);
+            if (item.Rows.Count > 0)
+            {
+                values["ZLXMJC"] = item.Rows[0]["ZLXMJC"];
+                values["ZJE000"] = Convert.ToDouble(values["SL0000"]) * (item.Rows[0]["DJ0000"] == DBNull.Value ? 0 : Convert.ToDouble(item.Rows[0]["DJ0000"]));
+            }
             Write("insert into YJ_YW0000 {0}", values, false);
+            ExamHandler.AddFees(Convert.ToInt64(values["YJDJH0"]), values["ZLXMID"], values["SL0000"], values.ContainsKey("CZY000") ? values["CZY000"] : null, values.ContainsKey("KDKSBH") ? values["KDKSBH"] : null);
         }
 
         /// <summary>
