@@ -19,6 +19,13 @@ BEGIN
 END;
 //
 
+-- a part of a text counted in bytes (Oracle SUBSTRB)
+CREATE OR REPLACE FUNCTION SUBSTRB(p_value VARCHAR2, p_start INT, p_length INT) RETURN VARCHAR2 AS
+BEGIN
+  RETURN CONVERT(SUBSTRING(CONVERT(p_value USING binary), p_start, p_length) USING utf8mb4);
+END;
+//
+
 -- outpatient available balance: account balances plus allowed overdraft, frozen accounts left out
 CREATE OR REPLACE FUNCTION SF_YS_MZKYJE(p_brid00 VARCHAR2) RETURN DECIMAL(18,2) AS
   v_amount DECIMAL(18,2);

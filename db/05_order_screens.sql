@@ -41,13 +41,13 @@ CREATE OR REPLACE VIEW VW_SS_YW0000 AS SELECT s.*, g.GHH000,
     FROM SS_YW0000 s LEFT JOIN SF_BRXXB0 g ON g.GHID00 = s.ZYGHID;
 
 -- Request forms: the chest film and the lab items open a request form when added to one.
-INSERT INTO YS_SQDGS0 (SQDID0, SQDH00, SQDMC0, SYBZ00, SQDLX0) VALUES (1, 'JC01', '放射检查申请单', '1', '2'), (2, 'JY01', '检验申请单', '1', '2');
+INSERT INTO YS_SQDGS0 (SQDID0, SQDH00, SQDMC0, SYBZ00, SQDLX0) VALUES (1, 'JC01', '放射检查申请单', 'Y', '2'), (2, 'JY01', '检验申请单', 'Y', '2');
 UPDATE BM_ZLZD00 SET SQDID0 = 1 WHERE ZLXMID = 3;
 UPDATE BM_ZLZD00 SET SQDID0 = 2 WHERE ZLXMID IN (1, 2);
 
 -- Fee items offered by the price-estimate screen (ProjectValuation's selector).
 DROP TABLE VW_YS_MZSFXM;
-CREATE VIEW VW_YS_MZSFXM AS SELECT s.SFXMID, s.XMMC00, s.SFJE00, s.DW0000, s.GJBM00, s.SFSX00, s.SFXX00, NULL JSXM00 FROM BM_YYSFXM s;
+CREATE VIEW VW_YS_MZSFXM AS SELECT s.SFXMID, s.XMMC00, s.SFJE00, s.DW0000, s.GJBM00, s.SFSX00, s.SFXX00, s.JSXM00 FROM BM_YYSFXM s;
 
 -- 输血申请 opens the blood bank's request page for the visit: its address with the visit's
 -- placeholders (no blood bank system here: an address on this machine).

@@ -1,0 +1,7 @@
+-- Order and application screens (issue 22): what their jobs read beyond 01..05.
+
+-- 申请单 tab: the signed-in doctor may write electronic application forms.
+INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES (1001, 'OG_FRONT_BusinessManagement_xmsqdlr', 'Y');
+
+-- 项目估价 offers the fee items that are priced by their national code (JSXM00 1) and have one.
+UPDATE BM_YYSFXM SET JSXM00 = '1', GJBM00 = DECODE(SFXMID, 1, '250101001', 2, '250301001', 3, '210102001', 4, '120400001', 5, '110200001', '110200002');
