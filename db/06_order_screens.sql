@@ -5,3 +5,6 @@ INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES (1001, 'OG_FRONT_BusinessM
 
 -- 项目估价 offers the fee items that are priced by their national code (JSXM00 1) and have one.
 UPDATE BM_YYSFXM SET JSXM00 = '1', GJBM00 = DECODE(SFXMID, 1, '250101001', 2, '250301001', 3, '210102001', 4, '120400001', 5, '110200001', '110200002');
+
+-- 手术申请: the incision grades an operation line takes.
+INSERT INTO BM_QKDJ00 (QKDJBH, QKDJMC) VALUES ('0', '0'), ('1', 'Ⅰ'), ('2', 'Ⅱ'), ('3', 'Ⅲ');
