@@ -218,7 +218,7 @@ namespace HisServer
             return d;
         }
 
-        /// <summary>WHERE clause of an example: columns equal, comma lists IN, plurals IN, start/end ranges.</summary>
+        /// <summary>WHERE clause of an example: columns equal, comma lists IN, plurals IN, start/end (from/to) ranges.</summary>
         public static string Where(List<string> cols, Dictionary<string, object> example, Dictionary<string, object> binds, bool skipZero)
         {
             List<string> conds = new List<string>();
@@ -240,14 +240,14 @@ namespace HisServer
                     }
                     continue;
                 }
-                Match m = Regex.Match(name, "^(.+?)(START|STAR|END)$");
+                Match m = Regex.Match(name, "^(.+?)(START|STAR|END|FROM|TO)$");
                 if (m.Success)
                 {
                     string col = Column(cols, m.Groups[1].Value);
                     if (col != null)
                     {
                         binds[p] = v;
-                        conds.Add(col + (m.Groups[2].Value == "END" ? " <= @" : " >= @") + p);
+                        conds.Add(col + (m.Groups[2].Value == "END" || m.Groups[2].Value == "TO" ? " <= @" : " >= @") + p);
                     }
                     continue;
                 }
