@@ -56,10 +56,13 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_SXSQURL', 'http://127.0.0.1:1
 -- Day-surgery registration: the ward the patient is admitted to (an inpatient department, BMXZ00 0).
 INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, PYSM00, BMXZ00, FLAG00, CZBZ00, SFYX00, YYID00) VALUES (401, '401', '内科病区', 'NKBQ', '0', '1', '0', '1', 1);
 -- Day-surgery patient list: a registered patient starts in stage 0 (登记), each stage is saved by the
--- record's id; the list shows the visit number, the patient's name and the stage's name.
+-- record's id; the list shows the visit's patient (the card read filters on it), its number, the
+-- patient's name and the stage's name.
 ALTER TABLE YS_RJSSBR MODIFY ZT0000 VARCHAR2(100) DEFAULT '0';
 CREATE SEQUENCE SQ_YS_RJSSBR_ID0000 START WITH 1 INCREMENT BY 1 NOCACHE;
 ALTER TABLE YS_RJSSBR MODIFY ID0000 NUMBER(18) DEFAULT (NEXT VALUE FOR SQ_YS_RJSSBR_ID0000);
-CREATE VIEW VW_YS_RJSSBR AS SELECT r.*, g.GHH000, NVL(g.XM0000, b.BRXM00) XM0000,
+-- the database stamps the registration date, which the same-day check and the list's date range read
+ALTER TABLE YS_RJSSBR MODIFY CZRQ00 VARCHAR2(100) DEFAULT (DATE_FORMAT(CURRENT_TIMESTAMP, '%Y%m%d'));
+CREATE VIEW VW_YS_RJSSBR AS SELECT r.ID0000, r.GHID00, g.BRID00, r.CZRQ00, r.CZKS00, r.CZKSMC, r.CZY000, r.CZYXM0, r.ZT0000, r.ZYKS00, r.ZYKSMC, g.GHH000, NVL(g.XM0000, b.BRXM00) XM0000,
     DECODE(r.ZT0000, '0', '登记', '1', '已术前检查', '2', '已麻醉评估', '3', '已术前评估', '4', '已手术申请', '5', '已手术排台', '6', '已院前宣教', '7', '已入院登记', r.ZT0000) ZTMC00
     FROM YS_RJSSBR r LEFT JOIN SF_BRXXB0 g ON g.GHID00 = r.GHID00 LEFT JOIN BM_BRXXB0 b ON b.BRID00 = g.BRID00;
