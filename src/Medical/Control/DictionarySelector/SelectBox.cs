@@ -355,11 +355,13 @@ namespace Medical.Control.DictionarySelector
             {
                 column.Visible = false;
             }
+            DataTable data = ((DataView)dgvSelector.DataSource).Table;
             foreach (FieldEntity field in setting.FieldList)
             {
-                if (field != null && !string.IsNullOrEmpty(field.FieldName) && dgvSelector.Columns.Contains(field.FieldName))
+                if (field != null && !string.IsNullOrEmpty(field.FieldName) && data.Columns.Contains(field.FieldName))
                 {
-                    DataGridViewColumn column = dgvSelector.Columns[field.FieldName];
+                    // 列名照数据表的写法取：Mono 按名找表格列区分大小写（ssmc00 找不到 SSMC00）
+                    DataGridViewColumn column = dgvSelector.Columns[data.Columns[field.FieldName].ColumnName];
                     column.Visible = field.Visible;
                     column.HeaderText = string.IsNullOrEmpty(field.FieldCaption) ? field.FieldName : field.FieldCaption;
                     if (field.DisplayWidth > 0)
