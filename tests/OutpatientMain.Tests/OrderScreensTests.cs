@@ -9,6 +9,7 @@ using Com.Obvivio.OutpatientEMR.OutpatientMain;
 using Com.Obvivio.PubSystem.Common.Data;
 using Com.Obvivio.PubSystem.Common.Handler;
 using Com.Obvivio.PubSystem.Common.Util;
+using Com.Obvivio.PubSystem.ObservationInput;
 using Xunit;
 
 namespace OutpatientMain.Tests
@@ -40,7 +41,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Closes any message box the screen code raises (it would block the run) and keeps its text.
+        /// Closes any message box the screen code raises (it would block the run) and keeps its text (a form
+        /// without one by its class name).
         /// </summary>
         private static Timer CloseDialogs(Form keep, Action<string> add)
         {
@@ -51,7 +53,7 @@ namespace OutpatientMain.Tests
                 {
                     if (f != keep)
                     {
-                        add(f.Text);
+                        add(f.Text == "" ? f.GetType().Name : f.Text);
                         f.Close();
                         break;
                     }
@@ -91,12 +93,15 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Editing quantity or discount re-prices the row: quantity × unit price × discount.
+        /// Editing quantity or discount re-prices the row: quantity × unit price × discount; a quantity typed into the
+        /// cell's edit box counts once the edit ends.
         /// </summary>
         [Fact]
         public void EditedQuantityAndDiscountRepriceTheRow()
         {
+            string shown = "";
             using (Form host = new Form())
+            using (Timer guard = CloseDialogs(host, t => shown += t))
             {
                 CheckOperationTreatment screen = NewExamScreen(host);
                 screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
@@ -104,13 +109,15 @@ namespace OutpatientMain.Tests
                 DataGridViewRow row = screen.dgvExam.Rows[0];
                 screen.dgvExam.CurrentCell = row.Cells["Sl0000"];
 
-                row.Cells["Sl0000"].Value = 2;
-                Call(screen, "dgvExam_CellValidated", screen.dgvExam, new DataGridViewCellEventArgs(row.Cells["Sl0000"].ColumnIndex, 0));
+                screen.dgvExam.BeginEdit(true);
+                screen.dgvExam.EditingControl.Text = "2";
+                screen.dgvExam.EndEdit();
                 Assert.Equal(120d, Convert.ToDouble(row.Cells["Zje000"].Value));
 
                 row.Cells["clm_xmzk00"].Value = "0.7";
                 Call(screen, "dgvExam_CellValidated", screen.dgvExam, new DataGridViewCellEventArgs(row.Cells["clm_xmzk00"].ColumnIndex, 0));
                 Assert.Equal(84d, Convert.ToDouble(row.Cells["Zje000"].Value), 6);
+                Assert.Equal("", shown);
             }
         }
 
@@ -189,6 +196,24 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// The doctor types into the first row's item cell, which opens the item selector; its pick of the item comes
+        /// back to Refleshpage.
+        /// </summary>
+        internal static void PickItem(CheckOperationTreatment screen, int zlxmid)
+        {
+            screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
+            screen.dgvExam.BeginEdit(true);
+            DataTable item = OracleDataAccess.ExecuteDataSet("select * from VW_BM_ZLZD00 where ZLXMID=" + zlxmid).Tables[0];
+            Hashtable picked = new Hashtable { ["CURRENT"] = true, ["INDEX"] = 0, ["SL0000"] = 1 };
+            foreach (DataColumn c in item.Columns)
+            {
+                picked[c.ColumnName.ToUpper()] = item.Rows[0][c];
+            }
+            picked["SFJE00"] = picked["DJ0000"];
+            screen.Refleshpage(new ArrayList { picked });
+        }
+
+        /// <summary>
         /// An exam item picked into the grid is saved with its fee lines, listed in the visit's history, quoted by
         /// 上一方, bound back, and cancelled again.
         /// </summary>
@@ -206,17 +231,7 @@ namespace OutpatientMain.Tests
                 {
                     CheckOperationTreatment screen = NewExamScreen(host);
                     screen.GetBdlry += () => null;
-                    // the doctor types into the item cell, which opens the item selector; its pick comes back to Refleshpage
-                    screen.dgvExam.CurrentCell = screen.dgvExam.Rows[0].Cells["Zlxmjc"];
-                    screen.dgvExam.BeginEdit(true);
-                    DataTable item = OracleDataAccess.ExecuteDataSet("select * from VW_BM_ZLZD00 where ZLXMID=3").Tables[0];
-                    Hashtable picked = new Hashtable { ["CURRENT"] = true, ["INDEX"] = 0, ["SL0000"] = 1 };
-                    foreach (DataColumn c in item.Columns)
-                    {
-                        picked[c.ColumnName.ToUpper()] = item.Rows[0][c];
-                    }
-                    picked["SFJE00"] = picked["DJ0000"];
-                    screen.Refleshpage(new ArrayList { picked });
+                    PickItem(screen, 3);
                     Assert.True(screen.Save(), shown);
 
                     ArrayList mine = new ArrayList();
@@ -285,7 +300,9 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// Day surgery 登记, opened from the host menu with no visit in the workspace: the card's patient is
-        /// registered for the visit picked, to the ward picked, and listed at its first stage.
+        /// registered for the visit picked, to the ward picked, and listed at its first stage; a second 登记 of the
+        /// patient the same day is refused. The list's 读卡 shows the card's patient, whose 手术申请 stage opens the
+        /// operation application.
         /// </summary>
         [Fact]
         public void DaySurgeryPatientIsRegisteredForThePickedVisit()
@@ -296,23 +313,42 @@ namespace OutpatientMain.Tests
             string shown = "";
             try
             {
-                using (var form = new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrdjFrm(null))
-                using (Timer guard = CloseDialogs(form, t => shown += t))
+                for (int i = 0; i < 2; i++)
                 {
-                    form.Show();
-                    Call(form, "afterReadCard", SystemUtil.patient);
-                    Field<Hashtable>(form, "htZyks")["BMBH00"] = 401;
-                    Field<Hashtable>(form, "htZyks")["BMMC00"] = "内科病区";
-                    Field<Control>(form, "selZyks").Text = "内科病区";
-                    Call(form, "btnQd_Click", null, EventArgs.Empty);
-                    guard.Stop();
-                    Assert.Equal("提示", shown);
+                    using (var form = new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrdjFrm(null))
+                    using (Timer guard = CloseDialogs(form, t => shown += t))
+                    {
+                        form.Show();
+                        Call(form, "afterReadCard", SystemUtil.patient);
+                        Field<Hashtable>(form, "htZyks")["BMBH00"] = 401;
+                        Field<Hashtable>(form, "htZyks")["BMMC00"] = "内科病区";
+                        Field<Control>(form, "selZyks").Text = "内科病区";
+                        Call(form, "btnQd_Click", null, EventArgs.Empty);
+                        guard.Stop();
+                    }
                 }
+                // 登记成功 and 该病人今天已登记过 (an error would be titled 日间手术病人登记)
+                Assert.Equal("提示提示", shown);
                 Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YS_RJSSBR where ZYKS00=401 and GHID00=" + ghid00).Tables[0].Rows.Count);
                 // the day-surgery list shows the visit and its first stage
-                Ys_rjssbrExtDTO listed = (Ys_rjssbrExtDTO)new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrHandler().GetList(new Ys_rjssbrExtDTO { Czks00 = 101 })[0];
+                Ys_rjssbrExtDTO listed = (Ys_rjssbrExtDTO)new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.RjssbrHandler().GetList(new Ys_rjssbrExtDTO { Czks00 = 101, Brid00 = 10001 })[0];
                 Assert.Equal("登记", listed.Ztmc00);
                 Assert.Equal(SystemUtil.patient.Ghh000, listed.Ghh000);
+
+                OracleDataAccess.ExecuteNoneQuery("update YS_RJSSBR set ZT0000='3' where GHID00=" + ghid00);
+                shown = "";
+                using (Form host = new Form())
+                using (Timer guard = CloseDialogs(host, t => shown += t))
+                {
+                    var list = new Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr.Rjssbrgl();
+                    host.Controls.Add(list);
+                    host.Show();
+                    Call(list, "读卡_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, Field<DataGridView>(list, "dgv").Rows.Count);
+                    Call(list, "UpdateZt0000", "4", "手术申请");
+                    guard.Stop();
+                    Assert.Equal("OperationApply询问", shown);
+                }
             }
             finally
             {
@@ -321,7 +357,8 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// An operation application filled in and saved comes back when the screen is opened again.
+        /// An operation application filled in (its incision grade picked from the grades offered) and saved comes
+        /// back when the screen is opened again.
         /// </summary>
         [Fact]
         public void OperationApplicationIsSavedAndReopened()
@@ -350,7 +387,11 @@ namespace OutpatientMain.Tests
                     Call(form, "ssmcOnValueChange", "");
                     list.Rows[0].Cells["clmzfssmc"].Value = "主";
                     list.Rows[0].Cells["clmzfssmc"].Tag = 1;
-                    list.Rows[0].Cells["clmqkdjmc"].Value = "I";
+                    // the incision grade is picked from the list the cell opens
+                    list.CurrentCell = list.Rows[0].Cells["clmqkdjmc"];
+                    Call(form, "dgvList_MouseDoubleClick", null, null);
+                    Field<ComboBox>(form, "qkdjmc").SelectedIndex = 1;
+                    Call(form, "qkdjmc_Leave", null, EventArgs.Empty);
                     Call(form, "btnSave_Click", null, EventArgs.Empty);
                     guard.Stop();
                     Assert.Equal("提示", shown);
@@ -364,12 +405,112 @@ namespace OutpatientMain.Tests
                     DataGridView list = Field<DataGridView>(form, "dgvList");
                     Assert.Equal("体表肿物切除术", Convert.ToString(list.Rows[0].Cells["SSMC00"].Value));
                     Assert.Equal("主", Convert.ToString(list.Rows[0].Cells["clmzfssmc"].Value));
+                    Assert.Equal("Ⅰ", Convert.ToString(list.Rows[0].Cells["clmqkdjmc"].Value));
                 }
             }
             finally
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from SS_YWMX00 where SSDH00 in (select SSDH00 from SS_YW0000 where ZYGHID=" + ghid00 + ")");
                 OracleDataAccess.ExecuteNoneQuery("delete from SS_YW0000 where ZYGHID=" + ghid00);
+            }
+        }
+
+        /// <summary>
+        /// 检验 panel of YS_ObservationType 0: lab items picked in its selector are stored with their amounts and
+        /// listed in the panel.
+        /// </summary>
+        [Fact]
+        public void LabItemsPickedInTheOtherLabPanelAreListedWithTheirAmounts()
+        {
+            ReadCard();
+            string shown = "";
+            try
+            {
+                using (Form host = new Form())
+                using (Timer guard = CloseDialogs(host, t => shown += t))
+                {
+                    CtrlObservationNew panel = new CtrlObservationNew(() => { }, () => { });
+                    host.Controls.Add(panel);
+                    host.Show();
+                    foreach (string code in new[] { "XCG", "GGN" })
+                    {
+                        using (ObservationProjectSelector selector = new ObservationProjectSelector(4, code, panel.refreshpage, panel.closeForm))
+                        {
+                            selector.Show();
+                            Application.DoEvents();
+                            Call(selector, "PickCurrent");
+                        }
+                    }
+                    guard.Stop();
+                    Assert.Equal("", shown);
+                    DataGridView list = Field<DataGridView>(panel, "dgvList");
+                    Assert.Equal(2, list.Rows.Count);
+                    Assert.Equal("肝功能", Convert.ToString(list.Rows[1].Cells["dgvList_Zlxmjc"].Value));
+                    Assert.Equal(45d, Convert.ToDouble(list.Rows[1].Cells["dgvList_Zje000"].Value));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID in (1, 2))");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID in (1, 2)");
+            }
+        }
+
+        /// <summary>
+        /// 血常规查询 lists the records measured within the dates chosen.
+        /// </summary>
+        [Fact]
+        public void BloodRoutineQueryKeepsToTheDatesChosen()
+        {
+            OracleDataAccess.ExecuteNoneQuery("insert into YS_XCGJL0 (ID0000, BRID00, BRXM00, WDWID0, CLRQ00, BXB000, HXB000, XXB000) values "
+                + "(900001, 10001, '王小明', 'T10001', '" + DateTime.Now.ToString("yyyyMMdd") + "', '6.1', '4.5', '210'), "
+                + "(900002, 10001, '王小明', 'T10001', '" + DateTime.Now.AddDays(-5).ToString("yyyyMMdd") + "', '9.9', '4.0', '150')");
+            try
+            {
+                using (Form host = new Form())
+                {
+                    CtrlXcgcx screen = new CtrlXcgcx();
+                    host.Controls.Add(screen);
+                    host.Show();
+                    Field<Control>(screen, "txtBrid").Text = "T10001";
+                    Field<DateTimePicker>(screen, "dtiClrqFrom").Value = DateTime.Now;
+                    Field<DateTimePicker>(screen, "dtiClrqTo").Value = DateTime.Now;
+                    Call(screen, "Bind");
+                    Assert.Equal(1, ((ICollection)Field<DataGridView>(screen, "dgv").DataSource).Count);
+                    Field<DateTimePicker>(screen, "dtiClrqFrom").Value = DateTime.Now.AddDays(-7);
+                    Call(screen, "Bind");
+                    Assert.Equal(2, ((ICollection)Field<DataGridView>(screen, "dgv").DataSource).Count);
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where ID0000 in (900001, 900002)");
+            }
+        }
+
+        /// <summary>
+        /// 项目估价 of a saved exam: 新增 offers the fee items that match the order's national codes.
+        /// </summary>
+        [Fact]
+        public void PricingOffersTheFeeItemsOfTheOrdersCodes()
+        {
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYGHID, ZLXMID, ZLXMJC, SL0000, ZJE000, XMZT00, LBBH00) values (900003, 10001, 5001, 3, '胸部正位片', 1, 60, '0', 3)");
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000) values (900003, 900003, 3, 1)");
+            try
+            {
+                using (ProjectPricing form = new ProjectPricing(900003, 0))
+                {
+                    form.Show();
+                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                    DataTable offered = Field<Medical.Control.DictionarySelector.SelectBox>(form, "selectBox1").Filter("");
+                    Assert.Equal(1, offered.Rows.Count);
+                    Assert.Equal("X线摄影", Convert.ToString(offered.Rows[0]["XMMC00"]));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0=900003");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=900003");
             }
         }
     }

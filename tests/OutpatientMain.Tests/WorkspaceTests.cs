@@ -217,6 +217,66 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// An exam entered in the 检查 tab and saved with F3 stays in the tab, with its order number, and is in it
+        /// again when the visit is loaded again.
+        /// </summary>
+        [Fact]
+        public void SavedExamStaysInItsTabAndComesBackWithTheVisit()
+        {
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+                    ((DevComponents.DotNetBar.TabControl)typeof(CtrlInpatient).GetField("tabControl", own).GetValue(workspace)).SelectedTab =
+                        (DevComponents.DotNetBar.TabItem)typeof(CtrlInpatient).GetField("tabJc", own).GetValue(workspace);
+                    var exam = (CheckOperationTreatment)typeof(CtrlInpatient).GetField("userCheckOperationTreatment_jc", own).GetValue(workspace);
+                    OrderScreensTests.PickItem(exam, 3);
+                    Press(main, Keys.F3);
+                    Assert.Equal("胸部正位片", Convert.ToString(exam.dgvExam.Rows[0].Cells["Zlxmjc"].Value));
+                    string yjdjh0 = Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value);
+                    Assert.NotEqual("", yjdjh0);
+
+                    typeof(CtrlInpatient).GetMethod("ReadByCardNo", own).Invoke(workspace, new object[] { "IC10001" });
+                    Application.DoEvents();
+                    Assert.Equal(yjdjh0, Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
+                    Assert.Equal(60d, Convert.ToDouble(exam.dgvExam.Rows[0].Cells["Zje000"].Value));
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3)");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3");
+            }
+        }
+
+        /// <summary>
+        /// The seed doctor's workspace has the 申请单 tab; where forms are written from templates (system parameter
+        /// YS_NHXYYSQD "Y") it lists the form templates in use.
+        /// </summary>
+        [Fact]
+        public void ApplicationFormTabListsTheFormTemplates()
+        {
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_NHXYYSQD', 'Y')");
+            cache.SetValue(null, null);
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    object forms = typeof(CtrlInpatient).GetField("eleAapplForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                    DataGridView templates = (DataGridView)forms.GetType().GetField("dgvXm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forms);
+                    Assert.Equal(2, ((DataTable)templates.DataSource).Rows.Count);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_NHXYYSQD'");
+                cache.SetValue(null, null);
+            }
+        }
+
+        /// <summary>
         /// Signs in as the start does (the doctor of App.config and what the host sets), opens the
         /// main window and reads card IC10001 (db/04_seed.sql: patient 10001, registered today with
         /// the doctor) into the workspace; no other dialog may have been shown by the end. What the
