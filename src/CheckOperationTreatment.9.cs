@@ -293,7 +293,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 if (dgvExam.Columns[e.ColumnIndex].Name == Sl0000.Name || dgvExam.Columns[e.ColumnIndex].Name == Sfje00.Name || dgvExam.Columns[e.ColumnIndex].Name == clm_xmzk00.Name)
                 {
-                    if (dgvExam.CurrentRow.Cells["Sl0000"].Value != null && dgvExam.CurrentRow.Cells["Sfje00"].Value != null)
+                    if (Convert.ToString(dgvExam.CurrentRow.Cells["Sl0000"].EditedFormattedValue) != "" && dgvExam.CurrentRow.Cells["Sfje00"].Value != null)
                     {
                         double count1 = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sl0000"].EditedFormattedValue);
                         double dj = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sfje00"].Value);

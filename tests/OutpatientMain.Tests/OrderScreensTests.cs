@@ -437,7 +437,9 @@ namespace OutpatientMain.Tests
                         using (ObservationProjectSelector selector = new ObservationProjectSelector(4, code, panel.refreshpage, panel.closeForm))
                         {
                             selector.Show();
-                            Application.DoEvents();
+                            // what showing it does (searching the code), without pumping messages
+                            typeof(Medical.Control.DictionarySelector.JczlssProjectSelectorNew).GetMethod("Selector_Shown", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(selector, new object[] { null, EventArgs.Empty });
                             Call(selector, "PickCurrent");
                         }
                     }
