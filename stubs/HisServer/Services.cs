@@ -167,7 +167,10 @@ namespace HisServer
             switch (op)
             {
                 case "list":
-                    return Result("object", ToList(Select(call, table, cols, example), type));
+                    JObject list = ToList(Select(call, table, cols, example), type);
+                    // typed=1: the caller casts the answer to List<DTO>
+                    if (call.Spec.Get("typed") != null) list["$type"] = "System.Collections.Generic.List`1[[" + type + ", OutpatientMain]], mscorlib";
+                    return Result("object", list);
                 case "one":
                     List<Dictionary<string, object>> rows = Select(call, table, cols, example);
                     return Result("object", rows.Count == 0 ? null : ToDto(rows[0], type));
