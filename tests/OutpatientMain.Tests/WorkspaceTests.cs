@@ -218,7 +218,7 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// An exam entered in the 检查 tab and saved with F3 stays in the tab, with its order number, and is in it
-        /// again when the visit is loaded again.
+        /// again when the visit is loaded again, where 文字报告 opens its report.
         /// </summary>
         [Fact]
         public void SavedExamStaysInItsTabAndComesBackWithTheVisit()
@@ -236,15 +236,25 @@ namespace OutpatientMain.Tests
                     Assert.Equal("胸部正位片", Convert.ToString(exam.dgvExam.Rows[0].Cells["Zlxmjc"].Value));
                     string yjdjh0 = Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value);
                     Assert.NotEqual("", yjdjh0);
+                    OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJCBG (YJDJH0, JCSJ00, ZDJG00) values (" + long.Parse(yjdjh0) + ", '双肺纹理清晰', '未见异常')");
 
                     typeof(CtrlInpatient).GetMethod("ReadByCardNo", own).Invoke(workspace, new object[] { "IC10001" });
                     Application.DoEvents();
                     Assert.Equal(yjdjh0, Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
                     Assert.Equal(60d, Convert.ToDouble(exam.dgvExam.Rows[0].Cells["Zje000"].Value));
+                    // 文字报告 on the order's cell opens its report
+                    exam.dgvExam.ClearSelection();
+                    exam.dgvExam.CurrentCell = exam.dgvExam.Rows[0].Cells["Zlxmjc"];
+                    typeof(CheckOperationTreatment).GetMethod("WZToolStripMenuItem_Click", own).Invoke(exam, new object[] { null, EventArgs.Empty });
+                    Form report = CopyOpenForms().Find(f => f is WordReportForm);
+                    Assert.True(report != null, string.Join("\n", errors));
+                    Assert.Equal("未见异常", ((Control)typeof(WordReportForm).GetField("tb_zdjg", own).GetValue(report)).Text);
+                    report.Close();
                 });
             }
             finally
             {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJCBG where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3)");
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3)");
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3");
             }
