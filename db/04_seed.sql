@@ -87,10 +87,10 @@ INSERT INTO BM_BRXXB0 (BRID00, BRXM00, BRXB00, BRCSRQ, BRZJLX, BRZJBH, BRLXDH, B
 INSERT INTO IC_YHXX00 (BRID00, ICKH00, KMH000, ZT0000) VALUES (10001, 'IC10001', 'K10001', '1'), (10002, 'IC10002', 'K10002', '1'), (10003, 'IC10003', 'K10003', '1');
 INSERT INTO SF_BRZHXX (BRID00, ZYE000, YXQFJE, SFDJ00, TYJE00) VALUES (10001, 500, '0', '0', 0), (10002, 200, '0', '0', 0), (10003, 50, '0', '0', 0);
 
--- today's registrations with the signed-in doctor, and their queue rows
+-- today's registrations with the signed-in doctor (THBZ00 '1' valid, '0' refunded), and their queue rows
 INSERT INTO SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00)
 SELECT 5000 + BRID00 - 10000, TO_CHAR(SYSDATE, 'yyyymmdd') || '000' || (BRID00 - 10000), BRID00, BRXM00, 101, 1,
-       TO_CHAR(SYSDATE, 'yyyymmdd'), '08:0' || (BRID00 - 10000) || ':00', 101, 1001, '张明', '0', '0', 10
+       TO_CHAR(SYSDATE, 'yyyymmdd'), '08:0' || (BRID00 - 10000) || ':00', 101, 1001, '张明', '1', '0', 10
   FROM BM_BRXXB0;
 -- registrations saved at the desk (SFBC00 1), no prescription amount yet
 UPDATE SF_BRXXB0 SET SFBC00 = '1', ZCFJE0 = 0;

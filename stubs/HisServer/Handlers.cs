@@ -439,11 +439,11 @@ namespace HisServer
             return new JObject { ["resultKind"] = "object", ["result"] = dto };
         }
 
-        /// <summary>The patient's registrations not refunded (THBZ00 '1'), the last first, with the days since each (SJCZ00).</summary>
+        /// <summary>The patient's registrations not refunded (THBZ00 '0'), the last first, with the days since each (SJCZ00).</summary>
         static List<Dictionary<string, object>> Registrations(Call call, object brid00)
         {
             return Db.Rows(call.Conn, call.Tx,
-                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '0') <> '1' ORDER BY GHRQ00 DESC, GHID00 DESC",
+                "SELECT GHID00, GHH000, GHRQ00, DATEDIFF(CURRENT_DATE, STR_TO_DATE(GHRQ00, '%Y%m%d')) SJCZ00 FROM SF_BRXXB0 WHERE BRID00 = @b AND NVL(THBZ00, '1') <> '0' ORDER BY GHRQ00 DESC, GHID00 DESC",
                 P("b", brid00));
         }
 
@@ -467,7 +467,7 @@ namespace HisServer
             Dictionary<string, object> m = Services.Example(dto);
             bool next = Convert.ToString(Get(m, "TYPE"), CultureInfo.InvariantCulture) == "1";
             List<Dictionary<string, object>> rows = Db.Rows(call.Conn, call.Tx,
-                "SELECT * FROM SF_BRXXB0 WHERE BRID00 = @b AND GHID00 " + (next ? ">" : "<") + " @g AND (@k IS NULL OR JZKS00 = @k) AND NVL(THBZ00, '0') <> '1' ORDER BY GHID00" + (next ? "" : " DESC"),
+                "SELECT * FROM SF_BRXXB0 WHERE BRID00 = @b AND GHID00 " + (next ? ">" : "<") + " @g AND (@k IS NULL OR JZKS00 = @k) AND NVL(THBZ00, '1') <> '0' ORDER BY GHID00" + (next ? "" : " DESC"),
                 new Dictionary<string, object> { ["b"] = Get(m, "BRID00"), ["g"] = Get(m, "GHID00"), ["k"] = Get(m, "JZKS00") });
             return new JObject { ["resultKind"] = "object", ["result"] = rows.Count == 0 ? (JToken)JValue.CreateNull() : Services.ToDto(rows[0], Services.FullTypeOf(dto)) };
         }
@@ -604,7 +604,7 @@ namespace HisServer
             {
                 ["y"] = Get(m, "YS0000"), ["s"] = Get(m, "TJRQSTAR") ?? Today("yyyyMMdd"), ["e"] = Get(m, "TJRQEND") ?? Today("yyyyMMdd")
             };
-            const string visits = "SELECT GHID00 FROM SF_BRXXB0 WHERE JZYS00 = @y AND GHRQ00 BETWEEN @s AND @e AND NVL(THBZ00, '0') <> '1'";
+            const string visits = "SELECT GHID00 FROM SF_BRXXB0 WHERE JZYS00 = @y AND GHRQ00 BETWEEN @s AND @e AND NVL(THBZ00, '1') <> '0'";
             Dictionary<string, object> r = Db.Rows(call.Conn, call.Tx, "SELECT (SELECT COUNT(*) FROM (" + visits + ") v) GHS, "
                 + "(SELECT NVL(SUM(x.YPZSL0 * x.LSDJ00), 0) FROM YS_CFMX00 x JOIN YS_CFXXB0 h ON h.CFLSH0 = x.CFLSH0 WHERE h.GHID00 IN (" + visits + ")) YPJE, "
                 + "(SELECT NVL(SUM(o.ZJE000), 0) FROM YJ_YW0000 o WHERE o.ZYGHID IN (" + visits + ")) XMJE, "
@@ -647,7 +647,7 @@ namespace HisServer
                 ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
                 ["GHLB00"] = ghlb, ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
                 ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
-                ["THBZ00"] = "0", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
+                ["THBZ00"] = "1", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
             };
             List<string> cols = Db.Columns(call.Conn, call.Tx, "SF_BRXXB0");
             Services.Insert(call, "SF_BRXXB0", cols, row.Where(r => r.Value != null).ToDictionary(r => r.Key, r => r.Value));
@@ -666,14 +666,14 @@ namespace HisServer
             return new JObject { ["resultKind"] = "object", ["result"] = dto };
         }
 
-        /// <summary>Registration refund: THBZ00 = '1' with the refund time, the queue row removed.</summary>
+        /// <summary>Registration refund: THBZ00 = '0' with the refund time, the queue row removed.</summary>
         static JObject RegistrationCancel(Call call)
         {
             Dictionary<string, object> m = Services.Example(Dto(call, "Spsfbrghprd"));
             object ghid = Get(m, "GHID00");
             object ghh = Get(m, "GHH000") ?? (ghid == null ? null : Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM SF_BRXXB0 WHERE GHID00 = @i", P("i", ghid)));
             if (ghh == null) throw new ServiceFault("退号缺少挂号号");
-            int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_BRXXB0 SET THBZ00 = '1', THRQ00 = @d, THSJ00 = @t WHERE GHH000 = @g",
+            int n = Db.Execute(call.Conn, call.Tx, "UPDATE SF_BRXXB0 SET THBZ00 = '0', THRQ00 = @d, THSJ00 = @t WHERE GHH000 = @g",
                 new Dictionary<string, object> { ["d"] = Today("yyyyMMdd"), ["t"] = Today("HH:mm:ss"), ["g"] = ghh });
             if (n == 0) throw new ServiceFault("没有挂号 " + ghh);
             Db.Execute(call.Conn, call.Tx, "DELETE FROM SF_HZBR00 WHERE GHH000 = @g", P("g", ghh));

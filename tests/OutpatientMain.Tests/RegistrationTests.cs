@@ -89,7 +89,7 @@ namespace OutpatientMain.Tests
                 Assert.False(check("OnlyErciGhCheck"));
 
                 OracleDataAccess.ExecuteNoneQuery(
-                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, GHKS00, JZKS00, JZYS00, GHLB00, GHRQ00, THBZ00) values (:ghid00, :ghh000, :brid00, 101, 101, 1001, 1, :ghrq00, '0')",
+                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, GHKS00, JZKS00, JZYS00, GHLB00, GHRQ00, THBZ00) values (:ghid00, :ghh000, :brid00, 101, 101, 1001, 1, :ghrq00, '1')",
                     new OracleParameter[]
                     {
                         new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", "T" + ghid00),
@@ -100,7 +100,7 @@ namespace OutpatientMain.Tests
                 Assert.True(check("OnlyErciGhCheck"));
 
                 // 已退号的挂号不算
-                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=:thrq00, THSJ00='08:00:00' where GHID00=:ghid00",
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=:thrq00, THSJ00='08:00:00' where GHID00=:ghid00",
                     new OracleParameter[] { new OracleParameter(":thrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", ghid00) });
                 Assert.False(check("ErciGhCheck"));
             }
@@ -371,7 +371,7 @@ namespace OutpatientMain.Tests
         {
             // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体确认），F3 保存挂号，再读卡即为本次挂号
             string today = DateTime.Now.ToString("yyyyMMdd");
-            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=:thrq00 where GHH000=:ghh000",
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=:thrq00 where GHH000=:ghh000",
                 new OracleParameter[] { new OracleParameter(":thrq00", today), new OracleParameter(":ghh000", today + "0003") });
             List<string> boxes = new List<string>();
             try
@@ -408,7 +408,7 @@ namespace OutpatientMain.Tests
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
                 OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
-                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
             }
         }
 
@@ -440,7 +440,7 @@ namespace OutpatientMain.Tests
             try
             {
                 OracleDataAccess.ExecuteNoneQuery(
-                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00) values (:ghid00, :ghh000, 10003, '赵子轩', 101, 1, :ghrq00, '09:00:00', 101, 1001, '张明', '0', '0', 10)",
+                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00) values (:ghid00, :ghh000, 10003, '赵子轩', 101, 1, :ghrq00, '09:00:00', 101, 1001, '张明', '1', '0', 10)",
                     new OracleParameter[] { new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today) });
                 OracleDataAccess.ExecuteNoneQuery(
                     "insert into SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) values (:ghh000, 10003, 101, 1001, :ghrq00, '0', '99', '99', :ghid00, 1)",
@@ -462,7 +462,7 @@ namespace OutpatientMain.Tests
                     }
                 });
                 Assert.Equal(new[] { "退号成功！" }, boxes);
-                Assert.Equal("1", Convert.ToString(query("select THBZ00 from SF_BRXXB0 where GHH000=:ghh000").Rows[0][0]));
+                Assert.Equal("0", Convert.ToString(query("select THBZ00 from SF_BRXXB0 where GHH000=:ghh000").Rows[0][0]));
                 Assert.Equal(0, query("select GHH000 from SF_HZBR00 where GHH000=:ghh000").Rows.Count);
             }
             finally

@@ -149,7 +149,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         /// <param name="ghks00">科室</param>
         public ArrayList GetBrscgh(object ghid00, long brid00, int ghks00)
         {
-            string sql = "select * from SF_BRXXB0 where BRID00=:BRID00 and GHKS00=:GHKS00 and nvl(THBZ00,'0')<>'1' and GHRQ00<to_char(sysdate,'yyyyMMdd')";
+            string sql = "select * from SF_BRXXB0 where BRID00=:BRID00 and GHKS00=:GHKS00 and nvl(THBZ00,'1')<>'0' and GHRQ00<to_char(sysdate,'yyyyMMdd')";
             List<object> args = new List<object> { "BRID00", brid00, "GHKS00", ghks00 };
             if (ghid00 != null)
             {
