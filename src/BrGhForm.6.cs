@@ -428,10 +428,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
 
                 // 获取当前的文本框控件
-                if (xytxt == null)
+                if (xytxt != e.Control)
                 {
-                    // The grid reuses its editing TextBox, so the handler is attached only once
-                    // per control. Removing it before adding it prevents a double subscription.
+                    // Windows reuses the grid's editing TextBox and Mono makes a new one for each
+                    // edit, so the handler is attached once per control. Removing it before adding
+                    // it prevents a double subscription.
                     xytxt = e.Control as TextBox;
                     xytxt.KeyPress -= xytxt_KeyUp;
                     // 附加keyup事件处理方法
@@ -559,7 +560,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
 
                 // 获取当前的文本框控件
-                if (zytxt == null)
+                if (zytxt != e.Control)
                 {
                     zytxt = e.Control as TextBox;
                     // 附加KeyUp事件处理方法

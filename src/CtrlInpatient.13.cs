@@ -553,7 +553,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// 按当前病人和当前挂号信息保存挂号；失败时提示并清空挂号信息
+        /// 按当前病人和当前挂号信息保存挂号，连同挂号窗体录入的诊断；失败时提示并清空挂号信息
         /// </summary>
         public bool ghSave()
         {
@@ -603,7 +603,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             znew.Fpxh00 = "0";
             try
             {
-                new Ghhandler().ghsave(znew);
+                new Ghhandler().SaveAllWithGh(SystemUtil.zdxxListTosave, znew, new SpyssavebslExtDTO());
             }
             catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException fse)
             {
