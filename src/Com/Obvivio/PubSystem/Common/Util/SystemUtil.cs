@@ -513,11 +513,11 @@ namespace Com.Obvivio.PubSystem.Common.Util
         }
 
         /// <summary>
-        /// 清除当前挂号
+        /// 清除当前挂号：与未读卡时一样为空对象
         /// </summary>
         public static void clearGhxx()
         {
-            dqghxx00 = null;
+            dqghxx00 = new Vw_ys_yxgh00ExtDTO();
             if (patient != null)
             {
                 patient.Ghid00 = null;
