@@ -40,9 +40,17 @@ namespace DevComponents.Editors
             set { Minimum = value; }
         }
 
+        /// <summary>
+        /// The number shown; text typed into the box counts (Mono's NumericUpDown keeps its old
+        /// value until the text is validated, which reading the value does not do there).
+        /// </summary>
         public new int Value
         {
-            get { return (int)base.Value; }
+            get
+            {
+                ValidateEditText();
+                return (int)base.Value;
+            }
             set { base.Value = System.Math.Max(Minimum, System.Math.Min(Maximum, value)); }
         }
     }
