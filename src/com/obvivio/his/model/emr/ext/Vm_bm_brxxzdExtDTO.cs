@@ -7,5 +7,6 @@ namespace com.obvivio.his.model.emr.ext
     {
         public string Bsfidh { get; set; }
         public int? Zdlb00 { get; set; }
+        public string Mc0000 { get; set; }
     }
 }
