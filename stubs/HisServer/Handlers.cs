@@ -364,9 +364,9 @@ namespace HisServer
             Dictionary<string, object> m = Services.Example(Dto(call, null));
             object ghh = Get(m, "GHH000");
             if (ghh == null && Get(m, "ID0000") != null)
-                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM VW_YS_HZBR00 WHERE ID0000 = @i", P("i", Get(m, "ID0000")));
+                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM SF_HZBR00 WHERE ID0000 = @i", P("i", Get(m, "ID0000")));
             if (ghh == null && Get(m, "PBRID00") != null)
-                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT MAX(GHH000) FROM VW_YS_HZBR00 WHERE BRID00 = @b", P("b", Get(m, "PBRID00")));
+                ghh = Db.Scalar(call.Conn, call.Tx, "SELECT MAX(GHH000) FROM SF_HZBR00 WHERE BRID00 = @b", P("b", Get(m, "PBRID00")));
             if (ghh == null) throw new ServiceFault("候诊病人未指定挂号号");
             return Convert.ToString(ghh, CultureInfo.InvariantCulture);
         }
@@ -573,11 +573,12 @@ namespace HisServer
         /// <summary>
         /// OE_BACK_HBHZXH_00003 (SP_YY_INSERT_SF_YYBRB0): the number YYH000 of the number source
         /// GHHBID is booked for the patient (YS_HBHZXH YYBZ00 '1') and the appointment is written to
-        /// SF_YYBRB0, both under a new YYID00.
+        /// SF_YYBRB0, both under a new YYID00; CZBZ00 '3' cancels the appointment YYID00 instead.
         /// </summary>
         static JObject AppointmentBook(Call call)
         {
             Dictionary<string, object> m = Services.Example(Dto(call, null));
+            if (Convert.ToString(Get(m, "CZBZ00")) == "3") return AppointmentCancel(call, m);
             Dictionary<string, object> b = new Dictionary<string, object>
             {
                 ["g"] = Get(m, "GHHBID"), ["h"] = Get(m, "YYH000"), ["b"] = Get(m, "BRID00"), ["x"] = Get(m, "BRXM00"), ["t"] = Get(m, "BRDH00"),
@@ -644,7 +645,7 @@ namespace HisServer
             object ys = Get(m, "JZYS00") ?? Get(m, "GHY000");
             Dictionary<string, object> row = new Dictionary<string, object>
             {
-                ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
+                ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["BRBLH0"] = Get(m, "BRBLH0"), ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
                 ["GHLB00"] = ghlb, ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
                 ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
                 ["THBZ00"] = "1", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
