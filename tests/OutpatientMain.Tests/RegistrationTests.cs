@@ -123,7 +123,8 @@ namespace OutpatientMain.Tests
         [Fact]
         public void PatientInformationIsSavedFromTheDialog()
         {
-            // 信息登记：证件类型取自字典（BM_TYZD00 的简称 BZ0000），身份证号通过校验，补填病人电话后保存
+            // 信息登记：证件类型取自字典（BM_TYZD00 的简称 BZ0000），身份证号通过校验，补填病人电话，
+            // 按拼音码选民族、国籍，省市区逐级选后保存
             OracleParameter[] key = { new OracleParameter(":brid00", 10002) };
             try
             {
@@ -134,22 +135,31 @@ namespace OutpatientMain.Tests
                         form.Show();
                         Assert.Equal("身份证", Control<System.Windows.Forms.Control>(form, "cmbZJLX").Text);
                         Control<System.Windows.Forms.Control>(form, "txtLxdh2").Text = "13900000002";
+                        Pick(Control<Medical.Control.DictionarySelector.SelectBox>(form, "selMZ"), "ZZ");
+                        Pick(Control<Medical.Control.DictionarySelector.SelectBox>(form, "selGJ"), "ZG");
+                        Choose(Control<ComboBox>(form, "cmbSheng"), "福建省");
+                        Choose(Control<ComboBox>(form, "cmbShi"), "厦门市");
+                        Assert.Equal(new[] { "思明区", "湖里区" }, Control<ComboBox>(form, "cmbQu").Items.Cast<Vm_bm_brxxzdExtDTO>().Select(q => q.Mc0000));
+                        Choose(Control<ComboBox>(form, "cmbQu"), "湖里区");
                         Click(form, "btnOk_Click");
                     }
                 });
                 Assert.Empty(boxes);
-                Assert.Equal("13900000002", Convert.ToString(OracleDataAccess.ExecuteDataSet("select BRDH00 from BM_BRXXB0 where BRID00=:brid00", key).Tables[0].Rows[0][0]));
+                DataRow brxx = OracleDataAccess.ExecuteDataSet("select BRDH00, BRMZ00, BRGJ00, BRSZSF, BRSZDS, BRSZS0 from BM_BRXXB0 where BRID00=:brid00", key).Tables[0].Rows[0];
+                Assert.Equal(new[] { "13900000002", "壮族", "中国", "福建省", "厦门市", "湖里区" }, brxx.ItemArray.Select(Convert.ToString));
             }
             finally
             {
-                OracleDataAccess.ExecuteNoneQuery("update BM_BRXXB0 set BRDH00=null, BRZJLX='01' where BRID00=:brid00", new OracleParameter[] { new OracleParameter(":brid00", 10002) });
+                OracleDataAccess.ExecuteNoneQuery("update BM_BRXXB0 set BRDH00=null, BRZJLX='01', BRMZ00=null, BRGJ00=null, BRSZSF=null, BRSZDS=null, BRSZS0=null where BRID00=:brid00", new OracleParameter[] { new OracleParameter(":brid00", 10002) });
             }
         }
 
         [Fact]
         public void AppointmentIsBookedForTheCurrentPatient()
         {
-            // 预约：当前病人预约医生明日的 2 号（db/04_seed.sql 号源 2），号被占用并写入预约病人表
+            // 预约：当前病人预约医生明日的 2 号（db/04_seed.sql 号源 2），号被占用并写入预约病人表；
+            // 选中这条预约“信息修改”电话，再“取消预约”：号可再约，预约记为取消（YYZT00 2）
+            Func<DataTable> booked = () => OracleDataAccess.ExecuteDataSet("select h.BRXM00, h.BRDH00, h.YYBZ00, b.YYH000, b.YYZT00 from SF_YYBRB0 b left join YS_HBHZXH h on h.YYID00=b.YYID00 where b.BRID00=10002").Tables[0];
             try
             {
                 List<string> boxes = WithPatient(delegate
@@ -164,12 +174,33 @@ namespace OutpatientMain.Tests
                         slots.CurrentCell = slots.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                         Control<System.Windows.Forms.Control>(form, "txtDhhm").Text = "13800000002";
                         Click(form, "btnYy_Click");
+                        Assert.Equal("陈丽", Convert.ToString(booked().Rows.Cast<DataRow>().Single()["BRXM00"]));
+                        Assert.Equal(2L, Convert.ToInt64(booked().Rows[0]["YYH000"]));
+
+                        DataGridViewRow row = slots.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgv_Brxm00"].Value) == "陈丽");
+                        slots.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        form.GetType().GetMethod("dgv_CellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(form, new object[] { slots, new DataGridViewCellMouseEventArgs(slots.CurrentCell.ColumnIndex, row.Index, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                        Click(form, "btnDataUpt_Click");
+                        Assert.Equal("13900000009", Convert.ToString(booked().Rows[0]["BRDH00"]));
+
+                        row = slots.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["dgv_Brxm00"].Value) == "陈丽");
+                        slots.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(form, "btnQx_Click");
                     }
+                }, delegate (Form f)
+                {
+                    if (!(f is FormYuyueData)) return false;
+                    f.BeginInvoke((Action)delegate
+                    {
+                        Control<System.Windows.Forms.Control>(f, "txtDhhm").Text = "13900000009";
+                        Click(f, "btnUpdate_Click");
+                    });
+                    return true;
                 });
-                Assert.Equal(new[] { "预约成功！" }, boxes);
-                DataTable booked = OracleDataAccess.ExecuteDataSet("select h.BRXM00, b.YYH000 from YS_HBHZXH h, SF_YYBRB0 b where h.YYID00=b.YYID00 and b.BRID00=10002").Tables[0];
-                Assert.Equal("陈丽", Convert.ToString(booked.Rows.Cast<DataRow>().Single()["BRXM00"]));
-                Assert.Equal(2L, Convert.ToInt64(booked.Rows[0]["YYH000"]));
+                Assert.Equal(new[] { "预约成功！", "预约病人基本信息修改", "修改成功!", "取消预约成功！" }, boxes);
+                Assert.Equal("2", Convert.ToString(booked().Rows[0]["YYZT00"]));
+                Assert.Equal(0L, Convert.ToInt64(OracleDataAccess.ExecuteDataSet("select count(*) from YS_HBHZXH where GHHBID=2 and YYH000=2 and YYBZ00='1'").Tables[0].Rows[0][0]));
             }
             finally
             {
@@ -181,26 +212,54 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// 当前病人（陈丽，今日挂号 5002），界面代码弹出的提示框由计时器关闭并记下其文字
         /// </summary>
-        private static List<string> WithPatient(Action body)
+        private static List<string> WithPatient(Action body, Func<Form, bool> answer = null)
         {
             SystemUtil.patient = new Vw_ys_brxxb0ExtDTO { Brid00 = 10002, Ghid00 = 5002, Brxm00 = "陈丽", Brxb00 = "女", Brnl00 = "38岁", Ybzxlb = "0" };
             SystemUtil.dqghxx00 = new Vw_ys_yxgh00ExtDTO { Brid00 = 10002, Ghid00 = 5002, Ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0002" };
             List<string> boxes = new List<string>();
-            using (Timer timer = new Timer { Interval = 300 })
+            using (Timer timer = Answering(boxes, answer, DialogResult.OK))
             {
-                timer.Tick += (o, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                        f.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
                 body();
             }
             return boxes;
+        }
+
+        /// <summary>
+        /// 计时器：每个新弹出的模态窗体记下文字（提示框的正文，其余的标题），先交 answer 处理，其余以 result 关闭
+        /// </summary>
+        private static Timer Answering(List<string> boxes, Func<Form, bool> answer, DialogResult result)
+        {
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag == null).ToList())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
+                    f.Tag = "answered";
+                    if (answer == null || !answer(f)) f.DialogResult = result;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// 字典选择框：按 input 过滤后选中下拉列表的第一行
+        /// </summary>
+        private static void Pick(Medical.Control.DictionarySelector.SelectBox box, string input)
+        {
+            box.Text = input;
+            box.txtSelectBox_DoubleClick(null, null);
+            typeof(Medical.Control.DictionarySelector.SelectBox).GetMethod("PickCurrent", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, null);
+        }
+
+        /// <summary>
+        /// 下拉框选中显示为 text 的项
+        /// </summary>
+        private static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedIndex = combo.Items.Cast<object>().Select(combo.GetItemText).ToList().IndexOf(text);
         }
 
         private static T Control<T>(object screen, string name)
@@ -369,47 +428,71 @@ namespace OutpatientMain.Tests
         [Fact]
         public void PatientRegisteredAtTheWorkstationIsFoundAgainByCard()
         {
-            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体确认），F3 保存挂号，再读卡即为本次挂号
+            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体录入两条西医诊断后确认），F3 保存挂号，再读卡即为本次挂号，诊断随之显示
             string today = DateTime.Now.ToString("yyyyMMdd");
             OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=:thrq00 where GHH000=:ghh000",
                 new OracleParameter[] { new OracleParameter(":thrq00", today), new OracleParameter(":ghh000", today + "0003") });
-            List<string> boxes = new List<string>();
             try
             {
-                using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
-                using (Timer timer = new Timer { Interval = 300 })
+                List<string> boxes = InWorkspace(delegate (Form f)
                 {
-                    timer.Tick += (o, e) =>
+                    if (!(f is BrGhForm)) return false;
+                    f.BeginInvoke((Action)delegate
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Tag == null).ToList())
+                        DataGridView xy = Control<DataGridView>(f, "xyzdDgv");
+                        foreach (string[] zd in new[] { new[] { "高血压病（原发性）", "I10.x00" }, new[] { "2型糖尿病", "E11.900" } })
                         {
-                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                            boxes.Add(text == null ? f.Text : (string)text.GetValue(f));
-                            f.Tag = "answered";
-                            if (f is BrGhForm) f.BeginInvoke((Action)(() => Click(f, "confirmBtn_Click")));
-                            else f.DialogResult = DialogResult.Yes;
+                            xy.Rows.Add();
+                            xy.Rows[xy.Rows.Count - 2].Cells["xyzdDgv_Zdmc00"].Value = zd[0];
+                            xy.Rows[xy.Rows.Count - 2].Cells["xyzdDgv_Icd900"].Value = zd[1];
                         }
-                    };
-                    timer.Start();
-                    main.Show();
-                    Application.DoEvents();
-                    CtrlInpatient workspace = Control<CtrlInpatient>(main, "CtrInpatient");
-                    Func<bool> read = () => (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(workspace, new object[] { "IC10003" });
-                    read();
+                        Click(f, "confirmBtn_Click");
+                    });
+                    return true;
+                }, delegate (CtrlInpatient workspace)
+                {
+                    Read(workspace, "IC10003");
                     string ghh000 = SystemUtil.dqghxx00.Ghh000;
                     workspace.Save();
-                    Assert.True(read());
+                    Assert.True(Read(workspace, "IC10003"));
                     Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
-                    main.Close();
-                }
+                    DataGridView zd = (DataGridView)Control<System.Windows.Forms.Control>(workspace, "ctrlDiagnoses").Controls[0];
+                    Assert.Equal(new[] { "高血压病（原发性）", "2型糖尿病" }, zd.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["Zdmc00"].Value)));
+                });
                 Assert.Equal(new[] { "病人未挂号，是否要为病人挂号？", "挂号" }, boxes);
             }
             finally
             {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRZDXX where GHID00 in (select GHID00 from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000)", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
                 OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
                 OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
                 OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
             }
+        }
+
+        /// <summary>
+        /// 主窗口的工作台：界面弹出的模态窗体记下文字，先交 answer 处理，其余以“是”关闭
+        /// </summary>
+        private static List<string> InWorkspace(Func<Form, bool> answer, Action<CtrlInpatient> body)
+        {
+            List<string> boxes = new List<string>();
+            using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
+            using (Timer timer = Answering(boxes, answer, DialogResult.Yes))
+            {
+                main.Show();
+                Application.DoEvents();
+                body(Control<CtrlInpatient>(main, "CtrInpatient"));
+                main.Close();
+            }
+            return boxes;
+        }
+
+        /// <summary>
+        /// 工作台读卡（卡号 IC1000n 即病人 1000n）
+        /// </summary>
+        private static bool Read(CtrlInpatient workspace, string card)
+        {
+            return (bool)typeof(CtrlInpatient).GetMethod("ReadByCardNo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(workspace, new object[] { card });
         }
 
         [Fact]
@@ -434,17 +517,10 @@ namespace OutpatientMain.Tests
             // 本测试自己的挂号（病人 10003）与候诊行，由工作台的退号窗体“直接退号”（XT_HISXTDBB 9.0）
             long ghid00 = 9140000 + DateTime.Now.Second;
             string ghh000 = "T" + ghid00;
-            string today = DateTime.Now.ToString("yyyyMMdd");
-            OracleParameter[] key = { new OracleParameter(":ghh000", ghh000) };
             Func<string, DataTable> query = sql => OracleDataAccess.ExecuteDataSet(sql, new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0];
             try
             {
-                OracleDataAccess.ExecuteNoneQuery(
-                    "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00) values (:ghid00, :ghh000, 10003, '赵子轩', 101, 1, :ghrq00, '09:00:00', 101, 1001, '张明', '1', '0', 10)",
-                    new OracleParameter[] { new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today) });
-                OracleDataAccess.ExecuteNoneQuery(
-                    "insert into SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) values (:ghh000, 10003, 101, 1001, :ghrq00, '0', '99', '99', :ghid00, 1)",
-                    new OracleParameter[] { new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today), new OracleParameter(":ghid00", ghid00) });
+                InsertOwnRegistration(ghid00, ghh000);
                 List<string> boxes = WithPatient(delegate
                 {
                     using (var main = new Com.Obvivio.OutpatientEMR.OutpatientMain.OutpatientMain(delegate { }))
@@ -467,8 +543,251 @@ namespace OutpatientMain.Tests
             }
             finally
             {
-                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where GHH000=:ghh000", key);
-                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+                DeleteOwnRegistration(ghh000);
+            }
+        }
+
+        /// <summary>
+        /// 测试自己的挂号：病人 10003 今日挂本医生，候诊号为号源 1 的 99 号
+        /// </summary>
+        private static void InsertOwnRegistration(long ghid00, string ghh000)
+        {
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleDataAccess.ExecuteNoneQuery(
+                "insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00) values (:ghid00, :ghh000, 10003, '赵子轩', 101, 1, :ghrq00, '09:00:00', 101, 1001, '张明', '1', '0', 10)",
+                new OracleParameter[] { new OracleParameter(":ghid00", ghid00), new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today) });
+            OracleDataAccess.ExecuteNoneQuery(
+                "insert into SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, HZXHMC, DLXH00, ID0000, GHHBID) values (:ghh000, 10003, 101, 1001, :ghrq00, '0', '99', '99号', '99', :ghid00, 1)",
+                new OracleParameter[] { new OracleParameter(":ghh000", ghh000), new OracleParameter(":ghrq00", today), new OracleParameter(":ghid00", ghid00) });
+        }
+
+        private static void DeleteOwnRegistration(string ghh000)
+        {
+            OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+            OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) });
+        }
+
+        [Fact]
+        public void RegisteredCountLeavesOutRefundedRegistrations()
+        {
+            // 已挂数：本医生今日未退号（THBZ00 不为 '0'）的挂号，种子的三条，退掉一条后两条
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            List<string> counts = new List<string>();
+            try
+            {
+                InWorkspace(null, delegate (CtrlInpatient workspace)
+                {
+                    DevComponents.DotNetBar.LabelItem ygs = Control<DevComponents.DotNetBar.LabelItem>(workspace, "lblygs");
+                    counts.Add(ygs.Text);
+                    OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0' where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                    workspace.GetType().GetMethod("ygs", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(workspace, null);
+                    counts.Add(ygs.Text);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1' where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+            }
+            Assert.Equal(new[] { "已挂数:3人", "已挂数:2人" }, counts);
+        }
+
+        [Fact]
+        public void ReferralGoesToADoctorOfTheChosenDepartment()
+        {
+            // 转诊：陈丽的挂号转给外科门诊（102）的李红；转出后工作台清空挂号、刷新列表，程序照常
+            OracleParameter[] key = { new OracleParameter(":ghid00", 5002) };
+            List<string> doctors = null;
+            try
+            {
+                List<string> boxes = InWorkspace(delegate (Form f)
+                {
+                    if (!(f is ZhuanzhenForm)) return false;
+                    f.BeginInvoke((Action)delegate
+                    {
+                        Choose(Control<ComboBox>(f, "cmbKs"), "外科门诊");
+                        ComboBox ys = Control<ComboBox>(f, "cmbYs");
+                        doctors = ys.Items.Cast<object>().Select(ys.GetItemText).Where(n => n.Trim() != "").ToList();
+                        Choose(ys, "李红");
+                        Click(f, "btnZc_Click");
+                    });
+                    return true;
+                }, delegate (CtrlInpatient workspace)
+                {
+                    Assert.True(Read(workspace, "IC10002"));
+                    Click(workspace, "btnZz_Click");
+                    Assert.Null(SystemUtil.dqghxx00.Ghid00);
+                });
+                Assert.Equal(new[] { "李红" }, doctors);
+                Assert.Contains("转出成功", boxes);
+                DataRow gh = OracleDataAccess.ExecuteDataSet("select SFZZ00, ZZKSBH, ZZYSBH from SF_BRXXB0 where GHID00=:ghid00", key).Tables[0].Rows[0];
+                Assert.Equal(new[] { "1", "102", "1002" }, gh.ItemArray.Select(Convert.ToString));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00=null, ZZKSBH=null, ZZYSBH=null, ZCRQ00=null, ZCSJ00=null, ZCYSBH=null, ZCKSBH=null where GHID00=:ghid00", new OracleParameter[] { new OracleParameter(":ghid00", 5002) });
+            }
+        }
+
+        [Fact]
+        public void SpecialDiseaseIsChangedOnOrdersAndRegistrations()
+        {
+            // 修改特殊病种：陈丽本次的处方改为糖尿病（门诊可选的三种，住院专病不列出）；
+            // 修改历史挂号特殊病种：读卡（IC10001）后王小明今日的挂号改为慢性肾病
+            string cflsh0 = "T" + (9150000 + DateTime.Now.Second);
+            OracleParameter[] key = { new OracleParameter(":cflsh0", cflsh0) };
+            try
+            {
+                OracleDataAccess.ExecuteNoneQuery("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, YSGZH0, YPDLBH) values (:cflsh0, 10002, 5002, 1001, '1')", key);
+                OracleDataAccess.ExecuteNoneQuery("insert into YF_MZCF00 (CFLSH0, BRID00, GHID00, CFZT00) values (:cflsh0, 10002, 5002, '0')", new OracleParameter[] { new OracleParameter(":cflsh0", cflsh0) });
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (TsbzUpdate form = new TsbzUpdate(cflsh0, null))
+                    {
+                        form.Show();
+                        Medical.Control.DictionarySelector.SelectBox tsbz = Control<Medical.Control.DictionarySelector.SelectBox>(form, "inputTsbz");
+                        Assert.Equal(new[] { "高血压病", "糖尿病", "慢性肾病" }, tsbz.Filter("").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["MC0000"])));
+                        Pick(tsbz, "糖尿病");
+                        Click(form, "btnQd_Click");
+                    }
+                    using (GhTsbzUpdate form = new GhTsbzUpdate())
+                    {
+                        form.Show();
+                        GhTsbzUpdateAll all = form.Controls.OfType<GhTsbzUpdateAll>().Single();
+                        Click(all, "btnReadCard_Click");
+                        Pick(Control<Medical.Control.DictionarySelector.SelectBox>(all, "inputTsbz"), "慢性肾病");
+                        Click(all, "btnOk_Click");
+                    }
+                });
+                Assert.Equal(new[] { "修改成功" }, boxes);
+                Assert.Equal("02", Convert.ToString(OracleDataAccess.ExecuteDataSet("select TSBZBH from YS_CFXXB0 where CFLSH0=:cflsh0", key).Tables[0].Rows[0][0]));
+                Assert.Equal("03", Convert.ToString(OracleDataAccess.ExecuteDataSet("select TSBZBH from SF_BRXXB0 where GHID00=5001").Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YF_MZCF00 where CFLSH0=:cflsh0", key);
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_CFXXB0 where CFLSH0=:cflsh0", new OracleParameter[] { new OracleParameter(":cflsh0", cflsh0) });
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set TSBZBH=null where GHID00=5001");
+            }
+        }
+
+        [Fact]
+        public void RegistrationValidityDaysAreChangedByTheTypedNumber()
+        {
+            // 变更挂号有效天数：读卡（IC10001）列出王小明的挂号，输入 3 天确定
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (BgGhYxtsForm form = new BgGhYxtsForm())
+                    {
+                        form.Show();
+                        Click(form, "btnReadCard_Click");
+                        DataGridView list = Control<DataGridView>(form, "dgvList");
+                        Assert.Equal("内科门诊", Convert.ToString(list.CurrentRow.Cells["ghksmc"].Value));
+                        Control<System.Windows.Forms.Control>(form, "integerInput1").Text = "3";
+                        Click(form, "btnOk_Click");
+                    }
+                });
+                Assert.Equal(new[] { "变更成功" }, boxes);
+                Assert.Equal("3", Convert.ToString(OracleDataAccess.ExecuteDataSet("select GHYXTS from SF_BRXXB0 where GHID00=5001").Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set GHYXTS=null where GHID00=5001");
+            }
+        }
+
+        [Fact]
+        public void SeenPatientContinuesAndPassedPatientIsRecalled()
+        {
+            // 候诊：已诊（诊结 3）的王小明续诊（5）；过诊（2）的陈丽重呼
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Func<string, string> state = ghh000 => Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where GHH000=:ghh000",
+                new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0]);
+            OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00=decode(BRID00, 10001, '3', 10002, '2', HZZT00)");
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (HouZhenForm form = new HouZhenForm())
+                    {
+                        form.Show();
+                        DevComponents.DotNetBar.TabControl tabs = Control<DevComponents.DotNetBar.TabControl>(form, "tabControl1");
+                        tabs.SelectedTabIndex = 1;
+                        DataGridView seen = Control<DataGridView>(form, "dataGridView_yizhen");
+                        seen.CurrentCell = seen.Rows.Cast<DataGridViewRow>().Single(r => ((Vw_ys_yzbr00ExtDTO)r.DataBoundItem).Brid00 == 10001).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(form, "xzBtn_Click");
+                        tabs.SelectedTabIndex = 2;
+                        DataGridView passed = Control<DataGridView>(form, "dataGridView_guozhen");
+                        passed.CurrentCell = passed.Rows.Cast<DataGridViewRow>().Single(r => ((Vw_ys_gzbr00ExtDTO)r.DataBoundItem).Brid00 == 10002).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(form, "btnCh_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                Assert.Equal("5", state(today + "0001"));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0'");
+            }
+        }
+
+        [Fact]
+        public void QueuePanelDeletesTheChosenQueueNumber()
+        {
+            // 工作台候诊病人面板（YS_SFXMKQYY Y 时显示）：右键“删除”本测试自己的候诊号（号源 1 的 99 号）
+            long ghid00 = 9160000 + DateTime.Now.Second;
+            string ghh000 = "T" + ghid00;
+            OracleParameter[] key = { new OracleParameter(":ghh000", ghh000) };
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            try
+            {
+                OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y')");
+                cache.SetValue(null, null);
+                InsertOwnRegistration(ghid00, ghh000);
+                List<string> boxes = InWorkspace(null, delegate (CtrlInpatient workspace)
+                {
+                    TreeView panel = Control<TreeView>(workspace, "tvHzbr");
+                    Func<TreeNode> mine = () => panel.Nodes.Cast<TreeNode>().SingleOrDefault(n => ((Vw_ys_hzbr00ExtDTO)n.Tag).Ghh000 == ghh000);
+                    Click(workspace, "btnSxhzbr_Click");
+                    panel.SelectedNode = mine();
+                    Click(workspace, "menuTygh_Click");
+                    Assert.Null(mine());
+                    Assert.NotEmpty(panel.Nodes);
+                });
+                Assert.Empty(boxes);
+                Assert.Equal(0, OracleDataAccess.ExecuteDataSet("select GHH000 from SF_HZBR00 where GHH000=:ghh000", key).Tables[0].Rows.Count);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_SFXMKQYY'");
+                cache.SetValue(null, null);
+                DeleteOwnRegistration(ghh000);
+            }
+        }
+
+        [Fact]
+        public void PatientListFiltersByRecordNumber()
+        {
+            // 工作站模式（YS_SFGZZYY Y）：病人列表按病历号过滤
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            List<string> shown = new List<string>();
+            try
+            {
+                OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFGZZYY', 'Y')");
+                cache.SetValue(null, null);
+                List<string> boxes = InWorkspace(null, delegate (CtrlInpatient workspace)
+                {
+                    Control<System.Windows.Forms.Control>(workspace, "txt_brxm00").Text = "BL10002";
+                    shown.AddRange(Control<TreeView>(workspace, "trvOutPatient").Nodes.Cast<TreeNode>().Select(n => ((Vw_ys_ghh000ExtDTO)n.Tag).Xm0000));
+                });
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "陈丽" }, shown);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_SFGZZYY'");
+                cache.SetValue(null, null);
             }
         }
     }
