@@ -176,7 +176,7 @@ namespace OutpatientMain.Tests
         {
             string today = DateTime.Now.ToString("yyyyMMdd");
             OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, SFBC00) "
-                + "values (5101, :GHH000, 10001, '王小明', 102, 1, :GHRQ00, '09:00:00', 102, 1002, '李红', '0', '0', 1)",
+                + "values (5101, :GHH000, 10001, '王小明', 102, 1, :GHRQ00, '09:00:00', 102, 1002, '李红', '1', '0', 1)",
                 new OracleParameter[] { new OracleParameter(":GHH000", today + "0101"), new OracleParameter(":GHRQ00", today) });
             try
             {
