@@ -448,7 +448,7 @@ namespace HisServer
             return new JObject { ["resultKind"] = "object", ["result"] = dto };
         }
 
-        /// <summary>The patient's registrations not refunded (THBZ00 '0'), the last first, with the days since each (SJCZ00).</summary>
+        /// <summary>The patient's registrations not refunded (THBZ00 other than '0'), the last first, with the days since each (SJCZ00).</summary>
         static List<Dictionary<string, object>> Registrations(Call call, object brid00)
         {
             return Db.Rows(call.Conn, call.Tx,

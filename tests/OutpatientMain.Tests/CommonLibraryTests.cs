@@ -17,12 +17,13 @@ namespace OutpatientMain.Tests
         private static void WithCachedParameters(string cacheField, Dictionary<string, string> values, System.Action body)
         {
             FieldInfo field = typeof(SystemUtil).GetField(cacheField, BindingFlags.NonPublic | BindingFlags.Static);
-            var cache = (Dictionary<string, string>)field.GetValue(null);
             if (cacheField == "yhcs")
             {
-                // 用户参数按当前工号缓存：让缓存属于当前工号，免得重新向服务器读取
+                // 用户参数按当前工号缓存：换一个属于当前工号的新缓存，结束后清掉（原缓存可能是别的工号读的，不能记到当前工号名下）
                 typeof(SystemUtil).GetField("yhcsUserId", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, SystemUtil.userId);
+                field.SetValue(null, null);
             }
+            var cache = (Dictionary<string, string>)field.GetValue(null);
             bool created = cache == null;
             if (created)
             {

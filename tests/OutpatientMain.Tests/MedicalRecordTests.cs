@@ -446,7 +446,7 @@ namespace OutpatientMain.Tests
         {
             string day = PastDay();
             OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, GHJE00, SFBC00) "
-                + "values (4001, '" + day + "0001', 10001, '王小明', 101, 1, '" + day + "', '09:00:00', 101, 1001, '张明', '0', '1', 10, 1)");
+                + "values (4001, '" + day + "0001', 10001, '王小明', 101, 1, '" + day + "', '09:00:00', 101, 1001, '张明', '1', '1', 10, 1)");
             OracleDataAccess.ExecuteNoneQuery("insert into YS_BRZDXX (ZDXXID, GHID00, GHH000, BRID00, SFXYZD, ZDMC00, ICD900, ZZDBZ0, SFYZ00, JZKS00, JZYS00, JZYSXM, ZDRQ00) values "
                 + "(4001, 4001, '" + day + "0001', 10001, '1', '急性上呼吸道感染', 'J06.900', '3', '0', 101, 1001, '张明', '" + day + "'), "
                 + "(4002, 4001, '" + day + "0001', 10001, '1', '2型糖尿病', 'E11.900', '4', '0', 101, 1001, '张明', '" + day + "'), "
