@@ -177,7 +177,7 @@ namespace OutpatientMain.Tests
         {
             string today = DateTime.Now.ToString("yyyyMMdd");
             OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, GHH000, BRID00, XM0000, GHKS00, GHLB00, GHRQ00, GHSJ00, JZKS00, JZYS00, JZYSXM, THBZ00, SFCZ00, SFBC00) "
-                + "values (5101, :GHH000, 10001, '王小明', 102, 1, :GHRQ00, '09:00:00', 102, 1002, '李红', '0', '0', 1)",
+                + "values (5101, :GHH000, 10001, '王小明', 102, 1, :GHRQ00, '09:00:00', 102, 1002, '李红', '1', '0', 1)",
                 new OracleParameter[] { new OracleParameter(":GHH000", today + "0101"), new OracleParameter(":GHRQ00", today) });
             try
             {
@@ -214,6 +214,76 @@ namespace OutpatientMain.Tests
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from BM_TYZD00 where ZDMC00='快马合理用药'");
                 Dorsalix.open = null;
+            }
+        }
+
+        /// <summary>
+        /// An exam entered in the 检查 tab and saved with F3 stays in the tab, with its order number, and is in it
+        /// again when the visit is loaded again, where 文字报告 opens its report.
+        /// </summary>
+        [Fact]
+        public void SavedExamStaysInItsTabAndComesBackWithTheVisit()
+        {
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    BindingFlags own = BindingFlags.NonPublic | BindingFlags.Instance;
+                    ((DevComponents.DotNetBar.TabControl)typeof(CtrlInpatient).GetField("tabControl", own).GetValue(workspace)).SelectedTab =
+                        (DevComponents.DotNetBar.TabItem)typeof(CtrlInpatient).GetField("tabJc", own).GetValue(workspace);
+                    var exam = (CheckOperationTreatment)typeof(CtrlInpatient).GetField("userCheckOperationTreatment_jc", own).GetValue(workspace);
+                    OrderScreensTests.PickItem(exam, 3);
+                    Press(main, Keys.F3);
+                    Assert.Equal("胸部正位片", Convert.ToString(exam.dgvExam.Rows[0].Cells["Zlxmjc"].Value));
+                    string yjdjh0 = Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value);
+                    Assert.NotEqual("", yjdjh0);
+                    OracleDataAccess.ExecuteNoneQuery("insert into YJ_YWJCBG (YJDJH0, JCSJ00, ZDJG00) values (" + long.Parse(yjdjh0) + ", '双肺纹理清晰', '未见异常')");
+
+                    typeof(CtrlInpatient).GetMethod("ReadByCardNo", own).Invoke(workspace, new object[] { "IC10001" });
+                    Application.DoEvents();
+                    Assert.Equal(yjdjh0, Convert.ToString(exam.dgvExam.Rows[0].Cells["Yjdjh0"].Value));
+                    Assert.Equal(60d, Convert.ToDouble(exam.dgvExam.Rows[0].Cells["Zje000"].Value));
+                    // 文字报告 on the order's cell opens its report
+                    exam.dgvExam.ClearSelection();
+                    exam.dgvExam.CurrentCell = exam.dgvExam.Rows[0].Cells["Zlxmjc"];
+                    typeof(CheckOperationTreatment).GetMethod("WZToolStripMenuItem_Click", own).Invoke(exam, new object[] { null, EventArgs.Empty });
+                    Form report = CopyOpenForms().Find(f => f is WordReportForm);
+                    Assert.True(report != null, string.Join("\n", errors));
+                    Assert.Equal("未见异常", ((Control)typeof(WordReportForm).GetField("tb_zdjg", own).GetValue(report)).Text);
+                    report.Close();
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJCBG where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3)");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3)");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=3");
+            }
+        }
+
+        /// <summary>
+        /// The seed doctor's workspace has the 申请单 tab; where forms are written from templates (system parameter
+        /// YS_NHXYYSQD "Y") it lists the form templates in use.
+        /// </summary>
+        [Fact]
+        public void ApplicationFormTabListsTheFormTemplates()
+        {
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_NHXYYSQD', 'Y')");
+            cache.SetValue(null, null);
+            try
+            {
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    object forms = typeof(CtrlInpatient).GetField("eleAapplForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                    DataGridView templates = (DataGridView)forms.GetType().GetField("dgvXm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(forms);
+                    Assert.Equal(2, ((DataTable)templates.DataSource).Rows.Count);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_NHXYYSQD'");
+                cache.SetValue(null, null);
             }
         }
 
