@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
@@ -46,7 +47,7 @@ namespace OutpatientMain.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is Com.Obvivio.PubSystem.Common.Controls.DrugInput.DrugInputForm && f.Visible && f.Tag == null)
+                    if (f is Com.Obvivio.PubSystem.Common.Controls.DrugInput.DrugInputForm && f.Visible && !Equals(f.Tag, code))
                     {
                         f.Tag = code;
                         Field<TextBox>(f, "txtSearch").Text = code;
@@ -59,9 +60,52 @@ namespace OutpatientMain.Tests
             return timer;
         }
 
-        private static WesternMedicine NewWesternScreen(Form host)
+        /// <summary>
+        /// Types a letter in the drug cell of the grid's last row, as the keyboard does: into the edit box the
+        /// grid shows for that edit; the drug-entry dialog is answered with the search code.
+        /// </summary>
+        private static void TypeDrug(DataGridView grid, string code)
         {
-            WesternMedicine screen = new WesternMedicine("5", () => { }, () => { }, () => { });
+            using (PickDrugWhenAsked(code))
+            {
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells["YPMC00"];
+                grid.BeginEdit(true);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.EditingControl, new object[] { new KeyPressEventArgs('a') });
+            }
+            grid.CurrentCell = grid.Rows[grid.Rows.Count - 2].Cells["CSL000"];
+            grid.CurrentCell.Value = "1";
+        }
+
+        /// <summary>
+        /// Closes each message box (a modal form) the screen code raises, which would block the run, and keeps its title.
+        /// </summary>
+        private static System.Windows.Forms.Timer CloseMessages(Action<string> add)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.Modal)
+                    {
+                        add(f.Text);
+                        f.Close();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static void Sql(string sql)
+        {
+            Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteNoneQuery(sql);
+        }
+
+        private static WesternMedicine NewWesternScreen(Form host, string type = "5")
+        {
+            WesternMedicine screen = new WesternMedicine(type, () => { }, () => { }, () => { });
             screen.Dock = DockStyle.Fill;
             host.Controls.Add(screen);
             host.Show();
@@ -272,12 +316,262 @@ namespace OutpatientMain.Tests
                 Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
                 usage.txtSelectBox_DoubleClick(null, null);
                 Call(usage, "PickCurrent");
+                Field<ComboBox>(screen, "cmbJyfs").SelectedIndex = 1;
 
+                Assert.Equal("代煎", Field<ComboBox>(screen, "cmbJyfs").Text);
                 Assert.True(screen.Save());
                 ArrayList history = new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null);
                 Vw_ys_yjcfhistory_mzdzblDTO line = (Vw_ys_yjcfhistory_mzdzblDTO)Assert.Single(history);
                 Assert.Equal("黄芪", line.Cfmc00);
                 Assert.Equal(70d, Convert.ToDouble(line.Ypzsl0));
+                Assert.Equal("2", line.Jyfs00); // 煎药方式 代煎, stored as its code
+                screen.Bind2(history);
+                screen.DeleteAll();
+            }
+        }
+
+        /// <summary>
+        /// Western job with two drugs: the second typed code opens the drug entry as the first did (Mono gives
+        /// each edit its own edit box, which the key hook must follow).
+        /// </summary>
+        [Fact]
+        public void SecondDrugIsSearchedAsTheFirst()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "AMXLJN");
+                TypeDrug(screen.dgvXcy, "XBDPHSP");
+
+                Assert.Equal("阿莫西林胶囊", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+                Assert.Equal("硝苯地平缓释片", Convert.ToString(screen.dgvXcy.Rows[1].Cells["YPMC00"].Value));
+            }
+        }
+
+        /// <summary>
+        /// A right click on the drug grid before anything was copied offers no paste (the copied list starts empty).
+        /// </summary>
+        [Fact]
+        public void RightClickBeforeAnyCopyOffersNoPaste()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen.dgvXcy, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+
+                Assert.False(Field<ToolStripItem>(screen, "menuPaste").Enabled);
+            }
+        }
+
+        /// <summary>
+        /// Narcotic tab (毒麻): its pharmacy list holds the pharmacy of drug class 3, and a typed code finds the
+        /// narcotic drug stocked there.
+        /// </summary>
+        [Fact]
+        public void NarcoticDrugIsFoundInTheNarcoticPharmacy()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host, "3");
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "YSMFP");
+
+                Assert.Equal(201, Convert.ToInt32(screen.cmbLyyf_dm.SelectedValue));
+                Assert.Equal("盐酸吗啡片", Convert.ToString(screen.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+            }
+        }
+
+        /// <summary>
+        /// Paste by name (粘贴(根据名称)) of 甘草 and 黄芪, the latter stocked as two drugs: the doctor picks one
+        /// 黄芪 in the choice dialog, and both herbs fill their rows.
+        /// </summary>
+        [Fact]
+        public void HerbNamesArePastedWithTheDrugTheDoctorChose()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1200, 800) })
+            using (ChineseMedicines screen = new ChineseMedicines("0", () => { }, () => { }))
+            using (System.Windows.Forms.Timer choose = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                screen.Bind2(new ArrayList());
+                screen.Dock = DockStyle.Fill;
+                host.Controls.Add(screen);
+                host.Show();
+                choose.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                    {
+                        if (f is FrmChineseMedicineList && f.Visible)
+                        {
+                            DataGridView list = Field<DataGridView>(f, "grdList");
+                            foreach (DataGridViewRow row in list.Rows)
+                            {
+                                row.Cells["Select"].Value = Convert.ToString(row.Cells["YPGG00"].Value) == "精选饮片";
+                            }
+                            Call(f, "buttonX1_Click", null, EventArgs.Empty);
+                            return;
+                        }
+                        if (f.Modal)
+                        {
+                            f.Close(); // a message instead of the choice: the paste failed
+                            return;
+                        }
+                    }
+                };
+                choose.Start();
+                SystemUtil.zyYpmcList = new ArrayList { new com.obvivio.his.model.emr.Vw_ys_fdmypsr_mzdzblDTO { Ypmc00 = "甘草" }, new com.obvivio.his.model.emr.Vw_ys_fdmypsr_mzdzblDTO { Ypmc00 = "黄芪" } };
+                Call(screen, "PasteByName");
+
+                Assert.Equal("甘草", Convert.ToString(screen.dgvZy.Rows[0].Cells["YPMC00"].Value));
+                Assert.Equal("黄芪 精选饮片", screen.dgvZy.Rows[1].Cells["YPMC00"].Value + " " + screen.dgvZy.Rows[1].Cells["YPGG00"].Value);
+            }
+        }
+
+        /// <summary>
+        /// 打印处方 of the visit: the visit's prescription lines go to the order print.
+        /// </summary>
+        [Fact]
+        public void VisitOrdersArePrinted()
+        {
+            string ghh = SystemUtil.dqghxx00.Ghh000;
+            Sql("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, GHH000, SRRQ00, SRSJ00, YSGZH0) values ('921001', 10001, 5001, '" + ghh + "', '20260101', '09:00:00', 1001)");
+            Sql("insert into YS_CFMX00 (CFID00, CFLSH0, YPNM00, YPMC00, CSL000, YPZSL0) values (921001, '921001', 1, '阿莫西林胶囊', 2, 3)");
+            string printed = null;
+            try
+            {
+                using (System.Windows.Forms.Timer read = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    read.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f.Modal)
+                            {
+                                printed = f is Com.Obvivio.OutpatientEMR.QualityControl.frxprintXD ? f.Controls.Find("previewControl1", true)[0].Controls[0].Text : f.Text;
+                                f.Close();
+                                return;
+                            }
+                        }
+                    };
+                    read.Start();
+                    new DoHandler().PrintOrder(ghh);
+                }
+                Assert.Contains("阿莫西林胶囊", printed);
+            }
+            finally
+            {
+                Sql("delete from YS_CFMX00 where CFLSH0 = '921001'");
+                Sql("delete from YS_CFXXB0 where CFLSH0 = '921001'");
+            }
+        }
+
+        /// <summary>
+        /// 血糖血压录入 as the card read and the prescription save open it (for the patient): 确定 stores the
+        /// reading, dated today.
+        /// </summary>
+        [Fact]
+        public void ReadingIsStoredFromTheEntryDialog()
+        {
+            try
+            {
+                using (FrmXtxy form = new FrmXtxy(true, true, 10001L))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtSsy").Text = "135";
+                    Field<Control>(form, "txtSzy").Text = "85";
+                    Field<Button>(form, "btnQd").PerformClick();
+
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Equal(1, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select BRJLID from YS_BRXTXY where BRID00 = 10001 and SSY000 = 135 and SZY000 = 85 and CZRQ00 = '"
+                    + DateTime.Now.ToString("yyyyMMdd") + "'").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Sql("delete from YS_BRXTXY where BRID00 = 10001");
+            }
+        }
+
+        /// <summary>
+        /// 血糖血压查询 shows the patient's readings of the dates asked for (today by default), not older ones.
+        /// </summary>
+        [Fact]
+        public void ReadingsAreQueriedInTheDateRange()
+        {
+            Sql("insert into YS_BRXTXY (BRJLID, BRID00, BRXM00, CZRQ00, SSY000, SZY000) values ('921001', 10001, '王小明', '" + DateTime.Now.ToString("yyyyMMdd") + "', 128, 80)");
+            Sql("insert into YS_BRXTXY (BRJLID, BRID00, BRXM00, CZRQ00, SSY000, SZY000) values ('921002', 10001, '王小明', '20200101', 150, 95)");
+            try
+            {
+                using (FrmXtxycx form = new FrmXtxycx(null, "王小明"))
+                {
+                    form.Show();
+                    ArrayList shown = (ArrayList)Field<DataGridView>(form, "dgv").DataSource;
+
+                    Assert.Equal(128, ((Ys_brxtxyExtDTO)Assert.Single(shown)).Ssy000);
+                }
+            }
+            finally
+            {
+                Sql("delete from YS_BRXTXY where BRJLID in ('921001', '921002')");
+            }
+        }
+
+        /// <summary>
+        /// 事前审方再次确认: a prescription of the visit that the pharmacists challenged (THBZ00 1) is listed with
+        /// their note.
+        /// </summary>
+        [Fact]
+        public void ChallengedPrescriptionIsListedForThePreReview()
+        {
+            Sql("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, THBZ00, THYY00) values ('921002', 10001, 5001, '1', 'T01||剂量偏大')");
+            Sql("insert into YS_CFMX00 (CFID00, CFLSH0, YPNM00, YPMC00) values (921002, '921002', 2, '硝苯地平缓释片')");
+            try
+            {
+                using (System.Windows.Forms.Timer answer = CloseMessages(text => { }))
+                using (FrmPrompt form = new FrmPrompt("921002"))
+                {
+                    DataGridViewRow row = Assert.Single(Field<DataGridView>(form, "dgv2").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                    Assert.Equal("硝苯地平缓释片 剂量偏大", row.Cells["YZNR01"].Value + " " + row.Cells["GYXX00"].Value);
+                }
+            }
+            finally
+            {
+                Sql("delete from YS_CFMX00 where CFLSH0 = '921002'");
+                Sql("delete from YS_CFXXB0 where CFLSH0 = '921002'");
+            }
+        }
+
+        /// <summary>
+        /// With the 逸曜 review switched on (YS_HZYYJK, here an address of this machine where nothing answers),
+        /// the western save reads its lines back and goes on to the review, which reports it cannot be reached.
+        /// </summary>
+        [Fact]
+        public void WesternSaveGoesOnToTheReviewWhenSwitchedOn()
+        {
+            SystemUtil.GetSystemParameter("YS_HZYYJK");
+            var cache = (System.Collections.Generic.Dictionary<string, string>)typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.GetBdlry += delegate { return null; };
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "AMXLJN");
+                string shown = "";
+                cache["YS_HZYYJK"] = "http://127.0.0.1:1/";
+                try
+                {
+                    using (System.Windows.Forms.Timer answer = CloseMessages(text => shown += text))
+                    {
+                        Assert.True(screen.Save());
+                    }
+                }
+                finally
+                {
+                    cache["YS_HZYYJK"] = "N";
+                }
+                Assert.Contains("逸曜合理用药", shown);
+                screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
+                screen.DeleteAll();
             }
         }
     }
