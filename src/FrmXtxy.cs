@@ -79,6 +79,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         {
                             txtXl.Text = dto.Xl0000.ToString();
                         }
+                        // 已有测量值：只显示，不再提交
+                        btnQd.Visible = false;
                     }
                 }
             }
