@@ -9,3 +9,10 @@ INSERT INTO YS_DLLRQX (YGBH00, BDLYS0, BDLKSH, BDLYSXM, YSKSBH, YSKSMC, YSSZKS, 
  (1001, NULL, NULL, NULL, '0,0', NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL),
  (1001, 1001, 101, '张明', '1001,101', '张明 内科门诊', 101, '1', 'XK1001', '1', '0', '0', '0', '0', NULL),
  (1001, 1002, 102, '李红', '1002,102', '李红 外科门诊', 102, '1', 'XK1002', '1', '0', '0', '0', '0', NULL);
+
+-- the pages the workspace's buttons open (检验报告合并, 360患者视图, 慢病档案): addresses on this machine,
+-- with the placeholders the code fills in
+INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES
+ ('YS_JYBGHBURL', 'http://127.0.0.1/jybghb'),
+ ('YS_HZ360', 'http://127.0.0.1/hz360?xkh000=[XKH000]&brid00=[BRID00]&ghh000=[GHH000]'),
+ ('YS_BADAURL', 'http://127.0.0.1/mbda?brid00=[BRID00]&brzjbh=[BRZJBH]');
