@@ -1,6 +1,6 @@
 // Stand-in for iexplore.exe, the browser that the denture-order screen starts with a web address
 // (found in the program's folder, the working folder it is started in). It hands the address on
-// as a web address is opened on this machine (Process.Start of the address).
+// to this machine's browser through xdg-open.
 using System.Diagnostics;
 
 namespace IExplore
@@ -11,7 +11,7 @@ namespace IExplore
         {
             if (args.Length > 0)
             {
-                Process.Start(args[0]);
+                Process.Start("xdg-open", "\"" + args[0] + "\"");
             }
         }
     }

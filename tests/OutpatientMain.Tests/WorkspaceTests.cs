@@ -218,6 +218,40 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 360患者视图 hands its address, the patient's placeholders filled in, to the browser as the start
+        /// sets web addresses up: xdg-open, which opens it with the browser that BROWSER names.
+        /// </summary>
+        [Fact]
+        public void ThePatientViewHandsItsAddressToTheBrowser()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "browser" + Guid.NewGuid().ToString("N"));
+            string browser = System.IO.Path.Combine(dir, "browser"), opened = System.IO.Path.Combine(dir, "opened");
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            try
+            {
+                typeof(CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Program")
+                    .GetMethod("HandAddressesToBrowser", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                {
+                    typeof(CtrlInpatient).GetMethod("btn360_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                });
+                for (int i = 0; i < 100 && (!System.IO.File.Exists(opened) || new System.IO.FileInfo(opened).Length == 0); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Matches(@"^http://127\.0\.0\.1/hz360\?xkh000=\w+&brid00=10001&ghh000=\w+$", System.IO.File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", null);
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        /// <summary>
         /// An exam entered in the 检查 tab and saved with F3 stays in the tab, with its order number, and is in it
         /// again when the visit is loaded again, where 文字报告 opens its report.
         /// </summary>
