@@ -294,7 +294,7 @@ namespace OutpatientMain.Tests
         public void PricingABookedOrderMakesASubOrderWithTheLine()
         {
             FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
-            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y'), ('XT_FJGYXMID', '4')");
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y')");
             OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, GHID00, ZLXMID, SL0000) values (990101, 10001, 5001, 3, 1)");
             cache.SetValue(null, null);
             ArrayList numbers = null;
@@ -322,7 +322,7 @@ namespace OutpatientMain.Tests
                 long yjdjh0 = Assert.IsType<long>(Assert.Single(numbers));
                 DataTable order = Rows("select y.FYJDJH, y.ZLXMID, y.ZJE000, j.SFXMID from YJ_YW0000 y join YJ_YWJJ00 j on j.YJDJH0 = y.YJDJH0 where y.YJDJH0 = " + yjdjh0);
                 Assert.Equal(990101m, order.Rows[0]["FYJDJH"]);
-                Assert.Equal(4m, order.Rows[0]["ZLXMID"]);
+                Assert.Equal(8m, order.Rows[0]["ZLXMID"]);
                 Assert.Equal(20m, order.Rows[0]["ZJE000"]);
                 Assert.Equal(1m, order.Rows[0]["SFXMID"]);
             }
@@ -330,7 +330,7 @@ namespace OutpatientMain.Tests
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where FYJDJH = 990101)");
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0 = 990101 or FYJDJH = 990101");
-                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 in ('YS_SFXMKQYY', 'XT_FJGYXMID')");
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00 = 'YS_SFXMKQYY'");
                 cache.SetValue(null, null);
             }
         }

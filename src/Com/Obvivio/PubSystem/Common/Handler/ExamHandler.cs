@@ -45,7 +45,7 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                             Set(yw, "Xmzt00", "0");
                         }
                         DtoTableHandler.Insert(yw);
-                        AddFees(yjdjh0, yw.Zlxmid, yw.Sl0000 ?? 1, yw.Czy000, yw.Czyks0);
+                        AddFees(yjdjh0, yw.Zlxmid, yw.Sl0000 ?? 1, yw.Czy000, yw.Czyks0, yw.Fjdjbz == "9" ? yw.Sfxmid : null);
                         ids.Add(yjdjh0);
                         break;
                     case 1:
@@ -96,11 +96,17 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         }
 
         /// <summary>
-        /// 新开项目计价：按诊疗项目对应的收费项目生成费用明细；项目类别(LBBH00)随诊疗项目，各页签按它列出项目
+        /// 新开项目计价：按诊疗项目对应的收费项目生成费用明细（附加项目如高值耗材，FJDJBZ 9，为它带的收费项目 sfxmid）；项目类别(LBBH00)随诊疗项目，各页签按它列出项目
         /// </summary>
-        internal static void AddFees(long yjdjh0, object zlxmid, object sl0000, object czy000, object czyks0)
+        internal static void AddFees(long yjdjh0, object zlxmid, object sl0000, object czy000, object czyks0, object sfxmid = null)
         {
             DtoTableHandler.Execute("update YJ_YW0000 set LBBH00=(select LBBH00 from BM_ZLZD00 where ZLXMID=:ZLXMID) where YJDJH0=:YJDJH0", "ZLXMID", zlxmid, "YJDJH0", yjdjh0);
+            if (sfxmid != null)
+            {
+                DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, SFXMID, :SL0000, XMMC00, :CZY000, :CZYKS0 from BM_YYSFXM where SFXMID = :SFXMID",
+                    "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, "SFXMID", sfxmid);
+                return;
+            }
             DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID",
                 "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, "ZLXMID", zlxmid);
         }
