@@ -107,7 +107,8 @@ namespace HisServer
         /// <summary>
         /// OE_BACK_PINGGU_00019 (项目估价 of a booked order): each order of the list is saved
         /// (YJ_YW0000, a new YJDJH0 from its sequence, the visit's patient) with its fee line Ywjj
-        /// (YJ_YWJJ00) and priced by it; answers the new orders' numbers and the patient's balance.
+        /// (YJ_YWJJ00) and priced by it, in the visit GHID00 (ZYGHID, ZYHGHH) as the order save has it;
+        /// answers the new orders' numbers and the patient's balance.
         /// </summary>
         static JObject OrderPacks(Call call)
         {
@@ -118,6 +119,8 @@ namespace HisServer
             {
                 Dictionary<string, object> yw = Services.Example(item as JObject);
                 brid = yw["BRID00"] = Get(yw, "BRID00") ?? Db.Scalar(call.Conn, call.Tx, "SELECT BRID00 FROM SF_BRXXB0 WHERE GHID00 = @g", P("g", Get(yw, "GHID00")));
+                yw["ZYGHID"] = Get(yw, "ZYGHID") ?? Get(yw, "GHID00");
+                yw["ZYHGHH"] = Get(yw, "ZYHGHH") ?? Db.Scalar(call.Conn, call.Tx, "SELECT GHH000 FROM SF_BRXXB0 WHERE GHID00 = @g", P("g", Get(yw, "GHID00")));
                 yw["KDRQ00"] = Get(yw, "KDRQ00") ?? Today("yyyyMMdd");
                 yw["KDSJ00"] = Get(yw, "KDSJ00") ?? Today("HH:mm:ss");
                 yw["XMZT00"] = Get(yw, "XMZT00") ?? "0";
