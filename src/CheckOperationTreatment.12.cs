@@ -496,11 +496,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// 勾选列改动：该行标为修改
+        /// 勾选列改动（医生勾选的当前格；绑定已存项目时代码填入的值不算）：该行标为修改
         /// </summary>
         private void dgvExam_CellValueChanged_1(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || !(dgvExam.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+            if (e.RowIndex < 0 || !(dgvExam.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) || dgvExam.CurrentCell != dgvExam.Rows[e.RowIndex].Cells[e.ColumnIndex])
             {
                 return;
             }

@@ -125,11 +125,13 @@ namespace Com.Obvivio.PubSystem.Common.Handler
                 values["ZYHGHH"] = SystemUtil.dqghxx00.Ghh000;
                 values["BRID00"] = SystemUtil.dqghxx00.Brid00;
             }
-            // 项目名称与金额（数量 × 项目单价）随诊疗项目
-            DataTable item = DtoTableHandler.Query("select ZLXMJC, DJ0000 from VW_BM_ZLZD00 where ZLXMID=:ZLXMID", "ZLXMID", values["ZLXMID"]);
+            // 项目名称、收费项目与金额（数量 × 项目单价）随诊疗项目，不是附加项目（FJDJBZ 0），同检验页签的保存
+            values["FJDJBZ"] = "0";
+            DataTable item = DtoTableHandler.Query("select ZLXMJC, DJ0000, SFXMID from VW_BM_ZLZD00 where ZLXMID=:ZLXMID", "ZLXMID", values["ZLXMID"]);
             if (item.Rows.Count > 0)
             {
                 values["ZLXMJC"] = item.Rows[0]["ZLXMJC"];
+                values["SFXMID"] = item.Rows[0]["SFXMID"];
                 values["ZJE000"] = Convert.ToDouble(values["SL0000"]) * (item.Rows[0]["DJ0000"] == DBNull.Value ? 0 : Convert.ToDouble(item.Rows[0]["DJ0000"]));
             }
             Write("insert into YJ_YW0000 {0}", values, false);
