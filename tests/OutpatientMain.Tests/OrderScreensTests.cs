@@ -515,5 +515,162 @@ namespace OutpatientMain.Tests
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=900003");
             }
         }
+
+        #region 高值耗材, 项目估价 bundle, the other lab panel (issue 31, points 4-6)
+
+        /// <summary>
+        /// 高值耗材: two scanned consumables put into the treatment grid are saved, each with its own fee line.
+        /// </summary>
+        [Fact]
+        public void ScannedConsumablesAreSavedWithTheirFeeLines()
+        {
+            ReadCard();
+            com.obvivio.his.model.emr.dto.Xt_yqipd0DTO campus = SystemUtil.yqxx;
+            // the campus the host signs in to, whose shelf the stent is on
+            SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Wdwid0 = "1", Yqmc00 = "本部院区", Yyid00 = 1 };
+            // the first web-service client under Mono takes this assembly's settings away; that test class makes it first
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(OutsideStandInTests).TypeHandle);
+            try
+            {
+                // 项目重复 (the same stent twice) is answered Yes
+                string shown = OtherModules2BackendTests.RunAnswering(delegate
+                {
+                    using (Form host = new Form { Width = 1400, Height = 800 })
+                    {
+                        CheckOperationTreatment screen = new CheckOperationTreatment(3, () => { }, () => { }, (a, b, c) => { }, () => { }) { Dock = DockStyle.Fill };
+                        host.Controls.Add(screen);
+                        host.Show();
+                        screen.GetBdlry += () => null;
+                        for (int i = 0; i < 2; i++)
+                        {
+                            using (FrmGzgc form = new FrmGzgc(SystemUtil.deptName, i, new ExpandGzhc()))
+                            {
+                                form.Show();
+                                Control barcode = Field<Control>(form, "txtTm");
+                                barcode.Text = "6925001000017";
+                                Call(form, "txtTm_KeyUp", barcode, new KeyEventArgs(Keys.Return));
+                                DataGridView grid = Field<DataGridView>(form, "dgv");
+                                grid.CurrentCell = grid.Rows[0].Cells["dgv_Mc0000"];
+                                Call(form, "btnBc_Click", null, EventArgs.Empty);
+                                screen.Refleshpage(form.resultList);
+                            }
+                        }
+                        Assert.True(screen.Save());
+                    }
+                });
+                Assert.Equal("治疗 项目重复,是否继续？\n", shown);
+                DataTable lines = OracleDataAccess.ExecuteDataSet("select j.SFXMID from YJ_YW0000 y join YJ_YWJJ00 j on j.YJDJH0=y.YJDJH0 where y.ZYGHID=5001 and y.FJDJBZ='9'").Tables[0];
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(25001m, lines.Rows[0]["SFXMID"]);
+                Assert.Equal(25001m, lines.Rows[1]["SFXMID"]);
+            }
+            finally
+            {
+                SystemUtil.yqxx = campus;
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and FJDJBZ='9')");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and FJDJBZ='9'");
+            }
+        }
+
+        /// <summary>
+        /// 项目估价 of a booked order (YS_SFXMKQYY "Y"): the bundle that 定价 makes is in the visit's order list.
+        /// </summary>
+        [Fact]
+        public void PricedBundleIsListedInTheVisit()
+        {
+            ReadCard();
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y')");
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYGHID, ZYHGHH, ZLXMID, ZLXMJC, SL0000, ZJE000, XMZT00, LBBH00) values (900004, 10001, 5001, '" + SystemUtil.dqghxx00.Ghh000 + "', 4, '静脉输液', 1, 8, '0', 1)");
+            cache.SetValue(null, null);
+            string shown = "";
+            try
+            {
+                using (ProjectPricing form = new ProjectPricing(900004, 0))
+                using (Timer guard = CloseDialogs(form, t => shown += t))
+                {
+                    form.Show();
+                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                    Field<DataGridView>(form, "dgvList").BeginEdit(true);
+                    Hashtable picked = Field<Hashtable>(form, "returnhash");
+                    picked["XMMC00"] = "静脉输液";
+                    picked["SFXMID"] = 4;
+                    Call(form, "selectBox1_OnValueChanged", null, EventArgs.Empty);
+                    Call(form, "buttonX2_Click", null, EventArgs.Empty);
+                    guard.Stop();
+                    Assert.Equal("提示", shown);
+                    long bundle = (long)Assert.Single(form.listYjdjh);
+                    bool listed = false;
+                    foreach (Vw_ys_yjcfhistory_mzdzblDTO d in new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, null, null, null))
+                    {
+                        listed |= d.Cflsh0 == bundle.ToString();
+                    }
+                    Assert.True(listed);
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where FYJDJH=900004)");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=900004 or FYJDJH=900004");
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_SFXMKQYY'");
+                cache.SetValue(null, null);
+            }
+        }
+
+        /// <summary>
+        /// A lab order from the other lab panel (YS_ObservationType 0) in the visit: the lab tab lists it and saves a
+        /// new lab order after it.
+        /// </summary>
+        [Fact]
+        public void LabOrderIsSavedAfterOneFromTheOtherLabPanel()
+        {
+            ReadCard();
+            string shown = "";
+            using (Form host = new Form { Width = 1400, Height = 800 })
+            using (Timer guard = CloseDialogs(host, t => shown += t))
+            {
+                try
+                {
+                    CtrlObservationNew panel = new CtrlObservationNew(() => { }, () => { });
+                    using (ObservationProjectSelector selector = new ObservationProjectSelector(4, "XCG", panel.refreshpage, panel.closeForm))
+                    {
+                        selector.Show();
+                        typeof(Medical.Control.DictionarySelector.JczlssProjectSelectorNew).GetMethod("Selector_Shown", BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Invoke(selector, new object[] { null, EventArgs.Empty });
+                        Call(selector, "PickCurrent");
+                    }
+                    // stored as the lab tab stores its own: not an add-on item, with its fee item
+                    DataTable stored = OracleDataAccess.ExecuteDataSet("select FJDJBZ, SFXMID from YJ_YW0000 where ZYGHID=5001 and ZLXMID=1").Tables[0];
+                    Assert.Equal("0", stored.Rows[0]["FJDJBZ"]);
+                    Assert.Equal(1m, stored.Rows[0]["SFXMID"]);
+                    CheckOperationTreatment screen = new CheckOperationTreatment(4, () => { }, () => { }, (a, b, c) => { }, () => { }) { Dock = DockStyle.Fill };
+                    host.Controls.Add(screen);
+                    host.Show();
+                    screen.GetBdlry += () => null;
+                    screen.Bind2(screen.GetOwnList(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, null, null, null)));
+                    int row = screen.dgvExam.Rows.Count - 1;
+                    screen.dgvExam.CurrentCell = screen.dgvExam.Rows[row].Cells["Zlxmjc"];
+                    screen.dgvExam.BeginEdit(true);
+                    DataTable item = OracleDataAccess.ExecuteDataSet("select * from VW_BM_ZLZD00 where ZLXMID=2").Tables[0];
+                    Hashtable picked = new Hashtable { ["CURRENT"] = true, ["INDEX"] = row, ["SL0000"] = 1, ["SFJE00"] = item.Rows[0]["DJ0000"] };
+                    foreach (DataColumn c in item.Columns)
+                    {
+                        picked[c.ColumnName.ToUpper()] = item.Rows[0][c];
+                    }
+                    screen.Refleshpage(new ArrayList { picked });
+                    Assert.True(screen.Save(), shown);
+                    Assert.Equal(1, OracleDataAccess.ExecuteDataSet("select 1 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=2").Tables[0].Rows.Count);
+                    Assert.Equal("", shown);
+                }
+                finally
+                {
+                    guard.Stop();
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID in (1, 2))");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID in (1, 2)");
+                }
+            }
+        }
+
+        #endregion
     }
 }
