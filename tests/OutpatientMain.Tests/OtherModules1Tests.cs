@@ -291,6 +291,35 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 体征信息: 新增, 保存, 删除 and 退出 each lie at their own place on the toolbar, and a
+        /// reading is stored by a click on 保存 where it lies.
+        /// </summary>
+        [Fact]
+        public void VitalSignsToolbarShowsItsButtonsSideBySideAndSaves()
+        {
+            SignInWithPatient();
+            try
+            {
+                using (PatientVitalSignsForm form = new PatientVitalSignsForm(990024))
+                using (Timer answer = AnswerBoxes(form, t => { }))
+                {
+                    form.Show();
+                    Control bar = Field<Control>(form, "toolBar");
+                    Func<Button, Control> atPlace = b => bar.GetChildAtPoint(new System.Drawing.Point(b.Left + b.Width / 2, b.Top + b.Height / 2));
+                    Button[] buttons = bar.Controls.OfType<Button>().ToArray();
+                    Assert.Equal("新增|保存|删除|退出", string.Join("|", buttons.Select(b => atPlace(b).Text)));
+                    Field<Control>(form, "txtTw").Text = "36.6";
+                    ((Button)atPlace(buttons[1])).PerformClick();
+                }
+                Assert.Equal(36.6, Convert.ToDouble(OracleDataAccess.ExecuteDataSet("select TW0000 from YS_BRTZXX where BRID00=990024").Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRTZXX where BRID00=990024");
+            }
+        }
+
+        /// <summary>
         /// 诊治结束: the visit's list shows its orders.
         /// </summary>
         [Fact]

@@ -775,6 +775,36 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void PassedPatientTabIsClickedAndThePatientContinues()
+        {
+            // 候诊：鼠标点第三个页签“过诊病人”，过诊（2）的陈丽续诊（5）
+            OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='2' where BRID00=10002");
+            try
+            {
+                List<string> boxes = WithPatient(delegate
+                {
+                    using (HouZhenForm form = new HouZhenForm())
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        DevComponents.DotNetBar.TabControl tabs = Control<DevComponents.DotNetBar.TabControl>(form, "tabControl1");
+                        typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tabs.TabStrip, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 200, 10, 0) });
+                        Assert.Equal("过诊病人", tabs.SelectedTab.Text);
+                        DataGridView passed = Control<DataGridView>(form, "dataGridView_guozhen");
+                        passed.CurrentCell = passed.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        Click(form, "xzBtn_Click");
+                    }
+                });
+                Assert.Empty(boxes);
+                Assert.Equal("5", Convert.ToString(OracleDataAccess.ExecuteDataSet("select HZZT00 from SF_HZBR00 where BRID00=10002").Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update SF_HZBR00 set HZZT00='0'");
+            }
+        }
+
+        [Fact]
         public void QueuePanelDeletesTheChosenQueueNumber()
         {
             // 工作台候诊病人面板（YS_SFXMKQYY Y 时显示）：右键“删除”本测试自己的候诊号（号源 1 的 99 号）

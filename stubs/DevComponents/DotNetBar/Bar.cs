@@ -81,6 +81,14 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        /// <summary>A form may give the bar its size while its layout is suspended and resume without a layout
+        /// pass: the items are placed once the bar is created.</summary>
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);

@@ -121,6 +121,14 @@ namespace DevComponents.DotNetBar
             base.OnLayout(levent);
         }
 
+        /// <summary>A form may give the control its size while its layout is suspended and resume without a
+        /// layout pass: the strip and the pages are laid out once the control is created.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            PerformLayout();
+        }
+
         /// <summary>Controls the form puts on the tab control (a button beside the tabs) lie over the tab strip.</summary>
         protected override void OnControlAdded(ControlEventArgs e)
         {
