@@ -139,10 +139,11 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// 执行 on the visit's items runs the one the signed-in department (101) executes and
-        /// refuses the 放射科 one: the workspace holds the signed-in doctor and department.
+        /// refuses the 放射科 one: the workspace holds the signed-in doctor and department. The
+        /// executed item is listed 已执行 with who and when executed it, and a second 执行 refuses it.
         /// </summary>
         [Fact]
-        public void ExecuteRunsTheSignedInDepartmentsItemAndRefusesAnotherDepartments()
+        public void ExecuteRunsTheSignedInDepartmentsItemOnceAndRefusesAnotherDepartments()
         {
             string ghh000 = DateTime.Now.ToString("yyyyMMdd") + "0001";
             OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYGHID, ZYHGHH, ZLXMID, ZLXMJC, YJKSBH, KDYS00, XMZT00, SL0000) values "
@@ -152,13 +153,20 @@ namespace OutpatientMain.Tests
             {
                 WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
                 {
-                    ((DataGridView)typeof(CtrlInpatient).GetField("dgvZlxx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace)).SelectAll();
-                    typeof(CtrlInpatient).GetMethod("ExuteMenuData_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                    DataGridView list = (DataGridView)typeof(CtrlInpatient).GetField("dgvZlxx", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+                    MethodInfo execute = typeof(CtrlInpatient).GetMethod("ExuteMenuData_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                    list.SelectAll();
+                    execute.Invoke(workspace, new object[] { null, EventArgs.Empty });
                     Assert.Equal(new[] { "提示信息: 项目'胸部正位片'不是本科室执行的诊疗申请单，不能执行！" }, errors);
                     errors.Clear();
+                    Assert.Contains(list.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["CFMC00"].Value) == "静脉输液" && Convert.ToString(r.Cells["ZT0000"].Value) == "已执行");
+                    list.SelectAll();
+                    execute.Invoke(workspace, new object[] { null, EventArgs.Empty });
+                    Assert.Equal(new[] { "提示信息: 项目'胸部正位片'不是本科室执行的诊疗申请单，不能执行！\n项目'静脉输液'该项目已执行！" }, errors);
+                    errors.Clear();
                 });
-                DataTable yw = OracleDataAccess.ExecuteDataSet("select XMZT00 from YJ_YW0000 where YJDJH0 in (900001, 900002) order by YJDJH0").Tables[0];
-                Assert.Equal("2", Convert.ToString(yw.Rows[0][0]));
+                DataTable yw = OracleDataAccess.ExecuteDataSet("select XMZT00, ZXRXM0, ZXRQ00 from YJ_YW0000 where YJDJH0 in (900001, 900002) order by YJDJH0").Tables[0];
+                Assert.Equal(new object[] { "3", "张明", DateTime.Now.ToString("yyyyMMdd") }, yw.Rows[0].ItemArray);
                 Assert.Equal("0", Convert.ToString(yw.Rows[1][0]));
             }
             finally

@@ -68,17 +68,18 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         }
 
         /// <summary>
-        /// 执行项目：把项目状态改为 zxzt00，并记下执行数量、执行人与执行科室
+        /// 执行项目：把项目状态改为 3 已执行，并记下执行数量、执行人与执行日期、时间
         /// </summary>
         /// <param name="yjdjh0">单据号</param>
-        /// <param name="zxzt00">执行状态</param>
+        /// <param name="zxzt00">执行标志（调用方均传 2）</param>
         /// <param name="zlxmid">诊疗项目（药品为规格），可空</param>
         /// <param name="sl0000">执行数量</param>
         /// <param name="xkh000">执行人许可号</param>
         /// <param name="zxks00">执行科室</param>
         public static void Execute(long yjdjh0, int zxzt00, long? zlxmid, double sl0000, string xkh000, int zxks00)
         {
-            DtoTableHandler.Execute("update YJ_YW0000 set XMZT00=:XMZT00 where YJDJH0=:YJDJH0", "XMZT00", Convert.ToString(zxzt00), "YJDJH0", yjdjh0);
+            DtoTableHandler.Execute("update YJ_YW0000 set XMZT00='3', ZXSL00=:ZXSL00, ZXRXM0=(select max(ZWXM00) from BM_YGBM00 where XKH000=:XKH000), ZXRQ00=TO_CHAR(SYSDATE, 'YYYYMMDD'), ZXSJ00=TO_CHAR(SYSDATE, 'HH24:MI:SS') where YJDJH0=:YJDJH0",
+                "ZXSL00", sl0000, "XKH000", xkh000, "YJDJH0", yjdjh0);
             LogHelper.Info("执行项目 " + yjdjh0 + "（项目 " + zlxmid + "，数量 " + sl0000 + "，执行人 " + xkh000 + "，科室 " + zxks00 + "）");
         }
 
