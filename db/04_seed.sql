@@ -5,7 +5,7 @@
 -- script reloads the database on a new day).
 
 INSERT INTO XT_YYXX00 (YYID00) VALUES (1);
-INSERT INTO XT_YQIPD0 (WDWID0, YQMC00, YYID00) VALUES ('1', '本部院区', 1);
+INSERT INTO XT_YQIPD0 (WDWID0, YQMC00, YYID00) VALUES ('1', '蔡塘', 1);
 
 -- BMXZ00 kind: 1 clinic, 3 pharmacy, J medical technology; FLAG00 '1' in use, CZBZ00 '2' cancelled
 INSERT INTO BM_BMBM00 (BMBH00, BH0000, BMMC00, PYSM00, BMXZ00, FLAG00, CZBZ00, SFYX00, YYID00) VALUES

@@ -515,5 +515,86 @@ namespace OutpatientMain.Tests
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=900003");
             }
         }
+
+        #region issue 31: 血常规录入
+
+        /// <summary>
+        /// 血常规录入: where the hospital asks for it (YS_XCGXZ Y, the campus 蔡塘), saving 静脉输液, an item that asks for a
+        /// blood routine, for a patient without a recent lab result opens the entry form; it refuses an empty 白细胞 and
+        /// stores the record entered.
+        /// </summary>
+        [Fact]
+        public void SavingAnItemThatAsksForABloodRoutineStoresTheOneEntered()
+        {
+            ReadCard();
+            // the campus of the signed-in department's hospital, as the start sets it
+            SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Yqmc00 = Convert.ToString(OracleDataAccess.ExecuteDataSet("select YQMC00 from XT_YQIPD0 where YYID00=1").Tables[0].Rows[0][0]) };
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_XCGXZ', 'Y')");
+            cache.SetValue(null, null);
+            string shown = "";
+            bool entered = false, busy = false;
+            using (Form host = new Form { Width = 1400, Height = 800 })
+            using (Timer guard = new Timer { Interval = 300 })
+            {
+                // message boxes are closed; the entry form is confirmed empty first, then filled in
+                guard.Tick += delegate
+                {
+                    foreach (Form f in new ArrayList(Application.OpenForms))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null || !(f is FrmXcg) && f != host)
+                        {
+                            shown += (text == null ? f.GetType().Name : text.GetValue(f)) + ";";
+                            f.Close();
+                        }
+                        else if (f is FrmXcg && !busy)
+                        {
+                            busy = true;
+                            f.BeginInvoke(new Action(delegate
+                            {
+                                if (entered)
+                                {
+                                    Field<Control>(f, "txtBxb").Text = "6.1";
+                                    Field<Control>(f, "txtHxb").Text = "4.5";
+                                    Field<Control>(f, "txtXxb").Text = "210";
+                                    Field<Control>(f, "txtClyy").Text = "本院";
+                                }
+                                entered = true;
+                                Field<Button>(f, "btnQd").PerformClick();
+                                busy = false;
+                            }));
+                        }
+                    }
+                };
+                guard.Start();
+                try
+                {
+                    CheckOperationTreatment screen = new CheckOperationTreatment(3, () => { }, () => { }, (a, b, c) => { }, () => { });
+                    screen.Dock = DockStyle.Fill;
+                    host.Controls.Add(screen);
+                    host.Show();
+                    screen.GetBdlry += () => null;
+                    PickItem(screen, 4);
+                    Assert.True(screen.Save(), shown);
+                    Assert.Equal("白细胞不能为空！;", shown);
+                    DataTable xcg = OracleDataAccess.ExecuteDataSet("select BXB000, HXB000, XXB000, CLYYMC, JLR000 from YS_XCGJL0 where BRID00=10001").Tables[0];
+                    Assert.Equal(1, xcg.Rows.Count);
+                    Assert.Equal(new object[] { "6.1", "4.5", "210", "本院", "1001" }, xcg.Rows[0].ItemArray);
+                }
+                finally
+                {
+                    guard.Stop();
+                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_XCGXZ'");
+                    cache.SetValue(null, null);
+                    SystemUtil.yqxx = null;
+                    OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4)");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4");
+                }
+            }
+        }
+
+        #endregion
     }
 }

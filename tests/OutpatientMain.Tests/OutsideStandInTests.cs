@@ -106,7 +106,7 @@ namespace OutpatientMain.Tests
         {
             Xt_yqipd0DTO campus = SystemUtil.yqxx;
             // the campus the host signs in to
-            SystemUtil.yqxx = new Xt_yqipd0DTO { Wdwid0 = "1", Yqmc00 = "本部院区", Yyid00 = 1 };
+            SystemUtil.yqxx = new Xt_yqipd0DTO { Wdwid0 = "1", Yqmc00 = "蔡塘", Yyid00 = 1 };
             try
             {
                 WithParameters(new[] { "XT_FJGYXMID", "4" }, delegate
