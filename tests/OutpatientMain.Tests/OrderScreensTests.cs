@@ -516,7 +516,7 @@ namespace OutpatientMain.Tests
             }
         }
 
-        #region issue 31: 血常规录入
+        #region issue 31: 血常规录入, 血常规查询
 
         /// <summary>
         /// 血常规录入: where the hospital asks for it (YS_XCGXZ Y, the campus 蔡塘), saving 静脉输液, an item that asks for a
@@ -592,6 +592,44 @@ namespace OutpatientMain.Tests
                     OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4)");
                     OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4");
                 }
+            }
+        }
+
+        /// <summary>
+        /// 血常规查询 of 本院 records lists one entered in 血常规录入 with the patient's and the recorder's names and the
+        /// date and time it was recorded.
+        /// </summary>
+        [Fact]
+        public void BloodRoutineEnteredHereIsListedWithNamesDateAndTime()
+        {
+            try
+            {
+                using (FrmXcg entry = new FrmXcg("静脉输液"))
+                using (Form host = new Form())
+                {
+                    entry.Show();
+                    Field<Control>(entry, "txtBxb").Text = "6.1";
+                    Field<Control>(entry, "txtHxb").Text = "4.5";
+                    Field<Control>(entry, "txtXxb").Text = "210";
+                    Field<Control>(entry, "txtClyy").Text = "本院";
+                    Field<Button>(entry, "btnQd").PerformClick();
+
+                    CtrlXcgcx screen = new CtrlXcgcx();
+                    host.Controls.Add(screen);
+                    host.Show();
+                    Field<Control>(screen, "txtBrxm").Text = "王小明";
+                    Field<ComboBox>(screen, "cmbSfby").SelectedIndex = 1;
+                    DataGridView grid = Field<DataGridView>(screen, "dgv");
+                    Assert.Equal(1, grid.Rows.Count);
+                    DataGridViewRow row = grid.Rows[0];
+                    Assert.Equal(new object[] { "王小明", "张明", DateTime.Now.ToString("yyyyMMdd") },
+                        new[] { row.Cells["Column5"].Value, row.Cells["Column7"].Value, row.Cells["Column8"].Value });
+                    Assert.Matches("^[0-9]{2}:[0-9]{2}:[0-9]{2}$", Convert.ToString(row.Cells["Column9"].Value));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
             }
         }
 
