@@ -16,3 +16,10 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES
  ('YS_JYBGHBURL', 'http://127.0.0.1/jybghb'),
  ('YS_HZ360', 'http://127.0.0.1/hz360?xkh000=[XKH000]&brid00=[BRID00]&ghh000=[GHH000]'),
  ('YS_BADAURL', 'http://127.0.0.1/mbda?brid00=[BRID00]&brzjbh=[BRZJBH]');
+
+-- the hospital of the login department, which the host sets for the module (SystemUtil.HospitalInfo:
+-- id, full and short name), and the doctors' practising certificate numbers (BM_YGBM00.YSZJHM)
+ALTER TABLE XT_YYXX00 ADD YYMC00 VARCHAR2(100), ADD YYJC00 VARCHAR2(100);
+UPDATE XT_YYXX00 SET YYMC00 = '示例市第一人民医院', YYJC00 = '示例一院' WHERE YYID00 = 1;
+ALTER TABLE BM_YGBM00 ADD YSZJHM VARCHAR2(100);
+UPDATE BM_YGBM00 SET YSZJHM = '11011000000' || YGBH00;

@@ -28,3 +28,11 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_CFLBYJDYCF', 'Y');
 
 -- the blood-pressure drug (GXYTNB 1), for which YS_XTXYXZ Y asks for a reading on saving
 UPDATE BM_YD0000 SET GXYTNB = '1' WHERE YPNM00 = 2;
+
+-- the pharmacy's copy of a prescription as the prescription print reads it where YS_MZCFGSHYFCFYZ is Y;
+-- the print adds the hospital's name, the printer, the time and the diagnosis to the header itself
+DROP TABLE IF EXISTS VW_PY_BRCF00;
+CREATE VIEW VW_PY_BRCF00 AS SELECT c.CFLSH0, c.BRID00, c.GHH000, c.SRRQ00, c.YSXM00, c.CFZJE0 FROM YF_MZCF00 c;
+DROP TABLE IF EXISTS VW_PY_BRCFMX;
+CREATE VIEW VW_PY_BRCFMX AS SELECT c.BRID00, m.CFLSH0, m.YPNM00, m.YPMC00, CAST(NULL AS CHAR(1)) YPZL00, CAST(NULL AS CHAR(1)) SM0000, CAST(NULL AS CHAR(1)) YFSMMC
+  FROM YF_MZCFMX m JOIN YF_MZCF00 c ON c.CFLSH0 = m.CFLSH0;

@@ -98,6 +98,45 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 诊间结算 by the client (YS_SFKQZJJS YX): the address carries the hospital the start signs in to
+        /// and the doctor's practising code; where the patient's fee category may not settle in the
+        /// clinic (YS_BYXSYZJJSDFBBHC), the refusal names it.
+        /// </summary>
+        [Fact]
+        public void SettlementAddressCarriesTheHospitalAndTheDoctorsCode()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jallaliaCbjsClient");
+            string log = Path.Combine(folder, "Jallalia.Client.log");
+            File.Delete(log);
+            WithParameters(new[] { "YS_SFKQZJJS", "YX", "YS_ZJJSURL", "http://127.0.0.1/zjjs", "YS_ZJJSURLCS", "yyid=:yyid&bkc007=:bkc007", "YS_LRQML0", folder }, delegate
+            {
+                string shown = OtherModules2BackendTests.RunAnswering(delegate
+                {
+                    WithWorkspace("IC10001", delegate (CtrlInpatient workspace)
+                    {
+                        // what the start sets besides the doctor
+                        typeof(CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Program").GetMethod("SignIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                        try
+                        {
+                            Button settle = (Button)workspace.GetType().GetField("btnZjJs", Flags).GetValue(workspace);
+                            settle.PerformClick();
+                            WithParameters(new[] { "YS_BYXSYZJJSDFBBHC", "1" }, settle.PerformClick);
+                        }
+                        finally
+                        {
+                            Com.Obvivio.PubSystem.Common.MedicalSystemCode.AllSystemCode.SYS_Code = "";
+                            SystemUtil.yqxx = null;
+                            SystemUtil.HospitalInfo = new HospitalEntity();
+                        }
+                    });
+                });
+                Assert.Equal("自费费别不允许使用诊间结算！\n", shown);
+            });
+            for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
+            Assert.Contains("\thttp://127.0.0.1/zjjs?unicode=yyid%3d1%26bkc007%3d110110000001001%26", File.ReadAllText(log));
+        }
+
+        /// <summary>
         /// 高值耗材: a scanned barcode is looked up in the consumables trace (IWZGZHC), listed with its
         /// price and stock, and saved as a charge of its own fee item.
         /// </summary>

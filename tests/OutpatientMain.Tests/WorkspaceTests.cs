@@ -390,6 +390,7 @@ namespace OutpatientMain.Tests
                 {
                     AllSystemCode.SYS_Code = "";
                     SystemUtil.yqxx = null;
+                    SystemUtil.HospitalInfo = new HospitalEntity();
                     SystemUtil.giSjghks = 0;
                     SystemUtil.giSjghys = 0;
                 }
