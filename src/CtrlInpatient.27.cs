@@ -340,6 +340,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             XmlDocument doc = new XmlDocument();
 
             ServiceDescription sd = ServiceDescription.Read(stream);
+            stream.Close();
             string classname = className;
             ServiceDescriptionImporter sdi = new ServiceDescriptionImporter();
             sdi.ProtocolName = "Soap";

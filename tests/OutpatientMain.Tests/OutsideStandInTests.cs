@@ -206,7 +206,9 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// Pregnancy-risk alert (J05): for a woman of the alerting department the maternal-child
-        /// service (WSDL loaded at run time) answers with her portrait, which opens.
+        /// service (WSDL loaded at run time) answers with her portrait, which opens; checked again
+        /// after another patient's check it answers again, and a card is read after (the service
+        /// shares the server's address, whose connections the checks give back).
         /// </summary>
         [Fact]
         public void PregnancyRiskPortraitOpensForTheWoman()
@@ -222,9 +224,14 @@ namespace OutpatientMain.Tests
                         WithWorkspace("IC10002", delegate (CtrlInpatient workspace)
                         {
                             CtrlInpatient.ShowRsfx();
+                            Assert.True((bool)workspace.GetType().GetMethod("ReadByCardNo", Flags).Invoke(workspace, new object[] { "IC10001" }));
+                            CtrlInpatient.ShowRsfx();
+                            Assert.True((bool)workspace.GetType().GetMethod("ReadByCardNo", Flags).Invoke(workspace, new object[] { "IC10002" }));
+                            CtrlInpatient.ShowRsfx();
+                            Assert.True((bool)workspace.GetType().GetMethod("ReadByCardNo", Flags).Invoke(workspace, new object[] { "IC10003" }));
                         });
                     });
-                    Assert.Equal("妊娠风险图像\n", shown);
+                    Assert.Equal("妊娠风险图像\n妊娠风险图像\n", shown);
                 });
             }
             finally
