@@ -1257,8 +1257,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // null.
                 DataTable myDt = (DataTable)dgvList.DataSource;
 
-                // Creating the object is the whole print step; the instance is not kept.
+                // The report is shown in its preview form, from which it is printed.
                 fr3Printf fr3Printf_ = new fr3Printf("理疗登记本.frx", myDt);
+                fr3Printf_.StartPosition = FormStartPosition.CenterScreen;
+                fr3Printf_.WindowState = FormWindowState.Maximized;
+                fr3Printf_.ShowDialog();
             }
             catch (Exception ex)
             {

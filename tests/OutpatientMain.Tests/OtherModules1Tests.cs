@@ -335,6 +335,44 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 理疗登记本 打印: the report of the listed orders is shown, with each of them.
+        /// </summary>
+        [Fact]
+        public void PhysiotherapyRegisterPrintShowsTheListedOrders()
+        {
+            SignInWithPatient();
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYHGHH, ZLXMID, SL0000, KDYS00) values (990261, 10001, 'T24990261', 7, 2, 1001), (990262, 10001, 'T24990261', 7, 3, 1001)");
+            string printed = null;
+            try
+            {
+                using (Form form = new Form())
+                using (Timer read = new Timer { Interval = 200 })
+                {
+                    FrmPhysiotherapy register = new FrmPhysiotherapy();
+                    form.Controls.Add(register);
+                    form.Show();
+                    Field<Control>(register, "txtGhh").Text = "T24990261";
+                    Click(register, "btnStatistics_Click");
+                    read.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f.Modal) { printed = f.Controls.Find("previewControl1", true)[0].Controls[0].Text; f.Close(); return; }
+                        }
+                    };
+                    read.Start();
+                    Click(register, "btnDaYin_Click");
+                }
+                Assert.Contains("中频脉冲电治疗×2", printed);
+                Assert.Contains("中频脉冲电治疗×3", printed);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0 in (990261, 990262)");
+            }
+        }
+
+        /// <summary>
         /// 处方发送: the visit's prescriptions are listed with their drugs, and the ticked one is
         /// marked as sent (CLBZ00 1) by the doctor.
         /// </summary>
