@@ -516,6 +516,125 @@ namespace OutpatientMain.Tests
             }
         }
 
+        #region issue 31: 血常规录入, 血常规查询
+
+        /// <summary>
+        /// 血常规录入: where the hospital asks for it (YS_XCGXZ Y, the campus 蔡塘), saving 静脉输液, an item that asks for a
+        /// blood routine, for a patient without a recent lab result opens the entry form; it refuses an empty 白细胞 and
+        /// stores the record entered.
+        /// </summary>
+        [Fact]
+        public void SavingAnItemThatAsksForABloodRoutineStoresTheOneEntered()
+        {
+            ReadCard();
+            // the campus of the signed-in department's hospital, as the start sets it
+            SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Yqmc00 = Convert.ToString(OracleDataAccess.ExecuteDataSet("select YQMC00 from XT_YQIPD0 where YYID00=1").Tables[0].Rows[0][0]) };
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_XCGXZ', 'Y')");
+            cache.SetValue(null, null);
+            string shown = "";
+            bool entered = false, busy = false;
+            using (Form host = new Form { Width = 1400, Height = 800 })
+            using (Timer guard = new Timer { Interval = 300 })
+            {
+                // message boxes are closed; the entry form is confirmed empty first, then filled in
+                guard.Tick += delegate
+                {
+                    foreach (Form f in new ArrayList(Application.OpenForms))
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        if (text != null || !(f is FrmXcg) && f != host)
+                        {
+                            shown += (text == null ? f.GetType().Name : text.GetValue(f)) + ";";
+                            f.Close();
+                        }
+                        else if (f is FrmXcg && !busy)
+                        {
+                            busy = true;
+                            f.BeginInvoke(new Action(delegate
+                            {
+                                if (entered)
+                                {
+                                    Field<Control>(f, "txtBxb").Text = "6.1";
+                                    Field<Control>(f, "txtHxb").Text = "4.5";
+                                    Field<Control>(f, "txtXxb").Text = "210";
+                                    Field<Control>(f, "txtClyy").Text = "本院";
+                                }
+                                entered = true;
+                                Field<Button>(f, "btnQd").PerformClick();
+                                busy = false;
+                            }));
+                        }
+                    }
+                };
+                guard.Start();
+                try
+                {
+                    CheckOperationTreatment screen = new CheckOperationTreatment(3, () => { }, () => { }, (a, b, c) => { }, () => { });
+                    screen.Dock = DockStyle.Fill;
+                    host.Controls.Add(screen);
+                    host.Show();
+                    screen.GetBdlry += () => null;
+                    PickItem(screen, 4);
+                    Assert.True(screen.Save(), shown);
+                    Assert.Equal("白细胞不能为空！;", shown);
+                    DataTable xcg = OracleDataAccess.ExecuteDataSet("select BXB000, HXB000, XXB000, CLYYMC, JLR000 from YS_XCGJL0 where BRID00=10001").Tables[0];
+                    Assert.Equal(1, xcg.Rows.Count);
+                    Assert.Equal(new object[] { "6.1", "4.5", "210", "本院", "1001" }, xcg.Rows[0].ItemArray);
+                }
+                finally
+                {
+                    guard.Stop();
+                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_XCGXZ'");
+                    cache.SetValue(null, null);
+                    SystemUtil.yqxx = null;
+                    OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4)");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 血常规查询 of 本院 records lists one entered in 血常规录入 with the patient's and the recorder's names and the
+        /// date and time it was recorded.
+        /// </summary>
+        [Fact]
+        public void BloodRoutineEnteredHereIsListedWithNamesDateAndTime()
+        {
+            try
+            {
+                using (FrmXcg entry = new FrmXcg("静脉输液"))
+                using (Form host = new Form())
+                {
+                    entry.Show();
+                    Field<Control>(entry, "txtBxb").Text = "6.1";
+                    Field<Control>(entry, "txtHxb").Text = "4.5";
+                    Field<Control>(entry, "txtXxb").Text = "210";
+                    Field<Control>(entry, "txtClyy").Text = "本院";
+                    Field<Button>(entry, "btnQd").PerformClick();
+
+                    CtrlXcgcx screen = new CtrlXcgcx();
+                    host.Controls.Add(screen);
+                    host.Show();
+                    Field<Control>(screen, "txtBrxm").Text = "王小明";
+                    Field<ComboBox>(screen, "cmbSfby").SelectedIndex = 1;
+                    DataGridView grid = Field<DataGridView>(screen, "dgv");
+                    Assert.Equal(1, grid.Rows.Count);
+                    DataGridViewRow row = grid.Rows[0];
+                    Assert.Equal(new object[] { "王小明", "张明", DateTime.Now.ToString("yyyyMMdd") },
+                        new[] { row.Cells["Column5"].Value, row.Cells["Column7"].Value, row.Cells["Column8"].Value });
+                    Assert.Matches("^[0-9]{2}:[0-9]{2}:[0-9]{2}$", Convert.ToString(row.Cells["Column9"].Value));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
+            }
+        }
+
+        #endregion
+
         #region 高值耗材, 项目估价 bundle, the other lab panel (issue 31, points 4-6)
 
         /// <summary>
@@ -527,7 +646,7 @@ namespace OutpatientMain.Tests
             ReadCard();
             com.obvivio.his.model.emr.dto.Xt_yqipd0DTO campus = SystemUtil.yqxx;
             // the campus the host signs in to, whose shelf the stent is on
-            SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Wdwid0 = "1", Yqmc00 = "本部院区", Yyid00 = 1 };
+            SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Wdwid0 = "1", Yqmc00 = "蔡塘", Yyid00 = 1 };
             // the first web-service client under Mono takes this assembly's settings away; that test class makes it first
             System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(OutsideStandInTests).TypeHandle);
             try

@@ -291,6 +291,35 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 体征信息: 新增, 保存, 删除 and 退出 each lie at their own place on the toolbar, and a
+        /// reading is stored by a click on 保存 where it lies.
+        /// </summary>
+        [Fact]
+        public void VitalSignsToolbarShowsItsButtonsSideBySideAndSaves()
+        {
+            SignInWithPatient();
+            try
+            {
+                using (PatientVitalSignsForm form = new PatientVitalSignsForm(990024))
+                using (Timer answer = AnswerBoxes(form, t => { }))
+                {
+                    form.Show();
+                    Control bar = Field<Control>(form, "toolBar");
+                    Func<Button, Control> atPlace = b => bar.GetChildAtPoint(new System.Drawing.Point(b.Left + b.Width / 2, b.Top + b.Height / 2));
+                    Button[] buttons = bar.Controls.OfType<Button>().ToArray();
+                    Assert.Equal("新增|保存|删除|退出", string.Join("|", buttons.Select(b => atPlace(b).Text)));
+                    Field<Control>(form, "txtTw").Text = "36.6";
+                    ((Button)atPlace(buttons[1])).PerformClick();
+                }
+                Assert.Equal(36.6, Convert.ToDouble(OracleDataAccess.ExecuteDataSet("select TW0000 from YS_BRTZXX where BRID00=990024").Tables[0].Rows[0][0]));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRTZXX where BRID00=990024");
+            }
+        }
+
+        /// <summary>
         /// 诊治结束: the visit's list shows its orders.
         /// </summary>
         [Fact]
@@ -331,6 +360,44 @@ namespace OutpatientMain.Tests
             finally
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=990260");
+            }
+        }
+
+        /// <summary>
+        /// 理疗登记本 打印: the report of the listed orders is shown, with each of them.
+        /// </summary>
+        [Fact]
+        public void PhysiotherapyRegisterPrintShowsTheListedOrders()
+        {
+            SignInWithPatient();
+            OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYHGHH, ZLXMID, SL0000, KDYS00) values (990261, 10001, 'T24990261', 7, 2, 1001), (990262, 10001, 'T24990261', 7, 3, 1001)");
+            string printed = null;
+            try
+            {
+                using (Form form = new Form())
+                using (Timer read = new Timer { Interval = 200 })
+                {
+                    FrmPhysiotherapy register = new FrmPhysiotherapy();
+                    form.Controls.Add(register);
+                    form.Show();
+                    Field<Control>(register, "txtGhh").Text = "T24990261";
+                    Click(register, "btnStatistics_Click");
+                    read.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f.Modal) { printed = f.Controls.Find("previewControl1", true)[0].Controls[0].Text; f.Close(); return; }
+                        }
+                    };
+                    read.Start();
+                    Click(register, "btnDaYin_Click");
+                }
+                Assert.Contains("中频脉冲电治疗×2", printed);
+                Assert.Contains("中频脉冲电治疗×3", printed);
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0 in (990261, 990262)");
             }
         }
 
