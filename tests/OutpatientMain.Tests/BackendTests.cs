@@ -194,12 +194,12 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// 发药 (J140, the workspace's button where YS_FYZKSBM names the department): the visit's
-        /// prescriptions, looked up by the visit's GHID00, go to the pharmacy in state 2 (已发药).
+        /// prescriptions (the seed's 50011 and 50012 of 王小明), looked up by the visit's GHID00, go to
+        /// the pharmacy in state 2 (已发药).
         /// </summary>
         [Fact]
         public void DispenseHandsTheVisitsPrescriptionsToThePharmacy()
         {
-            OracleDataAccess.ExecuteNoneQuery("insert into YS_CFXXB0 (CFLSH0, BRID00, GHID00, CFZT00, YFBMBH) values ('990201', 10001, 5001, '0', 201), ('990202', 10001, 5001, '0', NULL)");
             try
             {
                 string shown = OtherModules2BackendTests.RunAnswering(delegate
@@ -216,14 +216,14 @@ namespace OutpatientMain.Tests
                     }
                 });
                 Assert.Equal("", shown);
-                DataTable dt = Rows("select CFZT00, YFBMBH from YS_CFXXB0 where CFLSH0 in ('990201', '990202') order by CFLSH0");
+                DataTable dt = Rows("select CFZT00, YFBMBH from YS_CFXXB0 where CFLSH0 in ('50011', '50012') order by CFLSH0");
                 Assert.Equal("2", dt.Rows[0]["CFZT00"]);
                 Assert.Equal("2", dt.Rows[1]["CFZT00"]);
                 Assert.Equal(201m, dt.Rows[0]["YFBMBH"]);
             }
             finally
             {
-                OracleDataAccess.ExecuteNoneQuery("delete from YS_CFXXB0 where CFLSH0 in ('990201', '990202')");
+                OracleDataAccess.ExecuteNoneQuery("update YS_CFXXB0 set CFZT00 = '0' where CFLSH0 in ('50011', '50012')");
             }
         }
 
