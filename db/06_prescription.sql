@@ -28,3 +28,8 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES ('YS_CFLBYJDYCF', 'Y');
 
 -- the blood-pressure drug (GXYTNB 1), for which YS_XTXYXZ Y asks for a reading on saving
 UPDATE BM_YD0000 SET GXYTNB = '1' WHERE YPNM00 = 2;
+
+-- the patient's prescription lines (PASS 4.0 takes each other prescription's route and frequency from them; the prescription print its notes)
+DROP TABLE IF EXISTS VW_PY_BRCFMX;
+CREATE VIEW VW_PY_BRCFMX AS SELECT h.BRID00, h.CFLSH0, m.CFID00, m.YPNM00, m.YPMC00, m.YPYFMC, m.PCMC00, m.YPZSL0 YPZL00, CAST(NULL AS CHAR(1)) SM0000, m.YFSMID YFSMMC
+  FROM YS_CFXXB0 h JOIN YS_CFMX00 m ON m.CFLSH0 = h.CFLSH0;

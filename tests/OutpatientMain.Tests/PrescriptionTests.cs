@@ -574,5 +574,88 @@ namespace OutpatientMain.Tests
                 screen.DeleteAll();
             }
         }
+
+        /// <summary>
+        /// Prescriptions and med-tech orders (a refund request's line among them) are read back by number from one
+        /// history view. With the two numberings level, as on a fresh database, an order numbered first and then two
+        /// western prescriptions saved: each is bound back with its own line only, and no message is shown.
+        /// </summary>
+        [Fact]
+        public void PrescriptionsSavedAfterAnOrderShowOnlyTheirOwnLines()
+        {
+            Func<string, long> next = seq => Convert.ToInt64(Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select " + seq + ".nextval from dual").Tables[0].Rows[0][0]);
+            long cf = next("SQ_YS_CFXXB0_CFLSH0"), yj = next("SQ_YJ_YW0000_YJDJH0");
+            while (yj < cf) yj = next("SQ_YJ_YW0000_YJDJH0");
+            while (cf < yj && yj - cf < 1000) cf = next("SQ_YS_CFXXB0_CFLSH0");
+            // the refund request's line, numbered as 退费申请 numbers it
+            yj = next("SQ_YJ_YW0000_YJDJH0");
+            Sql("insert into YJ_YW0000 (YJDJH0, BRID00, ZYHGHH, ZLXMID, SL0000, XMZT00) values (" + yj + ", 10001, '" + SystemUtil.dqghxx00.Ghh000 + "', 1, -1, '1')");
+            string shown = "";
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    using (Form host = new Form())
+                    {
+                        WesternMedicine screen = NewWesternScreen(host);
+                        screen.GetBdlry += delegate { return null; };
+                        screen.Bind2(new ArrayList());
+                        TypeDrug(screen.dgvXcy, "AMXLJN");
+                        using (CloseMessages(text => shown += text))
+                        {
+                            Assert.True(screen.Save());
+                            screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
+                        }
+                        Assert.Equal(new[] { "阿莫西林胶囊" }, screen.dgvXcy.Rows.Cast<DataGridViewRow>().Where(r => r.Cells["YPNM00"].Value != null).Select(r => Convert.ToString(r.Cells["YPMC00"].Value)));
+                        screen.DeleteAll();
+                    }
+                }
+            }
+            finally
+            {
+                Sql("delete from YJ_YW0000 where YJDJH0 = " + yj);
+            }
+            Assert.Equal("", shown);
+        }
+
+        /// <summary>
+        /// PASS 4.0 switched on (YS_PASSXTBB 4.0, the engine YS_SFSYPASSXT Y): the patient already has the seed's
+        /// prescriptions of the day, whose routes and frequencies the review reads from VW_PY_BRCFMX. A western save
+        /// is reviewed through the engine (its line stored with the warning level it gave, MKJSD0 0), with no message.
+        /// </summary>
+        [Fact]
+        public void SecondPrescriptionOfTheDayIsReviewedByPass4()
+        {
+            SystemUtil.GetSystemParameter("YS_PASSXTBB");
+            var cache = (System.Collections.Generic.Dictionary<string, string>)typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            FieldInfo pass = typeof(Com.Obvivio.OutpatientEMR.OutpatientMain.Constants.ParamConstant).GetField("YS_SFSYPASSXT");
+            object was = pass.GetValue(null);
+            string shown = "";
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.GetBdlry += delegate { return null; };
+                screen.Bind2(new ArrayList());
+                TypeDrug(screen.dgvXcy, "AMXLJN");
+                cache["YS_PASSXTBB"] = "4.0";
+                pass.SetValue(null, "Y");
+                try
+                {
+                    using (CloseMessages(text => shown += text))
+                    {
+                        Assert.True(screen.Save());
+                    }
+                }
+                finally
+                {
+                    cache["YS_PASSXTBB"] = "0";
+                    pass.SetValue(null, was);
+                }
+                Assert.Equal("", shown);
+                Assert.Equal("0", Convert.ToString(Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select MKJSD0 from YS_CFMX00 where CFLSH0 = '" + screen.cflsh + "'").Tables[0].Rows[0][0]));
+                screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
+                screen.DeleteAll();
+            }
+        }
     }
 }
