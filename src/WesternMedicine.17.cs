@@ -214,7 +214,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         inputTsbz.Tag = v.Tsbzbh;
                     }
                 }
-                Quote(list);
+                // 绑定找到的处方，明细行带上处方明细ID（CFID00），计生药品处方笺等按行取数
+                Bind2(list);
                 // The serial number is stored only after a successful find, so a "no record"
                 // result leaves the position unchanged.
                 cflsh = cflsh0;

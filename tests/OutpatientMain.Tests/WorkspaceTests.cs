@@ -330,29 +330,65 @@ namespace OutpatientMain.Tests
         {
             WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
             {
-                var western = (WesternMedicine)typeof(CtrlInpatient).GetField("westernMedicine_xy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
-                var tabs = (DevComponents.DotNetBar.TabControl)typeof(CtrlInpatient).GetField("tabControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
-                foreach (DevComponents.DotNetBar.TabItem tab in tabs.Tabs) if (tab.Tag == western) tabs.SelectedTab = tab;
-                DataRow drug = OracleDataAccess.ExecuteDataSet("select * from VW_YS_FDMYPSR_MZDZBL where YPNM00 = 2104").Tables[0].Rows[0];
-                System.Collections.Hashtable picked = new System.Collections.Hashtable();
-                foreach (DataColumn c in drug.Table.Columns) picked[c.ColumnName.ToUpper()] = drug[c] == DBNull.Value ? null : drug[c];
+                WesternMedicine western = SaveFamilyPlanningDrug(workspace);
                 DataGridView grid = western.dgvXcy;
-                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
-                grid.BeginEdit(true);
-                western.RefleshDrug(picked);
-                grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
-                grid.CurrentCell.Value = "1";
-
-                workspace.Save();
                 Assert.NotNull(grid.Rows[0].Cells["CFID00"].Value);
-                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
-                typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
-                Application.DoEvents();
-                FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
-                Assert.Contains("左炔诺孕酮片", slip.yznr00);
-                slip.Close();
+                OpenSlipOfTheFirstLine(western);
                 western.DeleteAll();
             });
+        }
+
+        /// <summary>
+        /// 计生药品处方笺 after 上一方: the western tab, cleared after the family-planning drug was saved, brings the
+        /// saved prescription back, and the slip of its drug opens with its line.
+        /// </summary>
+        [Fact]
+        public void FamilyPlanningSlipOpensAfterPreviousPrescription()
+        {
+            WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+            {
+                WesternMedicine western = SaveFamilyPlanningDrug(workspace);
+                western.Clear();
+                typeof(CtrlInpatient).GetMethod("btnSyf_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                Assert.Equal("左炔诺孕酮片", Convert.ToString(western.dgvXcy.Rows[0].Cells["YPMC00"].Value));
+                OpenSlipOfTheFirstLine(western);
+                western.DeleteAll();
+            });
+        }
+
+        /// <summary>
+        /// Enters the seed's family-planning drug (2104) on the workspace's western tab and saves with 保存.
+        /// </summary>
+        private static WesternMedicine SaveFamilyPlanningDrug(CtrlInpatient workspace)
+        {
+            var western = (WesternMedicine)typeof(CtrlInpatient).GetField("westernMedicine_xy", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+            var tabs = (DevComponents.DotNetBar.TabControl)typeof(CtrlInpatient).GetField("tabControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(workspace);
+            foreach (DevComponents.DotNetBar.TabItem tab in tabs.Tabs) if (tab.Tag == western) tabs.SelectedTab = tab;
+            DataRow drug = OracleDataAccess.ExecuteDataSet("select * from VW_YS_FDMYPSR_MZDZBL where YPNM00 = 2104").Tables[0].Rows[0];
+            System.Collections.Hashtable picked = new System.Collections.Hashtable();
+            foreach (DataColumn c in drug.Table.Columns) picked[c.ColumnName.ToUpper()] = drug[c] == DBNull.Value ? null : drug[c];
+            DataGridView grid = western.dgvXcy;
+            grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+            grid.BeginEdit(true);
+            western.RefleshDrug(picked);
+            grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
+            grid.CurrentCell.Value = "1";
+
+            workspace.Save();
+            return western;
+        }
+
+        /// <summary>
+        /// The first line's 计生药品处方笺 menu: the slip opens with the family-planning drug.
+        /// </summary>
+        private static void OpenSlipOfTheFirstLine(WesternMedicine western)
+        {
+            western.dgvXcy.CurrentCell = western.dgvXcy.Rows[0].Cells["YPMC00"];
+            typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
+            Assert.Contains("左炔诺孕酮片", slip.yznr00);
+            slip.Close();
         }
 
         /// <summary>
