@@ -476,6 +476,8 @@ namespace OutpatientMain.Tests
             {
                 SystemUtil.patient = new com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO { Brid00 = 990024 };
                 SystemUtil.setGhxx(new com.obvivio.his.model.emr.ext.Vw_ys_yxgh00ExtDTO { Ghh000 = "T24" + id });
+                // this patient was never shown in the workspace: no totals of an earlier test's patient for 诊结 to read
+                SystemUtil.zj_fbbh00 = null;
                 body();
             }
             finally
