@@ -102,14 +102,9 @@ namespace Com.Obvivio.PubSystem.Common.Handler
         internal static void AddFees(long yjdjh0, object zlxmid, object sl0000, object czy000, object czyks0, object sfxmid = null)
         {
             DtoTableHandler.Execute("update YJ_YW0000 set LBBH00=(select LBBH00 from BM_ZLZD00 where ZLXMID=:ZLXMID) where YJDJH0=:YJDJH0", "ZLXMID", zlxmid, "YJDJH0", yjdjh0);
-            if (sfxmid != null)
-            {
-                DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, SFXMID, :SL0000, XMMC00, :CZY000, :CZYKS0 from BM_YYSFXM where SFXMID = :SFXMID",
-                    "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, "SFXMID", sfxmid);
-                return;
-            }
-            DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID",
-                "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, "ZLXMID", zlxmid);
+            string from = sfxmid != null ? "BM_YYSFXM s where s.SFXMID = :SFXMID" : "XT_ZLSFGX x join BM_YYSFXM s on s.SFXMID = x.SFXMID where x.ZLXMID = :ZLXMID";
+            DtoTableHandler.Execute("insert into YJ_YWJJ00 (ID0000, YJDJH0, SFXMID, SL0000, XMMC00, CZY000, CZYKS0) select SQ_YJ_YWJJ00_ID0000.NEXTVAL, :YJDJH0, s.SFXMID, :SL0000, s.XMMC00, :CZY000, :CZYKS0 from " + from,
+                "YJDJH0", yjdjh0, "SL0000", sl0000, "CZY000", czy000, "CZYKS0", czyks0, sfxmid != null ? "SFXMID" : "ZLXMID", sfxmid ?? zlxmid);
         }
 
         private static bool IsUncharged(object xmzt00)
