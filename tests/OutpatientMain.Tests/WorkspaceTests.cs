@@ -331,7 +331,7 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// 计生药品处方笺: after 保存 the western tab holds the saved lines, and the slip of the family-planning
-        /// drug opens with its line.
+        /// drug opens with its line; so it does for the new prescription that 上一方 quotes from it, once saved.
         /// </summary>
         [Fact]
         public void SavedFamilyPlanningDrugOpensItsSlip()
@@ -359,6 +359,24 @@ namespace OutpatientMain.Tests
                 FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
                 Assert.Contains("左炔诺孕酮片", slip.yznr00);
                 slip.Close();
+
+                // 上一方 quotes the saved prescription as a new, unsaved one; once that is saved its slip opens.
+                System.Collections.ArrayList saved = western.listXy;
+                object savedCfid = grid.Rows[0].Cells["CFID00"].Value;
+                western.Clear();
+                western.SyfXyf(0);
+                Assert.Equal("左炔诺孕酮片", grid.Rows[0].Cells["YPMC00"].Value);
+                Assert.Null(grid.Rows[0].Cells["CFID00"].Value);
+                workspace.Save();
+                Assert.NotEqual(Convert.ToString(savedCfid), Convert.ToString(grid.Rows[0].Cells["CFID00"].Value));
+                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
+                Application.DoEvents();
+                slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
+                Assert.Contains("左炔诺孕酮片", slip.yznr00);
+                slip.Close();
+                western.DeleteAll();
+                western.Bind2(saved);
                 western.DeleteAll();
             });
         }
