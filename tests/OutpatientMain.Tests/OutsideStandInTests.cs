@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -79,22 +80,11 @@ namespace OutpatientMain.Tests
         [Fact]
         public void EnrolmentAddressIsHandedToTheOutsideClient()
         {
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jallaliaCbjsClient");
-            string log = Path.Combine(folder, "Jallalia.Client.log");
-            File.Delete(log);
-            WithParameters(new[] { "YS_SFKQZJJD", "YX", "YS_ZJJDURL", "http://127.0.0.1/zjjd", "YS_ZJJDURLCS", "cardType=:cardType", "YS_LRQML0", folder }, delegate
+            string log = OutsideClientLog(new[] { "YS_SFKQZJJD", "YX", "YS_ZJJDURL", "http://127.0.0.1/zjjd", "YS_ZJJDURLCS", "cardType=:cardType" }, "", delegate (CtrlInpatient workspace)
             {
-                string shown = OtherModules2BackendTests.RunAnswering(delegate
-                {
-                    WithWorkspace("IC10001", delegate (CtrlInpatient workspace)
-                    {
-                        ((Button)workspace.GetType().GetField("btnZjjd", Flags).GetValue(workspace)).PerformClick();
-                    });
-                });
-                Assert.Equal("", shown);
+                ((Button)workspace.GetType().GetField("btnZjjd", Flags).GetValue(workspace)).PerformClick();
             });
-            for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
-            Assert.Contains("\thttp://127.0.0.1/zjjd?unicode=cardType%3d01", File.ReadAllText(log));
+            Assert.Contains("\thttp://127.0.0.1/zjjd?unicode=cardType%3d01", log);
         }
 
         /// <summary>
@@ -105,35 +95,24 @@ namespace OutpatientMain.Tests
         [Fact]
         public void SettlementAddressCarriesTheHospitalAndTheDoctorsCode()
         {
-            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jallaliaCbjsClient");
-            string log = Path.Combine(folder, "Jallalia.Client.log");
-            File.Delete(log);
-            WithParameters(new[] { "YS_SFKQZJJS", "YX", "YS_ZJJSURL", "http://127.0.0.1/zjjs", "YS_ZJJSURLCS", "yyid=:yyid&bkc007=:bkc007", "YS_LRQML0", folder }, delegate
+            string log = OutsideClientLog(new[] { "YS_SFKQZJJS", "YX", "YS_ZJJSURL", "http://127.0.0.1/zjjs", "YS_ZJJSURLCS", "yyid=:yyid&bkc007=:bkc007" }, "自费费别不允许使用诊间结算！\n", delegate (CtrlInpatient workspace)
             {
-                string shown = OtherModules2BackendTests.RunAnswering(delegate
+                // what the start sets besides the doctor
+                typeof(CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Program").GetMethod("SignIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                try
                 {
-                    WithWorkspace("IC10001", delegate (CtrlInpatient workspace)
-                    {
-                        // what the start sets besides the doctor
-                        typeof(CtrlInpatient).Assembly.GetType("Com.Obvivio.OutpatientEMR.OutpatientMain.Program").GetMethod("SignIn", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-                        try
-                        {
-                            Button settle = (Button)workspace.GetType().GetField("btnZjJs", Flags).GetValue(workspace);
-                            settle.PerformClick();
-                            WithParameters(new[] { "YS_BYXSYZJJSDFBBHC", "1" }, settle.PerformClick);
-                        }
-                        finally
-                        {
-                            Com.Obvivio.PubSystem.Common.MedicalSystemCode.AllSystemCode.SYS_Code = "";
-                            SystemUtil.yqxx = null;
-                            SystemUtil.HospitalInfo = new HospitalEntity();
-                        }
-                    });
-                });
-                Assert.Equal("自费费别不允许使用诊间结算！\n", shown);
+                    Button settle = (Button)workspace.GetType().GetField("btnZjJs", Flags).GetValue(workspace);
+                    settle.PerformClick();
+                    WithParameters(new[] { "YS_BYXSYZJJSDFBBHC", "1" }, settle.PerformClick);
+                }
+                finally
+                {
+                    Com.Obvivio.PubSystem.Common.MedicalSystemCode.AllSystemCode.SYS_Code = "";
+                    SystemUtil.yqxx = null;
+                    SystemUtil.HospitalInfo = new HospitalEntity();
+                }
             });
-            for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
-            Assert.Contains("\thttp://127.0.0.1/zjjs?unicode=yyid%3d1%26bkc007%3d110110000001001%26", File.ReadAllText(log));
+            Assert.Contains("\thttp://127.0.0.1/zjjs?unicode=yyid%3d1%26bkc007%3d110110000001001%26", log);
         }
 
         /// <summary>
@@ -289,6 +268,23 @@ namespace OutpatientMain.Tests
         /// Runs body with the system parameters (name, value, ...) set, as the hospital would switch
         /// a job on, and puts back what the seed held after.
         /// </summary>
+        /// <summary>
+        /// With the parameters given and YS_LRQML0 naming the outside client's folder, runs body on
+        /// IC10001's workspace; the boxes shown must be those expected. Answers what the client logged.
+        /// </summary>
+        private static string OutsideClientLog(string[] parameters, string shownExpected, Action<CtrlInpatient> body)
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "jallaliaCbjsClient");
+            string log = Path.Combine(folder, "Jallalia.Client.log");
+            File.Delete(log);
+            WithParameters(parameters.Concat(new[] { "YS_LRQML0", folder }).ToArray(), delegate
+            {
+                Assert.Equal(shownExpected, OtherModules2BackendTests.RunAnswering(delegate { WithWorkspace("IC10001", body); }));
+            });
+            for (int i = 0; i < 100 && !File.Exists(log); i++) Thread.Sleep(100);
+            return File.ReadAllText(log);
+        }
+
         private static void WithParameters(string[] pairs, Action body)
         {
             FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);

@@ -351,14 +351,19 @@ namespace OutpatientMain.Tests
                 grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
                 grid.CurrentCell.Value = "1";
 
+                void SlipOpensWithTheDrug()
+                {
+                    grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                    typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
+                    Application.DoEvents();
+                    FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
+                    Assert.Contains("左炔诺孕酮片", slip.yznr00);
+                    slip.Close();
+                }
+
                 workspace.Save();
                 Assert.NotNull(grid.Rows[0].Cells["CFID00"].Value);
-                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
-                typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
-                Application.DoEvents();
-                FrmFamilyPlanning slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
-                Assert.Contains("左炔诺孕酮片", slip.yznr00);
-                slip.Close();
+                SlipOpensWithTheDrug();
 
                 // 上一方 quotes the saved prescription as a new, unsaved one; once that is saved its slip opens.
                 System.Collections.ArrayList saved = western.listXy;
@@ -369,12 +374,7 @@ namespace OutpatientMain.Tests
                 Assert.Null(grid.Rows[0].Cells["CFID00"].Value);
                 workspace.Save();
                 Assert.NotEqual(Convert.ToString(savedCfid), Convert.ToString(grid.Rows[0].Cells["CFID00"].Value));
-                grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
-                typeof(WesternMedicine).GetMethod("menuJsypcfj_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(western, new object[] { null, EventArgs.Empty });
-                Application.DoEvents();
-                slip = CopyOpenForms().OfType<FrmFamilyPlanning>().Single();
-                Assert.Contains("左炔诺孕酮片", slip.yznr00);
-                slip.Close();
+                SlipOpensWithTheDrug();
                 western.DeleteAll();
                 western.Bind2(saved);
                 western.DeleteAll();
