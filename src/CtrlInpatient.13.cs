@@ -553,7 +553,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// 按当前病人和当前挂号信息保存挂号，连同挂号窗体录入的诊断；失败时提示并清空挂号信息
+        /// 按当前病人和当前挂号信息保存挂号，连同挂号窗体录入的诊断，当前挂号取保存所得的挂号ID；失败时提示并清空挂号信息
         /// </summary>
         public bool ghSave()
         {
@@ -603,7 +603,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             znew.Fpxh00 = "0";
             try
             {
-                new Ghhandler().SaveAllWithGh(SystemUtil.zdxxListTosave, znew, new SpyssavebslExtDTO());
+                Sf_brxxb0DTO saved = new Ghhandler().SaveAllWithGh(SystemUtil.zdxxListTosave, znew, new SpyssavebslExtDTO());
+                SystemUtil.dqghxx00.Ghid00 = saved.Ghid00;
+                SystemUtil.patient.Ghid00 = saved.Ghid00;
             }
             catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException fse)
             {

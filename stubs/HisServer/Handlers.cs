@@ -632,7 +632,8 @@ namespace HisServer
 
         /// <summary>
         /// Registration save (SpsfbrghprdExtDTO): a new SF_BRXXB0 row (GHID00, GHH000 from their
-        /// sequences when not given) and its queue row SF_HZBR00 for the registered doctor/department.
+        /// sequences when not given), saved (SFBC00 1) with no prescription amount yet, and its
+        /// queue row SF_HZBR00 (number and its name "n号") for the registered doctor/department.
         /// </summary>
         static JObject RegistrationSave(Call call)
         {
@@ -658,7 +659,8 @@ namespace HisServer
                 ["GHID00"] = ghid, ["GHH000"] = ghh, ["BRID00"] = brid, ["BRBLH0"] = Get(m, "BRBLH0"), ["XM0000"] = name, ["GHKS00"] = ks, ["JZKS00"] = ks,
                 ["GHLB00"] = ghlb, ["JZYS00"] = ys, ["JZYSXM"] = Get(m, "JZYSXM") ?? Get(m, "GHYXM0"),
                 ["GHRQ00"] = Get(m, "GHRQ00") ?? Today("yyyyMMdd"), ["GHSJ00"] = Get(m, "JZSJ00") ?? Today("HH:mm:ss"),
-                ["THBZ00"] = "1", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00")
+                ["THBZ00"] = "1", ["SFCZ00"] = Get(m, "SFCZ00") ?? "0", ["GHJE00"] = Get(m, "GHFJE0") ?? Get(m, "ZFJE00"),
+                ["SFBC00"] = 1, ["ZCFJE0"] = 0
             };
             List<string> cols = Db.Columns(call.Conn, call.Tx, "SF_BRXXB0");
             Services.Insert(call, "SF_BRXXB0", cols, row.Where(r => r.Value != null).ToDictionary(r => r.Key, r => r.Value));
@@ -670,8 +672,8 @@ namespace HisServer
                 new Dictionary<string, object> { ["d"] = row["GHRQ00"], ["k"] = ks });
             string seq = Convert.ToString(Db.Number(next), CultureInfo.InvariantCulture);
             Db.Execute(call.Conn, call.Tx,
-                "INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, DLXH00, ID0000, GHHBID) VALUES (@g, @b, @k, @y, @d, '0', @n, @n, @i, @h)",
-                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["i"] = ghid, ["h"] = ghhbid });
+                "INSERT INTO SF_HZBR00 (GHH000, BRID00, GHKS00, GHYS00, HZQSRQ, HZZT00, HZXH00, HZXHMC, DLXH00, ID0000, GHHBID) VALUES (@g, @b, @k, @y, @d, '0', @n, @m, @n, @i, @h)",
+                new Dictionary<string, object> { ["g"] = ghh, ["b"] = brid, ["k"] = ks, ["y"] = ys, ["d"] = row["GHRQ00"], ["n"] = seq, ["m"] = seq + "号", ["i"] = ghid, ["h"] = ghhbid });
             dto["Ghid00"] = JToken.FromObject(ghid);
             dto["Ghh000"] = JToken.FromObject(ghh);
             return new JObject { ["resultKind"] = "object", ["result"] = dto };
@@ -693,7 +695,7 @@ namespace HisServer
 
         /// <summary>
         /// OE_BACK_BRGH00_00031: the registration (as RegistrationSave), its diagnoses (YS_BRZDXX,
-        /// tied to the new GHID00) and special-disease record in one transaction; returns the
+        /// tied to the new GHID00 and the patient) and special-disease record in one transaction; returns the
         /// registration row (Sf_brxxb0DTO), the doctor's outlet wdwbh0 and the available balance.
         /// </summary>
         static JObject RegistrationSaveAll(Call call)
@@ -708,6 +710,7 @@ namespace HisServer
                     Dictionary<string, object> z = Services.Example(item as JObject);
                     z["GHID00"] = r["GHID00"];
                     z["GHH000"] = r["GHH000"];
+                    z["BRID00"] = r["BRID00"];
                     Services.Insert(call, "YS_BRZDXX", Db.Columns(call.Conn, call.Tx, "YS_BRZDXX"), z);
                 }
             }

@@ -468,10 +468,60 @@ namespace OutpatientMain.Tests
         [Fact]
         public void PatientRegisteredAtTheWorkstationIsFoundAgainByCard()
         {
-            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体录入两条西医诊断后确认），F3 保存挂号，再读卡即为本次挂号，诊断随之显示
+            // 病人 10003 的挂号已退：读卡时为其挂号（挂号窗体录入两条西医诊断后确认），F3 保存挂号，再读卡即为本次挂号，诊断随之显示；
+            // 挂号已保存，再次保存不重存挂号，费用合计有值，诊断属该病人，候诊序号有名称
+            RegisterAtTheWorkstation("10003", delegate (CtrlInpatient workspace)
+            {
+                string ghh000 = SystemUtil.dqghxx00.Ghh000;
+                workspace.Save();
+                Assert.True(Read(workspace, "IC10003"));
+                Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
+                DataGridView zd = (DataGridView)Control<System.Windows.Forms.Control>(workspace, "ctrlDiagnoses").Controls[0];
+                Assert.Equal(new[] { "高血压病（原发性）", "2型糖尿病" }, zd.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["Zdmc00"].Value)));
+                Assert.True(SystemUtil.dqghxx00.Sfbc00);
+                Assert.NotNull(SystemUtil.dqghxx00.Zcfje0 + SystemUtil.dqghxx00.Ghje00);
+                workspace.Save();
+                Func<string, long> count = sql => Convert.ToInt64(OracleDataAccess.ExecuteDataSet(sql, new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0]);
+                Assert.Equal(1L, count("select count(*) from SF_BRXXB0 where GHH000=:ghh000"));
+                Assert.Equal(2L, count("select count(*) from YS_BRZDXX z join SF_BRXXB0 g on g.GHID00=z.GHID00 and g.BRID00=z.BRID00 where g.GHH000=:ghh000"));
+                Assert.Equal(1L, count("select count(*) from SF_HZBR00 where GHH000=:ghh000 and HZXHMC=concat(HZXH00, '号')"));
+            });
+        }
+
+        [Fact]
+        public void RegistrationSavedImmediatelyBecomesTheCurrentVisit()
+        {
+            // 挂号即时保存（MZYS_GHZJBC Y）：确认挂号即存，当前挂号取所存挂号的 ID，再读卡即为本次挂号
+            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
+            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('MZYS_GHZJBC', 'Y')");
+            cache.SetValue(null, null);
+            try
+            {
+                RegisterAtTheWorkstation("10004", delegate (CtrlInpatient workspace)
+                {
+                    string ghh000 = SystemUtil.dqghxx00.Ghh000;
+                    Assert.Equal(OracleDataAccess.ExecuteDataSet("select GHID00 from SF_BRXXB0 where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", ghh000) }).Tables[0].Rows[0][0].ToString(),
+                        Convert.ToString(SystemUtil.dqghxx00.Ghid00));
+                    Assert.True(Read(workspace, "IC10004"));
+                    Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='MZYS_GHZJBC'");
+                cache.SetValue(null, null);
+            }
+        }
+
+        /// <summary>
+        /// 病人 100nn 当日的种子挂号（若有）先退：工作台读卡，为其挂号（挂号窗体录入两条西医诊断后确认），再交 body；只弹出挂号询问与挂号窗体。事后删去新挂号，恢复原挂号
+        /// </summary>
+        private static void RegisterAtTheWorkstation(string brid, Action<CtrlInpatient> body)
+        {
             string today = DateTime.Now.ToString("yyyyMMdd");
+            OracleParameter[] seeded = { new OracleParameter(":brid00", brid), new OracleParameter(":ghh000", today + "000" + brid.Substring(4)) };
             OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='0', THRQ00=:thrq00 where GHH000=:ghh000",
-                new OracleParameter[] { new OracleParameter(":thrq00", today), new OracleParameter(":ghh000", today + "0003") });
+                new OracleParameter[] { new OracleParameter(":thrq00", today), seeded[1] });
             try
             {
                 List<string> boxes = InWorkspace(delegate (Form f)
@@ -491,22 +541,17 @@ namespace OutpatientMain.Tests
                     return true;
                 }, delegate (CtrlInpatient workspace)
                 {
-                    Read(workspace, "IC10003");
-                    string ghh000 = SystemUtil.dqghxx00.Ghh000;
-                    workspace.Save();
-                    Assert.True(Read(workspace, "IC10003"));
-                    Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
-                    DataGridView zd = (DataGridView)Control<System.Windows.Forms.Control>(workspace, "ctrlDiagnoses").Controls[0];
-                    Assert.Equal(new[] { "高血压病（原发性）", "2型糖尿病" }, zd.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["Zdmc00"].Value)));
+                    Read(workspace, "IC" + brid);
+                    body(workspace);
                 });
                 Assert.Equal(new[] { "病人未挂号，是否要为病人挂号？", "挂号" }, boxes);
             }
             finally
             {
-                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRZDXX where GHID00 in (select GHID00 from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000)", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
-                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
-                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=10003 and GHH000<>:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
-                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { new OracleParameter(":ghh000", today + "0003") });
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRZDXX where GHID00 in (select GHID00 from SF_BRXXB0 where BRID00=:brid00 and GHH000<>:ghh000)", seeded);
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_HZBR00 where BRID00=:brid00 and GHH000<>:ghh000", seeded);
+                OracleDataAccess.ExecuteNoneQuery("delete from SF_BRXXB0 where BRID00=:brid00 and GHH000<>:ghh000", seeded);
+                OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set THBZ00='1', THRQ00=null where GHH000=:ghh000", new OracleParameter[] { seeded[1] });
             }
         }
 
