@@ -469,7 +469,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// A system parameter set for the body (XT_XTCS00), the cache cleared before and after
         /// </summary>
-        private static void WithParameter(string name, string value, Action body)
+        internal static void WithParameter(string name, string value, Action body)
         {
             FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
             OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('" + name + "', '" + value + "')");

@@ -492,10 +492,7 @@ namespace OutpatientMain.Tests
         public void RegistrationSavedImmediatelyBecomesTheCurrentVisit()
         {
             // 挂号即时保存（MZYS_GHZJBC Y）：确认挂号即存，当前挂号取所存挂号的 ID，再读卡即为本次挂号
-            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
-            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('MZYS_GHZJBC', 'Y')");
-            cache.SetValue(null, null);
-            try
+            MedicalRecordTests.WithParameter("MZYS_GHZJBC", "Y", delegate
             {
                 RegisterAtTheWorkstation("10004", delegate (CtrlInpatient workspace)
                 {
@@ -505,12 +502,7 @@ namespace OutpatientMain.Tests
                     Assert.True(Read(workspace, "IC10004"));
                     Assert.Equal(ghh000, SystemUtil.dqghxx00.Ghh000);
                 });
-            }
-            finally
-            {
-                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='MZYS_GHZJBC'");
-                cache.SetValue(null, null);
-            }
+            });
         }
 
         /// <summary>
