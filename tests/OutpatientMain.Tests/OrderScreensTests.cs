@@ -529,70 +529,68 @@ namespace OutpatientMain.Tests
             ReadCard();
             // the campus of the signed-in department's hospital, as the start sets it
             SystemUtil.yqxx = new com.obvivio.his.model.emr.dto.Xt_yqipd0DTO { Yqmc00 = Convert.ToString(OracleDataAccess.ExecuteDataSet("select YQMC00 from XT_YQIPD0 where YYID00=1").Tables[0].Rows[0][0]) };
-            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
-            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_XCGXZ', 'Y')");
-            cache.SetValue(null, null);
-            string shown = "";
-            bool entered = false, busy = false;
-            using (Form host = new Form { Width = 1400, Height = 800 })
-            using (Timer guard = new Timer { Interval = 300 })
+            MedicalRecordTests.WithParameter("YS_XCGXZ", "Y", delegate
             {
-                // message boxes are closed; the entry form is confirmed empty first, then filled in
-                guard.Tick += delegate
+                string shown = "";
+                bool entered = false, busy = false;
+                using (Form host = new Form { Width = 1400, Height = 800 })
+                using (Timer guard = new Timer { Interval = 300 })
                 {
-                    foreach (Form f in new ArrayList(Application.OpenForms))
+                    // message boxes are closed; the entry form is confirmed empty first, then filled in
+                    guard.Tick += delegate
                     {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        if (text != null || !(f is FrmXcg) && f != host)
+                        foreach (Form f in new ArrayList(Application.OpenForms))
                         {
-                            shown += (text == null ? f.GetType().Name : text.GetValue(f)) + ";";
-                            f.Close();
-                        }
-                        else if (f is FrmXcg && !busy)
-                        {
-                            busy = true;
-                            f.BeginInvoke(new Action(delegate
+                            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            if (text != null || !(f is FrmXcg) && f != host)
                             {
-                                if (entered)
+                                shown += (text == null ? f.GetType().Name : text.GetValue(f)) + ";";
+                                f.Close();
+                            }
+                            else if (f is FrmXcg && !busy)
+                            {
+                                busy = true;
+                                f.BeginInvoke(new Action(delegate
                                 {
-                                    Field<Control>(f, "txtBxb").Text = "6.1";
-                                    Field<Control>(f, "txtHxb").Text = "4.5";
-                                    Field<Control>(f, "txtXxb").Text = "210";
-                                    Field<Control>(f, "txtClyy").Text = "本院";
-                                }
-                                entered = true;
-                                Field<Button>(f, "btnQd").PerformClick();
-                                busy = false;
-                            }));
+                                    if (entered)
+                                    {
+                                        Field<Control>(f, "txtBxb").Text = "6.1";
+                                        Field<Control>(f, "txtHxb").Text = "4.5";
+                                        Field<Control>(f, "txtXxb").Text = "210";
+                                        Field<Control>(f, "txtClyy").Text = "本院";
+                                    }
+                                    entered = true;
+                                    Field<Button>(f, "btnQd").PerformClick();
+                                    busy = false;
+                                }));
+                            }
                         }
+                    };
+                    guard.Start();
+                    try
+                    {
+                        CheckOperationTreatment screen = new CheckOperationTreatment(3, () => { }, () => { }, (a, b, c) => { }, () => { });
+                        screen.Dock = DockStyle.Fill;
+                        host.Controls.Add(screen);
+                        host.Show();
+                        screen.GetBdlry += () => null;
+                        PickItem(screen, 4);
+                        Assert.True(screen.Save(), shown);
+                        Assert.Equal("白细胞不能为空！;", shown);
+                        DataTable xcg = OracleDataAccess.ExecuteDataSet("select BXB000, HXB000, XXB000, CLYYMC, JLR000 from YS_XCGJL0 where BRID00=10001").Tables[0];
+                        Assert.Equal(1, xcg.Rows.Count);
+                        Assert.Equal(new object[] { "6.1", "4.5", "210", "本院", "1001" }, xcg.Rows[0].ItemArray);
                     }
-                };
-                guard.Start();
-                try
-                {
-                    CheckOperationTreatment screen = new CheckOperationTreatment(3, () => { }, () => { }, (a, b, c) => { }, () => { });
-                    screen.Dock = DockStyle.Fill;
-                    host.Controls.Add(screen);
-                    host.Show();
-                    screen.GetBdlry += () => null;
-                    PickItem(screen, 4);
-                    Assert.True(screen.Save(), shown);
-                    Assert.Equal("白细胞不能为空！;", shown);
-                    DataTable xcg = OracleDataAccess.ExecuteDataSet("select BXB000, HXB000, XXB000, CLYYMC, JLR000 from YS_XCGJL0 where BRID00=10001").Tables[0];
-                    Assert.Equal(1, xcg.Rows.Count);
-                    Assert.Equal(new object[] { "6.1", "4.5", "210", "本院", "1001" }, xcg.Rows[0].ItemArray);
+                    finally
+                    {
+                        guard.Stop();
+                        SystemUtil.yqxx = null;
+                        OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
+                        OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4)");
+                        OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4");
+                    }
                 }
-                finally
-                {
-                    guard.Stop();
-                    OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_XCGXZ'");
-                    cache.SetValue(null, null);
-                    SystemUtil.yqxx = null;
-                    OracleDataAccess.ExecuteNoneQuery("delete from YS_XCGJL0 where BRID00=10001");
-                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4)");
-                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=4");
-                }
-            }
+            });
         }
 
         /// <summary>
@@ -698,41 +696,39 @@ namespace OutpatientMain.Tests
         public void PricedBundleIsListedInTheVisit()
         {
             ReadCard();
-            FieldInfo cache = typeof(SystemUtil).GetField("xtcs", BindingFlags.NonPublic | BindingFlags.Static);
-            OracleDataAccess.ExecuteNoneQuery("insert into XT_XTCS00 (NAME00, VALUE0) values ('YS_SFXMKQYY', 'Y')");
             OracleDataAccess.ExecuteNoneQuery("insert into YJ_YW0000 (YJDJH0, BRID00, ZYGHID, ZYHGHH, ZLXMID, ZLXMJC, SL0000, ZJE000, XMZT00, LBBH00) values (900004, 10001, 5001, '" + SystemUtil.dqghxx00.Ghh000 + "', 4, '静脉输液', 1, 8, '0', 1)");
-            cache.SetValue(null, null);
             string shown = "";
             try
             {
-                using (ProjectPricing form = new ProjectPricing(900004, 0))
-                using (Timer guard = CloseDialogs(form, t => shown += t))
+                MedicalRecordTests.WithParameter("YS_SFXMKQYY", "Y", delegate
                 {
-                    form.Show();
-                    Call(form, "btnAdd_Click", null, EventArgs.Empty);
-                    Field<DataGridView>(form, "dgvList").BeginEdit(true);
-                    Hashtable picked = Field<Hashtable>(form, "returnhash");
-                    picked["XMMC00"] = "静脉输液";
-                    picked["SFXMID"] = 4;
-                    Call(form, "selectBox1_OnValueChanged", null, EventArgs.Empty);
-                    Call(form, "buttonX2_Click", null, EventArgs.Empty);
-                    guard.Stop();
-                    Assert.Equal("提示", shown);
-                    long bundle = (long)Assert.Single(form.listYjdjh);
-                    bool listed = false;
-                    foreach (Vw_ys_yjcfhistory_mzdzblDTO d in new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, null, null, null))
+                    using (ProjectPricing form = new ProjectPricing(900004, 0))
+                    using (Timer guard = CloseDialogs(form, t => shown += t))
                     {
-                        listed |= d.Cflsh0 == bundle.ToString();
+                        form.Show();
+                        Call(form, "btnAdd_Click", null, EventArgs.Empty);
+                        Field<DataGridView>(form, "dgvList").BeginEdit(true);
+                        Hashtable picked = Field<Hashtable>(form, "returnhash");
+                        picked["XMMC00"] = "静脉输液";
+                        picked["SFXMID"] = 4;
+                        Call(form, "selectBox1_OnValueChanged", null, EventArgs.Empty);
+                        Call(form, "buttonX2_Click", null, EventArgs.Empty);
+                        guard.Stop();
+                        Assert.Equal("提示", shown);
+                        long bundle = (long)Assert.Single(form.listYjdjh);
+                        bool listed = false;
+                        foreach (Vw_ys_yjcfhistory_mzdzblDTO d in new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, null, null, null))
+                        {
+                            listed |= d.Cflsh0 == bundle.ToString();
+                        }
+                        Assert.True(listed);
                     }
-                    Assert.True(listed);
-                }
+                });
             }
             finally
             {
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where FYJDJH=900004)");
                 OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where YJDJH0=900004 or FYJDJH=900004");
-                OracleDataAccess.ExecuteNoneQuery("delete from XT_XTCS00 where NAME00='YS_SFXMKQYY'");
-                cache.SetValue(null, null);
             }
         }
 
