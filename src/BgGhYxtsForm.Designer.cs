@@ -1401,8 +1401,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             int initType;
             string message;
             IckreadUtil.ICK_Read("1", out cardNo, out initType, out brid, out message);
+            if (string.IsNullOrEmpty(brid))
+            {
+                return;
+            }
             CardreadHandler cardreadHandler = new CardreadHandler();
             ArrayList brxx = cardreadHandler.GetBrxxByid(Convert.ToInt64(brid), cardNo);
+            if (brxx == null || brxx.Count == 0)
+            {
+                return;
+            }
             Vw_ys_brxxb0ExtDTO item = (Vw_ys_brxxb0ExtDTO)brxx[0];
             this.txtCardNo.Text = cardNo;
             this.txtName.Text = item.Brxm00;
