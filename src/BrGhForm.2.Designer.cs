@@ -33,7 +33,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             DevComponents.DotNetBar.Bar bar3 = new DevComponents.DotNetBar.Bar();
-            DevComponents.DotNetBar.ButtonX btGhOk = new DevComponents.DotNetBar.ButtonX();
+            btGhOk = new DevComponents.DotNetBar.ButtonX();
             DevComponents.DotNetBar.LabelX label8 = new DevComponents.DotNetBar.LabelX();
             DevComponents.DotNetBar.ButtonItem buttonItem3 = new DevComponents.DotNetBar.ButtonItem();
             DevComponents.DotNetBar.ButtonItem buttonItem4 = new DevComponents.DotNetBar.ButtonItem();
@@ -135,6 +135,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             bar3.DockTabAlignment = DevComponents.DotNetBar.eTabStripAlignment.Left;
             bar3.Font = new System.Drawing.Font("Arial", 9F);
             bar3.IsMaximized = false;
+            bar3.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { buttonItem13, buttonItem14, buttonItem15, buttonItem16, buttonItem17, buttonItem18, buttonItem19, buttonItem20, labelItem2, buttonItem1, buttonItem2, labelItem1 });
             bar3.ItemSpacing = 2;
             bar3.Location = new System.Drawing.Point(0, 767);
             bar3.Name = "bar3";
@@ -1474,9 +1475,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // BrGhForm
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(720, 793);
+            Controls.Add(btGhOk);
             Controls.Add(panYsyp);
             Controls.Add(panTLy);
             Controls.Add(lblDyxh);
+            Controls.Add(bar3);
             KeyPreview = true;
             Name = "BrGhForm";
             Text = "病人挂号";
