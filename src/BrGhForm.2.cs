@@ -57,9 +57,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         for (int jjs = 1; jjs < arrjrgh.Length; jjs++)
                         {
                             string strDqsj = DateTime.Now.ToString("HH:mm:ss");
-                            string hmKssj = arrjrgh[jjs].Split(',')[0];//开始时间
-                            string hmJssj = arrjrgh[jjs].Split(',')[1];//结束时间
-                            if (strDqsj.CompareTo(hmKssj) >= 0 && strDqsj.CompareTo(hmJssj) <= 0)
+                            string hmKssj = arrjrgh[jjs].Split(',')[0].PadLeft(5, '0');//开始时间
+                            string hmJssj = arrjrgh[jjs].Split(',')[1].PadLeft(5, '0');//结束时间
+                            bool bKs = strDqsj.CompareTo(hmKssj) >= 0, bJs = strDqsj.CompareTo(hmJssj) <= 0;
+                            if (hmKssj.CompareTo(hmJssj) <= 0 ? (bKs && bJs) : (bKs || bJs))
                             {
                                 jzghlbbz = true;
                                 break;
@@ -267,8 +268,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             strghlb = strghlb + ",1000,1001,1002,1003";
             if(!strMzGhQx.Contains(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00().ToString()))//如果不在特殊收费权限内 顾问不可选专家门诊挂号  
             {
-                strghlb = strghlb.Replace("3,", "");
-                strghlb = strghlb.Replace("7,", "");
+                strghlb = ("," + strghlb + ",").Replace(",3,", ",").Replace(",7,", ",");
+                strghlb = strghlb.Substring(1, strghlb.Length - 2);
                 }
             }
             
@@ -283,7 +284,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
             if (SystemUtil.GetSystemParameter("YS_SFXMKQYY") == "Y")
             {
-                if ((SystemUtil.patient.Brnl00.Contains("岁") && Convert.ToInt32(SystemUtil.patient.Brnl00.Replace("岁", "")) < 6) || SystemUtil.patient.Brnl00.Contains("月"))
+                if ((SystemUtil.patient.Brnl00.Contains("岁") && Convert.ToInt32(SystemUtil.patient.Brnl00.Substring(0, SystemUtil.patient.Brnl00.IndexOf("岁"))) < 6) || SystemUtil.patient.Brnl00.Contains("月"))
                 {
                     strDefaultGhlb = strDefaultGhlb.Replace(",3,", ",1009,");
                     strDefaultGhlb = strDefaultGhlb.Replace(",9,", ",1011,");
@@ -462,7 +463,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         MZGHLBSET.Add(9, "1000");
                         //添加专家门诊部VIP 挂号	为专家门诊部添加VIP 挂号 加分诊台
                         if(SystemUtil.deptName== "专家门诊部") 
-                        cmbghlb.SelectedValue = MZGHLBSET[Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_mrghlb())];
+                        cmbghlb.SelectedValue = MZGHLBSET.ContainsKey(Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_mrghlb())) ? MZGHLBSET[Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_mrghlb())] : Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_mrghlb());
                         else
                         {
                             cmbghlb.SelectedValue = Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_mrghlb());
@@ -615,7 +616,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 if (SystemUtil.GetSystemParameter("YS_SSWSYSBRBXTXXY") == "H")
                 {
-                    ArrayList tzList = CommonHandler.getComboxList("to_char(SSY000)", "to_char(SZY000)", "YS_BRXTXY", " where CZRQ00 = '" + DateTime.Now.ToString("yyyyMMdd") + "' and BRID00 = " + SystemUtil.patient.Brid00 + " and rownum = 1 order by BRJLID desc ", null, null, -1);//挂号表
+                    ArrayList tzList = CommonHandler.getComboxList("to_char(SSY000)", "to_char(SZY000)", "YS_BRXTXY", " where CZRQ00 = '" + DateTime.Now.ToString("yyyyMMdd") + "' and BRID00 = " + SystemUtil.patient.Brid00 + " order by BRJLID desc ", null, null, -1);//挂号表
                     if (tzList != null && tzList.Count > 0)
                     {
                         var item = tzList[0] as NameValueEntity;
