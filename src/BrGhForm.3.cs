@@ -496,15 +496,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 Double? dghf = 0d;
                 Double? dzcf = 0d;
                 Double? dqt = 0d;
+                this.ghjmhje = 0;
                 //该变挂号项目来源需要，否组收费那边特需费没显示出来的计算计算问题
                 rowsGH.ForEach((Bm_zlzd00ExtDTO gh) =>
                 {
                     //我行医保减免挂号费
                     if (gh.Ydjm00 == "M" && SystemUtil.dqghxx00.Lnyd00)
                     {
-                        // ghjmhje is a field and is never reset in this method, so the waiver
-                        // amount grows each time the fee is recalculated while the patient is
-                        // flagged Lnyd00.
+                        // ghjmhje is a field; it is reset before this loop, so it holds only the
+                        // waiver amount of the current calculation.
                         this.ghjmhje += gh.Jmhje0;
                     }
                     dghf += gh.Sfje00;
