@@ -631,8 +631,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         return;
                     }
                     // The selected registration category must equal YS_BRECGHLB. A null
-                    // SelectedItem would throw here.
-                    if (!((NameValueEntity)this.cmbghlb.SelectedItem).Value.ToString().Equals(SystemUtil.GetSystemParameter("YS_BRECGHLB", "N")))
+                    // SelectedItem is left to the category check further down.
+                    if (this.cmbghlb.SelectedItem != null && !((NameValueEntity)this.cmbghlb.SelectedItem).Value.ToString().Equals(SystemUtil.GetSystemParameter("YS_BRECGHLB", "N")))
                     {
 
                         MessageBox.Show("该特殊病种挂号类别限制为“二次挂号”，请先挂普通号！", "挂号", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -1004,8 +1004,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if (((Vw_ys_brxxb0DTO)SystemUtil.patient).Brnl00.Contains("岁") && !((Vw_ys_brxxb0DTO)SystemUtil.patient).Brnl00.Contains("月") && Convert.ToInt32(((Vw_ys_brxxb0DTO)SystemUtil.patient).Brnl00.Replace("岁", "")) >= 35)
                 {
                     string ydxz = "";
-                    // The query matches on v_oldghh, which is compared against brid00.
-                    string sql = "select  z.* from   SF_BRXXB0 b,Ys_brzdxx z where b.GHH000=z.ghh000 and b.brid00='" + SystemUtil.v_oldghh + "'AND (ICD900 like'J40%' or  ICD900 like'J41%' or ICD900 like'J42%' or ICD900 like'J43%' or ICD900 like'J44%')";
+                    // The query matches on the patient's id, which is compared against brid00.
+                    string sql = "select  z.* from   SF_BRXXB0 b,Ys_brzdxx z where b.GHH000=z.ghh000 and b.brid00='" + SystemUtil.patient.Brid00 + "'AND (ICD900 like'J40%' or  ICD900 like'J41%' or ICD900 like'J42%' or ICD900 like'J43%' or ICD900 like'J44%')";
 
                     string sql2 = "SELECt  *FROM  Ys_mxzsfb  where BRID00='" + SystemUtil.patient.Brid00 + "'";
 
