@@ -335,6 +335,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         if (zdlx == "")
                         {
                             MessageBox.Show("中医诊断类别必须填写！", "挂号", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            zyzdDgv.CellValueChanged += new DataGridViewCellEventHandler(dgvZy_CellValueChanged);
                             return false;
                         }
                         // The same grading rule as the Western grid. Grading is required for every
@@ -348,6 +349,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 zyzdDgv.FirstDisplayedScrollingColumnIndex = zyzdDgv.Columns[dgvZy_Bqfj00.Name].Index;
                                 zyzdDgv.CurrentCell = zyzdDgv.Rows[i].Cells[dgvZy_Bqfj00.Name];
                                 MessageBox.Show("病情分级不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                zyzdDgv.CellValueChanged += new DataGridViewCellEventHandler(dgvZy_CellValueChanged);
                                 return false;
                             }
                         }
@@ -384,7 +386,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 bool hasSame = false;
                 foreach (DataGridViewRow row in zyzdDgv.Rows)
                 {
-                    if (row.Cells["zyzdDgv_Zzdbz0"].Value.ToString() == "2")
+                    if (Convert.ToString(row.Cells["zyzdDgv_Zzdbz0"].Value) == "2")
                     {
                         hasSame = true;
                         break;
@@ -399,11 +401,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         if (zzddlb == "")
                         {
-                            zzddlb = dr.Cells["zyzdDgv_Zzdbz0"].Value.ToString();
+                            zzddlb = Convert.ToString(dr.Cells["zyzdDgv_Zzdbz0"].Value);
                         }
                         else
                         {
-                            zzddlb = zzddlb + "," + dr.Cells["zyzdDgv_Zzdbz0"].Value.ToString();
+                            zzddlb = zzddlb + "," + Convert.ToString(dr.Cells["zyzdDgv_Zzdbz0"].Value);
                         }
                     }
 
@@ -430,7 +432,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // depending on YS_ZYJBZDLBSFMRWZH, and the Western row gets type "3".
             if (gsSFBXYZDCNBCGH == "Y")
             {
-                if (zyzdDgv.Rows.Count <= 0 && xyzdDgv.Rows.Count <= 0)
+                if (zyzdDgv.Rows.Count - 1 <= 0 && xyzdDgv.Rows.Count - 1 <= 0)
                 {
                     MessageBox.Show("对不起，系统要求你先录入诊断并保存后，才继续此操作！", "挂号", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     zyzdDgv.Rows.Add(1);
@@ -452,8 +454,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 zyCount = 0;
                 xyCount = 0;
-                for (int i = 0; i < xyzdDgv.Rows.Count; i++)
+                for (int i = xyzdDgv.Rows.Count - 1; i >= 0; i--)
                 {
+                    if (xyzdDgv.Rows[i].IsNewRow) continue;
                     string zdmc = Convert.ToString(xyzdDgv.Rows[i].Cells["xyzdDgv_Zdmc00"].Value);
                     string zdlx = Convert.ToString(xyzdDgv.Rows[i].Cells["xyzdDgv_Zzdbz0"].Value);
 
@@ -476,6 +479,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     MessageBox.Show("对不起，必须先录入主要诊断后,才能保存！", "挂号", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     xyzdDgv.Rows.Add(1);
                     xyzdDgv.Rows[xyzdDgv.Rows.Count - 1].Cells["xyzdDgv_Zzdbz0"].Value = "3";
+                    return false;
                 }
             }
             return true;
