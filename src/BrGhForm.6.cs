@@ -536,6 +536,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     selBw_xy.Text = "";
                     selBw_xy.txtSelectBox_DoubleClick(null, null);
                 }
+                else
+                {
+                    return;
+                }
                 // Marking the key handled keeps it out of the cell, because the picker has
                 // consumed it. The early returns above let the key through.
                 e.Handled = true;
