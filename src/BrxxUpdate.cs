@@ -135,7 +135,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             ArrayList relist = CommonHandler.getComboxList("VALUE0", "DM0000", " XT_ZD0000", " where ZDBM00 LIKE 'HYZK00%' and YXBZ00='1'");
             // A blank entry at index 0 lets a patient with no recorded marital status show an
             // empty choice instead of the first real status.
-            relist.Insert(0, new NameValueEntity("", ""));
+            if (relist != null) relist.Insert(0, new NameValueEntity("", ""));
             if (relist != null && relist.Count > 0)
             {
                 this.cmbHyzk.DataSource = relist;
@@ -209,7 +209,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             #endregion
             #region add  婚姻状态
             ArrayList relist = CommonHandler.getComboxList("VALUE0", "DM0000", " XT_ZD0000", " where ZDBM00 LIKE 'HYZK00%' and YXBZ00='1'");
-            relist.Insert(0, new NameValueEntity("", ""));
+            if (relist != null) relist.Insert(0, new NameValueEntity("", ""));
             if (relist != null && relist.Count > 0)
             {
                 this.cmbHyzk.DataSource = relist;
@@ -290,12 +290,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
 
                 #region 人员类型
-                if (SystemUtil.GetSystemParameter("YS_XXDJXSZY", "N") == "Y")
+                if (SystemUtil.GetSystemParameter("YS_XXDJXSZY", "N") == "Y" && SystemUtil.dqghxx00 != null)
                 {
                     string sql = "select  j.zyflbh ,j.zyflmc ,j.zflbh0 ,j.zflmc0 ,j.id0000 from Bm_jcdj00 j where j.zyghid = '{0}' and  j.brid00 = '{1}'";
-                    // The query reads the current registration from SystemUtil.dqghxx00. If that
-                    // is null, the cast and dereference throw, and the general catch below shows
-                    // the message, leaving the later address fields unfilled.
+                    // The query reads the current registration from SystemUtil.dqghxx00, so this
+                    // block is skipped when no current registration is set.
                     sql = string.Format(sql, ((com.obvivio.his.model.emr.dto.Vw_ys_yxgh00DTO)SystemUtil.dqghxx00).Ghid00, brid00);
                     DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                     if (dt != null && dt.Rows.Count > 0)
