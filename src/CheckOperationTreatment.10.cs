@@ -283,6 +283,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 				{
 					MessageBoxX.Show(ex2.Message, ex2.ToString(), "检查手术治疗");
 				}
+				finally
+				{
+					// Handlers end up attached exactly once, whether or not filling succeeded.
+					this.dgvExam.RowsAdded -= dataGridViewX1_RowsAdded;
+					this.dgvExam.RowsAdded += dataGridViewX1_RowsAdded;
+					if (this.type == 4 || this.type == 5)
+					{
+						this.dgvExam.SelectionChanged -= dgvExam_SelectionChanged;
+						this.dgvExam.SelectionChanged += dgvExam_SelectionChanged;
+						this.dgvExam.CurrentCellDirtyStateChanged -= dgvExam_CurrentCellDirtyStateChanged;
+						this.dgvExam.CurrentCellDirtyStateChanged += dgvExam_CurrentCellDirtyStateChanged;
+					}
+				}
 			}
 
 			/// <summary>
