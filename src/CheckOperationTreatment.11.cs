@@ -68,12 +68,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             if (Convert.ToString(dr.Cells["Xmzt00"].Value) != "0" && Convert.ToString(dr.Cells["Xmzt00"].Value) != "1" && Convert.ToString(dr.Cells["Xmzt00"].Value) != "9")
                             {
                                 MessageBox.Show(Convert.ToString(dr.Cells["ZLXMJC"].Value) + " 该项目不是未记账状态，无法作废！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                return;
+                                if (!blnSfzf)
+                                    return;
+                                break;
                             }
-                            // Confirmation is asked once per row. Answering No leaves the method
+                            // Confirmation is asked once per row. Answering No stops processing
                             // at that row.
                             if (MessageBox.Show("是否确定作废该项目？", "作废", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
-                                return;
+                            {
+                                if (!blnSfzf)
+                                    return;
+                                break;
+                            }
 
                             long Yjdjh0 = Convert.ToInt64(dr.Cells["Yjdjh0"].Value);
                             ExamHandler.JyxmZf(Yjdjh0);
