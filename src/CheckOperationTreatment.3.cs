@@ -157,6 +157,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
             } catch (Exception e) {
                 MessageBoxX.Show(e.Message, e.ToString(), "检查手术治疗",
                                  MessageBoxIconX.ERROR);
+            } finally {
+                // Handlers end up attached exactly once, whether or not filling succeeded.
+                this.dgvExam.RowsAdded -= new DataGridViewRowsAddedEventHandler(dataGridViewX1_RowsAdded);
+                this.dgvExam.RowsAdded += new DataGridViewRowsAddedEventHandler(dataGridViewX1_RowsAdded);
+                if (type == 4 || type == 5) {
+                    this.dgvExam.SelectionChanged -= new EventHandler(dgvExam_SelectionChanged);
+                    this.dgvExam.SelectionChanged += new EventHandler(dgvExam_SelectionChanged);
+                    this.dgvExam.CurrentCellDirtyStateChanged -= new EventHandler(dgvExam_CurrentCellDirtyStateChanged);
+                    this.dgvExam.CurrentCellDirtyStateChanged += new EventHandler(dgvExam_CurrentCellDirtyStateChanged);
+                }
             }
 
         }
