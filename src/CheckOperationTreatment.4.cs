@@ -78,8 +78,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         foreach (NameValueEntity obj in tsbzList)
                         {
                             // Every id is written with a leading comma, e.g. ",101,205". The later
-                            // Contains("," + id) then checks the start of a value, but not its
-                            // end: ",10" would also match ",101".
+                            // check adds a trailing comma to both sides, so ",10" does not match
+                            // ",101".
                             ybzntsbz = ybzntsbz + "," + ((object)obj.Value).ToString();
                         }
                     }
@@ -109,10 +109,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 #region 特殊病种目录
                 DataTable dt_xmbz = null;
                 string syzts = "";
-                // The whitelist is loaded only when YS_SFFXXZTSBZ is not "M". The row check
-                // further down rejects on a missing match only in "M" mode, which this guard
-                // excludes, so in practice only the "Y" branch below can reject.
-                if (SystemUtil.GetSystemParameter("YS_SFFXXZTSBZ", "N") != "M" && SystemUtil.dqghxx00.Sfxz00)
+                // The whitelist is loaded only when YS_SFFXXZTSBZ is not "N". The row check
+                // further down rejects on a missing match in "M" mode and on a match in "Y"
+                // mode.
+                if (SystemUtil.GetSystemParameter("YS_SFFXXZTSBZ", "N") != "N" && SystemUtil.dqghxx00.Sfxz00)
                 {
                     // Single quotes are doubled in the two user-derived values so they stay inside
                     // their SQL string literals.
@@ -319,8 +319,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             return false;
                         }
                         #region 特殊病种 项目限制
-                        // dt_xmbz is null when YS_SFFXXZTSBZ is "M", so only the "Y" rule below
-                        // can reject here.
+                        // dt_xmbz is null when YS_SFFXXZTSBZ is "N", so neither rule below can
+                        // reject then.
                         if (SystemUtil.dqghxx00.Sfxz00 && dt_xmbz != null && dt_xmbz.Rows.Count > 0)
                         {
                             // Matches the row's item against the special-disease item list. The
@@ -371,7 +371,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             // In haemodialysis registrations every row must be either one of the
                             // allowed items or an existing order. Existing rows also skip the
                             // item-list check.
-                            if (ybzntsbz.Contains(System.Convert.ToString("," + dgvRow.Cells["Zlxmid"].Value)) || dgvRow.Cells["Yjdjh0"].Value != null)
+                            if ((ybzntsbz + ",").Contains(System.Convert.ToString("," + dgvRow.Cells["Zlxmid"].Value + ",")) || dgvRow.Cells["Yjdjh0"].Value != null)
                             {
                                 if (System.Convert.ToDouble(dgvRow.Cells["Sl0000"].Value) > 1)
                                 {
@@ -462,7 +462,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // Catches the items blocked for the patient's sex, as loaded above.
                         // Otherwise XBBZ00 is read per item: 0 means male-only and 1 means
                         // female-only.
-                        if (zlyptsbz.Contains(System.Convert.ToString("," + dgvRow.Cells["Zlxmid"].Value)))
+                        if ((zlyptsbz + ",").Contains(System.Convert.ToString("," + dgvRow.Cells["Zlxmid"].Value + ",")))
                         {
                             MessageBox.Show(typeName + "该项目【" + dgvRow.Cells["Zlxmjc"].Value + "】为" + (((Vw_ys_brxxb0DTO)SystemUtil.patient).Brxb00 == "男" ? "女" : "男") + "性专用项目！", "数据不完整", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return false;
@@ -1147,11 +1147,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if (zlxmidstr != "" || sfxms != "")
                 {
                     // With database version "5.0", only zlxmidstr is checked, and without the
-                    // SFYX00 filter. An empty zlxmidstr would produce "in()".
+                    // SFYX00 filter. An empty zlxmidstr skips the query.
                     if (SystemUtil.GetSystemParameter("XT_HISXTDBB", "") == "5.0")
                     {
-                        var tArryList = Com.Obvivio.PubSystem.Common.Handler.CommonHandler.getComboxList("ZLXMJC", "ZLXMJC", "BM_ZLZD00", " where zlxmid in(" + zlxmidstr + ") and TZRQ00 is not null");
+                        ArrayList tArryList = null;
+                        if (zlxmidstr != "") tArryList = Com.Obvivio.PubSystem.Common.Handler.CommonHandler.getComboxList("ZLXMJC", "ZLXMJC", "BM_ZLZD00", " where zlxmid in(" + zlxmidstr + ") and TZRQ00 is not null");
                         zlxmidstr = "";
+                        sfxms = "";
                         if (tArryList != null && tArryList.Count > 0)
                         {
                             foreach (NameValueEntity obj in tArryList)
