@@ -159,13 +159,21 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                 if ( SystemUtil.GetSystemParameter ( "YS_SFDYAMJK" ) != "Y" )
                 {
-                    // These checks look only at the current row, even when several rows are
-                    // selected and all of them are deleted. Only status 0 or 1, or an empty
+                    // The status check covers the current row and every selected row; the
+                    // surcharge check below looks only at the current row. Only status 0 or 1, or an empty
                     // status, may be deleted, unless YS_SFDYAMJK is "Y".
                     if ( dgvExam.CurrentRow.Cells [ "Xmzt00" ].Value != null && dgvExam.CurrentRow.Cells [ "Xmzt00" ].Value.ToString () != "0" && dgvExam.CurrentRow.Cells [ "Xmzt00" ].Value.ToString () != "1" )
                     {
                         MessageBox.Show ( "该项目状态下不能删除！" , "删除诊疗项目" , MessageBoxButtons.OK , MessageBoxIcon.Exclamation );
                         return;
+                    }
+                    foreach ( DataGridViewRow dgvRow in dgvExam.SelectedRows )
+                    {
+                        if ( dgvRow.Cells [ "Xmzt00" ].Value != null && dgvRow.Cells [ "Xmzt00" ].Value.ToString () != "0" && dgvRow.Cells [ "Xmzt00" ].Value.ToString () != "1" )
+                        {
+                            MessageBox.Show ( "该项目状态下不能删除！" , "删除诊疗项目" , MessageBoxButtons.OK , MessageBoxIcon.Exclamation );
+                            return;
+                        }
                     }
                 }
                 //设置必须删除收费附加费才能删除收费附加费
@@ -208,15 +216,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                             ypyjList.Add ( yj );
                         }
-                        // Clears the order number on every selected row, even one that had none,
-                        // so a second call sends nothing for the same rows. The rows stay in the
-                        // grid, and neither RefreshFather nor JcyyCanal runs here, unlike Delete.
-                        dgvRow.Cells [ "Yjdjh0" ].Value = null;
                     }
                 }
                 if ( ypyjList.Count > 0 )
                 {
                     ExamHandler.AddUpdDelZlxm ( ypyjList , ref XMXZXX );
+                }
+                // Once the server call has succeeded, clears the order number on every selected
+                // row, even one that had none, so a second call sends nothing for the same rows.
+                // The rows stay in the grid, and neither RefreshFather nor JcyyCanal runs here,
+                // unlike Delete.
+                foreach ( DataGridViewRow dgvRow in dgvExam.SelectedRows )
+                {
+                    dgvRow.Cells [ "Yjdjh0" ].Value = null;
                 }
                 this.dgvExam.Focus ();
                 CalZje ();
@@ -251,6 +263,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         MessageBox.Show ( "该项目状态下不能删除！" , "删除诊疗项目" , MessageBoxButtons.OK , MessageBoxIcon.Exclamation );
                         return;
+                    }
+                    foreach ( DataGridViewRow dgvRow in dgvExam.SelectedRows )
+                    {
+                        if ( dgvRow.Cells [ "ZLXMJC" ].Selected == true && dgvRow.Cells [ "Xmzt00" ].Value != null && dgvRow.Cells [ "Xmzt00" ].Value.ToString () != "0" && dgvRow.Cells [ "Xmzt00" ].Value.ToString () != "1" )
+                        {
+                            MessageBox.Show ( "该项目状态下不能删除！" , "删除诊疗项目" , MessageBoxButtons.OK , MessageBoxIcon.Exclamation );
+                            return;
+                        }
                     }
                 }
                 //设置必须删除收费附加费才能删除收费附加费
