@@ -118,8 +118,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     ht.Add(tcmid00 + "|" + mxid00, tcmid00 + "|" + mxid00);
             }
             long tcidValue;
-            // The checks run for each item inside the loop. If a later item fails, the method
-            // returns, and rows already added for earlier items of this package stay in the grid.
+            // All items are checked before any row is added. If any item fails, the method
+            // returns and no row of this package is added.
             foreach (Vw_xt_zlmbmxDTO vw_xt_zlmbmxDTO in arrayList)
             {
                 if (ht.ContainsKey(tcid00 + "|" + vw_xt_zlmbmxDTO.Mxid00))
@@ -141,7 +141,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     MessageBox.Show("您已使用过该套餐，不能重复使用！", "套餐引用", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
-
+            }
+            foreach (Vw_xt_zlmbmxDTO vw_xt_zlmbmxDTO in arrayList)
+            {
                 dgvExam.Rows.Add(1);
                 DataGridViewRow row = dgvExam.Rows[dgvExam.Rows.Count - 2];
                 row.Cells["Zlxmid"].Value = vw_xt_zlmbmxDTO.Zlxmid;
