@@ -84,12 +84,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             if (!string.IsNullOrEmpty(sfwsxm))
             {
                 this.dgvExam.Rows[index].Cells[BZ0000.Name].Value = sfwsxm;
-                this.dgvExam.CurrentRow.Cells["BZ0000"].Style.BackColor = Color.FromArgb(255, 0, 0);
+                this.dgvExam.Rows[index].Cells["BZ0000"].Style.BackColor = Color.FromArgb(255, 0, 0);
             }
             else
             {
                 this.dgvExam.Rows[index].Cells[BZ0000.Name].Value = "";
-                this.dgvExam.CurrentRow.Cells["BZ0000"].Style.BackColor = Color.FromArgb(255, 255, 255);       
+                this.dgvExam.Rows[index].Cells["BZ0000"].Style.BackColor = Color.FromArgb(255, 255, 255);       
             }
 
             // Totals are recalculated before the executing department and the default values are
@@ -565,7 +565,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         }
                     }
                 }
-                this.dgvExam.RowsAdded += dataGridViewX1_RowsAdded;
             }
             catch (ServiceException se)
             {
@@ -574,6 +573,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             catch (Exception ex)
             {
                 Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(ex.Message, ex.ToString(), "项目执行", MessageBoxIconX.Error);
+            }
+            finally
+            {
+                this.dgvExam.RowsAdded += dataGridViewX1_RowsAdded;
             }
         }
 
