@@ -298,7 +298,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         double count1 = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sl0000"].EditedFormattedValue);
                         double dj = Convert.ToDouble(dgvExam.CurrentRow.Cells["Sfje00"].Value);
                         double zk = 1;
-                        zk = dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value == null ? 1 : Convert.ToDouble(dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value);
+                        zk = Convert.ToString(dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value) == "" ? 1 : Convert.ToDouble(dgvExam.CurrentRow.Cells[clm_xmzk00.Name].Value);
                         // The total is quantity times unit price times discount. For example, 2 ×
                         // 30.5 × 0.8 gives 48.8.
                         dgvExam.CurrentRow.Cells["Zje000"].Value = count1 * dj * zk;
