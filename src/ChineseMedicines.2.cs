@@ -444,8 +444,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 dgvZy.Rows.Clear();
                 ypmcht.Clear();
                 // Detaches the change handlers so that filling the combos below does not fire them
-                // as if the user had edited the prescription. Each one is reattached at the end of
-                // the try block, and all must be removed and added in pairs.
+                // as if the user had edited the prescription. Each one is reattached in the finally
+                // block, and all must be removed and added in pairs.
                 cmbFs.SelectedIndexChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
                 cmbMrjc.TextChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
                 cmbJyfs.SelectedIndexChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
@@ -456,8 +456,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 cmbBzl.SelectedIndexChanged -= new EventHandler(cmbJyfa_SelectedIndexChanged);
                 //获取处方数据
                 OutPutData op = doHandler.GetPrescriptionList("2", cflsh0);
-                // Returning here skips reattaching the handlers removed above. The same happens
-                // when an exception is caught below.
+                // Returning here still reattaches the handlers removed above, in the finally block.
                 if (op == null) return;
 
                 Ys_cfmx00ExtDTO ys_cfmx00ExtDTO = new Ys_cfmx00ExtDTO();
@@ -593,8 +592,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             ypmcht.Add(ys_cfmxExtDTO.Ypnm00, ys_cfmxExtDTO.Ypmc00);
                         }
                         // A line whose Cxbz00 is "+" is a cancelled line: it is shown in red and
-                        // made read-only. A null Cxbz00 would throw on Trim.
-                        if (ys_cfmxExtDTO.Cxbz00.Trim() == "+")
+                        // made read-only. A null Cxbz00 is treated as having no marker.
+                        if (ys_cfmxExtDTO.Cxbz00 != null && ys_cfmxExtDTO.Cxbz00.Trim() == "+")
                         {
                             row.DefaultCellStyle.ForeColor = Color.Red;
                             row.ReadOnly = true;
@@ -602,15 +601,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         i++;
                     }
                 }
-                cmbFs.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cmbMrjc.TextChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cmbJyfs.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cmbYf.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cbJj.CheckedChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cmbCfsm.TextChanged += new EventHandler(cmbFs_SelectedIndexChanged);
-                cmbJyfa.SelectedIndexChanged += new EventHandler(cmbJyfa_SelectedIndexChanged);
-                cmbBzl.SelectedIndexChanged += new EventHandler(cmbJyfa_SelectedIndexChanged);
-
             }
             catch (Com.Obvivio.PubSystem.Common.Exceptions.ServiceException se)
             {
@@ -619,6 +609,25 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             catch (Exception ex)
             {
                 Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(ex.Message, ex.ToString(), "绑定中草药");
+            }
+            finally
+            {
+                cmbFs.SelectedIndexChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbFs.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbMrjc.TextChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbMrjc.TextChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbJyfs.SelectedIndexChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbJyfs.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbYf.SelectedIndexChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbYf.SelectedIndexChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cbJj.CheckedChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cbJj.CheckedChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbCfsm.TextChanged -= new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbCfsm.TextChanged += new EventHandler(cmbFs_SelectedIndexChanged);
+                cmbJyfa.SelectedIndexChanged -= new EventHandler(cmbJyfa_SelectedIndexChanged);
+                cmbJyfa.SelectedIndexChanged += new EventHandler(cmbJyfa_SelectedIndexChanged);
+                cmbBzl.SelectedIndexChanged -= new EventHandler(cmbJyfa_SelectedIndexChanged);
+                cmbBzl.SelectedIndexChanged += new EventHandler(cmbJyfa_SelectedIndexChanged);
             }
         }
         /// <summary>
