@@ -38,11 +38,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             cfmx.Ypnm00 = Convert.ToInt64(cfmxRow.Cells["YPNM00"].Value);
                             deleteCfmxs.Add(cfmx);
                         }
-                        // Selected rows are modified in place, so removing the CFID00 and CFLSH0
-                        // values keeps any later read of the grid from seeing the id of a deleted
-                        // line. The rows themselves are not removed from the grid here.
-                        cfmxRow.Cells["CFID00"].Value = null;//多个项目，resultTabCfid会拿到最后一个删除行的CFID00,故增加null,防止resultTabCfid重复
-                        cfmxRow.Cells["CFLSH0"].Value = null;
                     }
 
                     if (deleteCfmxs.Count > 0)
@@ -52,6 +47,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // the delete.
                         this.ys_cfxxb0ExtDTO = null;
                         
+                    }
+                    // Once the delete has succeeded, selected rows are modified in place, so
+                    // removing the CFID00 and CFLSH0 values keeps any later read of the grid from
+                    // seeing the id of a deleted line. The rows themselves are not removed from
+                    // the grid here.
+                    foreach (DataGridViewRow cfmxRow in dgvZy.SelectedRows)
+                    {
+                        cfmxRow.Cells["CFID00"].Value = null;//多个项目，resultTabCfid会拿到最后一个删除行的CFID00,故增加null,防止resultTabCfid重复
+                        cfmxRow.Cells["CFLSH0"].Value = null;
                     }
                 }
 
@@ -197,10 +201,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                     deptIds = entity.Name;
                                 }
                                 // When the dictionary entry is missing, deptIds stays empty, and
-                                // an empty string is contained in every string. In that case no
-                                // department cancels the review. If an entry is found, its Name
-                                // value is matched as a substring of the current department id.
-                                if (!(Convert.ToString(SystemUtil.deptId).Contains(deptIds)))
+                                // every department cancels the review. If an entry is found, the
+                                // current department id is matched as a substring of its Name
+                                // value.
+                                if (!(deptIds.Contains(Convert.ToString(SystemUtil.deptId))))
                                 {
                                     if (lastCflsh != "")
                                     {
@@ -265,7 +269,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                     NameValueEntity entity = zdddptids[0] as NameValueEntity;
                                     deptIds = entity.Name;
                                 }
-                                if (!(Convert.ToString(SystemUtil.deptId).Contains(deptIds)))
+                                if (!(deptIds.Contains(Convert.ToString(SystemUtil.deptId))))
                                 {
                                     if (lastCflsh != "")
                                     {
