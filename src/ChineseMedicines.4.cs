@@ -55,7 +55,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         return false; 
                     }
-                    if (!string.IsNullOrEmpty(Convert.ToString(dgvZy.CurrentRow.Cells["isHistory"])))
+                    if (!string.IsNullOrEmpty(Convert.ToString(dgvZy.CurrentRow.Cells["isHistory"].Value)))
                     {
                         if(checkgqcf(cflsh))
                         {
@@ -79,7 +79,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         if (int.TryParse(dyjsxz, out ydyjsxz)
                        && int.TryParse(txtGj.Text.Trim(), out txtgj))
                         {
-                            if (ydyjsxz >= txtgj)
+                            if (ydyjsxz > txtgj)
                             {
                                 MessageBox.Show("中药房要求院方代煎剂数不能少于" + Convert.ToString(txtgj) + "剂", "保存中药", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 txtGj.Enabled = true;
@@ -595,7 +595,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                         return false;
                                     }
                                 }
-                                return false;
+                                else
+                                {
+                                    return false;
+                                }
                             }
                         }
                         // Insurance review runs only when the parameter is on, the fee type is 3
