@@ -700,9 +700,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 else
                 {
-                    dgvZy.Rows.Add();
-                    int i = dgvZy.CurrentRow.Index;
-                    dgvZy.CurrentCell = dgvZy.Rows[i + 1].Cells["YPMC00"];
+                    int i = dgvZy.Rows.Add();
+                    dgvZy.CurrentCell = dgvZy.Rows[i].Cells["YPMC00"];
                 }
             }
         }
