@@ -380,9 +380,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void txtGj_ValueChanged(object sender, EventArgs e)
         {
-            // On a grid with no current row, CurrentRow is null. The catch in CaluateGross then
-            // turns this into a silent no-op.
-            CaluateGross(dgvZy.CurrentRow);
+            // Every herb row is recalculated for the new number of doses. A row that cannot be
+            // worked out is left as it was by the catch in CaluateGross.
+            foreach (DataGridViewRow row in dgvZy.Rows)
+            {
+                if (!row.IsNewRow)
+                {
+                    CaluateGross(row);
+                }
+            }
         }
 
         /// <summary>
