@@ -279,9 +279,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             ypmcht.Add(obj.Ypnm00, obj.Cfmc00);
                         }
   
-                        // Trim throws if Cxbz00 is null. That exception goes to the outer catch
-                        // and leaves the handlers detached.
-                        if (obj.Cxbz00.Trim() == "+")
+                        // A null Cxbz00 is treated as having no marker.
+                        if (obj.Cxbz00 != null && obj.Cxbz00.Trim() == "+")
                         {
                             row.DefaultCellStyle.ForeColor = Color.Red;
                             row.ReadOnly = true;
