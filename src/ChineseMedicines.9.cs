@@ -495,17 +495,22 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         if (row.Cells["YPNM00"].Value == null) { continue; }
                         // Only status "0" or "4" may be voided. The first row that fails stops the
-                        // whole loop, and prescriptions already voided before it stay voided with
-                        // no success message or refresh.
+                        // whole loop, and prescriptions already voided before it are refreshed below.
                         if (Convert.ToString(row.Cells["cfzt00"].Value) != "0" && Convert.ToString(row.Cells["cfzt00"].Value) != "4")
                         {
                             MessageBox.Show(Convert.ToString(row.Cells["YPMC00"].Value) + " 该处方未记账状态，无法作废！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            return;
+                            if (!zfcg)
+                                return;
+                            break;
                         }
-                        // The confirmation is asked for each prescription. Answering No returns at
-                        // once and likewise skips the refresh for prescriptions already voided.
+                        // The confirmation is asked for each prescription. Answering No stops the
+                        // loop, and prescriptions already voided are refreshed below.
                         if (MessageBox.Show("是否作废整张处方？", "作废", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
-                            return;
+                        {
+                            if (!zfcg)
+                                return;
+                            break;
+                        }
                         string cflsh0 = Convert.ToString(row.Cells["cflsh0"].Value);
                         doHandler.CfZf(cflsh0);
                         zfcg = true;
@@ -597,9 +602,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             string strSql = " select  ghid00,CFLSH0,cfmc00,ypnm00,ypyfmc,pcmc00,yysj00,YYSJDW,YPZSL0,MXID00,SFLB00,CFBZ00,CFLB00,CFXZ00,ghh000,brid00,zb0000 ";
             strSql += "  from VW_YS_YJCFHISTORY_MZDZBL where 1=1  and CFBZ00='1' and CFLB00='2'  and BRID00='" + SqlText(SystemUtil.patient.Brid00) + "'";
             strSql += "   and ghh000 !='" + SqlText(SystemUtil.patient.Ghh000) + "'";
-            // rownum is applied before the ORDER BY, so the 200 rows are an arbitrary subset that
-            // is sorted afterwards. The history covers only visits other than the current ghh000.
-            strSql += "  and rownum<=200 order by  zb0000,cflsh0 desc  ";
+            // The rows are sorted first and the first 200 of that order are kept. The history
+            // covers only visits other than the current ghh000.
+            strSql += "  order by  zb0000,cflsh0 desc  ";
+            strSql = " select * from (" + strSql + ") where rownum<=200 ";
             DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(strSql);
 
             if (dt != null && dt.Rows.Count > 0)
