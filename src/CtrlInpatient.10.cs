@@ -197,6 +197,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             qzBcOfficeWrite.Tag = patientDto.Ghh000.ToString();
                             qzBcOfficeWrite.inpatient = patientDto;
                             qzBcOfficeWrite.NewWrite2 =NewWrite2;
+                            if (curGhxx.Jzks00 != SystemUtil.deptId || curGhxx.Jzys00 != SystemUtil.userId || yxgh == null)
+                            {
+                                qzBcOfficeWrite.setOfficeEnable(false);
+                            }
 
                         }
                         qzBcOfficeWrite.Dock = DockStyle.Fill;
