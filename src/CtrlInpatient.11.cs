@@ -74,22 +74,23 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
 					// so values from the previous patient cannot carry into brxxb0.Dzjkk below.
 					SystemUtil.dzjkk = string.Empty;
 					SystemUtil.token = string.Empty;
-					// The read fills kh, khlb, band41 and brid00. When it throws, only a message
-					// is shown and execution continues with whatever band41 held before.
+					// The read fills kh, khlb, band41 and brid00. When it throws, a message is
+					// shown and the read is abandoned.
 					if (!IckreadUtil.ICK_Read ("1", out kh, out khlb, out band41, out brid00)) {
 						return false;
 					}
 				} catch (ServiceException ex) {
 					MessageBoxX.Show (ex.ErrMsg, ex.ErrInfo, "提示信息", MessageBoxIconX.Information);
+					return false;
 
 				} catch (Exception e1) {
 					MessageBoxX.Show (e1.Message, e1.ToString (), "提示信息", MessageBoxIconX.Information);
+					return false;
 				}
 			} else
 				band41 = inputbrid00;
 
-			// This throws on an empty or non-numeric band41, for example when the read failed with
-			// no patient previously loaded.
+			// This throws on an empty or non-numeric band41.
 			long i_brid00 = Convert.ToInt64 (band41);
 
 			// 修改挂号信息中的诊疗病人
