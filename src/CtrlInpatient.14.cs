@@ -113,10 +113,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 					strPatientInfo += "(" + dt.Rows[0]["aae140_mc"].ToString() + ")";
 				}
 			}
-			// Both operands are nullable, so if either the prescription amount or the registration
-			// fee is null the whole running total is null; every later addition then stays null
-			// and the total-cost segment falls back to 0.
-			double? dbHejie = (SystemUtil.dqghxx00.Zcfje0 + SystemUtil.dqghxx00.Ghje00);
+			// Both operands are nullable, so a null prescription amount or registration fee
+			// counts as 0 and the running total starts from a number.
+			double? dbHejie = ((SystemUtil.dqghxx00.Zcfje0 ?? 0) + (SystemUtil.dqghxx00.Ghje00 ?? 0));
 
 			if (SystemUtil.listCurrentZlxx != null)
 			{
