@@ -149,7 +149,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 				// Only ages written with the 岁 unit are checked; "35岁" parses to 35 and triggers
 				// the check, while ages in other units skip it and the method returns true.
 				if (((Vw_ys_brxxb0DTO)SystemUtil.patient).Brnl00.Contains("岁") && Convert.ToInt32(
-					((Vw_ys_brxxb0DTO) SystemUtil.patient).Brnl00.Replace("岁", "")) >= 35)
+					((Vw_ys_brxxb0DTO) SystemUtil.patient).Brnl00.Substring(0, ((Vw_ys_brxxb0DTO) SystemUtil.patient).Brnl00.IndexOf("岁"))) >= 35)
 				{
 					Ys_brxtxyExtDTO ysbrxtxyDto = new Ys_brxtxyExtDTO();
 					ysbrxtxyDto.Brid00 = ((Vw_ys_brxxb0DTO)SystemUtil.patient).Brid00;
