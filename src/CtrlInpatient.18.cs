@@ -144,6 +144,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             SystemUtil.listCopy.Add((Vw_ys_yjcfhistory_mzdzblDTO)listZlxx[dgv.CurrentRow.Index]);
                         }
                     }
+                    else
+                    {
+                        SystemUtil.listCopy.Add(vw);
+                    }
                 }
                 
                 // The reported items are never in listCopy. The question only decides whether the
@@ -358,9 +362,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     // record is moved to its own tab so the new one can take the shared editor.
                     if (eMREditorNsOfficeWrite.entry != null)
                     {
-                        // Only on the first split is the existing record given a read-only
-                        // "BROWSE" tab. After that the tabs already exist.
-                        if (tabWrite.Tabs.Count == 0)
+                        // The existing record is given its own read-only "BROWSE" tab.
+                        if (eMREditorNsOfficeWrite.entry != null)
                         {
                             TabItem tiBl = new TabItem();
                             EMREditorNsOfficeWrite tempeMREditorNsOfficeWrite = new EMREditorNsOfficeWrite(
@@ -399,6 +402,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             tempeMREditorNsOfficeWrite.Bind();
 
                             tiBl.Tag = tempeMREditorNsOfficeWrite;
+                        }
+                        foreach (TabItem tiOld in tabWrite.Tabs)
+                        {
+                            if (tiOld.Tag == eMREditorNsOfficeWrite)
+                            {
+                                tabWrite.Tabs.Remove(tiOld);
+                                break;
+                            }
                         }
                         TabItem tiBl2 = new TabItem();
                         tiBl2.Text = "病历_" + CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00().ToString().Trim();
