@@ -505,8 +505,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // PBLX00 is '0'. The label is reset first so the count is not appended twice across
             // ticks.
             ArrayList izxgh = CommonHandler.getComboxList("BRID00", "BRID00", "VW_YS_HZBR00", " where JZKS00 = " + Convert.ToString(SystemUtil.deptId) + " and JZYS00 = " + Convert.ToString(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()) + " and DLXH00 > 0 and PBLX00 = '0' ", "", "", -1);
-            // A null list here throws from the timer tick, because nothing in this method catches
-            // it.
+            // A null list leaves the label without a count until the next tick.
+            if (izxgh == null) return;
             iHzbrzs = izxgh.Count;
             this.lblHzbrzs.Text = this.lblHzbrzs.Text + iHzbrzs + "人";
         }
