@@ -62,10 +62,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 else
                 {
-                    // Oracle applies rownum before ORDER BY, so this returns an arbitrary single
-                    // row for the patient rather than the highest ZYID00.
+                    // Rows are sorted by ZYID00 descending, so the first entry is the patient's
+                    // latest admission.
                     ArrayList zylist = CommonHandler.getComboxList("to_char(ZYID00)", "to_char(ZYID00)",
-                    "ZY_BRXXB0", " WHERE BRID00=" + SystemUtil.patient.Brid00 + " and rownum=1  order by zyid00 desc ");
+                    "ZY_BRXXB0", " WHERE BRID00=" + SystemUtil.patient.Brid00 + " order by zyid00 desc ");
                     if (zylist == null || zylist.Count == 0)
                     {
                         System.Windows.Forms.MessageBox.Show("该病人不存在住院信息", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
