@@ -44,9 +44,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                 ybpzstr.Append("<idcode>").Append(SystemUtil.idcode).Append("</idcode>");
                 // Both token and acsign carry the same trimmed token. On the "YL" branch the token
-                // may be empty or null, and Trim on null throws here.
-                ybpzstr.Append("<token>").Append(SystemUtil.token.Trim()).Append("</token>");            //gzyb20020扫码产生的一码通二期提供的TOEKN
-                ybpzstr.Append("<acsign>").Append(SystemUtil.token.Trim()).Append("</acsign>");
+                // may be empty or null, and a null token is sent as empty.
+                ybpzstr.Append("<token>").Append((SystemUtil.token ?? "").Trim()).Append("</token>");            //gzyb20020扫码产生的一码通二期提供的TOEKN
+                ybpzstr.Append("<acsign>").Append((SystemUtil.token ?? "").Trim()).Append("</acsign>");
                 ybpzstr.Append("<zjlx00>").Append(SystemUtil.zjlx00).Append("</zjlx00>");
                 ybpzstr.Append("<zjhm00>").Append(SystemUtil.zjhm00).Append("</zjhm00>");
                 ybpzstr.Append("<bkc006>").Append(SystemUtil.userName).Append("</bkc006>");
