@@ -110,7 +110,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     // Convert.ToInt32 of a null string yields 0, so an empty status reaches the
                     // check below. There the node is greyed, given image 9 and left out of the
                     // waiting count m.
-                    node.StateImageIndex = Convert.ToInt32(item.Hzzt00);
+                    node.StateImageIndex = string.IsNullOrEmpty(item.Hzzt00) ? 0 : Convert.ToInt32(item.Hzzt00);
                     this.tvHzbr.Nodes.Add(node);
                     if (string.IsNullOrEmpty(item.Hzzt00))
                     {
