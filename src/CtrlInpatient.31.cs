@@ -459,9 +459,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void btnSxsq_Click(object sender, EventArgs e)
         {
-            // The check is on the patient's registration number, but the URL also reads
-            // SystemUtil.dqghxx00, which is not checked here.
-            if (SystemUtil.patient == null || string.IsNullOrEmpty(SystemUtil.patient.Ghh000))
+            // The check is on the patient's registration number and on SystemUtil.dqghxx00,
+            // which the URL also reads.
+            if (SystemUtil.patient == null || string.IsNullOrEmpty(SystemUtil.patient.Ghh000) || SystemUtil.dqghxx00 == null)
             {
                 MessageBox.Show("请先选择挂号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
