@@ -626,7 +626,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                         ghhList = ghhList.TrimEnd(',');
                     }
-                    listZlxx = this.doHandler.GetZlList(Convert.ToInt32(ghh000DTO.Brid00), ghh000, cflbmc, cflsh0, mxid00, ghhList);
+                    listZlxx = this.doHandler.GetZlList(Convert.ToInt64(ghh000DTO.Brid00), ghh000, cflbmc, cflsh0, mxid00, ghhList);
                     listZlxx.Add(new Vw_ys_yjcfhistory_mzdzblDTO());
                     //绑定数据源                
                     this.dgvZlxx.DataSource = listZlxx;
