@@ -446,9 +446,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             catch (Exception err)
             {
-                // This runs on the worker thread but passes the control as the dialog owner. That
-                // is a cross-thread use of a Windows Forms control.
-                MessageBox.Show(this, "检查检验互认错误信息：" + err.Message, "检查检验互认", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                // This runs on the worker thread, so the dialog is shown on the UI thread with the
+                // control as its owner.
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    MessageBox.Show(this, "检查检验互认错误信息：" + err.Message, "检查检验互认", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }));
             }
         }
         #endregion
