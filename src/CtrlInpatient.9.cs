@@ -64,10 +64,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
 
             // Copies the current registration id onto the patient so the loop below can mark the
-            // current visit. In the doctor and department views this runs even when
-            // SystemUtil.patient is null, because the null check above only guards the patient
-            // view.
-            SystemUtil.patient.Ghid00 = SystemUtil.dqghxx00.Ghid00;
+            // current visit. It is skipped when there is no patient or no current registration.
+            if (SystemUtil.patient != null && SystemUtil.dqghxx00 != null) SystemUtil.patient.Ghid00 = SystemUtil.dqghxx00.Ghid00;
 
             // 查询获取病人列表
             ArrayList list = null;
@@ -100,7 +98,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 lbljzs.Text = "接诊数：" + Convert.ToString(list.Count);
             }
             //预约挂号
-            ArrayList listsj = cardreadHandler.GetBryxghByid(1, Convert.ToInt64(SystemUtil.patient.Brid00),
+            ArrayList listsj = cardreadHandler.GetBryxghByid(1, SystemUtil.patient != null ? Convert.ToInt64(SystemUtil.patient.Brid00) : 0,
                 deptId, userId, bqyjzhz, SystemUtil.GetSystemParameter("YS_SFYXSYKYGHH", "N"), 0);
             if (list != null)
             {
@@ -155,7 +153,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     }
                     trvOutPatient.Nodes.Add(Node);
                     // 当前病人挂号信息
-                    if (vw_ys_ghh000DTO.Ghid00 == SystemUtil.patient.Ghid00)
+                    if (SystemUtil.patient != null && vw_ys_ghh000DTO.Ghid00 == SystemUtil.patient.Ghid00)
                     {
                         if (brjzradio.Checked)
                         {//普通挂号
