@@ -112,6 +112,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
+                if (dgvList.CurrentRow == null)
+                    return;
                 //当切换记录时，在右侧绑定下拉框数据源
                 //检验科室
                 cmbJyk.DataSource = ObservationHandler.GetZlzd00List(Convert.ToInt32(dgvList.CurrentRow.Cells["dgvList_Zlxmid"].Value), CommonUIUtil.GetCurUserContext().getLoginBmmc00(), int.Parse(CommonUIUtil.GetCurUserContext().getLoginBmbh00()));
@@ -298,12 +300,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 else
                 {
                     vo.Popflag = 2;
-                    if (selZd.ReturnObject != null && selZd.ReturnObject.Count > 0)
+                    if (selZd.Tag != null)
                     {
-                        // For a new order, the diagnosis id is read again from the selector's
-                        // returned row (ICD100). It replaces the value taken from Tag above. If
-                        // nothing was picked, it is sent as null.
-                        vo.Pzdid00 = selZd.ReturnObject["ICD100"].ToString();
+                        // For a new order, the diagnosis id is taken from Tag, which matches the
+                        // shown diagnosis name. If no diagnosis is set, it is sent as null.
+                        vo.Pzdid00 = selZd.Tag.ToString();
                     }
                     else
                     {
@@ -386,7 +387,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             // A row without an item id has nothing to look up, so the combos keep their current
             // lists.
-            if (this.dgvInfo.CurrentRow.Cells["dgvInfo_Zlxmid"].Value == null)
+            if (this.dgvInfo.CurrentRow == null || this.dgvInfo.CurrentRow.Cells["dgvInfo_Zlxmid"].Value == null)
             {
                 return;
             }
@@ -420,7 +421,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // key, so the grid does not also handle it. Focus then returns to the order list.
             if (keyData == Keys.Return && dgvInfo.Focused)
             {
-                Save();
+                try
+                {
+                    Save();
+                }
+                catch (ServiceException se)
+                {
+                    MessageBoxX.Show(se.ErrMsg, se.ErrInfo, "检验", MessageBoxIconX.Error);
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxX.Show(ex.Message, ex.ToString(), "检验", MessageBoxIconX.Error);
+                }
                 dgvList.Focus();
                 return true;
             }
@@ -455,7 +467,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void dgvList_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            System.Windows.Forms.MessageBox.Show("22");
             // RowIndex -1 is the header row, so the menu opens only on a data row.
             if (e.Button == System.Windows.Forms.MouseButtons.Right && e.RowIndex > -1)
             {
