@@ -338,7 +338,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 obj.Pczyxm0 = CommonUIUtil.GetCurUserContext().getBm_ygbm00_zwxm00().ToString();
                 // The operation flag is 1 here, 3 in Delete and 2 in PasteAdvice.
                 obj.Popflag = 1;
-                obj.Pyjdjh0 = long.Parse(dgvList.CurrentRow.Cells["dgvList_Yjdjh0"].Value.ToString());
+                obj.Pyjdjh0 = obj.Pdtzyjd;
                 ObservationHandler.SaveZlxm(obj);
                 Bind();
                 // After rebinding, the last row becomes current, on the assumption that the order
@@ -390,7 +390,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void dgvInfo_SelectionChanged(object sender, EventArgs e)
         {
-            if (dgvInfo.CurrentRow.Cells["dgvInfo_Zlxmid"].Value == null)
+            if (dgvInfo.CurrentRow == null || dgvInfo.CurrentRow.Cells["dgvInfo_Zlxmid"].Value == null)
             {
                 return;
             }
@@ -418,7 +418,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 if (dgvInfo.Focused)
                 {
-                    Save();
+                    try
+                    {
+                        Save();
+                    }
+                    catch (ServiceException ex)
+                    {
+                        MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "检验", MessageBoxIconX.WARNING);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBoxX.Show(ex.Message, ex.ToString(), "检验", MessageBoxIconX.WARNING);
+                    }
                     dgvList.Focus();
                     return true;
                 }
@@ -551,8 +562,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
             foreach (DataGridViewRow row in rows)
             {
-                // Each row is checked just before its own grouping call. If a patient or quantity
-                // mismatch appears later in the loop, the rows already sent stay grouped.
+                // Every row is checked before any grouping call, so a patient or quantity
+                // mismatch leaves all rows ungrouped.
                 if (Convert.ToString(row.Cells["dgvList_Brxm00"].Value) != Convert.ToString(row0.Cells["dgvList_Brxm00"].Value))
                 {
                     MessageBox.Show("不同的病人不能同组", "检验同组", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -563,6 +574,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     MessageBox.Show("数量不相等的项目不能同组！", "检验同组", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
+            }
+            foreach (DataGridViewRow row in rows)
+            {
                 ObservationHandler.TzOperator(new Yj_yw0000ExtDTO { PopFlag = 1, Ptzfdjh = Convert.ToInt64(row0.Cells["dgvList_Yjdjh0"].Value), Yjdjh0 = Convert.ToInt64(row.Cells["dgvList_Yjdjh0"].Value) });
             }
 
@@ -802,7 +816,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         public void Clear()
         {
             // Clears both grids. When the list grid is bound, Bind is what refills it.
-            dgvList.Rows.Clear();
+            if (dgvList.DataSource != null)
+                dgvList.DataSource = null;
+            else
+                dgvList.Rows.Clear();
             dgvInfo.Rows.Clear();
         }
     }
