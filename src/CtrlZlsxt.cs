@@ -62,8 +62,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // margin.
                         if (index == 0 || ((Mj_yzmx00DTO)dataRow).Ksrq00 != ((Mj_yzmx00DTO)(listYzmx[index - 1] as Mj_yzmx00ExtDTO)).Ksrq00)
                         {
-                            x = dgv.GetCellDisplayRectangle(item.Index, 1, false).X + 5;
-                            y = dgv.GetCellDisplayRectangle(item.Index, 1, false).Y + 5;
+                            x = GetColumnX(item.Index, 1) + 5;
+                            y = dgv.GetRowDisplayRectangle(1, false).Y + 5;
                         }
                         #region
                         CtrlYz ucYz = new CtrlYz(((Mj_yzmx00DTO)dataRow).Zlxmjc);
@@ -73,7 +73,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         dgv.Controls.Add(ucYz);
                         // When the stacked orders pass the bottom of the cell, the row grows by
                         // one order height plus 5px, so the row keeps up with the wrapping.
-                        if (y > dgv.GetCellDisplayRectangle(item.Index, 1, false).Y + dgv.Rows[1].Height)
+                        if (y > dgv.GetRowDisplayRectangle(1, false).Y + dgv.Rows[1].Height)
                         {
                             dgv.Rows[1].Height += ucYz.Height + 5;
                         }
@@ -81,9 +81,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // Wraps to a new line when the next order would pass the right edge of the
                         // column. For example, with a column 300 wide and orders 100 wide, two fit
                         // per line.
-                        if (x + ucYz.Width > dgv.GetCellDisplayRectangle(item.Index, 1, false).X + item.Width)
+                        if (x + ucYz.Width > GetColumnX(item.Index, 1) + item.Width)
                         {
-                            x = dgv.GetCellDisplayRectangle(item.Index, 1, false).X + 5;
+                            x = GetColumnX(item.Index, 1) + 5;
                             y += ucYz.Height + 5;
                         }
                     }
@@ -95,6 +95,24 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             #endregion
 
         }
+        private int GetColumnX(int columnIndex, int rowIndex)
+        {
+            Rectangle rect = dgv.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            if (!rect.IsEmpty)
+            {
+                return rect.X;
+            }
+            int x = dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0;
+            for (int i = 0; i < columnIndex; i++)
+            {
+                if (dgv.Columns[i].Visible)
+                {
+                    x += dgv.Columns[i].Width;
+                }
+            }
+            return x - dgv.HorizontalScrollingOffset;
+        }
+
         private void lblYzmc_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             LinkLabel lblYzmc = (LinkLabel)sender;
@@ -158,7 +176,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         if (index == 0 || ((Mj_yzmx00DTO)dataRow).Ksrq00 != ((Mj_yzmx00DTO)(listYzmx[index - 1] as Mj_yzmx00ExtDTO)).Ksrq00)
                         {
-                            x = dgv.GetCellDisplayRectangle(item.Index, 0, false).X;
+                            x = GetColumnX(item.Index, 0);
                             // A new pathway name at the start of a date moves the row down 20px,
                             // so each pathway sits at its own height.
                             if (index == 0 || dataRow.Ljmc00 != (listYzmx[index - 1] as Mj_yzmx00ExtDTO).Ljmc00)
@@ -244,6 +262,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // by the offset change by hand. Only the axis named in the event is adjusted.
             foreach (Control control in dgv.Controls)
             {
+                if (control is ScrollBar || control == dgv.EditingPanel)
+                {
+                    continue;
+                }
                 if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
                 {
                     control.Location = new Point(control.Location.X + (oldHorizontalScrollingOffset - dgv.HorizontalScrollingOffset), control.Location.Y);
