@@ -79,11 +79,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             try
             {
                 if (!CheckDate()) return;
+                if (!ckbMz.Checked && !ckbZy.Checked)
+                {
+                    MessageBox.Show("请选择类别", "日期选择", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 datetimefrom = dttFrom.Value;
                 datetimeto = dttTo.Value;
                 // Order matters: the last true test wins, so both checked gives 0, only outpatient
-                // gives 1, only inpatient gives 2. If neither is checked, flag keeps its previous
-                // value, 0 on a fresh form.
+                // gives 1, only inpatient gives 2. Neither checked is refused above.
                 if (ckbMz.Checked) flag = 1;
                 if (ckbZy.Checked) flag = 2;
                 if (ckbMz.Checked && ckbZy.Checked) flag = 0;
