@@ -32,10 +32,20 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 xmlnm.AddNamespace("soap", "http://schemas.xmlsoap.org/soap/envelope/");
                 xmlnm.AddNamespace("out", "http://www.molss.gov.cn/");
                 // SelectSingleNode returns null when an element is missing, so the response must
-                // contain Envelope/Body/business or the next line throws.
+                // contain Envelope/Body or the next line throws. A reply without business is
+                // treated like an empty reply.
                 XmlNode RootXmlNode = doc.SelectSingleNode("soap:Envelope", xmlnm);
                 XmlNode RootXmlNodesoap = RootXmlNode.SelectSingleNode("soap:Body", xmlnm);
                 XmlNode RootXmlNodeGD = RootXmlNodesoap.SelectSingleNode("out:business", xmlnm);
+                if (RootXmlNodeGD == null)
+                {
+                    var noBusiness = MessageBox.Show("没有匹配到对应代开药人是否继续,是否继续", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (noBusiness == DialogResult.No)
+                    {
+                        this.DialogResult = DialogResult.No;
+                    }
+                    return;
+                }
                 // The unprefixed name matches only "result" elements in no namespace.
                 XmlNodeList nodeGdList = RootXmlNodeGD.SelectNodes("result");
                 Dictionary<string, string> result = new Dictionary<string, string>();
@@ -214,7 +224,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void CancelBtn_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = DialogResult.Cancel;
         }
 
         private System.ComponentModel.IContainer components = null;
