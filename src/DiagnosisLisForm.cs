@@ -69,6 +69,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 ckbXy.Checked = true;
                 ckbZy.Checked = true;
+                dgvList1.Visible = true;
+                dgvList2.Visible = false;
+                dgvList3.Visible = false;
             }
             else
             { 
@@ -87,6 +90,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 ckbAll.Checked = true;
                 ckbZy.Checked = true;
+                dgvList1.Visible = true;
+                dgvList2.Visible = false;
+                dgvList3.Visible = false;
             }
             else
             {
@@ -105,6 +111,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 ckbAll.Checked = true;
                 ckbXy.Checked = true;
+                dgvList1.Visible = true;
+                dgvList2.Visible = false;
+                dgvList3.Visible = false;
             }
             else
             {
@@ -374,22 +383,22 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
 
         /// <summary>
-        /// The checked state decides which grid supplies the selection; the all-diagnoses box is
-        /// tested first, so while it is checked the all-diagnoses grid is always used.
+        /// The visible grid supplies the selection; the all-diagnoses grid is tested first, so
+        /// while it is shown the all-diagnoses grid is always used.
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
-            if (ckbAll.Checked)
+            if (dgvList1.Visible)
             {
                 // Called with null arguments; the handler reads only the grid's current row, not
                 // the event args.
                 dgvList1_CellContentDoubleClick(null, null);
             }
-            else if (ckbXy.Checked)
+            else if (dgvList2.Visible)
             {
                 dgvList2_CellContentDoubleClick(null, null);
             }
-            else if (ckbZy.Checked)
+            else if (dgvList3.Visible)
             {
                 dgvList3_CellContentDoubleClick(null, null);
             }
