@@ -599,7 +599,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             OutPutData outPut = GetOutPutDataFromService.GetOutPutData("OE_BACK_MZCF_CHECKYSCFYPVALIDITY", hashtable);
             cfxxDTO.Ghksmc = null;
             //获取输出类并进行相应的处理
-            if (outPut.BeanMap != null)
+            if (outPut != null && outPut.BeanMap != null)
             {
                 return outPut.BeanMap;
                 
