@@ -292,7 +292,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             else
             {
-                ctrlNsOfficeEditorApply.Save();
+                if (ctrlNsOfficeEditorApply != null)
+                {
+                    ctrlNsOfficeEditorApply.Save();
+                }
                 issave = true;
             }
             if (issave)
@@ -310,7 +313,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             else
             {
-                ctrlNsOfficeEditorApply.Save();
+                if (ctrlNsOfficeEditorApply != null)
+                {
+                    ctrlNsOfficeEditorApply.Save();
+                }
                 issave = true;
             }
             if (issave)
@@ -416,8 +422,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 url = url.Replace("[MZZYBZ]", "0");//门诊标识
                 url = url.Replace("[YJDJH0]", dt.Rows[0]["yzmxid"].ToString());
 
-                // Each call adds a new browser control on top of the old ones. The grid is moved
+                // Each call replaces the previous browser control with a new one. The grid is moved
                 // above it again so the list of forms stays visible.
+                foreach (Control old in new ArrayList(this.Controls))
+                {
+                    if (old is NbBlowserCon)
+                    {
+                        this.Controls.Remove(old);
+                        old.Dispose();
+                    }
+                }
                 NbBlowserCon ctrlNsOfficeEditorApply = new NbBlowserCon();
                 this.Controls.Add(ctrlNsOfficeEditorApply);
                 ctrlNsOfficeEditorApply.Dock = DockStyle.Fill;
@@ -599,7 +613,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         }
         private void ckbRyzx_CheckedChanged(object sender, EventArgs e)
         {
-            Bind();
+            Bind(new List<int>());
         }
     }
 }
