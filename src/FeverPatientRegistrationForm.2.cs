@@ -116,7 +116,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.recordTimeInput.ButtonFreeText.Shortcut = DevComponents.DotNetBar.eShortcut.None;
             this.recordTimeInput.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.recordTimeInput.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.All;
-            this.recordTimeInput.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.recordTimeInput.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.recordTimeInput.InputHorizontalAlignment = DevComponents.Editors.eHorizontalAlignment.Left;
             this.recordTimeInput.Location = new System.Drawing.Point(103, 122);
             this.recordTimeInput.MonthCalendar.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
@@ -298,7 +298,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.visitTimeInput.ButtonFreeText.Shortcut = DevComponents.DotNetBar.eShortcut.None;
             this.visitTimeInput.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.visitTimeInput.FieldNavigation = DevComponents.Editors.eInputFieldNavigation.All;
-            this.visitTimeInput.Format = DevComponents.Editors.eDateTimePickerFormat.Long;
+            this.visitTimeInput.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.visitTimeInput.InputHorizontalAlignment = DevComponents.Editors.eHorizontalAlignment.Left;
             this.visitTimeInput.Location = new System.Drawing.Point(103, 33);
             this.visitTimeInput.MonthCalendar.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
