@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
+using System.Globalization;
 using Com.Obvivio.PubSystem.Common.Sevicetransfer;
 using com.obvivio.his.model.emr.ext;
 using com.obvivio.his.model.emr.dto;
@@ -27,7 +28,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             txtZjhm.Text = dto.Brzjbh;
             txtYYsj.Text = dto.Yysj00;
             // Throws FormatException on text that isn't a date, leaving the form unbuilt.
-            dtiYyrq.Value = Convert.ToDateTime(dto.Yyrq00);
+            DateTime yyrq;
+            dtiYyrq.Value = DateTime.TryParseExact(dto.Yyrq00, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out yyrq) ? yyrq : Convert.ToDateTime(dto.Yyrq00);
             txtBz.Text = dto.Bz0000;
         }
 
