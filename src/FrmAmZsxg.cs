@@ -128,6 +128,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             apiurl += "/api/DocStation/ChangeDoctorRoomCode";
             string ygbm = CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000();
             string yyid = SystemUtil.GetSystemParameter("YS_MZYSJZGNCSYYID", "0001");
+            if (cmbZs.SelectedValue == null)
+            {
+                MessageBox.Show("请选择诊室!");
+                return;
+            }
             string zsdm = cmbZs.SelectedValue.ToString();
             string sendInfo = "";
             string returnInfo = "";
