@@ -188,9 +188,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             txtCode.Enabled = false;
                             // 显示充值时间
                             System.Threading.Thread thread = new System.Threading.Thread(ShowTime);
+                            thread.IsBackground = true;
                             thread.Start();
                             // 查询是否已支付、查询是否已退款
                             System.Threading.Thread thread2 = new System.Threading.Thread(GetPay);
+                            thread2.IsBackground = true;
                             thread2.Start();
                             return;
                         }
@@ -229,7 +231,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             while (!this.IsDisposed)
             {
                 sec++;
-                lblTime.Text =  sec.ToString();
+                try
+                {
+                    this.Invoke((MethodInvoker)delegate { lblTime.Text = sec.ToString(); });
+                }
+                catch (ObjectDisposedException) { return; }
+                catch (InvalidOperationException) { return; }
                 System.Threading.Thread.Sleep(1000);
             }
         }
@@ -240,7 +247,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void GetPay()
         {
-            while (true)
+            while (!this.IsDisposed)
             {
                 bool result = TyzfyptHandler.GetPay(ddlsh0, patient.Ickh00, bean);
                 if (result)
@@ -248,8 +255,16 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     CardreadHandler readHandler = new CardreadHandler();
                     ArrayList arr = readHandler.GetBrxxByid(Convert.ToInt64(patient.Brid00), null);
                     Vw_ys_brxxb0ExtDTO dto = (Vw_ys_brxxb0ExtDTO)arr[0];
-                    MessageBox.Show("充值成功" + txtCzje.Text + "元！当前账户余额：" + dto.Zye000 + "元", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Close();
+                    try
+                    {
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            MessageBox.Show("充值成功" + txtCzje.Text + "元！当前账户余额：" + dto.Zye000 + "元", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            this.Close();
+                        });
+                    }
+                    catch (ObjectDisposedException) { }
+                    catch (InvalidOperationException) { }
                     return;
                 }
                 System.Threading.Thread.Sleep(2000);
