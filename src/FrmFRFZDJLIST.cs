@@ -191,9 +191,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private void dgvList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // CurrentRow is read rather than e.RowIndex, so a double-click on the header row still
-            // opens the record that is currently selected.
-            string v_frfzid = dgvList.CurrentRow.Cells["frfzid"].Value.ToString().Trim();
+            // The row is taken from e.RowIndex, so a double-click on the header row opens nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            string v_frfzid = dgvList.Rows[e.RowIndex].Cells["frfzid"].Value.ToString().Trim();
             FeverPatientRegistrationForm FRFZDJ = new FeverPatientRegistrationForm(v_frfzid);
             if (FRFZDJ.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
             {
