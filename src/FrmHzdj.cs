@@ -158,6 +158,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
+                // Bind sets this Tag only after the patient's data has loaded.
+                if (this.lblJzksmc.Tag == null)
+                {
+                    MessageBox.Show("病人基本信息未加载，无法保存！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
                 // Only the department name is checked, yet later steps use its Tag as the id.
                 if (this.selHzks.Text.Trim() == "")
                 {
