@@ -1210,20 +1210,32 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             try
             {
-                foreach (DataGridViewRow row in dgvList.Rows)
+                List<DataGridViewRow> prefixedRows = new List<DataGridViewRow>();
+                try
                 {
-                    if (Convert.ToString(row.Cells["dgvList_ybid00"].Value) != "")
+                    foreach (DataGridViewRow row in dgvList.Rows)
                     {
-                        // Prefixes an apostrophe so the card number reads as text in the
-                        // spreadsheet. This writes into the grid cells, so the bound table shown
-                        // on screen also gets the apostrophe.
-                        row.Cells["dgvList_ybid00"].Value = "'" + Convert.ToString(row.Cells["dgvList_ybid00"].Value);
+                        if (Convert.ToString(row.Cells["dgvList_ybid00"].Value) != "")
+                        {
+                            // Prefixes an apostrophe so the card number reads as text in the
+                            // spreadsheet. This writes into the grid cells, so the bound table shown
+                            // on screen carries the apostrophe until the export ends.
+                            row.Cells["dgvList_ybid00"].Value = "'" + Convert.ToString(row.Cells["dgvList_ybid00"].Value);
+                            prefixedRows.Add(row);
+                        }
+                    }
+
+                    string writeHeaderInfo = "";
+                    string writeFooterInfo = "";
+                    ExceldeDataGridView.ShowExcel(dgvList, "理疗登记本", writeHeaderInfo, writeFooterInfo);
+                }
+                finally
+                {
+                    foreach (DataGridViewRow row in prefixedRows)
+                    {
+                        row.Cells["dgvList_ybid00"].Value = Convert.ToString(row.Cells["dgvList_ybid00"].Value).Substring(1);
                     }
                 }
-
-                string writeHeaderInfo = "";
-                string writeFooterInfo = "";
-                ExceldeDataGridView.ShowExcel(dgvList, "理疗登记本", writeHeaderInfo, writeFooterInfo);
             }
             catch (Exception ex)
             {
