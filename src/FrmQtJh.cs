@@ -63,6 +63,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 txtCardNo2.Text = getkh().Trim();
             }
+            else
+            {
+                txtCardNo2.Text = txtkhcopy.Text.Trim();
+            }
 
             // When the setting is missing only a message is shown and the previous page stays in
             // place.
