@@ -87,6 +87,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     NameValueEntity curNameValue = (NameValueEntity)tmepSFCZL[0];
                     if (curNameValue.Name == "1") this.rdoCz.Checked = true;
                     else if (curNameValue.Name == "0") this.rdoFz.Checked = true;
+                    this.BindDgv();
                 }
             }
             // When xmbh00 is given, the selection goes back to the root. Setting SelectedNode to
