@@ -178,7 +178,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// <summary>
         /// Runs on every close, including Cancel. When nothing new was chosen but the order already
         /// has a saved cycle, that saved one counts as the choice. The form can close only once
-        /// some cycle is chosen or already saved.
+        /// some cycle is chosen or already saved, or when the grid has no cycles to choose.
         /// </summary>
         private void FrmSlzq_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -187,7 +187,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 newSlzq = oldSlzq;
             }
 
-            if (newSlzq == null || newSlzq == "")
+            if ((newSlzq == null || newSlzq == "") && dgvSlzq.Rows.Count > 0)
             {
                 MessageBox.Show("该项目必须选择生理周期！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 e.Cancel = true;
@@ -200,6 +200,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void dgvSlzq_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             if (e.ColumnIndex != 0)
             {
                 for (int i = 0; i < dgvSlzq.Rows.Count; i++)
