@@ -48,6 +48,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             // restricted sequence numbers for this group. A trailing comma is
                             // appended so the containment test below can wrap it.
                             ArrayList ar = CommonHandler.getComboxList("YNBLMX", "GHHBID", "SF_YSGHHB", "where GHHBID = " + dm.Ghhbid, null, null, -1);
+                            ysSjsj = "";
                             if (ar != null && ar.Count > 0)
                             {
                                 ysSjsj = ((Com.Obvivio.OutpatientEMR.Entity.Common.NameValueEntity)ar[0]).Name + ",";
@@ -85,8 +86,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         int hhh = (System.DateTime.Now.Hour);
                         int hhd = (System.DateTime.Now.Day);
                         int iii = 0;
-                        // Only the day of the month is compared with today's day.
-                        if (dtiYyrq.Value.Day == hhd)
+                        // The selected date is compared with today's full date.
+                        if (dtiYyrq.Value.Date == System.DateTime.Now.Date)
                         {
                             // The hour must be above 12, so the afternoon branch starts at 13:00.
                             // At 12:xx the morning branch below is used.
