@@ -66,13 +66,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             //绑定条件
             inputEditTsbzFilter = "YBZXLB='0'";
-            // The filter uses the category group of SystemUtil.patient. It falls back to group '0'
-            // when that value is empty.
-            if (Convert.ToString(SystemUtil.patient.Ybzxlb) != null && Convert.ToString(SystemUtil.patient.Ybzxlb) != "")
+            // The filter uses the category group of the patient read on this screen. It falls back
+            // to group '0' when that value is empty.
+            if (Convert.ToString(ybzxlb) != null && Convert.ToString(ybzxlb) != "")
             {
                 // Single quotes are doubled because the value is spliced into the SQL where
                 // clause.
-                inputEditTsbzFilter = "YBZXLB='" + Convert.ToString(SystemUtil.patient.Ybzxlb).Replace("'", "''") + "' ";
+                inputEditTsbzFilter = "YBZXLB='" + Convert.ToString(ybzxlb).Replace("'", "''") + "' ";
             }
             // Only categories with sfyx00 '1' and MZZYBZ '0' or '2' are offered.
             inputEditTsbzFilter = inputEditTsbzFilter + " and sfyx00 = '1' and MZZYBZ in('0','2') ";
@@ -92,9 +92,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // ICK_Read returns the card number, status, patient id and card type through out
             // parameters.
             IckreadUtil.ICK_Read("1", out Ickh, out zt, out Brid, out cardType);
-            BRid = Brid;
+            if (string.IsNullOrEmpty(Brid))
+            {
+                return;
+            }
             CardreadHandler handler = new CardreadHandler();
             ArrayList arr = handler.GetBrxxByid(Convert.ToInt64(Brid), Ickh);
+            if (arr == null || arr.Count == 0)
+            {
+                MessageBox.Show("此卡记录不存在,检查是否把卡插反或非本院卡！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            BRid = Brid;
             // Only the first record returned for the patient is used.
             Vw_ys_brxxb0ExtDTO obj = (Vw_ys_brxxb0ExtDTO)arr[0];
             ybzxlb = obj.Ybzxlb;
