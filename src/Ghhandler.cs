@@ -862,10 +862,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 Vw_ys_ghh000ExtDTO dto = new Vw_ys_ghh000ExtDTO();
                 dto.Ghh000 = ghh000;
                 object result = GetOutPutDataFromService.GetSelectObject("OE_BACK_BSCX00_00001", dto);
-                if (result != null)
+                if (result != null && ((ArrayList)result).Count > 0)
                 {
-                    // Takes only the first row. An empty list from the service throws
-                    // ArgumentOutOfRangeException here.
+                    // Takes only the first row. An empty list from the service gives null.
                     return (Vw_ys_ghh000ExtDTO)((ArrayList)result)[0];
                 }
                 return null;
