@@ -397,11 +397,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // not shown here.
             if (!IckreadUtil.ICK_Read("1", out sCardNo, out len, out strFlag, out strMessage)) return;
 
+            try
+            {
+
             Vw_ys_hzbr00ExtDTO param = new Vw_ys_hzbr00ExtDTO();
             param.Jzks00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getLoginBmbh00());
             param.Jzys00 = Convert.ToInt32(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00());
             // The patient id is taken from strFlag, not sCardNo; a non-numeric value throws a
-            // FormatException, which this handler does not catch.
+            // FormatException, which the catch below reports.
             param.Brid00 = Convert.ToInt64(strFlag);
             ArrayList hzryList = HouZhenManager.getInstance().GetdkbrHzxx(param);
             string hzxhmc = "";
@@ -437,6 +440,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     this.tabControl1.SelectedTabIndex = 0;
                     findBrhzxx(this.dataGridView_dangri, hzxhmc, "HZXHMC");
                 }
+            }
+            }
+            catch (ServiceException ex)
+            {
+                MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "", MessageBoxIconX.Error);
+            }
+            catch (Exception error)
+            {
+                MessageBoxX.Show(error.Message, error.ToString(), "", MessageBoxIconX.Error);
             }
         }
 
