@@ -81,8 +81,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             ArrayList brghlist = handler.GetBryxghByid(1, System.Convert.ToInt64(ickcStr), yghzdm, ygbm, flag, null, 0);
             if (brghlist == null || brghlist.Count <= 0)
             {//没有挂号信息
-                // Answering No does not return. Execution still goes on to draw a queue number and
-                // call ghSave with whatever is already in SystemUtil.hzGhxx00.
+                // Answering No returns without drawing a queue number or saving a registration.
                 if (MessageBox.Show("是否要为病人挂号候诊？", "询问", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
                     if (!GH())
@@ -90,6 +89,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         MessageBox.Show("挂号候诊失败！", "病人读卡", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
+                }
+                else
+                {
+                    return;
                 }
             }
             else
@@ -105,10 +108,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         return;
                     }
                 }
+                else
+                {
+                    return;
+                }
             }
 
-            // A new sequence value is drawn on every pass that reaches here, even when the user
-            // declined to register, so queue numbers may skip.
             long seq = CommonHandler.getSeqValue("SQ_SF_BRXXB0_GHH000");
             SystemUtil.hzGhxx00.Ghh000 = System.Convert.ToString(seq);
             // The bool returned by ghSave is ignored; the lists below are reloaded whether or not
