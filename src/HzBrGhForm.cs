@@ -695,9 +695,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     }
                 }
             }
-            // The first fee is computed as a first visit without the yd flag, whatever the
-            // checkboxes show.
-            initGhfy(true);
+            // The first fee is computed from the values the checkboxes show.
+            initGhfy(false);
             otherInit();
         }
 
