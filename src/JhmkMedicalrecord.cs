@@ -40,6 +40,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void SetPatient()
         {
+            patientSet = false;
             try
             {
                 StringBuilder sb = new StringBuilder();
@@ -56,36 +57,35 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 sb.Append("</USER>");
 
                 sb.Append("<JHOUTPAT_INFO>");
-                // Field values are concatenated into the markup without escaping. A value
-                // containing '<' or '&' therefore changes the XML structure that the editor
-                // receives.
-                sb.Append("<PATIENT_ID>" + Convert.ToString(dqbrxx.Brid00) + "</PATIENT_ID>");
+                // Patient and registration field values are escaped before they are placed in
+                // the markup, so characters such as '<' or '&' do not change the XML structure.
+                sb.Append("<PATIENT_ID>" + Esc(dqbrxx.Brid00) + "</PATIENT_ID>");
                 sb.Append("<VISIT_ID></VISIT_ID>");
-                sb.Append("<INP_NO>" + dqghxx.Brblh0 + "</INP_NO>");
-                sb.Append("<NAME>" + dqbrxx.Brxm00 + "</NAME>");
+                sb.Append("<INP_NO>" + Esc(dqghxx.Brblh0) + "</INP_NO>");
+                sb.Append("<NAME>" + Esc(dqbrxx.Brxm00) + "</NAME>");
                 sb.Append("<NAME_PHONETIC></NAME_PHONETIC>");
-                sb.Append("<SEX>" + dqbrxx.Brxb00 + "</SEX>");
+                sb.Append("<SEX>" + Esc(dqbrxx.Brxb00) + "</SEX>");
                 // A birth date is sent only when Brcsrq holds at least 8 characters. The first 8
                 // are read as yyyyMMdd, so "19800512" becomes 1980-05-12. A shorter value leaves
                 // the DATE_OF_BIRTH element out entirely, rather than sending it empty.
                 if (dqbrxx.Brcsrq.Length >= 8)
                     sb.Append("<DATE_OF_BIRTH>" + dqbrxx.Brcsrq.Substring(0, 4) + "-" + dqbrxx.Brcsrq.Substring(4, 2) + "-" + dqbrxx.Brcsrq.Substring(6, 2) + "</DATE_OF_BIRTH>");
-                sb.Append("<AGE>" + dqbrxx.Brnl00 + "</AGE>");
+                sb.Append("<AGE>" + Esc(dqbrxx.Brnl00) + "</AGE>");
                 sb.Append("<BIRTH_PLACE></BIRTH_PLACE>");
-                sb.Append("<CITIZENSHIP>" + dqbrxx.Brgj00 + "</CITIZENSHIP>");
-                sb.Append("<NATION>" + dqbrxx.Brmz00 + "</NATION>");
+                sb.Append("<CITIZENSHIP>" + Esc(dqbrxx.Brgj00) + "</CITIZENSHIP>");
+                sb.Append("<NATION>" + Esc(dqbrxx.Brmz00) + "</NATION>");
                 sb.Append("<JIGUAN></JIGUAN>");
-                sb.Append("<ID_NO>" + dqbrxx.Brzjbh + "</ID_NO>");
+                sb.Append("<ID_NO>" + Esc(dqbrxx.Brzjbh) + "</ID_NO>");
                 sb.Append("<IDENTITY></IDENTITY>");
-                sb.Append("<MAILING_ADDRESS>" + dqbrxx.Brjtdz + "</MAILING_ADDRESS>");
-                sb.Append("<ZIP_CODE>" + dqbrxx.Bryb00 + "</ZIP_CODE>");
-                sb.Append("<PHONE_NUMBER_HOME>" + dqbrxx.Brdh00 + "</PHONE_NUMBER_HOME>");
+                sb.Append("<MAILING_ADDRESS>" + Esc(dqbrxx.Brjtdz) + "</MAILING_ADDRESS>");
+                sb.Append("<ZIP_CODE>" + Esc(dqbrxx.Bryb00) + "</ZIP_CODE>");
+                sb.Append("<PHONE_NUMBER_HOME>" + Esc(dqbrxx.Brdh00) + "</PHONE_NUMBER_HOME>");
                 sb.Append("<PHONE_NUMBER_BUSINESS></PHONE_NUMBER_BUSINESS>");
-                sb.Append("<NEXT_OF_KIN>" + dqbrxx.Brlxxm + "</NEXT_OF_KIN>");
-                sb.Append("<RELATIONSHIP>" + dqbrxx.Brlxgx + "</RELATIONSHIP>");
-                sb.Append("<NEXT_OF_KIN_ADDR>" + dqbrxx.Brlxdz + "</NEXT_OF_KIN_ADDR>");
+                sb.Append("<NEXT_OF_KIN>" + Esc(dqbrxx.Brlxxm) + "</NEXT_OF_KIN>");
+                sb.Append("<RELATIONSHIP>" + Esc(dqbrxx.Brlxgx) + "</RELATIONSHIP>");
+                sb.Append("<NEXT_OF_KIN_ADDR>" + Esc(dqbrxx.Brlxdz) + "</NEXT_OF_KIN_ADDR>");
                 sb.Append("<NEXT_OF_KIN_ZIPCODE></NEXT_OF_KIN_ZIPCODE>");
-                sb.Append("<NEXT_OF_KIN_PHONE>" + dqbrxx.Brlxdh + "</NEXT_OF_KIN_PHONE>");
+                sb.Append("<NEXT_OF_KIN_PHONE>" + Esc(dqbrxx.Brlxdh) + "</NEXT_OF_KIN_PHONE>");
                 sb.Append("<LAST_VISIT_DATE></LAST_VISIT_DATE>");
                 sb.Append("<VIP_INDICATOR></VIP_INDICATOR>");
                 if (dqbrxx.Czrq00.Length >= 8)
@@ -94,19 +94,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // check, so a Ghrq00 shorter than 8 characters throws here. The catch below then
                 // shows the error and JHsetPatientData is never called.
                 sb.Append("<VISIT_DATE>" + dqghxx.Ghrq00.Substring(0, 4) + "-" + dqghxx.Ghrq00.Substring(4, 2) + "-" + dqghxx.Ghrq00.Substring(6, 2) + "</VISIT_DATE>");
-                sb.Append("<HIS_REGISTER_PK>" + dqghxx.Ghh000 + "</HIS_REGISTER_PK>");
+                sb.Append("<HIS_REGISTER_PK>" + Esc(dqghxx.Ghh000) + "</HIS_REGISTER_PK>");
                 sb.Append("<REGISTER_DATE>" + dqghxx.Ghrq00.Substring(0, 4) + "-" + dqghxx.Ghrq00.Substring(4, 2) + "-" + dqghxx.Ghrq00.Substring(6, 2) + "</REGISTER_DATE>");
                 // The visit department is the login department of the current user, not a field of
                 // the registration.
                 sb.Append("<VISIT_DEPT>" + Convert.ToString(Com.Obvivio.PubSystem.Common.Util.CommonUIUtil.GetCurUserContext().getLoginBmbh00()) + "</VISIT_DEPT>");
                 sb.Append("<DIAGNOSIS></DIAGNOSIS>");
                 sb.Append("<DOCTOR_IN_CHARGE>" + Com.Obvivio.PubSystem.Common.Util.CommonUIUtil.GetCurUserContext().getBm_ygbm00_xkh000() + "</DOCTOR_IN_CHARGE>");
-                sb.Append("<MARITAL_STATUS>" + dqbrxx.Brhyzk + "</MARITAL_STATUS>");
+                sb.Append("<MARITAL_STATUS>" + Esc(dqbrxx.Brhyzk) + "</MARITAL_STATUS>");
                 sb.Append("<CHARGE_TYPE></CHARGE_TYPE>");
                 sb.Append("<INSURANCE_TYPE></INSURANCE_TYPE>");
                 sb.Append("<INSURANCE_NO></INSURANCE_NO>");
-                sb.Append("<OCCUPATION>" + dqbrxx.Brzy00 + "</OCCUPATION>");
-                sb.Append("<SERVICE_AGENCY>" + dqbrxx.Tydwmc + "</SERVICE_AGENCY>");
+                sb.Append("<OCCUPATION>" + Esc(dqbrxx.Brzy00) + "</OCCUPATION>");
+                sb.Append("<SERVICE_AGENCY>" + Esc(dqbrxx.Tydwmc) + "</SERVICE_AGENCY>");
                 sb.Append("<BODY_WEIGHT></BODY_WEIGHT>");
                 sb.Append("<BODY_HEIGHT></BODY_HEIGHT>");
                 sb.Append("<NEXT_OF_KIN_ID_NO></NEXT_OF_KIN_ID_NO>");
@@ -116,6 +116,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 sb.Append("</JHOUTMR>");
                 string str = "";
                 JhmkManager.JHsetPatientData(sb.ToString(), out str);
+                patientSet = true;
             }
             catch (Exception err)
             {
@@ -163,6 +164,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
         private com.obvivio.his.model.emr.ext.Vw_ys_brxxb0ExtDTO dqbrxx;
         private com.obvivio.his.model.emr.ext.Vw_ys_yxgh00ExtDTO dqghxx;
+        private bool patientSet = false;
+
+        private static string Esc(object value)
+        {
+            return System.Security.SecurityElement.Escape(Convert.ToString(value));
+        }
         /// <summary>
         /// Stores the patient and registration shown by this panel, then pushes them to the editor.
         /// Both arguments are dereferenced, so neither may be null. The button handlers use
@@ -175,9 +182,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.dqghxx = dqghxx;
             // SetPatient must run before JHrefreshHis, so that the editor has this patient's data
             // when it loads the record for registration Ghh000. SetPatient catches its own errors,
-            // so the refresh still runs after a failed build.
+            // so the refresh runs only after the patient data was sent successfully.
             SetPatient();
-            JhmkManager.JHrefreshHis(dqghxx.Ghh000);
+            if (patientSet)
+                JhmkManager.JHrefreshHis(dqghxx.Ghh000);
         }
     }
 }
