@@ -188,9 +188,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             foreach (DataGridViewRow row in dgvList.Rows)
             {
                 // The checkbox column stores "0" and "1" as its false and true values. A row is
-                // skipped only on an exact "0", so a row whose cell holds anything else is also
-                // accepted.
-                if (Convert.ToString(row.Cells["sfjz00"].Value).ToUpper() == "0")
+                // accepted only on an exact "1", so a row whose cell holds anything else is
+                // skipped.
+                if (Convert.ToString(row.Cells["sfjz00"].Value).ToUpper() != "1")
                 {
                     continue;
                 }
