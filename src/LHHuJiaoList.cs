@@ -211,7 +211,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             try
             {
                 // flag=0 together with ampm selects the list for the current half-day.
-                strPostData = "?HospitalCode=0001&doctorCode=" + doctorcode + "&ampm=" + ampm + "&flag=0";
+                strPostData = "?HospitalCode=" + hospitalcode + "&doctorCode=" + doctorcode + "&ampm=" + ampm + "&flag=0";
                 strSendData = url + strPostData;
                 strReturnResult = CommonHandler.WebApiGetMethod(url, strPostData);
                 JObject jo = JObject.Parse(strReturnResult);
@@ -256,9 +256,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     ConvertDatatableState(filtef);
 
                     DataTable dtZacx = filtef;
-                    // When no row passes the filter, the grid keeps whatever it was showing
-                    // before.
-                    if (dtZacx != null && dtZacx.Rows.Count > 0)
+                    // When no row passes the filter, the grid is bound to the empty table.
+                    if (dtZacx != null)
                     {
                         dataGridView_dangri.DataSource = dtZacx;
                     }
