@@ -991,7 +991,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // The error is shown and logged with its stack trace.
                 Com.Obvivio.PubSystem.Common.Exceptions.MessageBoxX.Show(e.Message,e+e.StackTrace,"提示信息");
                 LogHelper.Info("Medicalrecord.Save异常：" + e.ToString()+e.StackTrace);
-                return true;
+                return false;
             }
             return true;
         }
