@@ -383,9 +383,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             #endregion 写健康通扣费记录
 
                             GetOutPutDataFromService.GetOutPutData("OE_BACK_DZQBCZ0_00009", hs);
-                            // This stores part 3 (the eighth retinfo field), while the charge path
-                            // stores part 2.
-                            MstParamter.SetMstYe(retIfo.Split(']')[3]);
+                            // This stores part 2 (the eighth retinfo field), as the charge path
+                            // does.
+                            MstParamter.SetMstYe(retIfo.Split(']')[2]);
                         }
                         else
                         {
