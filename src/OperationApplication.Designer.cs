@@ -392,6 +392,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     MessageBox.Show("请先选择一条手术申请单，再进行操作", "手术申请单", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
+                else if (Convert.ToString(this.dgvDetail.CurrentRow.Cells["SSZT00"].Value) != "6")
+                {
+                    MessageBox.Show("该手术申请单状态并非是未发送，无法修改", "手术申请单", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
                 else
                 {
                     int index = this.dgvDetail.CurrentRow.Index;
