@@ -21,7 +21,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             String ssdh00 = "";
             if (dgView.Rows.Count > 1)
             {
-                ssdh00 = dgView.CurrentRow.Cells["clmecssly"].Value.ToString().Trim();
+                ssdh00 = Convert.ToString(dgView.CurrentRow.Cells["clmecssly"].Value).Trim();
             }
             if (chkReflash.Checked)
             {
