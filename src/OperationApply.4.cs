@@ -208,9 +208,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
                         // then called once by hand. Rows[0] requires at least one row after
                         // rebinding; otherwise the exception is caught and shown.
                         dgView.SelectionChanged -= this.dgView_SelectionChanged;
-                        BindDgView();
-                        dgView.CurrentCell = dgView.Rows[0].Cells["clmssmc00"];
-                        dgView.SelectionChanged += this.dgView_SelectionChanged;
+                        try {
+                            BindDgView();
+                            dgView.CurrentCell = dgView.Rows[0].Cells["clmssmc00"];
+                        } finally {
+                            dgView.SelectionChanged += this.dgView_SelectionChanged;
+                        }
                         dgView_SelectionChanged(null, null);
                     }
                 } catch (ServiceException serviceEx) {
@@ -473,15 +476,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
                 if (this.dgView.Columns[e.ColumnIndex].Name == "clmsqrq00" && this.dgView.Rows[e.RowIndex].Cells["clmssrq00"].Value != null && !(this.dgView.Rows[e.RowIndex].Cells["clmssrq00"].Value is DBNull)) {
                     int ssdate = Convert.ToInt32(this.dgView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                     int sqdate= Convert.ToInt32(this.dgView.Rows[e.RowIndex].Cells["clmssrq00"].Value);
-                    // sssqsj must have at least 5 characters in the form HH:mm.
-                    string shijian = this.dgView.Rows[e.RowIndex].Cells["sssqsj"].Value.ToString().Substring(0, 5);
+                    // sssqsj is read in the form HH:mm; rows with fewer than 5 characters are left as they are.
+                    string shijian = Convert.ToString(this.dgView.Rows[e.RowIndex].Cells["sssqsj"].Value);
+                    if (shijian.Length < 5) {
+                        return;
+                    }
+                    shijian = shijian.Substring(0, 5);
                     string xiugaishijian = "10:30";
                     // The row qualifies when the clmssrq00 value is exactly one more than this
                     // cell's value and the time is after 10:30. For example, "11:05" becomes 1105,
                     // which is greater than 1030.
                     if ((ssdate + 1 == sqdate) && (Convert.ToInt32(shijian.Replace(":", "").Trim()) > Convert.ToInt32(xiugaishijian.Replace(":", "").Trim()))) {
                         // Among qualifying rows, only those with ssjzbz "Y" turn green.
-                        if (this.dgView.Rows[e.RowIndex].Cells["ssjzbz"].Value.ToString() == "Y") {
+                        if (Convert.ToString(this.dgView.Rows[e.RowIndex].Cells["ssjzbz"].Value) == "Y") {
                             this.dgView.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Green;
                         }
                     }
