@@ -166,7 +166,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         ssdj.Height = rect.Height;
                         ssdj.Tag = dgvList.CurrentCell;
                         ssdj.Focus();
-                        ssdj.SelectedItem = dgvList.CurrentCell.Value;
+                        ssdj.SelectedIndex = ssdj.FindStringExact(Convert.ToString(dgvList.CurrentCell.Value));
                         ssdj.PreviewKeyDown += new PreviewKeyDownEventHandler(ssdj_PreviewKeyDown);
                         ssdj.Leave += new EventHandler(ssdj_Leave);
                         // This handler is attached only after the data binding and the initial
