@@ -29,6 +29,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.OtherFrm
                 if (!string.IsNullOrEmpty(item.Name))
                 {
                     selRylx.Text = item.Name;
+                    htRylx["MC0000"] = item.Name;
                 }
             }
         }
