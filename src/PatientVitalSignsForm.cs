@@ -372,6 +372,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     doHandler.YsbrtzxxWh(dto);
                     MessageBox.Show("删除成功！", "病人体征信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     BindTreeView();
+                    btnAdd_Click(null, null);
                 }
                 else
                 {
