@@ -86,6 +86,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     this.ys_cfxxb0DTO = (com.obvivio.his.model.emr.dto.PrescriptionHeaderDto)output.BeanMap[cfxxb0Str];
                 }
                 int rowIndex = 0;
+                this.dmyDataView.Rows.Clear();
 
                 // Each element is cast to PrescriptionItemDto, so any other element type throws
                 // inside the loop.
@@ -93,15 +94,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     this.dmyDataView.Rows.Add();
                     System.Windows.Forms.DataGridViewRow dviewRow = this.dmyDataView.Rows[rowIndex];
-                    dviewRow.Cells["CFLSH0"].Value = cfmxDto.Cflsh0;
-                    dviewRow.Cells["YPMC00"].Value = cfmxDto.Ypmc00;
-                    dviewRow.Cells["YPGG00"].Value = cfmxDto.Ypgg00;
-                    dviewRow.Cells["CSL000"].Value = cfmxDto.Csl000;
-                    dviewRow.Cells["JLDW00"].Value = cfmxDto.Jldw00;
-                    dviewRow.Cells["YPID00"].Value = cfmxDto.Yfid00;
-                    dviewRow.Cells["YPZSL0"].Value = cfmxDto.Ypzsl0;
-                    dviewRow.Cells["CFDW00"].Value = cfmxDto.Cfdw00;
-                    dviewRow.Cells["LSDJ00"].Value = cfmxDto.Lsdj00;
+                    dviewRow.Cells["处方号"].Value = cfmxDto.Cflsh0;
+                    dviewRow.Cells["药品名称"].Value = cfmxDto.Ypmc00;
+                    dviewRow.Cells["规格"].Value = cfmxDto.Ypgg00;
+                    dviewRow.Cells["数量"].Value = cfmxDto.Csl000;
+                    dviewRow.Cells["单位"].Value = cfmxDto.Jldw00;
+                    dviewRow.Cells["用法"].Value = cfmxDto.Yfid00;
+                    dviewRow.Cells["药品总量"].Value = cfmxDto.Ypzsl0;
+                    dviewRow.Cells["药品单位"].Value = cfmxDto.Cfdw00;
+                    dviewRow.Cells["单价"].Value = cfmxDto.Lsdj00;
                     rowIndex++;
 
                 }
