@@ -553,7 +553,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 string result = handler.GetYjjj(ydyj00DTO, null);
                 if (result != null && result != "")
                 {
-                    yjdjh0 = Convert.ToInt32(result);
+                    yjdjh0 = Convert.ToInt64(result);
                 }
                 // If the service returned nothing, yjdjh0 stays 0 and nothing in the grid is
                 // saved.
