@@ -47,17 +47,19 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.WenShuManage
                 string cardNo;
                 int flag;
                 string strErr;
-                // brid00 is overwritten by every read and is the only patient key later used by
-                // search and print. Reader failure details in flag and strErr are not checked, so
-                // a failed read surfaces as a conversion or index exception below.
-                IckreadUtil.ICK_Read("1", out cardNo, out flag, out brid00, out strErr);
+                string cardBrid;
+                // brid00 is replaced only once a read finds a patient and is the only patient key
+                // later used by search and print. Reader failure details in flag and strErr are not
+                // checked, so a failed read surfaces as a conversion or index exception below.
+                IckreadUtil.ICK_Read("1", out cardNo, out flag, out cardBrid, out strErr);
                 txtCardNo.Text = cardNo;
                 CardreadHandler crh = new CardreadHandler();
-                ArrayList arBrxx = crh.GetBrxxByid(Convert.ToInt64(brid00), cardNo);
+                ArrayList arBrxx = crh.GetBrxxByid(Convert.ToInt64(cardBrid), cardNo);
                 // Only the first match is used. An empty result throws and is reported by the
                 // catch below.
                 Vw_ys_brxxb0ExtDTO patient = (Vw_ys_brxxb0ExtDTO)arBrxx[0]; 
                 SystemUtil.patient = patient;
+                brid00 = cardBrid;
                 txtName.Text = patient.Brxm00;
                 txtGhh.Text = patient.Ghh000;
                 FindYsGhh();
@@ -105,11 +107,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.WenShuManage
 
         private void BindYsGhh(ArrayList ghList)
         {
-            // An empty or null result returns before the clear, so the tree keeps the previous
-            // search's visits and the record panel keeps the previous selection.
+            // The tree and the selected visit are cleared before an empty or null result returns.
+            treeViewGH.Nodes.Clear();
+            selectDto = null;
             if (ghList == null || ghList.Count == 0)
                 return;
-            treeViewGH.Nodes.Clear();
             int indexNum = 0;
             foreach (Vw_ys_ghh000ExtDTO ys in ghList)
             {
@@ -174,9 +176,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.WenShuManage
         private void buttonPrint_Click(object sender, EventArgs e)
         {
             // Ghid00.ToString() is never empty for a value type, so this check only catches a
-            // missing patient. A patient read from the card but with no visit selected still
-            // passes.
-            if (SystemUtil.patient == null || string.IsNullOrEmpty(SystemUtil.patient.Ghid00.ToString()))
+            // missing patient. A missing selected visit is caught by the selectDto check.
+            if (SystemUtil.patient == null || selectDto == null || string.IsNullOrEmpty(SystemUtil.patient.Ghid00.ToString()))
             {
                 MessageBox.Show("请先选择挂号结点，再进行打印!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -274,20 +275,29 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.WenShuManage
         {
             if (e.KeyCode == Keys.Enter)
             {
-                string cardNo;
-                int flag;
-                string strErr;
-                // This repeats the card-read logic of btnReadCard_Click but without the try/catch
-                // and without filling txtGhh, so a read failure on Enter propagates out of the
-                // event handler.
-                IckreadUtil.ICK_Read("1", out cardNo, out flag, out brid00, out strErr);
-                txtCardNo.Text = cardNo;
-                CardreadHandler crh = new CardreadHandler();
-                ArrayList arBrxx = crh.GetBrxxByid(Convert.ToInt64(brid00), cardNo);
-                Vw_ys_brxxb0ExtDTO patient = (Vw_ys_brxxb0ExtDTO)arBrxx[0];
-                SystemUtil.patient = patient;
-                txtName.Text = patient.Brxm00;
-                FindYsGhh();
+                try
+                {
+                    string cardNo;
+                    int flag;
+                    string strErr;
+                    string cardBrid;
+                    // This repeats the card-read logic of btnReadCard_Click but without filling
+                    // txtGhh.
+                    IckreadUtil.ICK_Read("1", out cardNo, out flag, out cardBrid, out strErr);
+                    txtCardNo.Text = cardNo;
+                    CardreadHandler crh = new CardreadHandler();
+                    ArrayList arBrxx = crh.GetBrxxByid(Convert.ToInt64(cardBrid), cardNo);
+                    Vw_ys_brxxb0ExtDTO patient = (Vw_ys_brxxb0ExtDTO)arBrxx[0];
+                    SystemUtil.patient = patient;
+                    brid00 = cardBrid;
+                    txtName.Text = patient.Brxm00;
+                    FindYsGhh();
+                }
+                catch (Exception ex)
+                {
+
+                    MessageBox.Show(ex.Message, "病历打印", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
         }
 
