@@ -142,7 +142,11 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             {
                                 dgvXcy.Rows[i].Cells["YYSJ00"].Value = dgvXcy.CurrentRow.Cells["YYSJ00"].Value.ToString();
                             }
-                            // Unlike the downward loop, YYSJDW and ZQCS00 are not copied going up.
+                            if (dgvXcy.CurrentRow.Cells["ZQCS00"].Value != null)
+                            {
+                                dgvXcy.Rows[i].Cells["ZQCS00"].Value = dgvXcy.CurrentRow.Cells["ZQCS00"].Value.ToString();
+                            }
+                            // Unlike the downward loop, YYSJDW is not copied going up.
                             CaluateGross(dgvXcy.Rows[i]);
                             if (dgvXcy.Rows[i].Cells["ZB0000"].Value == null || dgvXcy.Rows[i].Cells["ZB0000"].Value.ToString() == "False")
                             {
