@@ -95,9 +95,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
 
             dgvXcy.Focus();
-            // This needs a current row in the grid. After a search it moves the caret to the dose
+            // When the grid has a current row, after a search this moves the caret to the dose
             // cell of that row.
-            dgvXcy.CurrentCell = dgvXcy.CurrentRow.Cells[CSL000.Name];
+            if (null != dgvXcy.CurrentRow)
+                dgvXcy.CurrentCell = dgvXcy.CurrentRow.Cells[CSL000.Name];
         }
 
         private void menuPasteAdvice_Click(object sender, EventArgs e)
@@ -197,8 +198,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 MessageBoxX.Show(ex.ErrMsg, ex.ErrInfo, "粘贴医嘱", MessageBoxIconX.情景警告);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "粘贴医嘱", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
