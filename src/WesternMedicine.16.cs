@@ -295,12 +295,15 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     fr3Printf fr3 = null;
                     if (chtable != null && chtable.Rows.Count > 0)
                     {
-                        fr3 = new fr3Printf("处方单.frx", httable);
                         // Unless YS_SFYZYPYJZDYYF is "Y", the base-prescription template replaces
                         // the prescription template.
                         if (SystemUtil.GetSystemParameter("YS_SFYZYPYJZDYYF", "N") != "Y")
                         {
                             fr3 = new fr3Printf("处方单（底方）.frx", httable);
+                        }
+                        else
+                        {
+                            fr3 = new fr3Printf("处方单.frx", httable);
                         }
                     }
 
