@@ -420,7 +420,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         // be non-empty from the check above.
                         if (dr.Cells["YPYFMC"].Value.ToString().Contains("输液"))
                         {
-                            if (!string.IsNullOrEmpty(dr.Cells["YYSJ00"].Value.ToString()) && Convert.ToDouble(dr.Cells["YYSJ00"].Value) > Convert.ToDouble(SystemUtil.GetSystemParameter("YS_SYYPKFTSXZ", "0")))
+                            if (!string.IsNullOrEmpty(Convert.ToString(dr.Cells["YYSJ00"].Value)) && Convert.ToDouble(dr.Cells["YYSJ00"].Value) > Convert.ToDouble(SystemUtil.GetSystemParameter("YS_SYYPKFTSXZ", "0")))
                             {
                                 MessageBox.Show("输液类药品处方用药天数不能超过" + SystemUtil.GetSystemParameter("YS_SYYPKFTSXZ", "0") + "天，请修改！"
                                     , "处方保存", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -991,9 +991,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                     return false;
                                 }
                             }
-                            // Whenever this review reports a problem, the save stops, whatever the
-                            // answer. The question above only lets the doctor leave earlier.
-                            return false;
+                            else
+                            {
+                                return false;
+                            }
                         }
                     }
 
@@ -1071,7 +1072,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 NameValueEntity ne = (NameValueEntity)cflist1[0];
                                 yjczkssyyks = ne.Name;
                             }
-                            if (!Convert.ToString(SystemUtil.deptId).Contains(yjczkssyyks))
+                            if (!yjczkssyyks.Contains(Convert.ToString(SystemUtil.deptId)))
                             {
                                 ArrayList cfmxlistpd = new ArrayList();
                                 for (int i = 0; i < cfmxlist.Count; i++)
