@@ -42,8 +42,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             if (dtb != null && dtb.Rows != null && dtb.Rows.Count > 0)
             {
                 // Only the first returned row is inspected. The method returns true only when its
-                // first column is negative.
-                if (Convert.ToInt32(dtb.Rows[0][0]) < 0)
+                // first column is positive.
+                if (Convert.ToDouble(dtb.Rows[0][0]) > 0)
                 {
                    flag = true;
                 }
@@ -64,10 +64,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         NameValueEntity nvedept = (NameValueEntity)brlblist[0];
                         YFMZY_YJCZ = nvedept.Name;
                     }
-                    // A dept id containing the configured text skips review. If the dictionary
-                    // lookup finds nothing, the filter is the empty string, which every dept id
-                    // contains, so review is then skipped.
-                    if (!Convert.ToString(SystemUtil.deptId).Contains(YFMZY_YJCZ))
+                    // A dept id contained in the configured text skips review. If the dictionary
+                    // lookup finds nothing, the filter is the empty string and no dept is
+                    // skipped.
+                    if (!YFMZY_YJCZ.Contains(Convert.ToString(SystemUtil.deptId)))
                     {
                         ArrayList clist = new ArrayList();
                         for (int i = 0; i < list.Count; i++)
@@ -395,7 +395,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         dto.Yyzf00 = rowData.Cells[YYZF00.Name].Value.ToString();
                     }
-                    else if (Convert.ToInt32(rowData.Cells[CSL000.Name].Value) == 0)
+                    else if (dto.Csl000 == 0)
                     {
                         dto.Yyzf00 = "适量";
                     }
