@@ -91,8 +91,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
                 // The handler is detached so the many cell writes below do not each fire
                 // CellValueChanged. The finally block reattaches it on every path, including the
-                // early returns above. Because of that, the handler can be attached twice if it
-                // was not attached on entry.
+                // early returns above. It removes any existing copy first, so the handler ends up
+                // attached exactly once.
                 dgvXcy.CellValueChanged -= new DataGridViewCellEventHandler(dgvXcy_CellValueChanged);
                 // Reached only after the checks above have already indexed ypxxHt. A null table
                 // fails earlier and ends in the general catch, not here.
@@ -317,6 +317,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             finally
             {
+                dgvXcy.CellValueChanged -= new DataGridViewCellEventHandler(dgvXcy_CellValueChanged);
                 dgvXcy.CellValueChanged += new DataGridViewCellEventHandler(dgvXcy_CellValueChanged);
             }
             return true;
@@ -468,6 +469,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 if (txt != e.Control)
                 {
                     txt = e.Control as TextBox;
+                    txt.KeyPress -= new KeyPressEventHandler(txt_KeyPress);
                     txt.KeyPress += new KeyPressEventHandler(txt_KeyPress);
                 }
                 // The input method is enabled only in the YYZF00 column. Other text cells disable
