@@ -467,7 +467,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 // department read from the ini file not equal to "1", and the department id not
                 // appearing in YS_JZKBH0. The second is YS_KDBCDDJSSFBPDKH set to "Y", which
                 // forces the check on its own.
-                if (((SystemUtil.GetSystemParameter("YS_BCSPDKYZ") == "Y") && (department != "1") && !SystemUtil.GetSystemParameter("YS_JZKBH0", "N").Contains(SystemUtil.deptId.ToString())) || (SystemUtil.GetSystemParameter("YS_KDBCDDJSSFBPDKH", "N") == "Y"))
+                if (((SystemUtil.GetSystemParameter("YS_BCSPDKYZ") == "Y") && (department != "1") && !("," + SystemUtil.GetSystemParameter("YS_JZKBH0", "N") + ",").Contains("," + SystemUtil.deptId.ToString() + ",")) || (SystemUtil.GetSystemParameter("YS_KDBCDDJSSFBPDKH", "N") == "Y"))
                 {
                     string str2 = "";
                     string str3 = "";
