@@ -626,7 +626,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     {
                         mkxtBbcsh();
                         Dictionary<string, int> Listmsg = new Dictionary<string, int>();
-                        mksc(null, null, out Listmsg);
+                        mksc(null, new ArrayList(), out Listmsg);
                         MDC_DoPASSCommandt(pcCommandType);
                     }
                     else if (pcCommandType == "211")
@@ -662,7 +662,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     // is read only after the check has run.
                     mkxtBbcsh();
                     Dictionary<string, int> Listmsg = new Dictionary<string, int>();
-                    mksc(null, null, out Listmsg);
+                    mksc(null, new ArrayList(), out Listmsg);
                     returnStr = MDC_GetPGURL();
                 }
                 catch (Exception e)
