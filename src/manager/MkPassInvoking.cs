@@ -255,6 +255,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                         state = PassGetWarn(i.ToString());
                         // Stores the engine's warning level on the item so the grid can mark it.
                         mxDTO.Tsys00 = state;
+                        if (state == 3)
+                            flag = 3;
                     }
                 }
                 catch (Exception e)
@@ -262,8 +264,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     ExceptionHandler.HandlerBoxX(e, "调用PASS接口失败", true, "系统提示");
                 }
             }
-            // Only the state from the last item that had a drug code decides whether saving is
-            // blocked.
+            // Any item with a drug code that gets warning level 3 blocks saving.
             if (state == 3)
                 flag = 3;
             return flag;
