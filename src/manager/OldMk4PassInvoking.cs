@@ -527,7 +527,7 @@ public class OldMk4PassInvoking
                     {
                         brid00 = "'" + EscapeSql(addrug.Cflsh0) + "',";
                     }
-                    json += "{\n\"type\":\"druginfo\",\n\"index\":\"" + addrug.Cfid00 + "\",\n\"driprate\":\"\",\n\"driprange\":\"\",\n\"driptime\":\"\",\n\"duration\":\"" + addrug.Yysj00 + "\",\n\"reciptypecode\":\"1\",\n\"reciptypename\":\"\",\n\"moredaydesc\":\"\",\n\"doseday\":\"\",\n\"skintest\":\"-1\",\n\"executivedept\":\"-1\",\n\"pharmacycode\":\"" + cfxxDTO.Yfbmbh + "\",\n\"pharmacyname\":\"中心药房\",\n\"pharmacyname\":\"-1\",\n},";
+                    json += "{\n\"type\":\"druginfo\",\n\"index\":\"" + addrug.Cfid00 + "\",\n\"driprate\":\"\",\n\"driprange\":\"\",\n\"driptime\":\"\",\n\"duration\":\"" + addrug.Yysj00 + "\",\n\"reciptypecode\":\"1\",\n\"reciptypename\":\"\",\n\"moredaydesc\":\"\",\n\"doseday\":\"\",\n\"skintest\":\"-1\",\n\"executivedept\":\"-1\",\n\"pharmacycode\":\"" + cfxxDTO.Yfbmbh + "\",\n\"pharmacyname\":\"中心药房\"\n},";
                 }
                 DateTime dt = DateTime.Now;
                 DateTime djcdt = DateTime.Now;
@@ -554,7 +554,7 @@ public class OldMk4PassInvoking
                         // throws IndexOutOfRangeException, which is not caught in this method.
                         DataRow[] dr = dt2.Select("CFLSH0 ='" + EscapeSql(Convert.ToString(jyDt.Rows[i]["CFLSH0"])) + "' ");
 
-                        json += "{\n\"type\":\"otherrecipinfo\",\n\"hiscode\":\"0\",\n\"index\":\"" + Convert.ToString(jyDt.Rows[i]["CFID00"]) + "\",\n\"recipno\":\"" + Convert.ToString(jyDt.Rows[i]["CFLSH0"]) + "\",\n\"drugsource\":\"USER\",\n\"druguniquecode\":" + Convert.ToString(jyDt.Rows[i]["CFID00"]) + "\"\",\n\"drugname\":\"" + Convert.ToString(jyDt.Rows[i]["YPMC00"]) + "\",\n\"routecode\":\"" + Convert.ToString(dr[0]["YPYFMC"]) + "\",\n\"routename\":\"" + Convert.ToString(dr[0]["YPYFMC"]) + "\",\n\"routesource\":\"USER\",\n\"frequency\":\"" + Convert.ToString(dr[0]["PCMC00"]) + "\",\n\"doseunit\":\"" + Convert.ToString(jyDt.Rows[i]["JLDW00"]) + "\",\n\"dosepertime\":\"" + Convert.ToString(jyDt.Rows[i]["CSL000"]) + "\",\n\"num\":\"1\",\n\"numunit\":\"" + Convert.ToString(jyDt.Rows[i]["CFDW00"]) + "\",\n\"duration\":\"1\",\n},";
+                        json += "{\n\"type\":\"otherrecipinfo\",\n\"hiscode\":\"0\",\n\"index\":\"" + Convert.ToString(jyDt.Rows[i]["CFID00"]) + "\",\n\"recipno\":\"" + Convert.ToString(jyDt.Rows[i]["CFLSH0"]) + "\",\n\"drugsource\":\"USER\",\n\"druguniquecode\":\"" + Convert.ToString(jyDt.Rows[i]["CFID00"]) + "\",\n\"drugname\":\"" + Convert.ToString(jyDt.Rows[i]["YPMC00"]) + "\",\n\"routecode\":\"" + Convert.ToString(dr[0]["YPYFMC"]) + "\",\n\"routename\":\"" + Convert.ToString(dr[0]["YPYFMC"]) + "\",\n\"routesource\":\"USER\",\n\"frequency\":\"" + Convert.ToString(dr[0]["PCMC00"]) + "\",\n\"doseunit\":\"" + Convert.ToString(jyDt.Rows[i]["JLDW00"]) + "\",\n\"dosepertime\":\"" + Convert.ToString(jyDt.Rows[i]["CSL000"]) + "\",\n\"num\":\"1\",\n\"numunit\":\"" + Convert.ToString(jyDt.Rows[i]["CFDW00"]) + "\",\n\"duration\":\"1\"\n},";
 
                     }
                 }
