@@ -71,7 +71,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             URL = URL + "&diagResult=" + UrlValue(getZdxx());
             URL = URL + "&presentHistory=";
             URL = URL + "&postHistory=";
-            URL = URL + "&treatment=" + UrlValue(SystemUtil.patient.Brdh00);
+            URL = URL + "&treatment=";
             URL = URL + "&chargeFlag=";
             URL = URL + "&costType=";
             URL = URL + "&referReason=";
@@ -121,6 +121,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             }
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded";
+            request.Timeout = timeout;
 
          
             if (cookies != null)
