@@ -38,10 +38,18 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             IntPtr in1;
             //char* -> IntPtr 转指针
             in1 = Marshal.StringToHGlobalAnsi(req);
-            ReturnVal = Pay_Trans(in1, out1);
-            // PtrToStringAnsi reads up to the first zero byte, so the reply must end with one
-            // inside the buffer.
-            resp = Marshal.PtrToStringAnsi(out1);
+            try
+            {
+                ReturnVal = Pay_Trans(in1, out1);
+                // PtrToStringAnsi reads up to the first zero byte, so the reply must end with one
+                // inside the buffer.
+                resp = Marshal.PtrToStringAnsi(out1);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(in1);
+                h1.Free();
+            }
 
             return ReturnVal;
         }
