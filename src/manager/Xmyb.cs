@@ -385,7 +385,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
                 DateTime start = DateTime.Now;
                 LogHelper.Info("厦门医保接口_门诊事中审核发送：" + HidePwd(inputdata.ToString()));
-                business_handle(inputdata, 20000, outputdata, errmsg);
+                business_handle(inputdata, outputdata.Capacity, outputdata, errmsg);
                 LogHelper.Info("厦门医保接口_门诊事中审核返回(耗时" + (DateTime.Now - start).TotalMilliseconds + "):" + outputdata.ToString());
 
                 JObject netrtnJson = (JObject)JsonConvert.DeserializeObject(outputdata.ToString());
@@ -626,7 +626,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
                 DateTime start = DateTime.Now;
                 LogHelper.Info("厦门医保接口_门诊事中审核发送：" + HidePwd(inputdata.ToString()));
-                business_handle(inputdata, 20000, outputdata, errmsg);
+                business_handle(inputdata, outputdata.Capacity, outputdata, errmsg);
                 LogHelper.Info("厦门医保接口_门诊事中审核返回(耗时" + (DateTime.Now - start).TotalMilliseconds + "):" + outputdata.ToString());
 
                 JObject netrtnJson = (JObject)JsonConvert.DeserializeObject(outputdata.ToString());
