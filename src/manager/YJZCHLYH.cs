@@ -290,7 +290,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     }
                     // istsbz runs once per diagnosis row with the same argument, so every
                     // diagnosis of the visit is marked chronic or none is.
-                    if (!string.IsNullOrEmpty(istsbz(ghh000)))
+                    if (!string.IsNullOrEmpty(istsbz(Convert.ToString(SystemUtil.patient.Ghid00))))
                     {
                         d.isChronic = "1";
                     }
@@ -583,8 +583,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
                     // The response must contain both judgeResult and success. A missing key makes
                     // the indexer return null, and ToString then throws; this method catches
-                    // nothing. An empty response also throws here.
+                    // nothing. An empty response returns "FALSE".
                     JObject result = (JObject)JsonConvert.DeserializeObject(resultMsg);
+                    if (result == null)
+                    {
+                        return "FALSE";
+                    }
                     string judgeResult = result["judgeResult"].ToString();
                     // The warning dialog opens only when judgeResult is neither empty nor an empty
                     // JSON array. It is modal, so the success check waits until the doctor closes
