@@ -40,6 +40,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             {
                 resp = Marshal.PtrToStringAnsi(p2);
             }
+            Marshal.FreeHGlobal(p1);
+            gc.Free();
             return i;
         }
         /// <summary>
