@@ -167,8 +167,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     }
                     // Every view column becomes an element with the same name. Adding or renaming
                     // a column in the view therefore changes the XML that is sent. Values are
-                    // appended as they are.
-                    builderHospitalClaim.Append("<" + dcl.ColumnName + ">" + val + "</" + dcl.ColumnName + ">");
+                    // escaped as XML text.
+                    builderHospitalClaim.Append("<" + dcl.ColumnName + ">" + System.Security.SecurityElement.Escape(val) + "</" + dcl.ColumnName + ">");
                 }
                 builderHospitalClaim.Append("</HospitalClaim>");
                 builderHead.Append(builderHospitalClaim.ToString());
@@ -202,7 +202,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                             continue;
                         }
                         string val = dr[dcl] + "";
-                        builderClaimDetailHospital.Append("<" + dcl.ColumnName + ">" + val + "</" + dcl.ColumnName + ">");
+                        builderClaimDetailHospital.Append("<" + dcl.ColumnName + ">" + System.Security.SecurityElement.Escape(val) + "</" + dcl.ColumnName + ">");
                     }
                     builderClaimDetailHospital.Append("</ClaimDetailHospital>");
                 }
