@@ -88,7 +88,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 sbInfo.Append(@"}");
                 string urlinfo = url;
                 urlinfo = urlinfo + "?orgCode=" + orgCode;
-                urlinfo = urlinfo + "&infoCode=" + AesEncrypt(sbInfo.ToString());
+                urlinfo = urlinfo + "&infoCode=" + Uri.EscapeDataString(AesEncrypt(sbInfo.ToString()));
                 urlinfo = urlinfo + "&to=" + to;
 
                 LogHelper.Info("智康云双向转诊发送：" + url + "?orgCode=" + orgCode + "&to=" + to);
