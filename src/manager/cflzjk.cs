@@ -79,12 +79,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             catch (Exception ex)
             {
                 LogHelper.Info("医保电子处方平台[处方流转撤销上传]异常：" + ex.ToString());
+                flag = false;
 
                 MessageBox.Show(ex.Message, "医保电子处方平台",MessageBoxButtons.OK,MessageBoxIcon.Error); 
                 
             }
-            // After an exception flag is still true, so the caller is told the undo succeeded even
-            // though the error was shown.
+            // After an exception flag is false, so the caller is told the undo failed and the
+            // error was shown.
             return flag;
 
         }
