@@ -239,6 +239,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
         public static bool ShenHeChuFang(String cfLsh)
         {
             bool isSave = true;
+            bool loadingShown = false;
             try
             {
                 String isYYZX = SystemUtil.GetSystemParameter("YS_HZYYJK", "N");
@@ -254,6 +255,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 SystemUtil.threadPub = new System.Threading.Thread(SystemUtil.startThreadPub);
                 SystemUtil.frmLoadingPub = new Com.Obvivio.PubSystem.Common.WinForms.FrmLoading();
                 SystemUtil.threadPub.Start();
+                loadingShown = true;
 
 
 
@@ -344,6 +346,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 LogHelper.Info("杭州逸曜合理用药审方接口返回: is_success=" + is_success + " status=" + status);
                 string paramhande = SystemUtil.GetSystemParameter("YS_HZYYTGSFBTCTS", "N");
                 SystemUtil.CloseLoadingHandle();
+                loadingShown = false;
 
 
                 XmlNodeList nodesInfo = xmldoc.SelectNodes("root/result/message/infos/info");
@@ -376,6 +379,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 logrecord.WriteLog(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss 合理用药审方报错:") + e.Message);
                 LogHelper.Info("合理用药审方报错:" + e.ToString());
                 MessageBox.Show("" + e.Message, "逸曜合理用药", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (loadingShown)
+                {
+                    SystemUtil.CloseLoadingHandle();
+                }
             }
 
             return isSave;
@@ -986,6 +996,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             }
             request.Method = "POST";
             request.ContentType = "application/x-www-form-urlencoded";
+            request.Timeout = timeout;
 
 
             if (cookies != null)
