@@ -380,10 +380,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     values = ((NameValueEntity)ret[0]).Name;
                 }
-                // The settings value is matched as a substring of the department id. When no
-                // settings row exists, values stays empty, Contains is always true, and the
-                // prescription cancellation is skipped.
-                if (!Convert.ToString(SystemUtil.deptId).Contains(values))
+                // The department id is matched as a substring of the settings value. When no
+                // settings row exists, values stays empty and the prescription cancellation runs.
+                if (!values.Contains(Convert.ToString(SystemUtil.deptId)))
                 {
                     //查询处方流水号
                     string sqlstr = "SELECT t.cflsh0 FROM yf_mzcf00 t where t.ghh000='" + ghid.Replace("'", "''") + "'";
@@ -537,7 +536,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 {
                     values = ((NameValueEntity)ret[0]).Name;
                 }
-                if (!Convert.ToString(SystemUtil.deptId).Contains(values))
+                if (!values.Contains(Convert.ToString(SystemUtil.deptId)))
                 {
                     //查询处方流水号
                     string sqlstr = "SELECT t.cflsh0 FROM yf_mzcf00 t where t.ghh000='" + ghid.Replace("'", "''") + "'";
@@ -599,8 +598,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     if (listickh != null && listickh.Count > 0)
                     {
                         NameValueEntity nv = (NameValueEntity)listickh[0];
-                        // Trim never returns null, so only the card-number equality decides here.
-                        if (patient.Ickh00.Trim() != null && Convert.ToString(nv.Name).Trim() == patient.Ickh00.Trim())
+                        // Without a loaded patient or card number, the reversal is skipped.
+                        if (patient != null && patient.Ickh00 != null && Convert.ToString(nv.Name).Trim() == patient.Ickh00.Trim())
                         {
                             MstZfHandler mt = new MstZfHandler();
                             mt.MstCancleNew(Convert.ToString(ghhDto.Ghid00), mstyyxmstr, patient.Brid00, Convert.ToInt64(CommonUIUtil.GetCurUserContext().getBm_ygbm00_ygbh00()),
