@@ -278,6 +278,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr
                 // Each state enables exactly one button. That button's UpdateZt0000 code is the
                 // next state in the chain.
                 String ztStr = dgv.CurrentRow.Cells[Column_Zt0000.Name].Value.ToString();
+                checkBoxX1.Checked = false;
+                checkBoxX2.Checked = false;
+                checkBoxX3.Checked = false;
+                checkBoxX4.Checked = false;
+                checkBoxX5.Checked = false;
+                checkBoxX6.Checked = false;
+                checkBoxX7.Checked = false;
+                checkBoxX8.Checked = false;
                 //术前检查
                 if (ztStr == "0")
                 {
