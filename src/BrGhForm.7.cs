@@ -132,6 +132,10 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     selBw_zy.Text = "";
                     selBw_zy.txtSelectBox_DoubleClick(null, null);
                 }
+                else
+                {
+                    return;
+                }
                 // Reached only when no early return was taken. It stops the key from also being
                 // typed into the cell.
                 e.Handled = true;
