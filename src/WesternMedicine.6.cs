@@ -65,10 +65,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 isThh = true;
                             }
                         }
-                        // The ID and serial number are blanked on every selected row, so these
-                        // rows are no longer treated as saved afterwards.
-                        row.Cells["CFID00"].Value = null;
-                        row.Cells["CFLSH0"].Value = null;
                     }
 
                     if (YS_SFXMKQYY == "Y")
@@ -86,6 +82,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     {
                         string result = handler.DeletePrescription(list);
                         ys_cfxxb0ExtDTO = null;
+                    }
+                    // Once the delete has succeeded, the ID and serial number are blanked on every
+                    // selected row, so these rows are no longer treated as saved afterwards.
+                    foreach (DataGridViewRow row in dgvXcy.SelectedRows)
+                    {
+                        row.Cells["CFID00"].Value = null;
+                        row.Cells["CFLSH0"].Value = null;
                     }
                 }
                 // Rows[0] must exist. If the grid has no rows, this throws and the generic handler
@@ -193,8 +196,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                 string deptIds = string.Empty;
                                 {
                                     // The first dictionary entry found here holds the department
-                                    // codes to skip. When the current department ID string
-                                    // contains that value, no cancellation is sent.
+                                    // codes to skip. When that value contains the current
+                                    // department ID, no cancellation is sent.
                                     ArrayList arrayList = CommonHandler.getComboxList("MC0000", "MC0000", "BM_TYZD00", " where ZDMC00='漳浦二院合理用药根据科室编号过滤不执行合理用药默认为空' ", null, null, -1);
                                     if (arrayList != null && arrayList.Count > 0)
                                     {
@@ -202,9 +205,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                         deptIds = nameValue.Name;
                                     }
                                 }
-                                // This is a substring test on the department ID, not an exact
-                                // match against a list.
-                                if (!Convert.ToString(SystemUtil.deptId).Contains(deptIds))
+                                // This is a substring test on the skip list, not an exact
+                                // match against its entries.
+                                if (!deptIds.Contains(Convert.ToString(SystemUtil.deptId)))
                                 {
                                     if (cflsh != "")
                                     {
@@ -292,7 +295,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                                         deptIds = nameValue.Name;
                                     }
                                 }
-                                if (!Convert.ToString(SystemUtil.deptId).Contains(deptIds))
+                                if (!deptIds.Contains(Convert.ToString(SystemUtil.deptId)))
                                 {
                                     if (cflsh != "")
                                     {
