@@ -589,6 +589,36 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void RegistrationDialogWithTheDiagnosisKindLimitTakesTheMainDiagnosis()
+        {
+            // 录入诊断种类限制 6（YS_LRZDXZ）：挂号窗体录入主要诊断与另一西医诊断后确认，挂号成立，两条诊断待存
+            bool registered = false;
+            List<string> boxes = null;
+            MedicalRecordTests.WithParameter("YS_LRZDXZ", "6", delegate
+            {
+                boxes = WithPatient(delegate
+                {
+                    using (BrGhForm form = new BrGhForm("挂号病人信息", "陈丽 女 38岁"))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        // 第一行（主要诊断）是窗体给的空行，第二条另加一行
+                        DataGridView xy = Control<DataGridView>(form, "xyzdDgv");
+                        xy.Rows[0].Cells["xyzdDgv_Zdmc00"].Value = "高血压病（原发性）";
+                        xy.Rows[0].Cells["xyzdDgv_Icd900"].Value = "I10.x00";
+                        xy.Rows.Add();
+                        xy.Rows[xy.Rows.Count - 2].Cells["xyzdDgv_Zdmc00"].Value = "2型糖尿病";
+                        xy.Rows[xy.Rows.Count - 2].Cells["xyzdDgv_Icd900"].Value = "E11.900";
+                        Click(form, "confirmBtn_Click");
+                        registered = form.result;
+                    }
+                });
+            });
+            Assert.True(registered, string.Join("\n", boxes));
+            Assert.Equal(new[] { "高血压病（原发性）:3", "2型糖尿病:4" }, SystemUtil.zdxxListTosave.Cast<com.obvivio.his.model.emr.dto.Ys_brzdxxDTO>().Select(z => z.Zdmc00 + ":" + z.Zzdbz0));
+        }
+
+        [Fact]
         public void DirectCancellationMarksTheRegistrationAndLeavesTheQueue()
         {
             // 本测试自己的挂号（病人 10003）与候诊行，由工作台的退号窗体“直接退号”（XT_HISXTDBB 9.0）
