@@ -589,6 +589,35 @@ namespace OutpatientMain.Tests
         }
 
         [Fact]
+        public void RegistrationDialogShowsTheInsuranceWaiverOnceWhenTheFeeIsRecalculated()
+        {
+            // 医保病人（Sfyd00 1、Lnyd00）：普通门诊的诊查项目记作挂号费、医保减免后 6 元；窗体显示 6 元，勾选复诊重算后仍是 6 元
+            List<string> shown = new List<string>();
+            OracleDataAccess.ExecuteNoneQuery("update BM_ZLZD00 set CZXMMC='挂号费', YDJM00='M', JMHJE0=6 where ZLXMID=5");
+            try
+            {
+                WithPatient(delegate
+                {
+                    SystemUtil.patient.Sfyd00 = "1";
+                    SystemUtil.dqghxx00.Lnyd00 = true;
+                    using (BrGhForm form = new BrGhForm("挂号病人信息", "陈丽 女 38岁"))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        shown.Add(Control<System.Windows.Forms.Control>(form, "fylabel").Text);
+                        Control<CheckBox>(form, "fzChk").Checked = true;
+                        shown.Add(Control<System.Windows.Forms.Control>(form, "fylabel").Text);
+                    }
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("update BM_ZLZD00 set CZXMMC=null, YDJM00=null, JMHJE0=null where ZLXMID=5");
+            }
+            Assert.All(shown, text => Assert.StartsWith("挂号费用:6元", text));
+        }
+
+        [Fact]
         public void RegistrationDialogWithTheDiagnosisKindLimitTakesTheMainDiagnosis()
         {
             // 录入诊断种类限制 6（YS_LRZDXZ）：挂号窗体录入主要诊断与另一西医诊断后确认，挂号成立，两条诊断待存
