@@ -79,8 +79,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain {
             }
 
             dgvZy.Focus();
-            // Moves to the quantity cell of the current row. CurrentRow must not be null here.
-            dgvZy.CurrentCell = dgvZy.CurrentRow.Cells[CSL000.Name];
+            // Moves to the quantity cell of the current row, when the grid has one.
+            if (dgvZy.CurrentRow != null)
+                dgvZy.CurrentCell = dgvZy.CurrentRow.Cells[CSL000.Name];
         }
 
         /// <summary>
