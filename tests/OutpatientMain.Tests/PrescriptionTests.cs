@@ -145,6 +145,46 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// A frequency changed on the second line of a group (bid for tid) goes up to the line above with its
+        /// times a day, so that line's execution count is worked out for bid too: 2 × 3 days.
+        /// </summary>
+        [Fact]
+        public void FrequencyChangedOnAGroupedLineIsCountedForTheLineAbove()
+        {
+            using (Form host = new Form())
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                DataGridView grid = screen.dgvXcy;
+                foreach (bool grouped in new[] { false, true })
+                {
+                    DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+                    Call(screen, "SetDwCombox", row, "g", "", "", "盒", "", "0");
+                    row.Cells["JLDW00"].Value = "JLDW00";
+                    row.Cells["YPNM00"].Value = 1L;
+                    row.Cells["YPMC00"].Value = "阿莫西林胶囊";
+                    row.Cells["CSL000"].Value = 2d;
+                    row.Cells["ZHL000"].Value = 1;
+                    row.Cells["F2J000"].Value = 24;
+                    row.Cells["PCMC00"].Value = "tid";
+                    row.Cells["PCID00"].Value = 3;
+                    row.Cells["ZQCS00"].Value = 3;
+                    row.Cells["YYSJ00"].Value = 3;
+                    row.Cells["ZB0000"].Value = grouped;
+                }
+                DataGridViewRow second = grid.Rows[1];
+                grid.CurrentCell = second.Cells["PCMC00"];
+                second.Cells["ZQCS00"].Value = 2;
+                second.Cells["PCID00"].Value = 2;
+                second.Cells["PCMC00"].Value = "bid";
+
+                Call(screen, "dgvXcy_CellValidated", grid, new DataGridViewCellEventArgs(grid.Columns["PCMC00"].Index, 1));
+
+                Assert.Equal("bid", Convert.ToString(grid.Rows[0].Cells["PCMC00"].Value));
+                Assert.Equal(6, Convert.ToInt32(grid.Rows[0].Cells["ZXCS00"].Value));
+            }
+        }
+
+        /// <summary>
         /// A saved prescription binds one row per line: lines of one group share the group flag, a
         /// charged line (status not 0) is read-only, and the amount is Σ price × quantity.
         /// </summary>
