@@ -371,6 +371,48 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// Hospital decoction (院方代煎) where the herbal pharmacy asks for at least 7 packets
+        /// (YS_ZCYYFDJJSXZ): a prescription of exactly 7 packets is saved.
+        /// </summary>
+        [Fact]
+        public void HospitalDecoctionOfTheMinimumPacketsIsSaved()
+        {
+            MedicalRecordTests.WithParameter("YS_ZCYYFDJJSXZ", "7", delegate
+            {
+                System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+                using (Form host = new Form())
+                using (System.Windows.Forms.Timer pick = PickDrugWhenAsked("HQ"))
+                using (System.Windows.Forms.Timer close = CloseMessages(messages.Add))
+                using (ChineseMedicines screen = new ChineseMedicines("0", () => { }, () => { }))
+                {
+                    screen.GetBdlry += delegate { return null; };
+                    screen.Bind2(new ArrayList());
+                    screen.Dock = DockStyle.Fill;
+                    host.Controls.Add(screen);
+                    host.Show();
+                    DataGridView grid = screen.dgvZy;
+                    grid.CurrentCell = grid.Rows[0].Cells["YPMC00"];
+                    grid.BeginEdit(true);
+                    Call(screen, "txt_KeyPress", Field<TextBox>(screen, "txt"), new KeyPressEventArgs('h'));
+                    ComboBox decoction = Field<ComboBox>(screen, "cmbFs");
+                    decoction.SelectedIndex = decoction.FindStringExact("院方代煎");
+                    Field<Control>(screen, "txtGj").Text = "7";
+                    Field<Control>(screen, "cmbMrjc").Text = "2";
+                    grid.CurrentCell = grid.Rows[0].Cells["CSL000"];
+                    grid.Rows[0].Cells["CSL000"].Value = "10";
+                    Medical.Control.DictionarySelector.SelectBox usage = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selYf");
+                    usage.txtSelectBox_DoubleClick(null, null);
+                    Call(usage, "PickCurrent");
+
+                    Assert.Equal("1", Convert.ToString(decoction.SelectedValue));
+                    Assert.True(screen.Save());
+                    screen.Bind2(new DoHandler().GetZlList(10001L, SystemUtil.dqghxx00.Ghh000, null, screen.cflsh, null, null));
+                    screen.DeleteAll();
+                }
+            });
+        }
+
+        /// <summary>
         /// Western job with two drugs: the second typed code opens the drug entry as the first did (Mono gives
         /// each edit its own edit box, which the key hook must follow).
         /// </summary>
