@@ -103,7 +103,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             if (cr != null && cr.Nodes.Count < 1)
             {
                 string bh = re.Ghh000;
-                int brid = Convert.ToInt32(re.Brid00);
+                long brid = Convert.ToInt64(re.Brid00);
 
                 if (YS_SFXMKQYY == "Y")
                 {
