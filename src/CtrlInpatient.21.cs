@@ -133,7 +133,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     autoGhh000s = autoGhh000s.TrimEnd(',');
                 }
 
-                listZlxx = this.doHandler.GetZlList(Convert.ToInt32(newDto.Brid00), ghh000, null, null, null, autoGhh000s);
+                listZlxx = this.doHandler.GetZlList(Convert.ToInt64(newDto.Brid00), ghh000, null, null, null, autoGhh000s);
                 this.dgvZlxx.DataSource = listZlxx;
                 // The attached-item filter runs before numbering, because numbering depends on
                 // each row's Visible state.
@@ -164,7 +164,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
                 // The current-patient list always covers only the current registration, whatever
                 // cbShowAll and the clicked node say.
-                SystemUtil.listCurrentZlxx = doHandler.GetZlList(Convert.ToInt32(SystemUtil.patient.Brid00), SystemUtil.dqghxx00.Ghh000, null, null, null, null);
+                SystemUtil.listCurrentZlxx = doHandler.GetZlList(Convert.ToInt64(SystemUtil.patient.Brid00), SystemUtil.dqghxx00.Ghh000, null, null, null, null);
                 GetData();
                 if (tabControl.SelectedTab.Tag == westernMedicine_xy)
                 {
