@@ -36,7 +36,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 #endregion
                 DoHandler dh = new DoHandler();
                 Vw_ys_yjcfhistory_mzdzblDTO dto = new Vw_ys_yjcfhistory_mzdzblDTO();
-                dto.Brid00 = Convert.ToInt32(SystemUtil.patient.Brid00);
+                dto.Brid00 = Convert.ToInt64(SystemUtil.patient.Brid00);
                 dto.Ghh000 = Convert.ToString(SystemUtil.dqghxx00.Ghh000);
                 dto.Pxlx00 = "1";
                 listZlxx = dh.GetZlList(dto);
