@@ -425,14 +425,16 @@ namespace OutpatientMain.Tests
             }
         }
 
-        [Fact]
-        public void SecondOfTwoReferredRowsTickedWithTheMouseIsReceived()
+        [Theory]
+        [InlineData("0")]
+        [InlineData(null)]
+        public void SecondOfTwoReferredRowsTickedWithTheMouseIsReceived(string sfjz00)
         {
-            // 接诊：陈丽的两条转诊挂号（5002 与复制的 990002，接诊标志 0）都列出，不预先勾选；鼠标勾 990002，接诊只转它
+            // 接诊：陈丽的两条转诊挂号（5002 与复制的 990002，接诊标志 0 或未设）都列出，不预先勾选；鼠标勾 990002，接诊只转它
             Func<long, OracleParameter[]> key = ghid => new OracleParameter[] { new OracleParameter(":ghid00", ghid) };
             Func<long, string> sfzz = ghid => Convert.ToString(OracleDataAccess.ExecuteDataSet("select SFZZ00 from SF_BRXXB0 where GHID00=:ghid00", key(ghid)).Tables[0].Rows[0][0]);
-            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00='1', SFJZ00=0, ZZYSBH=1001, ZZKSBH=101, ZCRQ00=:zcrq00, ZCYSBH=1002, JZYS00=1002, JZYSXM='李红' where GHID00=:ghid00",
-                new OracleParameter[] { new OracleParameter(":zcrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", 5002) });
+            OracleDataAccess.ExecuteNoneQuery("update SF_BRXXB0 set SFZZ00='1', SFJZ00=:sfjz00, ZZYSBH=1001, ZZKSBH=101, ZCRQ00=:zcrq00, ZCYSBH=1002, JZYS00=1002, JZYSXM='李红' where GHID00=:ghid00",
+                new OracleParameter[] { new OracleParameter(":sfjz00", (object)sfjz00 ?? DBNull.Value), new OracleParameter(":zcrq00", DateTime.Now.ToString("yyyyMMdd")), new OracleParameter(":ghid00", 5002) });
             OracleDataAccess.ExecuteNoneQuery("insert into SF_BRXXB0 (GHID00, BRID00, GHH000, GHRQ00, GHSJ00, GHKS00, JZKS00, GHLB00, THBZ00, SFZZ00, SFJZ00, ZZYSBH, ZZKSBH, ZCRQ00, ZCYSBH, JZYS00, JZYSXM)"
                 + " select :ghid00, BRID00, :ghid00, GHRQ00, GHSJ00, GHKS00, JZKS00, GHLB00, THBZ00, SFZZ00, SFJZ00, ZZYSBH, ZZKSBH, ZCRQ00, ZCYSBH, JZYS00, JZYSXM from SF_BRXXB0 where GHID00=5002", key(990002));
             try
