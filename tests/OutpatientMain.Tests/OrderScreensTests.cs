@@ -459,6 +459,40 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// A lab template quoted in the other lab panel for a visit without lab orders is saved as the visit's first
+        /// lab order.
+        /// </summary>
+        [Fact]
+        public void LabTemplateQuotedForAVisitWithoutLabOrdersIsSaved()
+        {
+            ReadCard();
+            string shown = "";
+            try
+            {
+                using (Form host = new Form())
+                using (Timer guard = CloseDialogs(host, t => shown += t))
+                {
+                    CtrlObservationNew panel = new CtrlObservationNew(() => { }, () => { });
+                    panel.GetBdlry += () => null;
+                    host.Controls.Add(panel);
+                    host.Show();
+                    panel.Bind();
+                    panel.QuoteTemplate(new ArrayList { new com.obvivio.his.model.emr.dto.Xt_zlmbmxDTO { Zlxmid = 1, Zlxmjc = "血常规" } });
+                    guard.Stop();
+                    Assert.Equal("", shown);
+                    DataGridView list = Field<DataGridView>(panel, "dgvList");
+                    Assert.Equal(1, list.Rows.Count);
+                    Assert.Equal("血常规", Convert.ToString(list.Rows[0].Cells["dgvList_Zlxmjc"].Value));
+                }
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=5001 and ZLXMID=1)");
+                OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=5001 and ZLXMID=1");
+            }
+        }
+
+        /// <summary>
         /// 血常规查询 lists the records measured within the dates chosen.
         /// </summary>
         [Fact]
