@@ -248,6 +248,39 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 历史诊断's 确定 takes the list shown: with only the 中医 list shown it brings the past visit's Chinese
+        /// diagnoses alone into the grid
+        /// </summary>
+        [Fact]
+        public void HistoryDiagnosesOkTakesTheChineseListShown()
+        {
+            List<string> bound = new List<string>();
+            bool pressed = false;
+            answer = delegate (Form f)
+            {
+                if (!(f is DiagnosisLisForm) || pressed) return false;
+                pressed = true;
+                ((CheckBox)Field(f, "ckbZy")).Checked = false;
+                Invoke(f, "ckbZy_Click", null, EventArgs.Empty);
+                Invoke(f, "btnOk_Click", null, EventArgs.Empty);
+                return true;
+            };
+            WithParameter("YS_SFXMKQYY", "Y", delegate
+            {
+                WithPastVisit(delegate
+                {
+                    WithSeedPatientLoaded(delegate (Form main, CtrlInpatient workspace)
+                    {
+                        ((Button)Field(Field(workspace, "medicalrecord"), "btnLszd")).PerformClick();
+                        foreach (DataGridViewRow row in Grid(workspace).Rows) if (!row.IsNewRow) bound.Add(Convert.ToString(row.Cells["Zdmc00"].Value));
+                    });
+                });
+            });
+            Assert.Equal(new[] { "风寒感冒" }, bound);
+            Assert.True(errors.Count == 0, string.Join("\n", errors));
+        }
+
+        /// <summary>
         /// Diagnoses saved from the workspace grid show in 历史诊断 (as 登记 opens it) under their
         /// kind: the ticked western one as 西医主要, the Chinese one as 中医疾病
         /// </summary>
