@@ -291,6 +291,38 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 体征信息: after one of two readings is deleted, the next reading confirmed is stored as a new one.
+        /// </summary>
+        [Fact]
+        public void VitalSignsStoresANewReadingAfterADelete()
+        {
+            SignInWithPatient();
+            try
+            {
+                using (PatientVitalSignsForm form = new PatientVitalSignsForm(990024))
+                using (Timer answer = AnswerBoxes(form, t => { }))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtTw").Text = "36.8";
+                    Click(form, "btnQd_Click");
+                    Click(form, "btnAdd_Click");
+                    Field<Control>(form, "txtTw").Text = "37.5";
+                    Click(form, "btnQd_Click");
+                    TreeView history = Field<TreeView>(form, "trvHistory");
+                    history.SelectedNode = history.Nodes[0];
+                    Click(form, "btnDel_Click");
+                    Field<Control>(form, "txtTw").Text = "38.2";
+                    Click(form, "btnQd_Click");
+                }
+                Assert.Equal("37.5|38.2", string.Join("|", OracleDataAccess.ExecuteDataSet("select TW0000 from YS_BRTZXX where BRID00=990024 order by ID0000").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToDouble(r[0]))));
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from YS_BRTZXX where BRID00=990024");
+            }
+        }
+
+        /// <summary>
         /// 体征信息: 新增, 保存, 删除 and 退出 each lie at their own place on the toolbar, and a
         /// reading is stored by a click on 保存 where it lies.
         /// </summary>
