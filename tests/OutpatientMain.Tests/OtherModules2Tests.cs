@@ -474,5 +474,44 @@ namespace OutpatientMain.Tests
                 Sql("delete from ys_brzdxx where ghid00=" + ghid);
             }
         }
+
+        /// <summary>
+        /// 病历打印 (WenShuManage.EMREPrintBingLi): after the card of a patient with visits, reading the
+        /// card of one with no visit in the dates (林芳, 10004, not registered) leaves none of the first
+        /// patient's visits in the tree to print from.
+        /// </summary>
+        [Fact]
+        public void RecordPrintingKeepsNoVisitOfThePreviousCard()
+        {
+            int first = -1, second = -1;
+            string texts = RunAnswering(delegate
+            {
+                CommonUIUtil.SetCurUserContext(UserContext.Load(ConfigurationManager.AppSettings["UserId"], ConfigurationManager.AppSettings["DeptId"]));
+                using (var host = new Form())
+                {
+                    var screen = new Com.Obvivio.OutpatientEMR.OutpatientMain.WenShuManage.EMREPrintBingLi();
+                    host.Controls.Add(screen);
+                    host.Show();
+                    TreeView visits = (TreeView)screen.GetType().GetField("treeViewGH", Flags).GetValue(screen);
+                    screen.GetType().GetMethod("btnReadCard_Click", Flags).Invoke(screen, new object[] { null, EventArgs.Empty });
+                    first = visits.Nodes.Count;
+                    // the card in the reader is now 林芳's
+                    Sql("update IC_YHXX00 set BRID00=10004 where ICKH00='IC10001'");
+                    try
+                    {
+                        screen.GetType().GetMethod("btnReadCard_Click", Flags).Invoke(screen, new object[] { null, EventArgs.Empty });
+                        second = visits.Nodes.Count;
+                    }
+                    finally
+                    {
+                        Sql("update IC_YHXX00 set BRID00=10001 where ICKH00='IC10001'");
+                    }
+                }
+            });
+            Assert.Equal("", texts);
+            Assert.True(first > 0);
+            Assert.Equal("林芳", SystemUtil.patient.Brxm00);
+            Assert.Equal(0, second);
+        }
     }
 }
