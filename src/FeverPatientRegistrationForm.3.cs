@@ -351,7 +351,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 // id becomes feverRecordId, so the next save carries FRFZID for the same row
                 // instead of creating another one.
                 sql = "select * from YS_FRFZDJ where djrq00='" + DateTime.Now.ToString("yyyyMMdd")
-                        + "'and brid00=" + this.brid00 + "and rownum=1 order by djrq00||djsj00 desc";
+                        + "'and brid00=" + this.brid00 + " order by djrq00||djsj00 desc";
 
                 DataTable dataTable = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
 
