@@ -277,6 +277,37 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// An exam item is refused for the patient's sex only when it is itself on the sex restriction list: a man's
+        /// item 3 is saved while a women-only item 31 is listed.
+        /// </summary>
+        [Fact]
+        public void ExamItemIsNotRefusedForAnotherItemsSexRestriction()
+        {
+            ReadCard();
+            string shown = "";
+            long ghid00 = SystemUtil.dqghxx00.Ghid00.Value;
+            OracleDataAccess.ExecuteNoneQuery("insert into ZS_YZXMXZ (ZLYPID, YPXMBZ, XZBZ00, SFYX00) values ('31', '0', '1', '0')");
+            using (Form host = new Form { Width = 1400, Height = 800 })
+            using (Timer guard = CloseDialogs(host, t => shown += t))
+            {
+                try
+                {
+                    CheckOperationTreatment screen = NewExamScreen(host);
+                    screen.GetBdlry += () => null;
+                    PickItem(screen, 3);
+                    Assert.True(screen.Save(), shown);
+                }
+                finally
+                {
+                    guard.Stop();
+                    OracleDataAccess.ExecuteNoneQuery("delete from ZS_YZXMXZ where ZLYPID='31'");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=" + ghid00 + " and ZLXMID=3)");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=" + ghid00 + " and ZLXMID=3");
+                }
+            }
+        }
+
+        /// <summary>
         /// 输血申请 in the workspace opens the blood bank's request page for the loaded visit in a tab.
         /// </summary>
         [Fact]
