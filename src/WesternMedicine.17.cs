@@ -419,17 +419,25 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 							continue;
 						}
 						// Only status "0" or "4" can be voided; the first row in another status
-						// stops the whole run, leaving earlier prescriptions already voided.
+						// stops the whole run, and prescriptions voided before it are refreshed below.
 						if (Convert.ToString(item.Cells["cfzt00"].Value) != "0" && Convert.ToString(item.Cells["cfzt00"].Value) != "4")
 						{
 							MessageBox.Show(Convert.ToString(item.Cells["YPMC00"].Value) + " 该处方未记账状态，无法作废！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-							return;
+							if (!flag)
+							{
+								return;
+							}
+							break;
 						}
-						// Answering No stops the loop, but prescriptions voided before this point
-						// stay voided and the refresh below does not run.
+						// Answering No stops the loop, and prescriptions voided before this point
+						// are refreshed below.
 						if (MessageBox.Show("是否作废整张处方？", "作废", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 						{
-							return;
+							if (!flag)
+							{
+								return;
+							}
+							break;
 						}
 						string cflsh = Convert.ToString(item.Cells["cflsh0"].Value);
 						handler.CfZf(cflsh);
