@@ -451,7 +451,7 @@ namespace OutpatientMain.Tests
 
         /// <summary>
         /// The diagnoses of a visit (Ghhandler.getzdxxlist: 0 TCM, 1 western) are read as
-        /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.25) and as Ys_brzdxxDTO by the drug
+        /// Ys_brzdxxExtDTO by the referral page (CtrlInpatient.ReferralAndHealthCard) and as Ys_brzdxxDTO by the drug
         /// checks (Dorsalix).
         /// </summary>
         [Fact]
