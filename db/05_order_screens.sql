@@ -1,4 +1,4 @@
--- Order and application screens (issue 12): what their jobs read beyond 01..04.
+-- Order and application screens: what their jobs read beyond 01..04.
 
 -- The doctor's own department: the exam/lab save reads it as a number (Ysszks).
 ALTER TABLE BM_YGBM00 ADD BMBH00 NUMBER(18);

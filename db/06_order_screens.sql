@@ -1,4 +1,4 @@
--- Order and application screens (issue 22): what their jobs read beyond 01..05.
+-- Order and application screens: what their jobs read beyond 01..05.
 
 -- 申请单 tab: the signed-in doctor may write electronic application forms.
 INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES (1001, 'OG_FRONT_BusinessManagement_xmsqdlr', 'Y');

@@ -1,4 +1,4 @@
--- Fever, reports, fees and pharmacy screens (issue 24): what their jobs read beyond 01..05.
+-- Fever, reports, fees and pharmacy screens: what their jobs read beyond 01..05.
 
 -- 收费清单: the fee lines of the patient's visits (prescription lines at their price, order fee
 -- lines at their fee item's price); 明细账 lists them all, 收费项目汇总 sums them per item.

@@ -1,4 +1,4 @@
--- Prescription jobs (issue 21): what the narcotic, herbal, family-planning, order-print and reading jobs read beyond 01..05.
+-- Prescription jobs: what the narcotic, herbal, family-planning, order-print and reading jobs read beyond 01..05.
 
 -- the narcotic tab (毒麻) for the signed-in doctor, its pharmacy (drug class 3) and a narcotic drug (MZDJ00 1) stocked there
 INSERT INTO XT_YHCS00 (YGBH00, NAME00, VALUE0) VALUES (1001, 'OG_FRONT_BusinessManagement_dmcflr', 'Y');

@@ -193,7 +193,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// 发药 (J140, the workspace's button where YS_FYZKSBM names the department): the visit's
+        /// 发药 (the workspace's button where YS_FYZKSBM names the department): the visit's
         /// prescriptions (the seed's 50011 and 50012 of 王小明), looked up by the visit's GHID00, go to
         /// the pharmacy in state 2 (已发药).
         /// </summary>

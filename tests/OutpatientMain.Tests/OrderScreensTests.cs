@@ -581,7 +581,7 @@ namespace OutpatientMain.Tests
             }
         }
 
-        #region issue 31: 血常规录入, 血常规查询
+        #region 血常规录入, 血常规查询
 
         /// <summary>
         /// 血常规录入: where the hospital asks for it (YS_XCGXZ Y, the campus 蔡塘), saving 静脉输液, an item that asks for a
@@ -698,7 +698,7 @@ namespace OutpatientMain.Tests
 
         #endregion
 
-        #region 高值耗材, 项目估价 bundle, the other lab panel (issue 31, points 4-6)
+        #region 高值耗材, 项目估价 bundle, the other lab panel
 
         /// <summary>
         /// 高值耗材: two scanned consumables put into the treatment grid are saved, each with its own fee line.

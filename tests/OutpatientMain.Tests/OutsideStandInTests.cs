@@ -157,7 +157,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Health network (J118): reading the card of an insured patient not registered today asks
+        /// Health network: reading the card of an insured patient not registered today asks
         /// the card plug-in (HeathPrompt.dll) and the exam-sharing platform (IHis), which holds her
         /// results, and the 健康信息 tab opens her record's address (YS_JKXXWTSFS 1: without asking).
         /// Signed in as here, without the start's system code OG, under which such a card read
@@ -184,7 +184,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Pregnancy-risk alert (J05): for a woman of the alerting department the maternal-child
+        /// Pregnancy-risk alert: for a woman of the alerting department the maternal-child
         /// service (WSDL loaded at run time) answers with her portrait, which opens; checked again
         /// after another patient's check it answers again, and a card is read after (the service
         /// shares the server's address, whose connections the checks give back).
@@ -220,7 +220,7 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
-        /// Exam/lab mutual recognition (J122): after the card read the platform is asked, and the
+        /// Exam/lab mutual recognition: after the card read the platform is asked, and the
         /// 检验 tab names the patient's lab result held elsewhere.
         /// </summary>
         [Fact]
