@@ -2,7 +2,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 {
     /// <summary>
     /// 挂号窗体布局第三部分：生命体征（身高体重、血压）面板与体检、产检、自费选项。
-    /// 取自 BrGhForm.2.Designer.cs 中同名控件的布局（该文件其余为另一窗体的布局，不参与编译）。
+    /// 取自 BrGhForm.RecordToolbarLayout.Designer.cs 中同名控件的布局（该文件其余为另一窗体的布局，不参与编译）。
     /// </summary>
     public partial class BrGhForm
     {

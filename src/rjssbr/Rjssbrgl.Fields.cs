@@ -1,7 +1,7 @@
 namespace Com.Obvivio.OutpatientEMR.OutpatientMain.rjssbr
 {
     /// <summary>
-    /// 日间手术病人管理：Rjssbrgl.2.Designer.cs 布局所用控件的字段
+    /// 日间手术病人管理：Rjssbrgl.SurgeryStepsLayout.Designer.cs 布局所用控件的字段
     /// （与 Rjssbrgl.Designer.cs 中相同；该文件的另一版布局不参与编译）。
     /// </summary>
     public partial class Rjssbrgl
