@@ -200,9 +200,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             {
                 if (SystemUtil.GetSystemParameter("YS_SFSYRSFXTX", "N") == "Y")
                 {
-                    string api = "";
-                    string HostAddress = "";
-                    string port = "";
+                    string url = "";
+                    string className = "";
+                    string methodName = "";
                     string orgCode = "";
                     string licence = "";
 
@@ -227,9 +227,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         MessageBox.Show("妊娠风险图像接口参数未配置", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    // YS_RSFXCSPZ holds "url,method,class" in that order, matching the arguments
-                    // of HttpPostWebServiceJava; the names api, HostAddress and port are placed
-                    // into those slots.
+                    // YS_RSFXCSPZ holds "url,class,method" in that order; HttpPostWebServiceJava
+                    // takes the url, the method and the class.
                     string[] ts = ss.Split(',');
                     if (ts.Length < 3)
                     {
@@ -260,9 +259,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         return;
                     }
 
-                    api = ts[0];
-                    HostAddress = ts[1];
-                    port = ts[2];
+                    url = ts[0];
+                    className = ts[1];
+                    methodName = ts[2];
                     orgCode = ts1[0];
                     licence = ts1[1];
 
@@ -276,7 +275,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     if (string.IsNullOrEmpty(SystemUtil.patient.Brzjbh)) return;
 
                     htbody.Add("IDENTITY_CARD_NO", SystemUtil.patient.Brzjbh);
-                    XmlDocument xdResult = Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient.HttpPostWebServiceJava(api, port, HostAddress, htheader, htbody);
+                    XmlDocument xdResult = Com.Obvivio.OutpatientEMR.OutpatientMain.CtrlInpatient.HttpPostWebServiceJava(url, methodName, className, htheader, htbody);
                     // If the call failed, xdResult is an empty document, SelectSingleNode returns
                     // null and reading InnerText throws, which the catch shows as a service error.
                     string code = xdResult.SelectSingleNode("//code").InnerText;
