@@ -310,14 +310,14 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
         }
 
         //是否慢特病
-        public static string istsbz(string ghh000)
+        public static string istsbz(string ghid00)
         {
             string ts = string.Empty;
             try
             {
                 // The argument is matched against GHID00. An empty string is returned when no row
                 // exists or the query fails.
-                string sql = " select TSBZBH from sf_brxxb0 where GHID00='" + EscapeLiteral(ghh000) + "' ";
+                string sql = " select TSBZBH from sf_brxxb0 where GHID00='" + EscapeLiteral(ghid00) + "' ";
                 DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
                 if (dt != null && dt.Rows.Count > 0)
                 {
