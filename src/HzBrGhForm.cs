@@ -696,7 +696,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 }
             }
             // The first fee is computed from the values the checkboxes show.
-            initGhfy(false);
+            initGhfy();
             otherInit();
         }
 
@@ -793,7 +793,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
 
 
 
-        private void initGhfy(bool firstInit)
+        private void initGhfy()
         {
             int? ghlb00;
             string fz = "";
@@ -828,17 +828,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             // having chosen one.
             ghlb00 = Convert.ToInt32(((NameValueEntity)cmbghlb.SelectedItem).Value);
             string lbtsyz = "N";
-            if (firstInit)
-            {
-                // The override applies only when categories exist. fz and yd keep the checkbox
-                // values when the list is empty.
-                if (cmbghlb.Items.Count > 0)
-                {
-                    fz = "0";
-                    yd = "N";
-                    lbtsyz = "N";
-                }
-            }
             Spysghf000ExtDTO ghExt = null;
             try
             {
@@ -895,7 +884,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private void ghvarChanged(object sender, EventArgs e)
         {
-            initGhfy(false);
+            initGhfy();
         }
 
         private void confirmBtn_Click(object sender, EventArgs e)
