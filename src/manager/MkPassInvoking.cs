@@ -255,6 +255,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                         state = PassGetWarn(i.ToString());
                         // Stores the engine's warning level on the item so the grid can mark it.
                         mxDTO.Tsys00 = state;
+                        // Any item with a drug code that gets warning level 3 blocks saving.
                         if (state == 3)
                             flag = 3;
                     }
@@ -264,9 +265,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     ExceptionHandler.HandlerBoxX(e, "调用PASS接口失败", true, "系统提示");
                 }
             }
-            // Any item with a drug code that gets warning level 3 blocks saving.
-            if (state == 3)
-                flag = 3;
             return flag;
         }
 
