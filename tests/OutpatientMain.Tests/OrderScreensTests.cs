@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.OracleClient;
 using System.Reflection;
 using System.Windows.Forms;
 using com.obvivio.his.model.dto;
@@ -301,8 +302,8 @@ namespace OutpatientMain.Tests
                 {
                     guard.Stop();
                     OracleDataAccess.ExecuteNoneQuery("delete from ZS_YZXMXZ where ZLYPID='31'");
-                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=" + ghid00 + " and ZLXMID=3)");
-                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=" + ghid00 + " and ZLXMID=3");
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YWJJ00 where YJDJH0 in (select YJDJH0 from YJ_YW0000 where ZYGHID=:ghid00 and ZLXMID=3)", new[] { new OracleParameter(":ghid00", ghid00) });
+                    OracleDataAccess.ExecuteNoneQuery("delete from YJ_YW0000 where ZYGHID=:ghid00 and ZLXMID=3", new[] { new OracleParameter(":ghid00", ghid00) });
                 }
             }
         }
