@@ -167,9 +167,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                 horizonLine.Height = 1;
                 horizonLine.Width = 0;
                 dgv.Controls.Add(horizonLine);
-                // The width is rebuilt from the steps and stages drawn below, then raised to at
-                // least 200.
-                item.Width = 0;
+                // The width is rebuilt from the steps and stages drawn below, starting from the
+                // column's minimum (a width below it throws), then raised to at least 200.
+                item.Width = item.MinimumWidth;
                 foreach (Mj_yzmx00ExtDTO dataRow in listYzmx)
                 {
                     if (item.HeaderText == ((Mj_yzmx00DTO)dataRow).Ksrq00)
