@@ -142,8 +142,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(987, 832);
             this.ControlBox = false;
-            this.Controls.Add(this.panelEx3);
             this.Controls.Add(this.panelEx1);
+            this.Controls.Add(this.panelEx3);
             this.Name = "WebPageForm";
             this.Load += new System.EventHandler(this.WebPageForm_Load);
             this.panelEx3.ResumeLayout(false);
