@@ -655,7 +655,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             if (ParamConstant.YS_SFSYPASSXT.Equals("N")) return;
             if ((SystemUtil.GetSystemParameter("YS_PASSXTBB", "0") == "0") && (Com.Obvivio.OutpatientEMR.OutpatientMain.manager.MkPassInvoking.ExtendPassGetState("0") == 0))
                 return;
-            Com.Obvivio.PubSystem.Common.Controls.DataGridView.DataGridViewNew dvg = new PubSystem.Common.Controls.DataGridView.DataGridViewNew();
+            Com.Obvivio.PubSystem.Common.Controls.DataGridView.DataGridViewNew dvg = (PubSystem.Common.Controls.DataGridView.DataGridViewNew)sender;
 
             string cname = "ZB0000";
             if (((DataGridView)(dvg)).SelectedRows != null && ((DataGridView)(dvg)).SelectedRows.Count > 0)
