@@ -265,7 +265,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             // The correlated subquery picks the medical-insurance code for this patient's
             // insurance type; it yields null when no mapping row exists, and fails the query if
             // more than one matches.
-            sql += @" (select n.YBXMBH from BM_YBSFDY n where n.YBZXLB='"+Convert.ToString(SystemUtil.patient.Ybzxlb).Replace("'", "''")+ "' and n.SFYP00='Y' and b.YPNM00=n.SFXMID) ybbm00";
+            sql += @" (select n.YBXMBH from BM_YBSFDY n where n.YBZXLB='"+("" + SystemUtil.patient.Ybzxlb).Replace("'", "''")+ "' and n.SFYP00='Y' and b.YPNM00=n.SFXMID) ybbm00";
             sql += " from ys_cfxxb0 a,ys_cfmx00 b where a.cflsh0=b.cflsh0 and a.ghid00=" + SystemUtil.patient.Ghid00;
             DataTable dt = SqliteQueryMgr.getInstance().queryDataServiceOracle(sql);
             StringBuilder sbXml = new StringBuilder();

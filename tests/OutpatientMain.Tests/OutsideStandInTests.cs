@@ -243,6 +243,39 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 双向转诊 by the referral platform (BM_TYZD00 卫宁健康双向转诊接口 open Y): the transfer
+        /// application is built and sent (as logged before the post) for a patient who has no
+        /// insurance category.
+        /// </summary>
+        [Fact]
+        public void ReferralApplicationIsSentForThePatient()
+        {
+            string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyyMMdd") + ".log");
+            int logged = File.Exists(log) ? File.ReadAllBytes(log).Length : 0;
+            OracleDataAccess.ExecuteNoneQuery("insert into BM_TYZD00 (ZDMC00, BH0000, MC0000) values ('卫宁健康双向转诊接口', 'open', 'Y'), ('卫宁健康双向转诊接口', 'YLJGDM', 'H0001'), "
+                + "('卫宁健康双向转诊接口', 'YLJGMC', '示例医院'), ('卫宁健康双向转诊接口', 'DLDM', 'his'), ('卫宁健康双向转诊接口', 'DLMM', 'his'), "
+                + "('卫宁健康双向转诊接口', 'url', '" + ConfigurationManager.AppSettings["HisServerUrl"] + "sxzz')");
+            string shown;
+            try
+            {
+                shown = OtherModules2BackendTests.RunAnswering(delegate
+                {
+                    WithWorkspace("IC10001", delegate (CtrlInpatient workspace)
+                    {
+                        workspace.GetType().GetMethod("btnSxzz_Click", Flags).Invoke(workspace, new object[] { null, EventArgs.Empty });
+                    });
+                });
+            }
+            finally
+            {
+                OracleDataAccess.ExecuteNoneQuery("delete from BM_TYZD00 where ZDMC00='卫宁健康双向转诊接口'");
+            }
+            string sent = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(log).Skip(logged).ToArray());
+            Assert.Equal("", shown);
+            Assert.Contains("<JBXX><EMPI>10001</EMPI>", sent);
+        }
+
+        /// <summary>
         /// Signs in the doctor of App.config, opens the main window and reads the card into the
         /// workspace (which must find a registration where registered is true), then runs body.
         /// </summary>
