@@ -174,9 +174,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             sbXml.Append("<KH>").Append(EscapeXml(SystemUtil.patient.Kmh000)).Append("</KH>");
             sbXml.Append("<ZJLXDM>").Append("01").Append("</ZJLXDM>");
             sbXml.Append("<ZJHM>").Append(EscapeXml(SystemUtil.patient.Brzjbh)).Append("</ZJHM>");
-            // The name element is filled from SystemUtil.userName, the same source as YSXM in the
-            // login block.
-            sbXml.Append("<XM>").Append(EscapeXml(SystemUtil.userName)).Append("</XM>");
+            // The name element is the patient's name; the doctor's name goes in YSXM of the login
+            // block.
+            sbXml.Append("<XM>").Append(EscapeXml(SystemUtil.patient.Brxm00)).Append("</XM>");
             // Any sex value other than "男", including empty, is sent as 2.
             sbXml.Append("<XBDM>").Append(SystemUtil.patient.Brxb00 == "男" ? 1 : 2).Append("</XBDM>");
             // Brcsrq is passed through CommonHandler.GetDateTime and sent as a date only, for

@@ -245,7 +245,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// 双向转诊 by the referral platform (BM_TYZD00 卫宁健康双向转诊接口 open Y): the transfer
         /// application is built and sent (as logged before the post) for a patient who has no
-        /// insurance category.
+        /// insurance category, and names her in her basic data.
         /// </summary>
         [Fact]
         public void ReferralApplicationIsSentForThePatient()
@@ -273,6 +273,7 @@ namespace OutpatientMain.Tests
             string sent = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(log).Skip(logged).ToArray());
             Assert.Equal("", shown);
             Assert.Contains("<JBXX><EMPI>10001</EMPI>", sent);
+            Assert.Contains("<XM>王小明</XM>", sent);
         }
 
         /// <summary>
