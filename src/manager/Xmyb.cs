@@ -41,13 +41,13 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
         public static String ybksbh;
 
         [DllImport("sieafstandard.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int authorization(string user, string pwd, string errmsg);
+        public static extern int authorization(string user, string pwd, StringBuilder errmsg);
 
         [DllImport("sieafstandard.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int business_handle(StringBuilder inpuvalue, int outputlen, StringBuilder outputdata, string errmsg);
+        public static extern int business_handle(StringBuilder inpuvalue, int outputlen, StringBuilder outputdata, StringBuilder errmsg);
 
         [DllImport("sieaf-update.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern int do_update(string errmsg);
+        public static extern int do_update(StringBuilder errmsg);
 
         /**
          * 
@@ -117,7 +117,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                     ybksbh = ((NameValueEntity)listSql[0]).Name;
                 }
 
-                string errmsg = string.Empty;
+                StringBuilder errmsg = new StringBuilder(1024);
                 DateTime start = DateTime.Now;
                 LogHelper.Info("厦门医保接口_自动升级：");
                 // The update result is only logged. A failed update does not stop initialisation
@@ -192,7 +192,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 // The capacity matches the 20000 passed as outputlen to business_handle, so the
                 // native side can write up to that many characters.
                 StringBuilder outputdata = new StringBuilder(20000);//预估出参最大长度
-                String errmsg = string.Empty;//错误信息
+                StringBuilder errmsg = new StringBuilder(1024);//错误信息
 
                 
                 inputdata.Append("{");
@@ -259,7 +259,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
                 StringBuilder inputdata = new StringBuilder();
                 StringBuilder outputdata = new StringBuilder(20000);//预估出参最大长度
-                String errmsg = string.Empty;//错误信息
+                StringBuilder errmsg = new StringBuilder(1024);//错误信息
 
                 inputdata.Append("{");
                 inputdata.Append("\"usr\":\"" + usr + "\",");
@@ -351,7 +351,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 
                 StringBuilder inputdata = new StringBuilder();
                 StringBuilder outputdata = new StringBuilder(100000);//预估出参最大长度
-                String errmsg = string.Empty;//错误信息
+                StringBuilder errmsg = new StringBuilder(1024);//错误信息
 
                 inputdata.Append("{");
                 inputdata.Append("\"usr\":\"" + usr + "\",");
@@ -599,7 +599,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
                 StringBuilder inputdata = new StringBuilder();
                 StringBuilder outputdata = new StringBuilder(100000);//预估出参最大长度
-                String errmsg = string.Empty;//错误信息
+                StringBuilder errmsg = new StringBuilder(1024);//错误信息
                 inputdata.Append("{");
                 inputdata.Append("\"usr\":\"" + usr + "\",");
                 inputdata.Append("\"pwd\":\"" + pwd + "\",");
