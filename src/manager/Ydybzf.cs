@@ -21,7 +21,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
 
         /// <summary>
         /// The native call takes the request JSON in indata and writes the reply JSON into outdata;
-        /// callers size outdata at 1024 characters, so a longer reply does not fit that buffer.
+        /// it is given no length, so callers size outdata at 20000 characters, as Xmyb sizes its
+        /// platform's replies, for an authorization reply with its encrypted data is longer than 1024.
         /// </summary>
         [DllImport("payclient.dll", CharSet = CharSet.Ansi,CallingConvention =CallingConvention.StdCall)]
         public static extern int payTrans(StringBuilder indata, StringBuilder outdata);
@@ -112,7 +113,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
             {
                 string transType = "hop.trade.setinfo";
                 StringBuilder builder = new StringBuilder();
-                StringBuilder outdataB = new StringBuilder(1024);
+                StringBuilder outdataB = new StringBuilder(20000);//预估出参最大长度
                 // The JSON is built by hand, so a quote or backslash in any value would break the
                 // request text.
                 builder.Append("{");
@@ -195,7 +196,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 string treatmentCode = "010101";
 
                 StringBuilder builder = new StringBuilder();
-                StringBuilder outdataB = new StringBuilder(1024);
+                StringBuilder outdataB = new StringBuilder(20000);//预估出参最大长度
                 builder.Append("{");
                 builder.Append("\"transType\":\"").Append(transType).Append("\",");
                 builder.Append("\"param\":{");
@@ -289,7 +290,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
                 string notes = "";
 
                 StringBuilder builder = new StringBuilder();
-                StringBuilder outdataB = new StringBuilder(1024);
+                StringBuilder outdataB = new StringBuilder(20000);//预估出参最大长度
                 builder.Append("{");
                 builder.Append("\"transType\":\"").Append(transType).Append("\",");
                 builder.Append("\"param\":{");
