@@ -22,7 +22,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain.manager
         /// <summary>
         /// The native call takes the request JSON in indata and writes the reply JSON into outdata;
         /// it is given no length, so callers size outdata at 20000 characters, as Xmyb sizes its
-        /// platform's replies, for an authorization reply with its encrypted data is longer than 1024.
+        /// platform's replies, since an authorization reply with its encrypted data is longer than 1024.
         /// </summary>
         [DllImport("payclient.dll", CharSet = CharSet.Ansi,CallingConvention =CallingConvention.StdCall)]
         public static extern int payTrans(StringBuilder indata, StringBuilder outdata);

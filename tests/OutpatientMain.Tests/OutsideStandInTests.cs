@@ -245,7 +245,7 @@ namespace OutpatientMain.Tests
         /// <summary>
         /// 双向转诊 by the referral platform (BM_TYZD00 卫宁健康双向转诊接口 open Y): the transfer
         /// application is built and sent (as logged before the post) for a patient who has no
-        /// insurance category, and names her in her basic data.
+        /// insurance category, and names the patient in its basic data.
         /// </summary>
         [Fact]
         public void ReferralApplicationIsSentForThePatient()
