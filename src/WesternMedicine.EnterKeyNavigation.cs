@@ -56,9 +56,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                         rightIndex = inifile.IniReadValue("ColumnIndex", "XCYName");
                         string[] indexName = rightIndex.Split(',');
                         // headIndex maps a grid column index (realIndex[i]) to its position i in
-                        // the configured order. The loop stops at "总量", so only columns up to that
-                        // one are mapped and rightIndex becomes its position. For example, with
-                        // "药品,次剂量,总量,备注", rightIndex is "2".
+                        // the configured order, for every configured column, and rightIndex becomes
+                        // the position of "总量". For example, with "药品名称,次量,总量,嘱咐",
+                        // rightIndex is "2" and 嘱咐 is mapped to 3.
                         Dictionary<Int32, Int32> headIndex = new Dictionary<Int32, Int32>();
                         for (int i = 0; i < indexName.Length; i++)
                         {
@@ -66,7 +66,6 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                             if (indexName[i] == "总量")
                             {
                                 rightIndex = i.ToString();
-                                break;
                             }
                         }
 

@@ -447,6 +447,42 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// Column order from Inpatient.ini (ColumnIndex/XCYName) with 嘱咐 after 总量: Enter in 嘱咐 goes on to the
+        /// next line's drug name, with no message.
+        /// </summary>
+        [Fact]
+        public void EnterInAColumnAfterTheTotalGoesToTheNextLine()
+        {
+            Com.Obvivio.PubSystem.Common.Logs.IniFile ini = new Com.Obvivio.PubSystem.Common.Logs.IniFile(Application.StartupPath + SystemUtil.secondPath + @"\Inpatient.ini");
+            ini.IniWriteValue("ColumnIndex", "XCYName", "药品名称,次量,总量,嘱咐");
+            ini.IniWriteValue("ColumnIndex", "XCYWidth", "0,0,0,0");
+            string shown = "";
+            try
+            {
+                using (Form host = new Form { Size = new System.Drawing.Size(1200, 800) })
+                {
+                    WesternMedicine screen = NewWesternScreen(host);
+                    screen.Bind2(new ArrayList());
+                    DataGridView grid = screen.dgvXcy;
+                    grid.Rows.Add();
+                    grid.Rows.Add();
+                    grid.CurrentCell = grid.Rows[0].Cells["YYZF00"];
+                    using (CloseMessages(text => shown += text))
+                    {
+                        Call(screen, "dgvXcy_KeyUp", grid, new KeyEventArgs(Keys.Return));
+                    }
+
+                    Assert.Equal("", shown);
+                    Assert.Equal(new[] { 1, grid.Columns["YPMC00"].Index }, new[] { grid.CurrentCell.RowIndex, grid.CurrentCell.ColumnIndex });
+                }
+            }
+            finally
+            {
+                System.IO.File.Delete(ini.path);
+            }
+        }
+
+        /// <summary>
         /// Narcotic tab (毒麻): its pharmacy list holds the pharmacy of drug class 3, and a typed code finds the
         /// narcotic drug stocked there.
         /// </summary>
