@@ -121,12 +121,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         {
             txt.Text = selZf.ReturnObject["YFSMMC"].ToString();
             dgvXcy.CurrentRow.Cells["YFSMID"].Value = selZf.ReturnObject["YFSMID"].ToString();
+            dgvXcy.CurrentRow.Cells[dgvXcy_Sfxg00.Name].Value = "1";
             //设置下一个编辑列
             if (dgvXcy.CurrentCell.RowIndex + 1 < dgvXcy.Rows.Count)
             {
                 dgvXcy.CurrentCell = dgvXcy.Rows[dgvXcy.CurrentCell.RowIndex + 1].Cells["YPMC00"];
             }
-            dgvXcy.CurrentRow.Cells[dgvXcy_Sfxg00.Name].Value = "1";
         }
         #endregion
 

@@ -447,6 +447,32 @@ namespace OutpatientMain.Tests
         }
 
         /// <summary>
+        /// 嘱咐 chosen from its list on the first of two lines: that line is marked changed, and the cursor goes on
+        /// to the next line's drug name.
+        /// </summary>
+        [Fact]
+        public void InstructionChosenOnALineMarksThatLineChanged()
+        {
+            using (Form host = new Form { Size = new System.Drawing.Size(1200, 800) })
+            {
+                WesternMedicine screen = NewWesternScreen(host);
+                screen.Bind2(new ArrayList());
+                DataGridView grid = screen.dgvXcy;
+                grid.Rows.Add();
+                grid.Rows.Add();
+                grid.CurrentCell = grid.Rows[0].Cells["YYZF00"];
+                grid.BeginEdit(true);
+                Medical.Control.DictionarySelector.SelectBox instruction = Field<Medical.Control.DictionarySelector.SelectBox>(screen, "selZf");
+                instruction.txtSelectBox_DoubleClick(null, null);
+                Call(instruction, "PickCurrent");
+
+                Assert.Equal(1, grid.CurrentCell.RowIndex);
+                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["dgvXcy_Sfxg00"].Value));
+                Assert.Equal("", Convert.ToString(grid.Rows[1].Cells["dgvXcy_Sfxg00"].Value));
+            }
+        }
+
+        /// <summary>
         /// Column order from Inpatient.ini (ColumnIndex/XCYName) with 嘱咐 after 总量: Enter in 嘱咐 goes on to the
         /// next line's drug name, with no message.
         /// </summary>
