@@ -46,7 +46,7 @@ INSERT INTO XT_XTCS00 (NAME00, VALUE0) VALUES
 INSERT INTO BM_YPYF00 (YFID00, YPYFMC, PYSM00, MZZYBZ, ORDER0) VALUES (1, '口服', 'KF', '0', 1), (2, '静脉滴注', 'JMDZ', '0', 2),
  (3, '肌内注射', 'JNZS', '0', 3), (4, '外用', 'WY', '0', 4), (5, '水煎服', 'SJF', '0', 5);
 INSERT INTO BM_PS0000 (PSDM00, PSMC00, YXBZ00) VALUES ('1', '皮试', '1'), ('2', '免试', '1'), ('3', '续用', '1');
-INSERT INTO BM_YPYFSM (YFSMMC, DJLTS0) VALUES ('饭前服', '1'), ('饭后服', '1'), ('睡前服', '1');
+INSERT INTO BM_YPYFSM (YFSMMC, DJLTS0, YFSMID) VALUES ('饭前服', '1', '1'), ('饭后服', '1', '2'), ('睡前服', '1', '3');
 INSERT INTO BM_PC0000 (PCID00, PCMC00, ZQCD00, ZQDW00, ZQCS00) VALUES
  (1, 'qd 每日一次', '1', '日', '1'), (2, 'bid 每日两次', '1', '日', '2'), (3, 'tid 每日三次', '1', '日', '3'), (4, 'qn 每晚一次', '1', '日', '1');
 
