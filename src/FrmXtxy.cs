@@ -29,8 +29,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         /// </summary>
         private long? brid00 = null;
         /// <summary>
-        /// xy makes systolic and diastolic required on submit; xt is stored but never checked, so
-        /// glucose and heart rate are always optional.
+        /// xy makes systolic and diastolic required on submit, xt makes glucose required; heart rate
+        /// is always optional.
         /// </summary>
         public FrmXtxy(Boolean xy, Boolean xt,long? brid00)
         {
@@ -142,6 +142,12 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     // Glucose is parsed as a double using the current culture, so "5.6" may fail
                     // to parse where the decimal separator is a comma.
                     dto.Xtnd00 = Convert.ToDouble(txtXtnd.Text);
+                }
+                else if (xt)
+                {
+                    MessageBox.Show("血糖浓度不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    txtXtnd.Focus();
+                    return;
                 }
                 if (!string.IsNullOrEmpty(txtXl.Text))
                 {

@@ -623,12 +623,44 @@ namespace OutpatientMain.Tests
                     form.Show();
                     Field<Control>(form, "txtSsy").Text = "135";
                     Field<Control>(form, "txtSzy").Text = "85";
+                    Field<Control>(form, "txtXtnd").Text = "6";
                     Field<Button>(form, "btnQd").PerformClick();
 
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
                 Assert.Equal(1, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select BRJLID from YS_BRXTXY where BRID00 = 10001 and SSY000 = 135 and SZY000 = 85 and CZRQ00 = '"
                     + DateTime.Now.ToString("yyyyMMdd") + "'").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Sql("delete from YS_BRXTXY where BRID00 = 10001");
+            }
+        }
+
+        /// <summary>
+        /// 血糖血压录入 asking for glucose too (as the card read and a blood-sugar drug's save open it): 确定
+        /// without a glucose value is refused with a message and stores nothing.
+        /// </summary>
+        [Fact]
+        public void ReadingWithoutTheAskedGlucoseIsRefused()
+        {
+            string shown = "";
+            try
+            {
+                using (FrmXtxy form = new FrmXtxy(true, true, 10001L))
+                {
+                    form.Show();
+                    Field<Control>(form, "txtSsy").Text = "135";
+                    Field<Control>(form, "txtSzy").Text = "85";
+                    using (CloseMessages(text => shown += text))
+                    {
+                        Field<Button>(form, "btnQd").PerformClick();
+                    }
+
+                    Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                }
+                Assert.Equal("提示", shown);
+                Assert.Equal(0, Com.Obvivio.PubSystem.Common.Data.OracleDataAccess.ExecuteDataSet("select BRJLID from YS_BRXTXY where BRID00 = 10001").Tables[0].Rows.Count);
             }
             finally
             {
