@@ -47,7 +47,7 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
         private void btnZddy_Click(object sender, EventArgs e)
         {
             // The zddy flag blocks a second print from repeated clicks while one is running. It is
-            // cleared after the slip is built and in the catch block.
+            // cleared when the click is done, printed or not, and in the catch block.
             if (zddy)
             {
 
@@ -124,8 +124,8 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
                     // The slip is printed from the "诊断打印单.frx" template. The template reads the
                     // one-row table stored under key "A".
                     fr3Printf printer = new fr3Printf("诊断打印单.frx", table);
-                    zddy = false;
                 }
+                zddy = false;
             }
             catch (Exception ex)
             {
