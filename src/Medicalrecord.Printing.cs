@@ -296,9 +296,9 @@ namespace Com.Obvivio.OutpatientEMR.OutpatientMain
             }
             try
             {
-                bldy = true; 
                 if (SystemUtil.dqghxx00==null &&SystemUtil.patient!=null)
                     return;
+                bldy = true; 
 
                 Hashtable dictionary = new Hashtable();
                 List<string> columnList = GetBLColumnList();
